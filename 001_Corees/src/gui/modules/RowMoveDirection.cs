@@ -1,0 +1,11 @@
+namespace Core.es.gui.modules
+{
+    /// <summary>
+    /// Direction to move a row by one place in a list.
+    /// </summary>
+    internal enum RowMoveDirection
+    {
+        Up,
+        Down
+    }
+}

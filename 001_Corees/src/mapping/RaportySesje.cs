@@ -1,0 +1,31 @@
+using Core.es.db.nhibernate;
+using Core.es.documents.structure;
+using Core.es.mapping.Base;
+using Core.es.utils;
+using NHibernate;
+using Core.es.fiszki.documents;
+
+namespace Core.es.mapping {
+	public class RaportySesje : RaportySesjeBase {
+		public static void SetParameters(long transactionId) { }
+
+		/// <summary>
+		/// Draws one new number from GEN_RAPORTYSESJE and inserts one row per id under it, all in
+		/// one transaction; null ids yields an empty session whose number is still returned.
+		/// </summary>
+		public static long CreateSession(long[] ids) {
+			IStatelessSession session = NHManager.OpenStatelessSession();
+			session.BeginTransaction();
+			long idSession = session.CreateSQLQuery(@"select next value for GEN_RAPORTYSESJE from rdb$database").UniqueResult<long>();
+			if(ids!=null)
+			foreach(long id in ids) {
+				RaportySesje newOne = new RaportySesje();
+				newOne.SesjaId = idSession;
+				newOne.TabelaId = id;
+				session.Insert(typeof(RaportySesje).FullName, newOne);
+			}
+			session.Transaction.Commit();
+			return idSession;
+		}
+	}
+}

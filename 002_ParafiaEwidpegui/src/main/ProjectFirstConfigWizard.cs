@@ -1,0 +1,9 @@
+namespace ParafiaEwid.pe.gui.main
+{
+    internal partial class ProjectFirstConfigWizard : Core.es.gui.main.FirstConfigWizard
+    {
+        public ProjectFirstConfigWizard()
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using NHibernate;
+using NHibernate.Criterion;
+
+using Core.csharp;
+using Core.csharp.common;
+
+using Core.es.mapping;
+using ParafiaEwid.pe.mapping;
+
+
+namespace ParafiaEwid.pe.mapping.Base
+{
+	/// <summary>
+	/// Description of Akty_.
+	/// </summary>
+	public class Akty_ : MappingClass
+	{		
+	}
+}

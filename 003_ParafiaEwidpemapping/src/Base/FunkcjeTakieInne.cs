@@ -1,0 +1,13 @@
+using NHibernate;
+
+namespace ParafiaEwid.pe.mapping.Base
+{
+	/// <summary>
+	/// Description of FunkcjeTakieInne.
+	/// </summary>
+	public class FunkcjeTakieInne
+	{		
+
+		
+	}
+}

@@ -1,0 +1,23 @@
+using Core.es.mapping;
+using ParafiaEwid.pe.mapping.Base;
+using NHibernate;
+
+namespace ParafiaEwid.pe.mapping.Base
+{
+	/// <summary>
+	/// Description of MiejscaSpotkanGrupBase.
+	/// </summary>
+	public class MiejscaSpotkanGrupBase : MappingClass
+	{
+		public virtual long Id {get;set;}
+			
+		public virtual string Nazwa {get;set;}
+		
+		public virtual int MC {get;set;}
+		
+		public override string ToString()
+		{
+			return this.Nazwa;
+		}
+	}
+}

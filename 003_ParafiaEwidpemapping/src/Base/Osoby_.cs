@@ -1,0 +1,18 @@
+using NHibernate;
+using NHibernate.Criterion;
+
+using Core.csharp;
+using Core.csharp.common;
+
+using Core.es.mapping;
+using ParafiaEwid.pe.mapping;
+
+namespace ParafiaEwid.pe.mapping.Base
+{
+	/// <summary>
+	/// Description of Osoby_.
+	/// </summary>
+	public class Osoby_ : MappingClass
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using NHibernate;
+using NHibernate.Criterion;
+
+using Core.csharp;
+using Core.csharp.common;
+
+using Core.es.mapping;
+
+namespace ParafiaEwid.pe.mapping.Base
+{
+	/// <summary>
+	/// Description of Pers_.
+	/// </summary>
+	public class PersBase : MappingClass
+	{
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using Core.es.mapping;
+using System.Xml.Serialization;
+using NHibernate;
+using Core.es.api;
+
+namespace ParafiaEwid.pe.mapping.Base
+{
+	/// <summary>
+	/// Lookup entity; ToString returns Nazwa, so a display binding shows the name and a null name
+	/// shows empty.
+	/// </summary>
+	public class RodzajeZwiazkowBase : MappingClass
+	{
+		public virtual Int64 Id { get; set; }
+		public virtual String Nazwa { get; set; }
+		public virtual Int32 MC { get; set; }
+
+        public override String ToString()
+        {
+            return Nazwa;
+        }	
+	}
+}

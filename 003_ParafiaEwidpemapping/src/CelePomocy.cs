@@ -1,0 +1,23 @@
+using System.Data.SqlClient;
+using System.Web;
+using ParafiaEwid.pe.mapping;
+using Core.es;
+using Core.es.api;
+using Core.es.common;
+using Core.es.db;
+using Core.es.mapping;
+using FirebirdSql.Data.FirebirdClient;
+using NHibernate;
+using NHibernate.Criterion;
+using ParafiaEwid.pe.mapping.Base;
+
+namespace ParafiaEwid.pe.mapping
+{
+	/// <summary>
+	/// Aid purpose; all members come from CelePomocyBase.
+	/// </summary>
+	public class CelePomocy : CelePomocyBase
+	{
+		
+	}
+}

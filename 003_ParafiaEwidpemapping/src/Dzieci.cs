@@ -1,0 +1,18 @@
+using NHibernate;
+using NHibernate.Criterion;
+
+using Core.csharp;
+using Core.csharp.common;
+
+using Core.es.mapping;
+using ParafiaEwid.pe.mapping.Base;
+
+namespace ParafiaEwid.pe.mapping
+{
+	/// <summary>
+	/// Description of Dzieci.
+	/// </summary>
+	public class Dzieci : DzieciBase
+	{						
+	}
+}

@@ -1,0 +1,15 @@
+using ParafiaEwid.pe.mapping.Base;
+using Core.es.api;
+using Core.es.mapping;
+using NHibernate;
+
+namespace ParafiaEwid.pe.mapping
+{
+	/// <summary>
+	/// Empty subclass of GrupyBase; the persisted fields stay in the base class.
+	/// </summary>
+	public class Grupy : GrupyBase
+	{
+         
+	}
+}

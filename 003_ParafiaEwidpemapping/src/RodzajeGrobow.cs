@@ -1,0 +1,7 @@
+namespace ParafiaEwid.pe.mapping {
+    /// <summary>
+    /// Concrete mapped type; all fields come from the base class.
+    /// </summary>
+    public class RodzajeGrobow : Base.RodzajeGrobowBase {
+    }
+}

@@ -1,0 +1,16 @@
+namespace ParafiaEwid.pe.mapping
+{
+	using Core.es.api;
+
+	using NHibernate;
+
+	using ParafiaEwid.pe.mapping.Base;
+	using ParafiaEwid.pe.Localization;
+
+	/// <summary>
+	/// Reprezentuje encję odwzorowującą odwzorowującą encje 'V_KszkKnclrjn_StatusRozwiązania'.
+	/// </summary>
+	public class V_KszkKnclrjn_StatusRozwiazania : V_KszkKnclrjn_StatusRozwiazaniaBase
+	{
+	} // eoc
+} // eon
