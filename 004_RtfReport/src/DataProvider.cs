@@ -39,6 +39,11 @@ namespace RtfReport
         // returning a value from a specific record
         public abstract object ExecuteDatabaseField(string translatedLabel, RtfParamExtension extension);
 
+        public object ExecuteDatabaseField(string translatedLabel)
+        {
+            return ExecuteDatabaseField(translatedLabel, new RtfParamExtension());
+        }
+
         // notify provider object that app wants get data from a dataset
         public virtual void GetDatasetByName(RtfGetDatasetByNameArgs args)
         {

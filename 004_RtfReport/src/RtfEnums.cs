@@ -12,6 +12,24 @@ namespace RtfReport
         stuNewRecord = 8,
         stuSQL = 9
     }
+    /// <summary>
+    /// Ids of V_Parametry_Typ: MODE parameters steer the report, DB ones run their own SQL.
+    /// </summary>
+    public enum ParamType
+    {
+        MODE = 1,
+        DB = 7
+    }
+
+    /// <summary>
+    /// Ids of V_Raporty_Typ: reports printed for one record, or for one record with parameters.
+    /// </summary>
+    public enum ObjectType
+    {
+        SINGLE = 1,
+        WITH_PARAM = 2
+    }
+
     public enum RtfBreakLineType
     {
         brNone,

@@ -10,6 +10,8 @@ namespace RtfReport
     /// </summary>
     public class RtfParamExtension : Dictionary<string, string>
     {
+        public RtfParamExtension() : this(new string[0]) { }
+
         public RtfParamExtension(string[] strings)
             : base(StringComparer.InvariantCultureIgnoreCase)
         {

@@ -47,6 +47,26 @@ namespace RtfReport
         public Object Result { get; set; }
     }
 
+    public class RtfUnknownSingleLabelEventArgs
+    {
+        public RtfUnknownSingleLabelEventArgs(string labelName, RtfParamExtension extension, RtfScanInfoItem scanInfo)
+        {
+            this.LabelName = labelName;
+            this.Extension = extension;
+            this.ScanInfo = scanInfo;
+        }
+
+        public String LabelName { get; private set; }
+
+        public RtfParamExtension Extension { get; private set; }
+
+        public RtfScanInfoItem ScanInfo { get; private set; }
+
+        public Boolean Handled { get; set; }
+
+        public String Result { get; set; }
+    }
+
     /// <summary>
     /// Carries the missing source's name apart from the message.
     /// </summary>
