@@ -29,6 +29,7 @@ using Core.es.main;
 using Core.es.mapping;
 using Core.es.reporting;
 using Core.Properties;
+using AppSettings = Core.es.main.AppSettings;
 
 namespace Core.es
 {

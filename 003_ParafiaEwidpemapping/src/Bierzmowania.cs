@@ -199,7 +199,7 @@ namespace ParafiaEwid.pe.mapping
 
             // Runs only while editing. Each call appends another line, so running it again in the
             // same edit repeats the note.
-            if (IndKartyChrztu != null && Editor.EditorState == EditorState.Editing)
+            if (IndKartyChrztu != null && Editor.EditorState == EditorState.Edit)
             {
                 UpdateBaptismSacramentText();
             }

@@ -5,8 +5,6 @@ using System.Data;
 using NHibernate;
 using NHibernate.Criterion;
 
-using Core.csharp;
-using Core.csharp.common;
 
 using Core.es.mapping;
 using System.Linq;

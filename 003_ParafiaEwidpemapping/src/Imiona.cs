@@ -4,13 +4,9 @@ using NHibernate;
 
 using Core.es.api;
 using Core.es.common;
-using Core.es.data;
-using Core.es.data.Attributes;
 using Core.es.mapping;
-using Core.es.Project;
 
 using ParafiaEwid.pe.mapping.Base;
-using ParafiaEwid.pe.Localization;
 
 namespace ParafiaEwid.pe.mapping
 {
@@ -249,12 +245,12 @@ namespace ParafiaEwid.pe.mapping
 		}
 
 		/// <summary>
-		/// Throws when IndPlec is null; compares the id with PlecDefinition.Male rather than the
+		/// Throws when IndPlec is null; compares the id with Sex.Male rather than the
 		/// cached object.
 		/// </summary>
 		public virtual bool IsMale()
 		{
-			return IndPlec.Id == (long)PlecDefinition.Male;
+			return IndPlec.Id == (long)Sex.Male;
 		}
 	}
 }

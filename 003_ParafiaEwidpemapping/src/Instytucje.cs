@@ -1,10 +1,8 @@
 using Core.es.api;
 using Core.es.common;
-using Core.es.common.Extensions;
 using Core.es.mapping;
 
 using ParafiaEwid.pe.mapping.Base;
-using ParafiaEwid.pe.Localization;
 
 using NHibernate;
 

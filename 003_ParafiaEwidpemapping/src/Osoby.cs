@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using NHibernate;
 using System.Collections.Generic;
 using System.Linq;
-using Core.es.util;
 using ParafiaEwid.pe.mapping.Properties;
 using Core.es.api;
 using Core.es.db.nhibernate;

@@ -2,13 +2,9 @@ using System;
 
 using Core.es.api;
 using Core.es.common;
-using Core.es.data;
-using Core.es.data.Attributes;
 using Core.es.mapping;
-using Core.es.Project;
 
 using ParafiaEwid.pe.mapping.Base;
-using ParafiaEwid.pe.Localization;
 
 using NHibernate;
 

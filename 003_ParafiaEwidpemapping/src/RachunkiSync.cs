@@ -4,13 +4,9 @@ namespace ParafiaEwid.pe.mapping
 
 	using Core.es.api;
 	using Core.es.common;
-	using Core.es.data;
-	using Core.es.data.Attributes;
-	using Core.es.Reports;
-	using Core.es.Project;
+	using static Core.es.Project;
 
 	using ParafiaEwid.pe.mapping.Base;
-	using ParafiaEwid.pe.Localization;
 
 	using FirebirdSql.Data.FirebirdClient;
 

@@ -4,10 +4,8 @@ using Core.es.api;
 using ParafiaEwid.pe.mapping.Base;
 using ParafiaEwid.pe.mapping.Properties;
 using NHibernate;
-using NHibernate.Expression;
 using Core.es.db.nhibernate;
 using Core.es.common;
-using ParafiaEwid.pe.Mapping;
 
 namespace ParafiaEwid.pe.mapping
 {

@@ -1,6 +1,4 @@
 using System;
-using Core.csharp;
-using Core.csharp.common;
 
 using Core.es.api;
 using Core.es.common;
@@ -210,9 +208,9 @@ namespace ParafiaEwid.pe.mapping
 				this.IndKartyNej.IndWspolmalzonka = this.IndKartyNgo;
 			}
 			
-			// Baptism notes are added only in Transfer state, so ordinary edits do not add them
+			// Baptism notes are added only when the record is inserted, so ordinary edits do not add them
 			// again.
-			if (this.Editor.EditorState == EditorState.Transfer)
+			if (this.Editor.EditorState == EditorState.Insert)
 			{
 				if (this.IndKartyChrztuNgo != null || this.IndKartyChrztuNej != null)
 				{

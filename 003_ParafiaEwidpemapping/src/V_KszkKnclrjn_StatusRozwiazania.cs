@@ -5,7 +5,6 @@ namespace ParafiaEwid.pe.mapping
 	using NHibernate;
 
 	using ParafiaEwid.pe.mapping.Base;
-	using ParafiaEwid.pe.Localization;
 
 	/// <summary>
 	/// Reprezentuje encję odwzorowującą odwzorowującą encje 'V_KszkKnclrjn_StatusRozwiązania'.

@@ -2,7 +2,6 @@ using System;
 using Core.es;
 using Core.es.mapping;
 using Core.es.api;
-using Core.es.odbcconnector;
 using NHibernate;
 
 namespace ParafiaEwid.pe.mapping {

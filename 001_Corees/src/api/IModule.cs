@@ -1,4 +1,3 @@
-using Core.es.Messages;
 using Core.es.api;
 using Core.es.main;
 

@@ -333,7 +333,7 @@ namespace Core.es.common
             return DateEx.Create(Y).Substring(0, 4) + (dateEx.Length >= 4 ? dateEx.Substring(4) : "    ");
         }
 
-        public static int GetYear(string dateEx)
+        public static int GetYear(this string dateEx)
         {
             // Returns 0 for short or non-numeric text; the month and day getters follow the same
             // rule.
@@ -378,7 +378,7 @@ namespace Core.es.common
         }
 
 
-        public static int ComputeAge(string birthDate, string deathDate)
+        public static int ComputeAge(this string birthDate, string deathDate)
         {
             // -1 means the age cannot be given; ComputeAgeStr shows any negative value as empty.
             int age = -1;

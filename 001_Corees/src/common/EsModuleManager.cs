@@ -102,6 +102,19 @@ namespace Core.es.common
         }
 
         /// <summary>
+        /// Składnik nieaktywny, dopóki licencja nie włączy jego pakietu.
+        /// </summary>
+        public void Add(string packet, string module, string table, int limit)
+        {
+            Add(packet, module, table, limit, false);
+        }
+
+        public void Add(string packet, string module)
+        {
+            Add(packet, module, null, 0, false);
+        }
+
+        /// <summary>
         /// The list is new, but its entries are the manager's own objects, so changes to them
         /// affect the manager.
         /// </summary>

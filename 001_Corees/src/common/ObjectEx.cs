@@ -2,14 +2,14 @@ using System;
 
 namespace Core.es.common
 {
-    public class ObjectEx
+    public static class ObjectEx
     {
         /// <summary>
         /// Checks if the source object has one of the following value(s): null, "", DbNull.Value, "    "
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
-        public static bool IsNullOrEmptyStringOrDbNull(object obj)
+        public static bool IsNullOrEmptyStringOrDbNull(this object obj)
         {
             // The second string test also covers whitespace-only strings, so "   " counts as
             // empty; non-string values other than DBNull always return false.

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Core.es.api.builders;
 using Core.es.designers;
 
 namespace Core.es.components

@@ -74,5 +74,12 @@ namespace Core.es.controls
             if (!e.Handled)
                 base.OnKeyPress(e);
         }
+        /// <summary>
+        /// Copies this surname into target in the male or female form; see EsTextEdit.CopySurname.
+        /// </summary>
+        public void CopySurname(Control target, bool male = true, bool overwrite = false, bool update = false)
+        {
+            EsTextEdit.CopySurname(Text, target, male, overwrite, update);
+        }
     }
 }

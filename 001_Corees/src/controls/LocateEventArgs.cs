@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace Core.es.controls
@@ -6,4 +7,12 @@ namespace Core.es.controls
     /// Raised to request locating a record; args carry the request.
     /// </summary>
     public delegate void LocateEventHandler(object sender, LocateEventArgs args);
+
+    /// <summary>
+    /// The handler runs a locator and puts the chosen record's Id into LocatedId (null: nothing chosen).
+    /// </summary>
+    public class LocateEventArgs : EventArgs
+    {
+        public long? LocatedId { get; set; }
+    }
 }

@@ -90,6 +90,10 @@ namespace Core.es.db {
             }
         }
 
+        public static long? LookUpIndex(string dictName, string valueToLookUp) {
+            return LookUpIndex(dictName, valueToLookUp, null);
+        }
+
         public static long? LookUpIndex(string dictName, string valueToLookUp, FbTransaction transaction) {
             DataView dv = GetValues(dictName, transaction);
             foreach (DataRow row in dv.Table.Rows) {

@@ -1,5 +1,4 @@
 using System;
-using Castle.Core.Interceptor;
 using System.Reflection;
 using Castle.DynamicProxy;
 using FirebirdSql.Data.FirebirdClient;

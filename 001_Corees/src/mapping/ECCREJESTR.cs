@@ -4,7 +4,6 @@ using NHibernate;
 using NHibernate.Criterion;
 using System;
 using System.Collections.Generic;
-using Core.es.utils;
 using NHibernate.Type;
 
 namespace Core.es.mapping {

@@ -1,7 +1,4 @@
 using Core.es.mapping.Base;
-using Core.es.win.controls;
-using Core.es.adv;
-using Core.es.report;
 
 namespace Core.es.mapping {
 	/// <summary>

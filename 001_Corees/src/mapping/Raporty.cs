@@ -36,9 +36,8 @@ namespace Core.es.mapping
             if (IndPlik != null)
             {
                 string str = IndPlik.Id.ToString() + ".rtf";
-                // ExportPath must be set before ToXml; the path is joined with a backslash, so a
-                // trailing backslash in ExportPath gives a doubled separator.
-                string fileName = ExportPath + @"\" + str;
+                // ExportPath must be set before ToXml.
+                string fileName = System.IO.Path.Combine(ExportPath, str);
                 IndPlik.Save(fileName);
                 sb.AppendLine("        <plik>");
                 sb.AppendLine("            <nazwa>" + str + "</nazwa>");

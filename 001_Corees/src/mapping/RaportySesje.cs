@@ -1,9 +1,6 @@
 using Core.es.db.nhibernate;
-using Core.es.documents.structure;
 using Core.es.mapping.Base;
-using Core.es.utils;
 using NHibernate;
-using Core.es.fiszki.documents;
 
 namespace Core.es.mapping {
 	public class RaportySesje : RaportySesjeBase {

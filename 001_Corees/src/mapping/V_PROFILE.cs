@@ -1,5 +1,3 @@
-using Framework.core.classes;
-using Framework.Component.Helpers;
 namespace Core.es.mapping
 {
     public class V_PROFILE : MappingClass

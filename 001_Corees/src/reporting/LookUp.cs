@@ -3,9 +3,7 @@ using System.Data;
 using FirebirdSql.Data.FirebirdClient;
 using RtfReport;
 using Core.es.common;
-using Core.es.common.queries;
 using Core.es.mapping;
-using Core.es.dataimports.Interpreters;
 
 namespace Core.es.reporting
 {

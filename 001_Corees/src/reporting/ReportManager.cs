@@ -11,7 +11,6 @@ using Core.es.gui.main;
 using DevExpress.XtraEditors;
 using System.Diagnostics;
 using Core.es.gui.modules;
-using Core.es.common.utils;
 using Core.es.db.firebird;
 using Core.es.api;
 using System.Reflection;
@@ -42,11 +41,11 @@ namespace Core.es.reporting
         /// Loads the template file into p and fills r from the XML node. If no row matches, IndTyp
         /// and IndAplikacja keep their previous values.
         /// </summary>
-        private static void FillProperties(string unpackDirectory, ISession sess, XPathNavigator n, ECCPLIKI p, Raporty r)
+        internal static void FillProperties(string unpackDirectory, ISession sess, XPathNavigator n, ECCPLIKI p, Raporty r)
         {
             string nazwa = GetReportParameter(n, "plik/nazwa");
             nazwa = nazwa.Trim();
-            string sciezka = unpackDirectory + "\\formularze\\" + nazwa;
+            string sciezka = Path.Combine(unpackDirectory, "formularze", nazwa);
             string tytul = GetReportParameter(n, "tytul");
             Int64 typ = Convert.ToInt64(GetReportParameter(n, "indtyp"));
             string obiekt = GetReportParameter(n, "obiekt");
@@ -78,6 +77,8 @@ namespace Core.es.reporting
             }
             r.Obiekt = obiekt;
             r.Format = format;
+            r.TrescWy = trescwy;
+            r.NrAktu = nraktu;
         }
 
         /// <summary>

@@ -4,13 +4,7 @@ using System.Windows.Forms;
 
 using Core.es.main;
 using Core.es.common;
-using Core.es.Extensions;
-using Core.es.generatory;
-using Core.es.gui.forms;
-using Core.es.gui.templates.editors;
 
-using Core.es.er;
-using Core.es.interfaces;
 
 using ParafiaEwid.Properties;
 
@@ -84,7 +78,7 @@ namespace ParafiaEwid
                 return new ParafiaEwid.pe.core.Pe3RtfReportDataProvider(conn);
             };
 
-            AppContext appContext = new AppContext();
+            Core.es.main.AppContext appContext = new Core.es.main.AppContext();
             Application.Run(appContext);
 
         }

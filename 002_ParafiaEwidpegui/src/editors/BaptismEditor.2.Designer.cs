@@ -23,7 +23,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // nazwiskoMChrzEsTextEdit
             // 
-            this.nazwiskoMChrzEsTextEdit.ControlState = Core.es.api.EditorState.Search;
+            this.nazwiskoMChrzEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoMChrzEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoMChrz", true));
             resources.ApplyResources(this.nazwiskoMChrzEsTextEdit, "nazwiskoMChrzEsTextEdit");
             this.nazwiskoMChrzEsTextEdit.MenuManager = this.barManager;
@@ -44,7 +44,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // indImieMChrzEsLookUpEdit
             // 
-            this.indImieMChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.Search;
+            this.indImieMChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImieMChrzEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieMChrz", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieMChrzEsLookUpEdit, "indImieMChrzEsLookUpEdit");
             this.indImieMChrzEsLookUpEdit.LookUpName = "Imiona";
@@ -76,7 +76,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // dataUrMChrzEsDateEdit
             // 
-            this.dataUrMChrzEsDateEdit.ControlState = Core.es.api.EditorState.Search;
+            this.dataUrMChrzEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataUrMChrzEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUrMChrz", true));
             resources.ApplyResources(this.dataUrMChrzEsDateEdit, "dataUrMChrzEsDateEdit");
             this.dataUrMChrzEsDateEdit.MenuManager = this.barManager;
@@ -104,7 +104,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // indStanCywMChrzEsLookUpEdit
             // 
-            this.indStanCywMChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.Search;
+            this.indStanCywMChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indStanCywMChrzEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndStanCywMChrz", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indStanCywMChrzEsLookUpEdit, "indStanCywMChrzEsLookUpEdit");
             this.indStanCywMChrzEsLookUpEdit.LookUpName = "V__StanyCywilneK";
@@ -134,7 +134,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // indImieWspMChrzEsLookUpEdit
             // 
-            this.indImieWspMChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.Search;
+            this.indImieWspMChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImieWspMChrzEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieWspMChrz", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieWspMChrzEsLookUpEdit, "indImieWspMChrzEsLookUpEdit");
             this.indImieWspMChrzEsLookUpEdit.LookUpName = "Imiona";
@@ -164,7 +164,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // godMothersAge
             // 
-            this.godMothersAge.ControlState = Core.es.api.EditorState.Search;
+            this.godMothersAge.ControlState = Core.es.api.EditorState.Edit;
             resources.ApplyResources(this.godMothersAge, "godMothersAge");
             this.godMothersAge.MenuManager = this.barManager;
             this.godMothersAge.Name = "godMothersAge";
@@ -264,7 +264,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // sakramentyEsMemoEdit
             // 
-            this.sakramentyEsMemoEdit.ControlState = Core.es.api.EditorState.Search;
+            this.sakramentyEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.sakramentyEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Sakramenty", true));
             resources.ApplyResources(this.sakramentyEsMemoEdit, "sakramentyEsMemoEdit");
             this.sakramentyEsMemoEdit.MenuManager = this.barManager;
@@ -284,7 +284,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // adnotacjeEsMemoEdit
             // 
-            this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.Search;
+            this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.adnotacjeEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Adnotacje", true));
             resources.ApplyResources(this.adnotacjeEsMemoEdit, "adnotacjeEsMemoEdit");
             this.adnotacjeEsMemoEdit.MenuManager = this.barManager;

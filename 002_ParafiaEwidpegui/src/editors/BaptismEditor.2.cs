@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using Core.es.gui.template;
 using Core.es.main;
-using Core.data.main;
 using DevExpress.XtraEditors;
 
 namespace ParafiaEwid.pe.gui.editors
@@ -435,7 +434,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // rokMetrykiSpinEdit
             // 
-            this.rokMetrykiSpinEdit.ControlState = Core.es.api.EditorState.CREATED;
+            this.rokMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
             this.rokMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "RokMetryki", true));
             resources.ApplyResources(this.rokMetrykiSpinEdit, "rokMetrykiSpinEdit");
             this.rokMetrykiSpinEdit.MenuManager = this.barManager;
@@ -452,7 +451,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nrMetrykiSpinEdit
             // 
-            this.nrMetrykiSpinEdit.ControlState = Core.es.api.EditorState.CREATED;
+            this.nrMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nrMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NrMetryki", true));
             resources.ApplyResources(this.nrMetrykiSpinEdit, "nrMetrykiSpinEdit");
             this.nrMetrykiSpinEdit.MenuManager = this.barManager;
@@ -469,7 +468,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // tomMetrykiEsTextEdit
             // 
-            this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.CREATED;
+            this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.tomMetrykiEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "TomMetryki", true));
             resources.ApplyResources(this.tomMetrykiEsTextEdit, "tomMetrykiEsTextEdit");
             this.tomMetrykiEsTextEdit.MenuManager = this.barManager;
@@ -479,7 +478,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // stronaMetrykiSpinEdit
             // 
-            this.stronaMetrykiSpinEdit.ControlState = Core.es.api.EditorState.CREATED;
+            this.stronaMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
             this.stronaMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "StronaMetryki", true));
             resources.ApplyResources(this.stronaMetrykiSpinEdit, "stronaMetrykiSpinEdit");
             this.stronaMetrykiSpinEdit.MenuManager = this.barManager;
@@ -492,7 +491,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nazwiskoEsTextEdit
             // 
-            this.nazwiskoEsTextEdit.ControlState = Core.es.api.EditorState.CREATED;
+            this.nazwiskoEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Nazwisko", true));
             resources.ApplyResources(this.nazwiskoEsTextEdit, "nazwiskoEsTextEdit");
             this.nazwiskoEsTextEdit.MenuManager = this.barManager;
@@ -504,7 +503,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indImieEsLookUpEdit
             // 
-            this.indImieEsLookUpEdit.ControlState = Core.es.api.EditorState.CREATED;
+            this.indImieEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImieEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImie", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieEsLookUpEdit, "indImieEsLookUpEdit");
             this.indImieEsLookUpEdit.LookUpName = "Imiona";
@@ -524,7 +523,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indImie2EsLookUpEdit
             // 
-            this.indImie2EsLookUpEdit.ControlState = Core.es.api.EditorState.CREATED;
+            this.indImie2EsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImie2EsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImie2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImie2EsLookUpEdit, "indImie2EsLookUpEdit");
             this.indImie2EsLookUpEdit.LookUpName = "Imiona";
@@ -543,7 +542,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indMiejscowoscEsLookUpEdit
             // 
-            this.indMiejscowoscEsLookUpEdit.ControlState = Core.es.api.EditorState.CREATED;
+            this.indMiejscowoscEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indMiejscowoscEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejscowosc", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indMiejscowoscEsLookUpEdit, "indMiejscowoscEsLookUpEdit");
             this.indMiejscowoscEsLookUpEdit.LookUpName = "Miejscowosci";

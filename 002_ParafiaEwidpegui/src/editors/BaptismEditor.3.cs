@@ -80,7 +80,7 @@ namespace ParafiaEwid.pe.gui.editors
             layoutControlItem71,
             layoutControlItem53,
             layoutControlItem54};
-            this.indImie2MEsLookUpEdit.ControlState = Core.es.api.EditorState.IN;
+            this.indImie2MEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImie2MEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImie2M", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImie2MEsLookUpEdit, "indImie2MEsLookUpEdit");
             this.indImie2MEsLookUpEdit.LookUpName = "Imiona";
@@ -101,7 +101,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.layoutControlItem43.Size = new System.Drawing.Size(366, 47);
             this.layoutControlItem43.TextLocation = DevExpress.Utils.Locations.Bottom;
             this.layoutControlItem43.TextSize = new System.Drawing.Size(50, 20);
-            this.indImieBabkiMEsLookUpEdit.ControlState = Core.es.api.EditorState.IN;
+            this.indImieBabkiMEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImieBabkiMEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieBabkiM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieBabkiMEsLookUpEdit, "indImieBabkiMEsLookUpEdit");
             this.indImieBabkiMEsLookUpEdit.LookUpName = "Imiona";
@@ -147,7 +147,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.layoutControlItem45.Size = new System.Drawing.Size(207, 49);
             this.layoutControlItem45.TextLocation = DevExpress.Utils.Locations.Bottom;
             this.layoutControlItem45.TextSize = new System.Drawing.Size(50, 20);
-            this.indParSlubuRodzEsLookUpEdit.ControlState = Core.es.api.EditorState.IN;
+            this.indParSlubuRodzEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indParSlubuRodzEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndParSlubuRodz", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indParSlubuRodzEsLookUpEdit, "indParSlubuRodzEsLookUpEdit");
             this.indParSlubuRodzEsLookUpEdit.LookUpName = "Parafie";
@@ -169,7 +169,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.layoutControlItem46.Size = new System.Drawing.Size(528, 49);
             this.layoutControlItem46.TextLocation = DevExpress.Utils.Locations.Bottom;
             this.layoutControlItem46.TextSize = new System.Drawing.Size(50, 20);
-            this.indRodzajSlubuRodzEsLookUpEdit.ControlState = Core.es.api.EditorState.IN;
+            this.indRodzajSlubuRodzEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indRodzajSlubuRodzEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndRodzajSlubuRodz", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indRodzajSlubuRodzEsLookUpEdit, "indRodzajSlubuRodzEsLookUpEdit");
             this.indRodzajSlubuRodzEsLookUpEdit.LookUpName = "RodzajeZwiazkow";
@@ -193,7 +193,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.layoutControlItem44.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.layoutControlItem44.TextLocation = DevExpress.Utils.Locations.Bottom;
             this.layoutControlItem44.TextSize = new System.Drawing.Size(50, 20);
-            this.dataSlubuRodzEsDateEdit.ControlState = Core.es.api.EditorState.IN;
+            this.dataSlubuRodzEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataSlubuRodzEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataSlubuRodz", true));
             resources.ApplyResources(this.dataSlubuRodzEsDateEdit, "dataSlubuRodzEsDateEdit");
             this.dataSlubuRodzEsDateEdit.MenuManager = this.barManager;
@@ -224,7 +224,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.layoutControlItem55.Size = new System.Drawing.Size(223, 47);
             this.layoutControlItem55.TextLocation = DevExpress.Utils.Locations.Bottom;
             this.layoutControlItem55.TextSize = new System.Drawing.Size(50, 20);
-            this.indMiejscowoscOChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.IN;
+            this.indMiejscowoscOChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indMiejscowoscOChrzEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejscowoscOChrz", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indMiejscowoscOChrzEsLookUpEdit, "indMiejscowoscOChrzEsLookUpEdit");
             this.indMiejscowoscOChrzEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -248,7 +248,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.layoutControlItem50.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.layoutControlItem50.TextLocation = DevExpress.Utils.Locations.Bottom;
             this.layoutControlItem50.TextSize = new System.Drawing.Size(50, 20);
-            this.dataUrOChrzEsDateEdit.ControlState = Core.es.api.EditorState.IN;
+            this.dataUrOChrzEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataUrOChrzEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUrOChrz", true));
             resources.ApplyResources(this.dataUrOChrzEsDateEdit, "dataUrOChrzEsDateEdit");
             this.dataUrOChrzEsDateEdit.MenuManager = this.barManager;
@@ -269,7 +269,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.layoutControlItem49.Size = new System.Drawing.Size(117, 49);
             this.layoutControlItem49.TextLocation = DevExpress.Utils.Locations.Bottom;
             this.layoutControlItem49.TextSize = new System.Drawing.Size(50, 20);
-            this.indImieOChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.IN;
+            this.indImieOChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImieOChrzEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieOChrz", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieOChrzEsLookUpEdit, "indImieOChrzEsLookUpEdit");
             this.indImieOChrzEsLookUpEdit.LookUpName = "Imiona";
@@ -290,7 +290,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.layoutControlItem23.Size = new System.Drawing.Size(153, 49);
             this.layoutControlItem23.TextLocation = DevExpress.Utils.Locations.Bottom;
             this.layoutControlItem23.TextSize = new System.Drawing.Size(50, 20);
-            this.godFathersAge.ControlState = Core.es.api.EditorState.IN;
+            this.godFathersAge.ControlState = Core.es.api.EditorState.Edit;
             resources.ApplyResources(this.godFathersAge, "godFathersAge");
             this.godFathersAge.MenuManager = this.barManager;
             this.godFathersAge.Name = "godFathersAge";
@@ -308,7 +308,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.layoutControlItem51.Size = new System.Drawing.Size(152, 49);
             this.layoutControlItem51.TextLocation = DevExpress.Utils.Locations.Bottom;
             this.layoutControlItem51.TextSize = new System.Drawing.Size(50, 20);
-            this.indStanCywOChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.IN;
+            this.indStanCywOChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indStanCywOChrzEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndStanCywOChrz", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indStanCywOChrzEsLookUpEdit, "indStanCywOChrzEsLookUpEdit");
             this.indStanCywOChrzEsLookUpEdit.LookUpName = "V__StanyCywilneM";
@@ -330,7 +330,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.layoutControlItem52.Size = new System.Drawing.Size(153, 49);
             this.layoutControlItem52.TextLocation = DevExpress.Utils.Locations.Bottom;
             this.layoutControlItem52.TextSize = new System.Drawing.Size(50, 20);
-            this.indImieWspOChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.IN;
+            this.indImieWspOChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImieWspOChrzEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieWspOChrz", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieWspOChrzEsLookUpEdit, "indImieWspOChrzEsLookUpEdit");
             this.indImieWspOChrzEsLookUpEdit.LookUpName = "Imiona";
@@ -351,7 +351,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.layoutControlItem48.Size = new System.Drawing.Size(168, 49);
             this.layoutControlItem48.TextLocation = DevExpress.Utils.Locations.Bottom;
             this.layoutControlItem48.TextSize = new System.Drawing.Size(50, 20);
-            this.nazwiskoOChrzEsTextEdit.ControlState = Core.es.api.EditorState.IN;
+            this.nazwiskoOChrzEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoOChrzEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoOChrz", true));
             resources.ApplyResources(this.nazwiskoOChrzEsTextEdit, "nazwiskoOChrzEsTextEdit");
             this.nazwiskoOChrzEsTextEdit.MenuManager = this.barManager;
@@ -396,7 +396,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.layoutControlItem65.Size = new System.Drawing.Size(223, 47);
             this.layoutControlItem65.TextLocation = DevExpress.Utils.Locations.Bottom;
             this.layoutControlItem65.TextSize = new System.Drawing.Size(50, 20);
-            this.indMiejscowoscMChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.IN;
+            this.indMiejscowoscMChrzEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indMiejscowoscMChrzEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejscowoscMChrz", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indMiejscowoscMChrzEsLookUpEdit, "indMiejscowoscMChrzEsLookUpEdit");
             this.indMiejscowoscMChrzEsLookUpEdit.LookUpName = "Miejscowosci";

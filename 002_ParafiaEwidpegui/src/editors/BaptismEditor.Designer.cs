@@ -14,7 +14,7 @@ namespace ParafiaEwid.pe.gui.editors
 			DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject12 = new DevExpress.Utils.SerializableAppearanceObject();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BaptismEditor));
 			this.indMiejscowoscEsLookUpEdit.Leave += new System.EventHandler(this.indMiejscowoscEsLookUpEdit_Leave);
-			this.indKrajEsLookUpEdit.ControlState = Core.es.api.EditorState.Field;
+			this.indKrajEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.indKrajEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndKraj", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.indKrajEsLookUpEdit, "indKrajEsLookUpEdit");
 			this.indKrajEsLookUpEdit.LookUpName = "Kraje";
@@ -32,7 +32,7 @@ namespace ParafiaEwid.pe.gui.editors
 			this.indKrajEsLookUpEdit.Properties.NullText = Properties.Resources.C;
 			this.indKrajEsLookUpEdit.Properties.ShowHeader = false;
 			this.indKrajEsLookUpEdit.StyleController = this.mainLayoutControl;
-			this.dataUrEsDateEdit.ControlState = Core.es.api.EditorState.Field;
+			this.dataUrEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.dataUrEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUr", true));
 			resources.ApplyResources(this.dataUrEsDateEdit, "dataUrEsDateEdit");
 			this.dataUrEsDateEdit.MenuManager = this.barManager;
@@ -47,7 +47,7 @@ namespace ParafiaEwid.pe.gui.editors
 			this.dataUrEsDateEdit.StyleController = this.mainLayoutControl;
 			this.dataUrEsDateEdit.TestYear = false;
 			this.dataUrEsDateEdit.UseExtDate = true;
-			this.indMiejsceUrEsLookUpEdit.ControlState = Core.es.api.EditorState.Field;
+			this.indMiejsceUrEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.indMiejsceUrEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejsceUr", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.indMiejsceUrEsLookUpEdit, "indMiejsceUrEsLookUpEdit");
 			this.indMiejsceUrEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -66,14 +66,14 @@ namespace ParafiaEwid.pe.gui.editors
 			this.indMiejsceUrEsLookUpEdit.Properties.ShowHeader = false;
 			this.indMiejsceUrEsLookUpEdit.StyleController = this.mainLayoutControl;
 			this.indMiejsceUrEsLookUpEdit.Leave += new System.EventHandler(this.indMiejsceUrEsLookUpEdit_Leave);
-			this.nrAktuUrUSCEsTextEdit.ControlState = Core.es.api.EditorState.Field;
+			this.nrAktuUrUSCEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.nrAktuUrUSCEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NrAktuUrUSC", true));
 			resources.ApplyResources(this.nrAktuUrUSCEsTextEdit, "nrAktuUrUSCEsTextEdit");
 			this.nrAktuUrUSCEsTextEdit.MenuManager = this.barManager;
 			this.nrAktuUrUSCEsTextEdit.Name = "nrAktuUrUSCEsTextEdit";
 			this.nrAktuUrUSCEsTextEdit.Properties.MaxLength = 20;
 			this.nrAktuUrUSCEsTextEdit.StyleController = this.mainLayoutControl;
-			this.dataWydaniaAktuUrUSCEsDateEdit.ControlState = Core.es.api.EditorState.Field;
+			this.dataWydaniaAktuUrUSCEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.dataWydaniaAktuUrUSCEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataWydaniaAktuUrUSC", true));
 			resources.ApplyResources(this.dataWydaniaAktuUrUSCEsDateEdit, "dataWydaniaAktuUrUSCEsDateEdit");
 			this.dataWydaniaAktuUrUSCEsDateEdit.MenuManager = this.barManager;
@@ -88,7 +88,7 @@ namespace ParafiaEwid.pe.gui.editors
 			this.dataWydaniaAktuUrUSCEsDateEdit.StyleController = this.mainLayoutControl;
 			this.dataWydaniaAktuUrUSCEsDateEdit.TestYear = false;
 			this.dataWydaniaAktuUrUSCEsDateEdit.Validating += new System.ComponentModel.CancelEventHandler(this.dataWydaniaAktuUrUSCEsDateEdit_Validating);
-			this.indMiejscowoscUSCEsLookUpEdit.ControlState = Core.es.api.EditorState.Field;
+			this.indMiejscowoscUSCEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.indMiejscowoscUSCEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejscowoscUSC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.indMiejscowoscUSCEsLookUpEdit, "indMiejscowoscUSCEsLookUpEdit");
 			this.indMiejscowoscUSCEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -106,7 +106,7 @@ namespace ParafiaEwid.pe.gui.editors
 			this.indMiejscowoscUSCEsLookUpEdit.Properties.NullText = Properties.Resources.C;
 			this.indMiejscowoscUSCEsLookUpEdit.Properties.ShowHeader = false;
 			this.indMiejscowoscUSCEsLookUpEdit.StyleController = this.mainLayoutControl;
-			this.dataChrztuEsDateEdit.ControlState = Core.es.api.EditorState.Field;
+			this.dataChrztuEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.dataChrztuEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataChrztu", true));
 			resources.ApplyResources(this.dataChrztuEsDateEdit, "dataChrztuEsDateEdit");
 			this.dataChrztuEsDateEdit.MenuManager = this.barManager;
@@ -122,7 +122,7 @@ namespace ParafiaEwid.pe.gui.editors
 			this.dataChrztuEsDateEdit.TestYear = false;
 			this.dataChrztuEsDateEdit.UseExtDate = true;
 			this.dataChrztuEsDateEdit.Validating += new System.ComponentModel.CancelEventHandler(this.dataChrztuEsDateEdit_Validating);
-			this.indSzafarzEsLookUpEdit.ControlState = Core.es.api.EditorState.Field;
+			this.indSzafarzEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.indSzafarzEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndSzafarz", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.indSzafarzEsLookUpEdit, "indSzafarzEsLookUpEdit");
 			this.indSzafarzEsLookUpEdit.LookUpName = "Duchowni";
@@ -140,7 +140,7 @@ namespace ParafiaEwid.pe.gui.editors
 			this.indSzafarzEsLookUpEdit.Properties.NullText = Properties.Resources.C;
 			this.indSzafarzEsLookUpEdit.Properties.ShowHeader = false;
 			this.indSzafarzEsLookUpEdit.StyleController = this.mainLayoutControl;
-			this.indMiejsceChrztuEsLookUpEdit.ControlState = Core.es.api.EditorState.Field;
+			this.indMiejsceChrztuEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.indMiejsceChrztuEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejsceChrztu", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.indMiejsceChrztuEsLookUpEdit, "indMiejsceChrztuEsLookUpEdit");
 			this.indMiejsceChrztuEsLookUpEdit.LookUpName = "MiejscaSakramentow";
@@ -350,7 +350,7 @@ namespace ParafiaEwid.pe.gui.editors
 			this.layoutControlItem70.TextLocation = DevExpress.Utils.Locations.Top;
 			this.layoutControlItem70.TextSize = new System.Drawing.Size(50, 20);
 			this.indKartyEsLinkButton.AlwaysReadOnly = false;
-			this.indKartyEsLinkButton.ControlState = Core.es.api.EditorState.Field;
+			this.indKartyEsLinkButton.ControlState = Core.es.api.EditorState.Edit;
 			this.indKartyEsLinkButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndKarty", true));
 			this.indKartyEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.PersonsEditor";
 			this.indKartyEsLinkButton.Image = ((System.Drawing.Image) (resources.GetObject("indKartyEsLinkButton.Image")));
@@ -474,7 +474,7 @@ namespace ParafiaEwid.pe.gui.editors
 			this.layoutControlItem32.Size = new System.Drawing.Size(161, 47);
 			this.layoutControlItem32.TextLocation = DevExpress.Utils.Locations.Top;
 			this.layoutControlItem32.TextSize = new System.Drawing.Size(50, 20);
-			this.nazwiskoBabkiOEsTextEdit.ControlState = Core.es.api.EditorState.Field;
+			this.nazwiskoBabkiOEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.nazwiskoBabkiOEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoBabkiO", true));
 		}
 	}

@@ -31,7 +31,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indImieDziadkaOEsLookUpEdit
             //
-            this.indImieDziadkaOEsLookUpEdit.ControlState = Core.es.api.EditorState.Full;
+            this.indImieDziadkaOEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImieDziadkaOEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieDziadkaO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieDziadkaOEsLookUpEdit, "indImieDziadkaOEsLookUpEdit");
             this.indImieDziadkaOEsLookUpEdit.LookUpName = "Imiona";
@@ -60,7 +60,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // nazwiskoDziadkaOEsTextEdit
             //
-            this.nazwiskoDziadkaOEsTextEdit.ControlState = Core.es.api.EditorState.Full;
+            this.nazwiskoDziadkaOEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoDziadkaOEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoDziadkaO", true));
             resources.ApplyResources(this.nazwiskoDziadkaOEsTextEdit, "nazwiskoDziadkaOEsTextEdit");
             this.nazwiskoDziadkaOEsTextEdit.MenuManager = this.barManager;
@@ -84,7 +84,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // dataUrOEsDateEdit
             //
-            this.dataUrOEsDateEdit.ControlState = Core.es.api.EditorState.Full;
+            this.dataUrOEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataUrOEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUrO", true));
             resources.ApplyResources(this.dataUrOEsDateEdit, "dataUrOEsDateEdit");
             this.dataUrOEsDateEdit.MenuManager = this.barManager;
@@ -114,7 +114,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indWyznanieOEsLookUpEdit
             //
-            this.indWyznanieOEsLookUpEdit.ControlState = Core.es.api.EditorState.Full;
+            this.indWyznanieOEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indWyznanieOEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndWyznanieO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indWyznanieOEsLookUpEdit, "indWyznanieOEsLookUpEdit");
             this.indWyznanieOEsLookUpEdit.LookUpName = "Wyznania";
@@ -143,7 +143,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // nazwiskoOEsTextEdit
             //
-            this.nazwiskoOEsTextEdit.ControlState = Core.es.api.EditorState.Full;
+            this.nazwiskoOEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoOEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoO", true));
             resources.ApplyResources(this.nazwiskoOEsTextEdit, "nazwiskoOEsTextEdit");
             this.nazwiskoOEsTextEdit.MenuManager = this.barManager;
@@ -165,7 +165,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // nazwiskoRodOEsTextEdit
             //
-            this.nazwiskoRodOEsTextEdit.ControlState = Core.es.api.EditorState.Full;
+            this.nazwiskoRodOEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoRodOEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoRodO", true));
             resources.ApplyResources(this.nazwiskoRodOEsTextEdit, "nazwiskoRodOEsTextEdit");
             this.nazwiskoRodOEsTextEdit.MenuManager = this.barManager;
@@ -187,7 +187,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indImieOEsLookUpEdit
             //
-            this.indImieOEsLookUpEdit.ControlState = Core.es.api.EditorState.Full;
+            this.indImieOEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImieOEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieOEsLookUpEdit, "indImieOEsLookUpEdit");
             this.indImieOEsLookUpEdit.LookUpName = "Imiona";
@@ -216,7 +216,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indImie2OEsLookUpEdit
             //
-            this.indImie2OEsLookUpEdit.ControlState = Core.es.api.EditorState.Full;
+            this.indImie2OEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImie2OEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImie2O", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImie2OEsLookUpEdit, "indImie2OEsLookUpEdit");
             this.indImie2OEsLookUpEdit.LookUpName = "Imiona";
@@ -245,7 +245,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indImieBabkiOEsLookUpEdit
             //
-            this.indImieBabkiOEsLookUpEdit.ControlState = Core.es.api.EditorState.Full;
+            this.indImieBabkiOEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImieBabkiOEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieBabkiO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieBabkiOEsLookUpEdit, "indImieBabkiOEsLookUpEdit");
             this.indImieBabkiOEsLookUpEdit.LookUpName = "Imiona";
@@ -302,7 +302,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // nazwiskoBabkiMEsTextEdit
             //
-            this.nazwiskoBabkiMEsTextEdit.ControlState = Core.es.api.EditorState.Full;
+            this.nazwiskoBabkiMEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoBabkiMEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoBabkiM", true));
             resources.ApplyResources(this.nazwiskoBabkiMEsTextEdit, "nazwiskoBabkiMEsTextEdit");
             this.nazwiskoBabkiMEsTextEdit.MenuManager = this.barManager;
@@ -323,7 +323,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indImieDziadkaMEsLookUpEdit
             //
-            this.indImieDziadkaMEsLookUpEdit.ControlState = Core.es.api.EditorState.Full;
+            this.indImieDziadkaMEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImieDziadkaMEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieDziadkaM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieDziadkaMEsLookUpEdit, "indImieDziadkaMEsLookUpEdit");
             this.indImieDziadkaMEsLookUpEdit.LookUpName = "Imiona";
@@ -352,7 +352,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // nazwiskoDziadkaMEsTextEdit
             //
-            this.nazwiskoDziadkaMEsTextEdit.ControlState = Core.es.api.EditorState.Full;
+            this.nazwiskoDziadkaMEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoDziadkaMEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoDziadkaM", true));
             resources.ApplyResources(this.nazwiskoDziadkaMEsTextEdit, "nazwiskoDziadkaMEsTextEdit");
             this.nazwiskoDziadkaMEsTextEdit.MenuManager = this.barManager;
@@ -376,7 +376,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // dataUrMEsDateEdit
             //
-            this.dataUrMEsDateEdit.ControlState = Core.es.api.EditorState.Full;
+            this.dataUrMEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataUrMEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUrM", true));
             resources.ApplyResources(this.dataUrMEsDateEdit, "dataUrMEsDateEdit");
             this.dataUrMEsDateEdit.MenuManager = this.barManager;
@@ -406,7 +406,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indWyznanieMEsLookUpEdit
             //
-            this.indWyznanieMEsLookUpEdit.ControlState = Core.es.api.EditorState.Full;
+            this.indWyznanieMEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indWyznanieMEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndWyznanieM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indWyznanieMEsLookUpEdit, "indWyznanieMEsLookUpEdit");
             this.indWyznanieMEsLookUpEdit.LookUpName = "Wyznania";
@@ -435,7 +435,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // nazwiskoMEsTextEdit
             //
-            this.nazwiskoMEsTextEdit.ControlState = Core.es.api.EditorState.Full;
+            this.nazwiskoMEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoMEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoM", true));
             resources.ApplyResources(this.nazwiskoMEsTextEdit, "nazwiskoMEsTextEdit");
             this.nazwiskoMEsTextEdit.MenuManager = this.barManager;
@@ -457,7 +457,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // nazwiskoRodMEsTextEdit
             //
-            this.nazwiskoRodMEsTextEdit.ControlState = Core.es.api.EditorState.Full;
+            this.nazwiskoRodMEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoRodMEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoRodM", true));
             resources.ApplyResources(this.nazwiskoRodMEsTextEdit, "nazwiskoRodMEsTextEdit");
             this.nazwiskoRodMEsTextEdit.MenuManager = this.barManager;
@@ -479,7 +479,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indImieMEsLookUpEdit
             //
-            this.indImieMEsLookUpEdit.ControlState = Core.es.api.EditorState.Full;
+            this.indImieMEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImieMEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieMEsLookUpEdit, "indImieMEsLookUpEdit");
             this.indImieMEsLookUpEdit.LookUpName = "Imiona";

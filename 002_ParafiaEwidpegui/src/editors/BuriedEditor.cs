@@ -178,7 +178,7 @@ namespace ParafiaEwid.pe.gui.editors
             // Levels are shown only when editing and a grave with a cemetery is linked; otherwise
             // all six fields are hidden and the tip asking for a grave is shown instead.
             if (
-                this.EditorState != Core.es.api.EditorState.DataView && 
+                this.EditorState != Core.es.api.EditorState.Browse && 
                 this.Buried.IndGrobu != null && 
                 this.Buried.IndGrobu.IndCmentarz != null)
             {
@@ -561,7 +561,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// stronaMetrykiSpinEdit
 			// 
-			this.stronaMetrykiSpinEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.stronaMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.stronaMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "StronaMetryki", true));
 			resources.ApplyResources(this.stronaMetrykiSpinEdit, "stronaMetrykiSpinEdit");
 			this.stronaMetrykiSpinEdit.MenuManager = this.barManager;
@@ -574,7 +574,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// tomMetrykiEsTextEdit
 			// 
-			this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.tomMetrykiEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "TomMetryki", true));
 			resources.ApplyResources(this.tomMetrykiEsTextEdit, "tomMetrykiEsTextEdit");
 			this.tomMetrykiEsTextEdit.MenuManager = this.barManager;
@@ -584,7 +584,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// nrMetrykiSpinEdit
 			// 
-			this.nrMetrykiSpinEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.nrMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.nrMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NrMetryki", true));
 			resources.ApplyResources(this.nrMetrykiSpinEdit, "nrMetrykiSpinEdit");
 			this.nrMetrykiSpinEdit.MenuManager = this.barManager;
@@ -601,7 +601,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// rokMetrykiSpinEdit
 			// 
-			this.rokMetrykiSpinEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.rokMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.rokMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "RokMetryki", true));
 			resources.ApplyResources(this.rokMetrykiSpinEdit, "rokMetrykiSpinEdit");
 			this.rokMetrykiSpinEdit.MenuManager = this.barManager;
@@ -744,7 +744,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// nazwiskoEsTextEdit
 			// 
-			this.nazwiskoEsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.nazwiskoEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.nazwiskoEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Nazwisko", true));
 			resources.ApplyResources(this.nazwiskoEsTextEdit, "nazwiskoEsTextEdit");
 			this.nazwiskoEsTextEdit.MenuManager = this.barManager;
@@ -765,7 +765,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// nazwiskoRodEsTextEdit
 			// 
-			this.nazwiskoRodEsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.nazwiskoRodEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.nazwiskoRodEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoRod", true));
 			resources.ApplyResources(this.nazwiskoRodEsTextEdit, "nazwiskoRodEsTextEdit");
 			this.nazwiskoRodEsTextEdit.MenuManager = this.barManager;
@@ -788,7 +788,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// dataUrEsDateEdit
 			// 
-			this.dataUrEsDateEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.dataUrEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.dataUrEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUr", true));
 			resources.ApplyResources(this.dataUrEsDateEdit, "dataUrEsDateEdit");
 			this.dataUrEsDateEdit.MenuManager = this.barManager;
@@ -816,7 +816,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// imieEsLookUpEdit
 			// 
-			this.imieEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.imieEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.imieEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImie", true));
 			resources.ApplyResources(this.imieEsLookUpEdit, "imieEsLookUpEdit");
 			this.imieEsLookUpEdit.LookUpName = "Imiona";
@@ -846,7 +846,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// miejsceUrEsLookUpEdit
 			// 
-			this.miejsceUrEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.miejsceUrEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.miejsceUrEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejsceUr", true));
 			resources.ApplyResources(this.miejsceUrEsLookUpEdit, "miejsceUrEsLookUpEdit");
 			this.miejsceUrEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -876,7 +876,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// stanCywEsLookUpEdit
 			// 
-			this.stanCywEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.stanCywEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.stanCywEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndStanCywilny", true));
 			resources.ApplyResources(this.stanCywEsLookUpEdit, "stanCywEsLookUpEdit");
 			this.stanCywEsLookUpEdit.LookUpName = "V__StanyCywilne";
@@ -905,7 +905,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// dataSmEsDateEdit
 			// 
-			this.dataSmEsDateEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.dataSmEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.dataSmEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataSm", true));
 			resources.ApplyResources(this.dataSmEsDateEdit, "dataSmEsDateEdit");
 			this.dataSmEsDateEdit.MenuManager = this.barManager;
@@ -933,7 +933,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// miejsceSmEsLookUpEdit
 			// 
-			this.miejsceSmEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.miejsceSmEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.miejsceSmEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejsceSm", true));
 			resources.ApplyResources(this.miejsceSmEsLookUpEdit, "miejsceSmEsLookUpEdit");
 			this.miejsceSmEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -963,7 +963,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// przyczynaEsLookUpEdit
 			// 
-			this.przyczynaEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.przyczynaEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.przyczynaEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndPrzyczynaSm", true));
 			resources.ApplyResources(this.przyczynaEsLookUpEdit, "przyczynaEsLookUpEdit");
 			this.przyczynaEsLookUpEdit.LookUpName = "PrzyczynySmierci";
@@ -992,7 +992,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// wiekEsTextEdit
 			// 
-			this.wiekEsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.wiekEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			resources.ApplyResources(this.wiekEsTextEdit, "wiekEsTextEdit");
 			this.wiekEsTextEdit.MenuManager = this.barManager;
 			this.wiekEsTextEdit.Name = "wiekEsTextEdit";
@@ -1012,7 +1012,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// chorobaEsCheckEdit
 			// 
-			this.chorobaEsCheckEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.chorobaEsCheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.chorobaEsCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "ChorobaZakazna", true));
 			resources.ApplyResources(this.chorobaEsCheckEdit, "chorobaEsCheckEdit");
 			this.chorobaEsCheckEdit.MenuManager = this.barManager;
@@ -1060,7 +1060,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// dataPochEsDateEdit
 			// 
-			this.dataPochEsDateEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.dataPochEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.dataPochEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataPochowku", true));
 			resources.ApplyResources(this.dataPochEsDateEdit, "dataPochEsDateEdit");
 			this.dataPochEsDateEdit.MenuManager = this.barManager;
@@ -1088,7 +1088,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// cmentarzEsComboBoxEdit
 			// 
 			this.cmentarzEsComboBoxEdit.AlwaysReadOnly = true;
-			this.cmentarzEsComboBoxEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.cmentarzEsComboBoxEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.cmentarzEsComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndGrobu.IndCmentarz.Nazwa", true));
 			resources.ApplyResources(this.cmentarzEsComboBoxEdit, "cmentarzEsComboBoxEdit");
 			this.cmentarzEsComboBoxEdit.MenuManager = this.barManager;
@@ -1113,7 +1113,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// poziom1EsTextEdit
 			// 
-			this.poziom1EsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.poziom1EsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.poziom1EsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndGrobu.Lok1", true));
 			resources.ApplyResources(this.poziom1EsTextEdit, "poziom1EsTextEdit");
 			this.poziom1EsTextEdit.MenuManager = this.barManager;
@@ -1136,7 +1136,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// poziom2EsTextEdit
 			// 
-			this.poziom2EsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.poziom2EsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.poziom2EsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndGrobu.Lok2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, global::ParafiaEwid.Properties.Resources.C));
 			resources.ApplyResources(this.poziom2EsTextEdit, "poziom2EsTextEdit");
 			this.poziom2EsTextEdit.MenuManager = this.barManager;
@@ -1159,7 +1159,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// poziom3EsTextEdit
 			// 
-			this.poziom3EsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.poziom3EsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.poziom3EsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndGrobu.Lok3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, global::ParafiaEwid.Properties.Resources.C));
 			resources.ApplyResources(this.poziom3EsTextEdit, "poziom3EsTextEdit");
 			this.poziom3EsTextEdit.MenuManager = this.barManager;
@@ -1182,7 +1182,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// poziom4EsTextEdit
 			// 
-			this.poziom4EsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.poziom4EsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.poziom4EsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndGrobu.Lok4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, global::ParafiaEwid.Properties.Resources.C));
 			resources.ApplyResources(this.poziom4EsTextEdit, "poziom4EsTextEdit");
 			this.poziom4EsTextEdit.MenuManager = this.barManager;
@@ -1205,7 +1205,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// poziom5EsTextEdit
 			// 
-			this.poziom5EsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.poziom5EsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.poziom5EsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndGrobu.Lok5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, global::ParafiaEwid.Properties.Resources.C));
 			resources.ApplyResources(this.poziom5EsTextEdit, "poziom5EsTextEdit");
 			this.poziom5EsTextEdit.MenuManager = this.barManager;
@@ -1228,7 +1228,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// poziom6EsTextEdit
 			// 
-			this.poziom6EsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.poziom6EsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.poziom6EsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndGrobu.Lok6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, global::ParafiaEwid.Properties.Resources.C));
 			resources.ApplyResources(this.poziom6EsTextEdit, "poziom6EsTextEdit");
 			this.poziom6EsTextEdit.MenuManager = this.barManager;
@@ -1409,7 +1409,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// dataEksEsDateEdit
 			// 
-			this.dataEksEsDateEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.dataEksEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.dataEksEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataPonownegoPochowku", true));
 			resources.ApplyResources(this.dataEksEsDateEdit, "dataEksEsDateEdit");
 			this.dataEksEsDateEdit.MenuManager = this.barManager;
@@ -1436,7 +1436,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// ekshumacjaEsCheckEdit
 			// 
-			this.ekshumacjaEsCheckEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.ekshumacjaEsCheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.ekshumacjaEsCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Ekshumacja", true));
 			resources.ApplyResources(this.ekshumacjaEsCheckEdit, "ekshumacjaEsCheckEdit");
 			this.ekshumacjaEsCheckEdit.MenuManager = this.barManager;
@@ -1461,7 +1461,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// miejsceEksEsTextEdit
 			// 
-			this.miejsceEksEsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.miejsceEksEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.miejsceEksEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "MiejscePonownegoPochowku", true));
 			resources.ApplyResources(this.miejsceEksEsTextEdit, "miejsceEksEsTextEdit");
 			this.miejsceEksEsTextEdit.MenuManager = this.barManager;
@@ -1511,7 +1511,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// nazwiskoOEsTextEdit
 			// 
-			this.nazwiskoOEsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.nazwiskoOEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.nazwiskoOEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoO", true));
 			resources.ApplyResources(this.nazwiskoOEsTextEdit, "nazwiskoOEsTextEdit");
 			this.nazwiskoOEsTextEdit.MenuManager = this.barManager;
@@ -1532,7 +1532,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// imieOEsLookUpEdit
 			// 
-			this.imieOEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.imieOEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.imieOEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieO", true));
 			resources.ApplyResources(this.imieOEsLookUpEdit, "imieOEsLookUpEdit");
 			this.imieOEsLookUpEdit.LookUpName = "Imiona";
@@ -1574,7 +1574,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// nazwiskoMEsTextEdit
 			// 
-			this.nazwiskoMEsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.nazwiskoMEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.nazwiskoMEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoM", true));
 			resources.ApplyResources(this.nazwiskoMEsTextEdit, "nazwiskoMEsTextEdit");
 			this.nazwiskoMEsTextEdit.MenuManager = this.barManager;
@@ -1595,7 +1595,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// imieMEsLookUpEdit
 			// 
-			this.imieMEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.imieMEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.imieMEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieM", true));
 			resources.ApplyResources(this.imieMEsLookUpEdit, "imieMEsLookUpEdit");
 			this.imieMEsLookUpEdit.LookUpName = "Imiona";
@@ -1637,7 +1637,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// adnotacjeEsMemoEdit
 			// 
-			this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.adnotacjeEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Adnotacje", true));
 			resources.ApplyResources(this.adnotacjeEsMemoEdit, "adnotacjeEsMemoEdit");
 			this.adnotacjeEsMemoEdit.MenuManager = this.barManager;
@@ -1647,7 +1647,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// deadEsLinkButton
 			// 
 			this.deadEsLinkButton.AlwaysReadOnly = false;
-			this.deadEsLinkButton.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.deadEsLinkButton.ControlState = Core.es.api.EditorState.Edit;
 			this.deadEsLinkButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndKarty", true));
 			this.deadEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.DeadEditor";
 			this.deadEsLinkButton.Image = ((System.Drawing.Image)(resources.GetObject("deadEsLinkButton.Image")));
@@ -1663,7 +1663,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// lokalizacjaEsLinkButton
 			// 
 			this.lokalizacjaEsLinkButton.AlwaysReadOnly = false;
-			this.lokalizacjaEsLinkButton.ControlState = Core.es.api.EditorState.ReadOnly;
+			this.lokalizacjaEsLinkButton.ControlState = Core.es.api.EditorState.Edit;
 			this.lokalizacjaEsLinkButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndGrobu", true));
 			this.lokalizacjaEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.GraveEditor";
 			this.lokalizacjaEsLinkButton.Image = ((System.Drawing.Image)(resources.GetObject("lokalizacjaEsLinkButton.Image")));

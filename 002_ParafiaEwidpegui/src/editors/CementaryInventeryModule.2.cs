@@ -156,7 +156,7 @@ namespace ParafiaEwid.pe.gui.editors
                 {
                     // ParentForm is cast to MainForm, and any exception here is swallowed so it
                     // cannot stop the cancel path.
-                    this.HowerProgressRibon(((MainForm)this.ParentForm).SynchronizacjaEdiItem);
+                    HowerProgressRibon(((MainForm)this.ParentForm).SynchronizacjaEdiItem);
                 }
                 catch (Exception)
                 {
@@ -175,7 +175,7 @@ namespace ParafiaEwid.pe.gui.editors
                 try
                 {
                     //wymuszamy jeszcze raz brak podświetlenia paska postępu
-                    this.HowerProgressRibon(((MainForm)this.ParentForm).SynchronizacjaEdiItem);
+                    HowerProgressRibon(((MainForm)this.ParentForm).SynchronizacjaEdiItem);
                 }
                 catch (Exception)
                 {
@@ -208,7 +208,7 @@ namespace ParafiaEwid.pe.gui.editors
             MainForm.ProgresSendedCount(e.ProgressPercentage);
             try
             {
-                this.StepProgressRibon(((MainForm)this.ParentForm).SynchronizacjaEdiItem,((MainForm)this.ParentForm).SynchronizacjaProgressBar);
+                StepProgressRibon(((MainForm)this.ParentForm).SynchronizacjaEdiItem,((MainForm)this.ParentForm).SynchronizacjaProgressBar);
             }
             catch (Exception)
             {
@@ -305,7 +305,7 @@ namespace ParafiaEwid.pe.gui.editors
                 MessageBoxEx.ShowWarning(Properties.Resources.CemInvMbErr);
                 return;
             }
-            Sheet sheet = hssfworkbook.GetSheet("kw_" + KWATERA);
+            ISheet sheet = hssfworkbook.GetSheet("kw_" + KWATERA);
 
             // Every row from 0 is read as data. Column 0 holds the grid position "L1_L2" and is
             // also the photo key. Columns 1 to 3 hold names, birth dates and death dates split on

@@ -6,33 +6,21 @@ using DevExpress.XtraGrid.Columns;
 using Core.es.gui.template;
 using Core.es.main;
 using Core.Properties;
-using Core.es.competences;
 using DevExpress.XtraBars;
 using Core.es.gui.main;
 using ParafiaEwid.pe.gui.wizards;
 using ParafiaEwid.pe.mapping.Base;
 using ParafiaEwid.pe.mapping;
-using ParafiaEwid.pe.report.RtfReport;
 using DevExpress.Data;
-using ParafiaEwid.pe.competences;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Xml;
 using ParafiaEwid.Properties;
-using Core.es.competences.arbitrator;
 using Core.es.db.firebird;
-using Core.es.gui.dialogs;
 using Core.es.api;
-using Core.es.gui.competences;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using Core.es.interceptors;
-using Core.es.system;
-using Core.es.db.ado;
 using Core.es.gui.controls;
 using Core.es.controls;
-using Core.es.db.firebird.help;
-using Core.es.db.data;
-using ParafiaEwid.pe.trees;
 
 namespace ParafiaEwid.pe.gui.editors
 {

@@ -11,8 +11,6 @@ using Core.es;
 using Core.es.api;
 using Core.es.common;
 using Core.es.db.nhibernate;
-using Core.es.db.sql;
-using Core.es.gui.events;
 using Core.es.gui.modules;
 using Core.es.gui.template;
 using Core.es.main;
@@ -24,8 +22,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraRichEdit;
 
 using ParafiaEwid.pe.gui.elements;
-using ParafiaEwid.pe.gui.modules.tmb;
-using ParafiaEwid.pe.gui.reports;
 using ParafiaEwid.Properties;
 
 using DataTable = System.Data.DataTable;
@@ -199,7 +195,7 @@ namespace ParafiaEwid.pe.gui.editors
                     // Stops all remaining sections, not just this one.
                     break;
                 }
-                NPOI.SS.UserModel.Sheet sheet = hssfworkbook.GetSheet("kw_" + KWATERA);
+                NPOI.SS.UserModel.ISheet sheet = hssfworkbook.GetSheet("kw_" + KWATERA);
 
                 // Reading starts at the third row; the first two are skipped as headers.
                 for (int j = 2; j < sheet.LastRowNum; j++)
@@ -210,11 +206,11 @@ namespace ParafiaEwid.pe.gui.editors
                     // Rows with an empty first cell produce no grave.
                     if (dfd != null)
                     {
-                        if (sheet.GetRow(j).GetCell(0).CellType == NPOI.SS.UserModel.CellType.STRING)
+                        if (sheet.GetRow(j).GetCell(0).CellType == NPOI.SS.UserModel.CellType.String)
                         {
                             comp_Number = sheet.GetRow(j).GetCell(0).StringCellValue;
                         }
-                        else if (sheet.GetRow(j).GetCell(0).CellType == NPOI.SS.UserModel.CellType.NUMERIC)
+                        else if (sheet.GetRow(j).GetCell(0).CellType == NPOI.SS.UserModel.CellType.Numeric)
                         {
                             var cb = sheet.GetRow(j).GetCell(0).NumericCellValue;
                             comp_Number = cb.ToString();
@@ -235,11 +231,11 @@ namespace ParafiaEwid.pe.gui.editors
                         var someDataNaz = sheet.GetRow(j).GetCell(1).StringCellValue;
                         if (!(sheet.GetRow(j).GetCell(2) == null))
                         {
-                            if (sheet.GetRow(j).GetCell(2).CellType == NPOI.SS.UserModel.CellType.STRING)
+                            if (sheet.GetRow(j).GetCell(2).CellType == NPOI.SS.UserModel.CellType.String)
                             {
                                 DataUr = sheet.GetRow(j).GetCell(2).StringCellValue;
                             }
-                            else if (sheet.GetRow(j).GetCell(2).CellType == NPOI.SS.UserModel.CellType.NUMERIC)
+                            else if (sheet.GetRow(j).GetCell(2).CellType == NPOI.SS.UserModel.CellType.Numeric)
                             {
                                 var cb = sheet.GetRow(j).GetCell(2).NumericCellValue;
                                 DataUr = cb.ToString();
@@ -248,31 +244,31 @@ namespace ParafiaEwid.pe.gui.editors
 
                         if (!(sheet.GetRow(j).GetCell(3) == null))
                         {
-                            if (sheet.GetRow(j).GetCell(3).CellType == NPOI.SS.UserModel.CellType.STRING)
+                            if (sheet.GetRow(j).GetCell(3).CellType == NPOI.SS.UserModel.CellType.String)
                             {
                                 DataSm = sheet.GetRow(j).GetCell(3).StringCellValue;
                             }
-                            else if (sheet.GetRow(j).GetCell(3).CellType == NPOI.SS.UserModel.CellType.NUMERIC)
+                            else if (sheet.GetRow(j).GetCell(3).CellType == NPOI.SS.UserModel.CellType.Numeric)
                             {
                                 var cb = sheet.GetRow(j).GetCell(3).NumericCellValue;
                                 DataSm = cb.ToString();
                             }
                         }
 
-                        if (sheet.GetRow(j).GetCell(5).CellType == NPOI.SS.UserModel.CellType.STRING)
+                        if (sheet.GetRow(j).GetCell(5).CellType == NPOI.SS.UserModel.CellType.String)
                         {
                             GPSX = sheet.GetRow(j).GetCell(5).StringCellValue;
                         }
-                        else if (sheet.GetRow(j).GetCell(5).CellType == NPOI.SS.UserModel.CellType.NUMERIC)
+                        else if (sheet.GetRow(j).GetCell(5).CellType == NPOI.SS.UserModel.CellType.Numeric)
                         {
                             var cb = sheet.GetRow(j).GetCell(5).NumericCellValue;
                             GPSX = cb.ToString();
                         }
-                        if (sheet.GetRow(j).GetCell(6).CellType == NPOI.SS.UserModel.CellType.STRING)
+                        if (sheet.GetRow(j).GetCell(6).CellType == NPOI.SS.UserModel.CellType.String)
                         {
                             GPSY = sheet.GetRow(j).GetCell(6).StringCellValue;
                         }
-                        else if (sheet.GetRow(j).GetCell(6).CellType == NPOI.SS.UserModel.CellType.NUMERIC)
+                        else if (sheet.GetRow(j).GetCell(6).CellType == NPOI.SS.UserModel.CellType.Numeric)
                         {
                             GPSY = sheet.GetRow(j).GetCell(6).NumericCellValue.ToString();
 

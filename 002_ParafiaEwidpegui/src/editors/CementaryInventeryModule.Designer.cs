@@ -77,7 +77,6 @@ namespace ParafiaEwid.pe.gui.editors
         private Core.es.controls.EsRepositoryItemEsCustomDateEdit esRepositoryItemEsCustomDateEdit2;
         private Core.es.controls.EsRepositoryItemEsCustomDateEdit esRepositoryItemEsCustomDateEdit3;
         private Core.es.controls.EsRepositoryItemEsCustomDateEdit esRepositoryItemEsCustomDateEdit4;
-        private DCore.es.controls.RepositoryItemCustomEdit repositoryItemCustomEdit1;
         private DevExpress.XtraEditors.LabelControl ImgNumberslabelControl;
         private Core.es.controls.EsRepositoryItemEsCustomDateEdit esRepositoryItemEsCustomDateEdit5;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;

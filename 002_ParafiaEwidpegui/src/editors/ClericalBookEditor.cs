@@ -12,14 +12,12 @@ using Core.es.common;
 using Core.es.api;
 using Core.es.db;
 using Core.es.db.nhibernate;
-using Core.es.db.cfg;
 using Core.es.gui.template;
 using Core.es.mapping;
 using Core.es.main;
 using NHibernate.Criterion;
 using NHibernate;
 using ParafiaEwid.pe.mapping;
-using Core.es.mapping.base_objects;
 
 
 namespace ParafiaEwid.pe.gui.editors
@@ -197,7 +195,7 @@ namespace ParafiaEwid.pe.gui.editors
         /// </summary>
         private void SetIndInitIfNull()
         {
-            if (EditorState == EditorState.NEW_RECORD || EditorState == EditorState.EDIT_RECORD || EditorState == EditorState.COPY_RECORD)
+            if (EditorState == EditorState.Insert || EditorState == EditorState.Edit)
             {
                 if (ClericalBook.IndInit == null)
                 {
@@ -226,7 +224,7 @@ namespace ParafiaEwid.pe.gui.editors
         protected override bool ValidateRecord()
         {
             bool isValid = true;
-            if (EditorState == EditorState.EDIT_RECORD || EditorState == EditorState.NEW_RECORD)
+            if (EditorState == EditorState.Edit || EditorState == EditorState.Insert)
             {
                 if (String.IsNullOrEmpty(esLookUpEdit2.Text))
                 {
@@ -464,7 +462,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // esTextEdit1
             // 
-            this.esTextEdit1.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.esTextEdit1.ControlState = Core.es.api.EditorState.Edit;
             this.esTextEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Zalaczniki", true));
             resources.ApplyResources(this.esTextEdit1, "esTextEdit1");
             this.esTextEdit1.MenuManager = this.barManager;
@@ -479,7 +477,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // esMemoEdit1
             // 
-            this.esMemoEdit1.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.esMemoEdit1.ControlState = Core.es.api.EditorState.Edit;
             this.esMemoEdit1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.editorBindingSource, "Tresc", true));
             resources.ApplyResources(this.esMemoEdit1, "esMemoEdit1");
             this.esMemoEdit1.MenuManager = this.barManager;
@@ -708,7 +706,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // rokMetrykiSpinEdit
             // 
-            this.rokMetrykiSpinEdit.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.rokMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
             this.rokMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "RokMetryki", true));
             resources.ApplyResources(this.rokMetrykiSpinEdit, "rokMetrykiSpinEdit");
             this.rokMetrykiSpinEdit.MenuManager = this.barManager;
@@ -735,7 +733,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nrMetrykiSpinEdit
             // 
-            this.nrMetrykiSpinEdit.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.nrMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nrMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NrMetryki", true));
             resources.ApplyResources(this.nrMetrykiSpinEdit, "nrMetrykiSpinEdit");
             this.nrMetrykiSpinEdit.MenuManager = this.barManager;
@@ -761,7 +759,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // tomMetrykiEsTextEdit
             // 
-            this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.tomMetrykiEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "TomMetryki", true));
             resources.ApplyResources(this.tomMetrykiEsTextEdit, "tomMetrykiEsTextEdit");
             this.tomMetrykiEsTextEdit.MenuManager = this.barManager;
@@ -784,7 +782,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // stronaMetrykiSpinEdit
             // 
-            this.stronaMetrykiSpinEdit.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.stronaMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
             this.stronaMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "StronaMetryki", true));
             resources.ApplyResources(this.stronaMetrykiSpinEdit, "stronaMetrykiSpinEdit");
             this.stronaMetrykiSpinEdit.MenuManager = this.barManager;
@@ -842,7 +840,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nrPrzyEsTextEdit
             // 
-            this.nrPrzyEsTextEdit.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.nrPrzyEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nrPrzyEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Nr", true));
             resources.ApplyResources(this.nrPrzyEsTextEdit, "nrPrzyEsTextEdit");
             this.nrPrzyEsTextEdit.MenuManager = this.barManager;
@@ -864,7 +862,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indOdKogoEsLookUpEdit
             // 
-            this.indOdKogoEsLookUpEdit.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.indOdKogoEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indOdKogoEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndOdKogo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indOdKogoEsLookUpEdit, "indOdKogoEsLookUpEdit");
             this.indOdKogoEsLookUpEdit.LookUpName = "Instytucje";
@@ -908,7 +906,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // esDateEdit1
             // 
-            this.esDateEdit1.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.esDateEdit1.ControlState = Core.es.api.EditorState.Edit;
             this.esDateEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Data", true));
             resources.ApplyResources(this.esDateEdit1, "esDateEdit1");
             this.esDateEdit1.MenuManager = this.barManager;
@@ -932,7 +930,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // esTextEdit2
             // 
-            this.esTextEdit2.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.esTextEdit2.ControlState = Core.es.api.EditorState.Edit;
             this.esTextEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "TematSprawy", true));
             this.esTextEdit2.EditValue = global::ParafiaEwid.Properties.Resources.C;
             resources.ApplyResources(this.esTextEdit2, "esTextEdit2");
@@ -956,7 +954,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // esDateEdit2
             // 
-            this.esDateEdit2.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.esDateEdit2.ControlState = Core.es.api.EditorState.Edit;
             this.esDateEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataWystawienia", true));
             resources.ApplyResources(this.esDateEdit2, "esDateEdit2");
             this.esDateEdit2.MenuManager = this.barManager;
@@ -981,7 +979,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // esLookUpEdit2
             // 
-            this.esLookUpEdit2.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.esLookUpEdit2.ControlState = Core.es.api.EditorState.Edit;
             this.esLookUpEdit2.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndTypKorespondencji", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.esLookUpEdit2, "esLookUpEdit2");
             this.esLookUpEdit2.LookUpName = "V_KszkKnclrjn_TypKorespondencji";
@@ -1010,7 +1008,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // esLookUpEdit1
             // 
-            this.esLookUpEdit1.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.esLookUpEdit1.ControlState = Core.es.api.EditorState.Edit;
             this.esLookUpEdit1.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndStatusRozwiazania", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.esLookUpEdit1, "esLookUpEdit1");
             this.esLookUpEdit1.LookUpName = "V_KszkKnclrjn_StatusRozwiazania";
@@ -1059,7 +1057,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // znakReferentaEsTextEdit3
             // 
-            this.znakReferentaEsTextEdit3.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.znakReferentaEsTextEdit3.ControlState = Core.es.api.EditorState.Edit;
             this.znakReferentaEsTextEdit3.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "ZnakReferenta", true));
             resources.ApplyResources(this.znakReferentaEsTextEdit3, "znakReferentaEsTextEdit3");
             this.znakReferentaEsTextEdit3.MenuManager = this.barManager;
@@ -1100,7 +1098,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // adnotacjeEsMemoEdit
             // 
-            this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.adnotacjeEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Adnotacje", true));
             resources.ApplyResources(this.adnotacjeEsMemoEdit, "adnotacjeEsMemoEdit");
             this.adnotacjeEsMemoEdit.MenuManager = this.barManager;
@@ -1125,7 +1123,7 @@ namespace ParafiaEwid.pe.gui.editors
             // initClericalESLinkButton
             // 
             this.initClericalESLinkButton.AlwaysReadOnly = false;
-            this.initClericalESLinkButton.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.initClericalESLinkButton.ControlState = Core.es.api.EditorState.Edit;
             this.initClericalESLinkButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndInit", true));
             this.initClericalESLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.ClericalBookEditor";
             this.initClericalESLinkButton.Image = ((System.Drawing.Image)(resources.GetObject("initClericalESLinkButton.Image")));
@@ -1141,7 +1139,7 @@ namespace ParafiaEwid.pe.gui.editors
             // prevClericalESLinkButon
             // 
             this.prevClericalESLinkButon.AlwaysReadOnly = false;
-            this.prevClericalESLinkButon.ControlState = Core.es.api.EditorState.NEW_RECORD;
+            this.prevClericalESLinkButon.ControlState = Core.es.api.EditorState.Edit;
             this.prevClericalESLinkButon.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndPoprzedniej", true));
             this.prevClericalESLinkButon.EditorClassName = "ParafiaEwid.pe.gui.editors.ClericalBookEditor";
             this.prevClericalESLinkButon.Image = ((System.Drawing.Image)(resources.GetObject("prevClericalESLinkButon.Image")));

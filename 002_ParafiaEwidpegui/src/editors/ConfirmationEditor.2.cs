@@ -4,8 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using Core;
 using DevExpress.XtraEditors;
-using ParafiaEwid.pe.gui.printing;
-using ParafiaEwid.pe.logic;
 using ParafiaEwid.pe.mapping;
 using Core.es;
 using Core.es.gui.template;
@@ -303,7 +301,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // rokMetrykiSpinEdit
          // 
-         this.rokMetrykiSpinEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.rokMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
          this.rokMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "RokMetryki", true));
          resources.ApplyResources(this.rokMetrykiSpinEdit, "rokMetrykiSpinEdit");
          this.rokMetrykiSpinEdit.MenuManager = this.barManager;
@@ -320,7 +318,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // nrMetrykiSpinEdit
          // 
-         this.nrMetrykiSpinEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.nrMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
          this.nrMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NrMetryki", true));
          resources.ApplyResources(this.nrMetrykiSpinEdit, "nrMetrykiSpinEdit");
          this.nrMetrykiSpinEdit.MenuManager = this.barManager;
@@ -333,7 +331,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // tomMetrykiEsTextEdit
          // 
-         this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
          this.tomMetrykiEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "TomMetryki", true));
          resources.ApplyResources(this.tomMetrykiEsTextEdit, "tomMetrykiEsTextEdit");
          this.tomMetrykiEsTextEdit.MenuManager = this.barManager;
@@ -343,7 +341,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // stronaMetrykiSpinEdit
          // 
-         this.stronaMetrykiSpinEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.stronaMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
          this.stronaMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "StronaMetryki", true));
          resources.ApplyResources(this.stronaMetrykiSpinEdit, "stronaMetrykiSpinEdit");
          this.stronaMetrykiSpinEdit.MenuManager = this.barManager;
@@ -356,7 +354,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // nazwiskoEsTextEdit
          // 
-         this.nazwiskoEsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.nazwiskoEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
          this.nazwiskoEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Nazwisko", true));
          resources.ApplyResources(this.nazwiskoEsTextEdit, "nazwiskoEsTextEdit");
          this.nazwiskoEsTextEdit.MenuManager = this.barManager;
@@ -367,7 +365,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // indImieEsLookUpEdit
          // 
-         this.indImieEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indImieEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
          this.indImieEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImie", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          resources.ApplyResources(this.indImieEsLookUpEdit, "indImieEsLookUpEdit");
          this.indImieEsLookUpEdit.LookUpName = "Imiona";
@@ -388,7 +386,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // indImie2EsLookUpEdit
          // 
-         this.indImie2EsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indImie2EsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
          this.indImie2EsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImie2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          resources.ApplyResources(this.indImie2EsLookUpEdit, "indImie2EsLookUpEdit");
          this.indImie2EsLookUpEdit.LookUpName = "Imiona";
@@ -408,7 +406,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // dataUrEsDateEdit
          // 
-         this.dataUrEsDateEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.dataUrEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
          this.dataUrEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUr", true));
          resources.ApplyResources(this.dataUrEsDateEdit, "dataUrEsDateEdit");
          this.dataUrEsDateEdit.MenuManager = this.barManager;
@@ -424,7 +422,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // indMiejsceUrEsLookUpEdit
          // 
-         this.indMiejsceUrEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indMiejsceUrEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
          this.indMiejsceUrEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejsceUr", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          resources.ApplyResources(this.indMiejsceUrEsLookUpEdit, "indMiejsceUrEsLookUpEdit");
          this.indMiejsceUrEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -444,7 +442,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // indMiejscowoscEsLookUpEdit
          // 
-         this.indMiejscowoscEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indMiejscowoscEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
          this.indMiejscowoscEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejscowosc", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          resources.ApplyResources(this.indMiejscowoscEsLookUpEdit, "indMiejscowoscEsLookUpEdit");
          this.indMiejscowoscEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -464,7 +462,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // indKrajEsLookUpEdit
          // 
-         this.indKrajEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indKrajEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
          this.indKrajEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndKraj", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          resources.ApplyResources(this.indKrajEsLookUpEdit, "indKrajEsLookUpEdit");
          this.indKrajEsLookUpEdit.LookUpName = "Kraje";
@@ -484,7 +482,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // dataKomEsDateEdit
          // 
-         this.dataKomEsDateEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.dataKomEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
          this.dataKomEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataBierzm", true));
          resources.ApplyResources(this.dataKomEsDateEdit, "dataKomEsDateEdit");
          this.dataKomEsDateEdit.MenuManager = this.barManager;
@@ -500,7 +498,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // indMiejsceKomEsLookUpEdit
          // 
-         this.indMiejsceKomEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indMiejsceKomEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
          this.indMiejsceKomEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejsceBierzm", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          resources.ApplyResources(this.indMiejsceKomEsLookUpEdit, "indMiejsceKomEsLookUpEdit");
          this.indMiejsceKomEsLookUpEdit.LookUpName = "MiejscaSakramentow";
@@ -520,7 +518,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // indKtoUdzKomEsLookUpEdit
          // 
-         this.indKtoUdzKomEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indKtoUdzKomEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
          this.indKtoUdzKomEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndSzafarzBierzm", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          resources.ApplyResources(this.indKtoUdzKomEsLookUpEdit, "indKtoUdzKomEsLookUpEdit");
          this.indKtoUdzKomEsLookUpEdit.LookUpName = "Duchowni";
@@ -540,7 +538,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // indKatechetaEsLookUpEdit
          // 
-         this.indKatechetaEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indKatechetaEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
          this.indKatechetaEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndKatecheta", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          resources.ApplyResources(this.indKatechetaEsLookUpEdit, "indKatechetaEsLookUpEdit");
          this.indKatechetaEsLookUpEdit.LookUpName = "Katecheci";
@@ -560,7 +558,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // indSzkolaEsLookUpEdit
          // 
-         this.indSzkolaEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indSzkolaEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
          this.indSzkolaEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndSzkola", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          resources.ApplyResources(this.indSzkolaEsLookUpEdit, "indSzkolaEsLookUpEdit");
          this.indSzkolaEsLookUpEdit.LookUpName = "Szkoly";
@@ -580,7 +578,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // dataChrztuEsDateEdit
          // 
-         this.dataChrztuEsDateEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.dataChrztuEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
          this.dataChrztuEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataChrztu", true));
          resources.ApplyResources(this.dataChrztuEsDateEdit, "dataChrztuEsDateEdit");
          this.dataChrztuEsDateEdit.MenuManager = this.barManager;
@@ -596,7 +594,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // indParChrztuEsLookUpEdit
          // 
-         this.indParChrztuEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indParChrztuEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
          this.indParChrztuEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndParChrztu", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          resources.ApplyResources(this.indParChrztuEsLookUpEdit, "indParChrztuEsLookUpEdit");
          this.indParChrztuEsLookUpEdit.LookUpName = "Parafie";
@@ -617,7 +615,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // rokMetrykiChrztuSpinEdit
          // 
-         this.rokMetrykiChrztuSpinEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.rokMetrykiChrztuSpinEdit.ControlState = Core.es.api.EditorState.Edit;
          this.rokMetrykiChrztuSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "RokMetrykiChrztu", true));
          resources.ApplyResources(this.rokMetrykiChrztuSpinEdit, "rokMetrykiChrztuSpinEdit");
          this.rokMetrykiChrztuSpinEdit.MenuManager = this.barManager;
@@ -630,7 +628,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // nrMetrykiChrztuSpinEdit
          // 
-         this.nrMetrykiChrztuSpinEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.nrMetrykiChrztuSpinEdit.ControlState = Core.es.api.EditorState.Edit;
          this.nrMetrykiChrztuSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NrMetrykiChrztu", true));
          resources.ApplyResources(this.nrMetrykiChrztuSpinEdit, "nrMetrykiChrztuSpinEdit");
          this.nrMetrykiChrztuSpinEdit.MenuManager = this.barManager;
@@ -693,7 +691,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // indWyznanieMEsLookUpEdit
          // 
-         this.indWyznanieMEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indWyznanieMEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
          this.indWyznanieMEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndWyznanieM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          resources.ApplyResources(this.indWyznanieMEsLookUpEdit, "indWyznanieMEsLookUpEdit");
          this.indWyznanieMEsLookUpEdit.LookUpName = "Wyznania";
@@ -723,7 +721,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // indWyznanieOEsLookUpEdit
          // 
-         this.indWyznanieOEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indWyznanieOEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
          this.indWyznanieOEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndWyznanieO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          resources.ApplyResources(this.indWyznanieOEsLookUpEdit, "indWyznanieOEsLookUpEdit");
          this.indWyznanieOEsLookUpEdit.LookUpName = "Wyznania";
@@ -756,7 +754,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // dataUrOEsDateEdit
          // 
-         this.dataUrOEsDateEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.dataUrOEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
          this.dataUrOEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUrO", true));
          resources.ApplyResources(this.dataUrOEsDateEdit, "dataUrOEsDateEdit");
          this.dataUrOEsDateEdit.MenuManager = this.barManager;
@@ -785,7 +783,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // dataUrMEsDateEdit
          // 
-         this.dataUrMEsDateEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.dataUrMEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
          this.dataUrMEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUrM", true));
          resources.ApplyResources(this.dataUrMEsDateEdit, "dataUrMEsDateEdit");
          this.dataUrMEsDateEdit.MenuManager = this.barManager;
@@ -811,7 +809,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // indImieMEsLookUpEdit
          // 
-         this.indImieMEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indImieMEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
          this.indImieMEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          resources.ApplyResources(this.indImieMEsLookUpEdit, "indImieMEsLookUpEdit");
          this.indImieMEsLookUpEdit.LookUpName = "Imiona";
@@ -841,7 +839,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // indImieOEsLookUpEdit
          // 
-         this.indImieOEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indImieOEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
          this.indImieOEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          resources.ApplyResources(this.indImieOEsLookUpEdit, "indImieOEsLookUpEdit");
          this.indImieOEsLookUpEdit.LookUpName = "Imiona";
@@ -871,7 +869,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // nazwiskoRodMEsTextEdit
          // 
-         this.nazwiskoRodMEsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.nazwiskoRodMEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
          this.nazwiskoRodMEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoRodM", true));
          resources.ApplyResources(this.nazwiskoRodMEsTextEdit, "nazwiskoRodMEsTextEdit");
          this.nazwiskoRodMEsTextEdit.MenuManager = this.barManager;
@@ -892,7 +890,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // nazwiskoRodOEsTextEdit
          // 
-         this.nazwiskoRodOEsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.nazwiskoRodOEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
          this.nazwiskoRodOEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoRodO", true));
          resources.ApplyResources(this.nazwiskoRodOEsTextEdit, "nazwiskoRodOEsTextEdit");
          this.nazwiskoRodOEsTextEdit.MenuManager = this.barManager;
@@ -913,7 +911,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // nazwiskoOEsTextEdit
          // 
-         this.nazwiskoOEsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.nazwiskoOEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
          this.nazwiskoOEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoO", true));
          resources.ApplyResources(this.nazwiskoOEsTextEdit, "nazwiskoOEsTextEdit");
          this.nazwiskoOEsTextEdit.MenuManager = this.barManager;
@@ -934,7 +932,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // nazwiskoMEsTextEdit
          // 
-         this.nazwiskoMEsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.nazwiskoMEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
          this.nazwiskoMEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoM", true));
          resources.ApplyResources(this.nazwiskoMEsTextEdit, "nazwiskoMEsTextEdit");
          this.nazwiskoMEsTextEdit.MenuManager = this.barManager;
@@ -955,7 +953,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // adnotacjeEsMemoEdit
          // 
-         this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
          this.adnotacjeEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Adnotacje", true));
          resources.ApplyResources(this.adnotacjeEsMemoEdit, "adnotacjeEsMemoEdit");
          this.adnotacjeEsMemoEdit.MenuManager = this.barManager;
@@ -1062,7 +1060,7 @@ namespace ParafiaEwid.pe.gui.editors
          // indKartyChrztuEsLinkButton
          // 
          this.indKartyChrztuEsLinkButton.AlwaysReadOnly = false;
-         this.indKartyChrztuEsLinkButton.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indKartyChrztuEsLinkButton.ControlState = Core.es.api.EditorState.Edit;
          this.indKartyChrztuEsLinkButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndKartyChrztu", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          this.indKartyChrztuEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.BaptismEditor";
          this.indKartyChrztuEsLinkButton.Image = ((System.Drawing.Image)(resources.GetObject("indKartyChrztuEsLinkButton.Image")));
@@ -1142,7 +1140,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // esLookUpEdit1
          // 
-         this.esLookUpEdit1.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.esLookUpEdit1.ControlState = Core.es.api.EditorState.Edit;
          this.esLookUpEdit1.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieZBierzm", true));
          resources.ApplyResources(this.esLookUpEdit1, "esLookUpEdit1");
          this.esLookUpEdit1.LookUpName = "Imiona";
@@ -1192,7 +1190,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // esTextEdit1
          // 
-         this.esTextEdit1.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.esTextEdit1.ControlState = Core.es.api.EditorState.Edit;
          this.esTextEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoSwiadka", true));
          resources.ApplyResources(this.esTextEdit1, "esTextEdit1");
          this.esTextEdit1.MenuManager = this.barManager;
@@ -1213,7 +1211,7 @@ namespace ParafiaEwid.pe.gui.editors
          // 
          // esLookUpEdit2
          // 
-         this.esLookUpEdit2.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.esLookUpEdit2.ControlState = Core.es.api.EditorState.Edit;
          this.esLookUpEdit2.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieSwiadka", true));
          resources.ApplyResources(this.esLookUpEdit2, "esLookUpEdit2");
          this.esLookUpEdit2.LookUpName = "Imiona";
@@ -1345,7 +1343,7 @@ namespace ParafiaEwid.pe.gui.editors
          // indKartyEsLinkButton
          // 
          this.indKartyEsLinkButton.AlwaysReadOnly = false;
-         this.indKartyEsLinkButton.ControlState = Core.es.api.EditorState.ReadOnly;
+         this.indKartyEsLinkButton.ControlState = Core.es.api.EditorState.Edit;
          this.indKartyEsLinkButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndKarty", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
          this.indKartyEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.PersonsEditor";
          this.indKartyEsLinkButton.Image = ((System.Drawing.Image)(resources.GetObject("indKartyEsLinkButton.Image")));

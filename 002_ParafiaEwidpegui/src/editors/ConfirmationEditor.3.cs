@@ -13,8 +13,6 @@ using NHibernate;
 
 namespace ParafiaEwid.pe.gui.editors
 {
-    [Module("Karta bierzmowania", "pe3.confirmations")]
-    [EsEditor("Bierzmowania")]
     public partial class ConfirmationEditor : EditorTemplate
     {
         public ConfirmationEditor()

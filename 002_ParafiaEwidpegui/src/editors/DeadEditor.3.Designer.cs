@@ -8,27 +8,15 @@ namespace ParafiaEwid.pe.gui.editors
 	using DevExpress.XtraBars;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using Core.es.db.objects.utils;
-	using Core.es.db.objects;
 	using Core.es.main;
-	using Core.es.gui.utils;
 	using Core.es.gui.template;
 	using Core.es.api;
-	using Core.es.api.utils;
-	using Core.es.gui.api;
 
 	using DevExpress.XtraBars.Docking;
 	using DevExpress.XtraBars.Helpers;
 	using DevExpress.XtraGrid.Views.BandedGrid;
-	using Core.es.gui.utils.combotools;
-	using Core.es.gui.utils.edit;
-	using Core.es.gui.components;
-	using Core.es.main.utils;
-	using Core.es.main.dyndatamanager;
-	using Core.es.initialization;
 	using System.Windows.Forms.Design;
 	using System.Windows.Forms.VisualStyles;
-	using Core.es.db.objects.interfaces.adresowanie;
 
     public partial class DeadEditor : EditorTemplate
     {

@@ -198,7 +198,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // rokMetrykiSpinEdit
             // 
-            this.rokMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Read;
+            this.rokMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
             this.rokMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "RokMetryki", true));
             resources.ApplyResources(this.rokMetrykiSpinEdit, "rokMetrykiSpinEdit");
             this.rokMetrykiSpinEdit.MenuManager = this.barManager;
@@ -229,7 +229,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nrMetrykiSpinEdit
             // 
-            this.nrMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Read;
+            this.nrMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nrMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NrMetryki", true));
             resources.ApplyResources(this.nrMetrykiSpinEdit, "nrMetrykiSpinEdit");
             this.nrMetrykiSpinEdit.MenuManager = this.barManager;
@@ -266,7 +266,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // stronaMetrykiSpinEdit
             // 
-            this.stronaMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Read;
+            this.stronaMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
             this.stronaMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "StronaMetryki", true));
             resources.ApplyResources(this.stronaMetrykiSpinEdit, "stronaMetrykiSpinEdit");
             this.stronaMetrykiSpinEdit.MenuManager = this.barManager;
@@ -303,7 +303,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // tomMetrykiEsTextEdit
             // 
-            this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.Read;
+            this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.tomMetrykiEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "TomMetryki", true));
             resources.ApplyResources(this.tomMetrykiEsTextEdit, "tomMetrykiEsTextEdit");
             this.tomMetrykiEsTextEdit.MenuManager = this.barManager;
@@ -327,7 +327,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // ofiarodawcaEsTextEdit
             // 
-            this.ofiarodawcaEsTextEdit.ControlState = Core.es.api.EditorState.Read;
+            this.ofiarodawcaEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.ofiarodawcaEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Ofiarodawca", true));
             resources.ApplyResources(this.ofiarodawcaEsTextEdit, "ofiarodawcaEsTextEdit");
             this.ofiarodawcaEsTextEdit.MenuManager = this.barManager;
@@ -349,7 +349,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indMiejscowoscEsLookUpEdit
             // 
-            this.indMiejscowoscEsLookUpEdit.ControlState = Core.es.api.EditorState.Read;
+            this.indMiejscowoscEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indMiejscowoscEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejscowosc", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indMiejscowoscEsLookUpEdit, "indMiejscowoscEsLookUpEdit");
             this.indMiejscowoscEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -379,7 +379,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indKrajEsLookUpEdit
             // 
-            this.indKrajEsLookUpEdit.ControlState = Core.es.api.EditorState.Read;
+            this.indKrajEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indKrajEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndKraj", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indKrajEsLookUpEdit, "indKrajEsLookUpEdit");
             this.indKrajEsLookUpEdit.LookUpName = "Kraje";
@@ -467,7 +467,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // dataEsDateEdit
             // 
-            this.dataEsDateEdit.ControlState = Core.es.api.EditorState.Read;
+            this.dataEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Data", true));
             resources.ApplyResources(this.dataEsDateEdit, "dataEsDateEdit");
             this.dataEsDateEdit.MenuManager = this.barManager;
@@ -496,7 +496,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indRodzajWplatyEsLookUpEdit
             // 
-            this.indRodzajWplatyEsLookUpEdit.ControlState = Core.es.api.EditorState.Read;
+            this.indRodzajWplatyEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indRodzajWplatyEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndRodzajWplaty", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indRodzajWplatyEsLookUpEdit, "indRodzajWplatyEsLookUpEdit");
             this.indRodzajWplatyEsLookUpEdit.LookUpName = "RodzajeWplat";
@@ -525,7 +525,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nrDowoduEsTextEdit
             // 
-            this.nrDowoduEsTextEdit.ControlState = Core.es.api.EditorState.Read;
+            this.nrDowoduEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nrDowoduEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NrDowodu", true));
             resources.ApplyResources(this.nrDowoduEsTextEdit, "nrDowoduEsTextEdit");
             this.nrDowoduEsTextEdit.MenuManager = this.barManager;
@@ -546,7 +546,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indWalutaEsLookUpEdit
             // 
-            this.indWalutaEsLookUpEdit.ControlState = Core.es.api.EditorState.Read;
+            this.indWalutaEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indWalutaEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndWaluta", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indWalutaEsLookUpEdit, "indWalutaEsLookUpEdit");
             this.indWalutaEsLookUpEdit.LookUpName = "KursyWalut";
@@ -609,7 +609,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indCelOfiaryEsLookUpEdit
             // 
-            this.indCelOfiaryEsLookUpEdit.ControlState = Core.es.api.EditorState.Read;
+            this.indCelOfiaryEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indCelOfiaryEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndCelOfiary", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indCelOfiaryEsLookUpEdit, "indCelOfiaryEsLookUpEdit");
             this.indCelOfiaryEsLookUpEdit.LookUpName = "CeleSkladanychOfiar";
@@ -639,7 +639,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // celEsTextEdit
             // 
-            this.celEsTextEdit.ControlState = Core.es.api.EditorState.Read;
+            this.celEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.celEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Cel", true));
             resources.ApplyResources(this.celEsTextEdit, "celEsTextEdit");
             this.celEsTextEdit.MenuManager = this.barManager;
@@ -664,7 +664,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nieKsiegujEsCheckEdit
             // 
-            this.nieKsiegujEsCheckEdit.ControlState = Core.es.api.EditorState.Read;
+            this.nieKsiegujEsCheckEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nieKsiegujEsCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NieKsieguj", true));
             resources.ApplyResources(this.nieKsiegujEsCheckEdit, "nieKsiegujEsCheckEdit");
             this.nieKsiegujEsCheckEdit.MenuManager = this.barManager;
@@ -698,7 +698,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // kwotaEsCalcEdit
             // 
-            this.kwotaEsCalcEdit.ControlState = Core.es.api.EditorState.Read;
+            this.kwotaEsCalcEdit.ControlState = Core.es.api.EditorState.Edit;
             this.kwotaEsCalcEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Kwota", true));
             resources.ApplyResources(this.kwotaEsCalcEdit, "kwotaEsCalcEdit");
             this.kwotaEsCalcEdit.MenuManager = this.barManager;
@@ -737,7 +737,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // kwotaWWalucieEsCalcEdit
             // 
-            this.kwotaWWalucieEsCalcEdit.ControlState = Core.es.api.EditorState.Read;
+            this.kwotaWWalucieEsCalcEdit.ControlState = Core.es.api.EditorState.Edit;
             this.kwotaWWalucieEsCalcEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "KwotaWWalucie", true));
             resources.ApplyResources(this.kwotaWWalucieEsCalcEdit, "kwotaWWalucieEsCalcEdit");
             this.kwotaWWalucieEsCalcEdit.MenuManager = this.barManager;
@@ -773,7 +773,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // funduszEsLookUpEdit
             // 
-            this.funduszEsLookUpEdit.ControlState = Core.es.api.EditorState.Read;
+            this.funduszEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.funduszEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndFunduszCelowy", true));
             resources.ApplyResources(this.funduszEsLookUpEdit, "funduszEsLookUpEdit");
             this.funduszEsLookUpEdit.LookUpName = "FunduszeCelowe";

@@ -2,15 +2,12 @@ using System;
 using Core.es.gui.template;
 using DevExpress.XtraGrid.Columns;
 using Core.es.main;
-using Core.es.model;
-using Core.es.model.criteria;
 using Core.es.mapping;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
 using System.Reflection;
 using Core.es.gui;
 using ParafiaEwid.Properties;
-using Core.es.gui.utils;
 
 namespace ParafiaEwid.pe.gui.editors
 {

@@ -142,7 +142,7 @@ namespace ParafiaEwid.pe.gui.editors
       // 
       // nazwaEsTextEdit
       // 
-      this.nazwaEsTextEdit.ControlState = Core.es.api.EditorState.Read;
+      this.nazwaEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
       this.nazwaEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Wydarzenie", true));
       resources.ApplyResources(this.nazwaEsTextEdit, "nazwaEsTextEdit");
       this.nazwaEsTextEdit.MenuManager = this.barManager;
@@ -367,7 +367,7 @@ namespace ParafiaEwid.pe.gui.editors
       // 
       // etykietaEsLabelEdit
       // 
-      this.etykietaEsLabelEdit.ControlState = Core.es.api.EditorState.Read;
+      this.etykietaEsLabelEdit.ControlState = Core.es.api.EditorState.Edit;
       this.etykietaEsLabelEdit.DataBindings.Add(new System.Windows.Forms.Binding("SelectedIndex", this.editorBindingSource, "Etykieta", true));
       resources.ApplyResources(this.etykietaEsLabelEdit, "etykietaEsLabelEdit");
       this.etykietaEsLabelEdit.MenuManager = this.barManager;
@@ -405,7 +405,7 @@ namespace ParafiaEwid.pe.gui.editors
       // 
       // miejsceEsTextEdit
       // 
-      this.miejsceEsTextEdit.ControlState = Core.es.api.EditorState.Read;
+      this.miejsceEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
       this.miejsceEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Lokalizacja", true));
       resources.ApplyResources(this.miejsceEsTextEdit, "miejsceEsTextEdit");
       this.miejsceEsTextEdit.MenuManager = this.barManager;
@@ -442,7 +442,7 @@ namespace ParafiaEwid.pe.gui.editors
       // esRecurrenceControl
       // 
       this.esRecurrenceControl.AllDay = false;
-      this.esRecurrenceControl.ControlState = Core.es.api.EditorState.Read;
+      this.esRecurrenceControl.ControlState = Core.es.api.EditorState.Edit;
       this.esRecurrenceControl.DataBindings.Add(new System.Windows.Forms.Binding("EndDate", this.editorBindingSource, "DataZakonczenia", true));
       this.esRecurrenceControl.DataBindings.Add(new System.Windows.Forms.Binding("StartDate", this.editorBindingSource, "DataRozpoczecia", true));
       resources.ApplyResources(this.esRecurrenceControl, "esRecurrenceControl");
@@ -468,7 +468,7 @@ namespace ParafiaEwid.pe.gui.editors
       // 
       // trescEsMemoEdit
       // 
-      this.trescEsMemoEdit.ControlState = Core.es.api.EditorState.Read;
+      this.trescEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
       this.trescEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Ogloszenie", true));
       resources.ApplyResources(this.trescEsMemoEdit, "trescEsMemoEdit");
       this.trescEsMemoEdit.MenuManager = this.barManager;
@@ -502,7 +502,7 @@ namespace ParafiaEwid.pe.gui.editors
       // 
       // trescRightEsMemoEdit
       // 
-      this.trescRightEsMemoEdit.ControlState = Core.es.api.EditorState.Read;
+      this.trescRightEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
       this.trescRightEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Ogloszenie", true));
       resources.ApplyResources(this.trescRightEsMemoEdit, "trescRightEsMemoEdit");
       this.trescRightEsMemoEdit.MenuManager = this.barManager;

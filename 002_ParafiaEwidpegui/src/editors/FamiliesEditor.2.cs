@@ -20,13 +20,8 @@ namespace ParafiaEwid.pe.gui.editors
 	using pe.mapping;
 	using Core.es.main;
 	using Core.es.gui.template;
-	using Core.es.gui.utils;
-	using Core.es.gui.searcher;
 	using Core.es.api;
-	using Core.es.query;
-	using Core.es.query.template;
 	using Core.es.controls;
-	using Core.es.documents;
 	using Core.es;
 
 	public partial class FamiliesEditor : EditorTemplate
@@ -539,7 +534,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indPocztaEsLookUpEdit
             // 
-            this.indPocztaEsLookUpEdit.ControlState = Core.es.api.EditorState.Default;
+            this.indPocztaEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indPocztaEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndPoczta", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indPocztaEsLookUpEdit, "indPocztaEsLookUpEdit");
             this.indPocztaEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -558,7 +553,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indKodPocztEsLookUpEdit
             // 
-            this.indKodPocztEsLookUpEdit.ControlState = Core.es.api.EditorState.Default;
+            this.indKodPocztEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indKodPocztEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndKodPoczt", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indKodPocztEsLookUpEdit, "indKodPocztEsLookUpEdit");
             this.indKodPocztEsLookUpEdit.LookUpName = "KodyPocztowe";
@@ -577,7 +572,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indMiejscowoscEsLookUpEdit
             // 
-            this.indMiejscowoscEsLookUpEdit.ControlState = Core.es.api.EditorState.Default;
+            this.indMiejscowoscEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indMiejscowoscEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejscowosc", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indMiejscowoscEsLookUpEdit, "indMiejscowoscEsLookUpEdit");
             this.indMiejscowoscEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -605,7 +600,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indUlicaEsLookUpEdit
             // 
-            this.indUlicaEsLookUpEdit.ControlState = Core.es.api.EditorState.Default;
+            this.indUlicaEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indUlicaEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndUlica", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indUlicaEsLookUpEdit, "indUlicaEsLookUpEdit");
             this.indUlicaEsLookUpEdit.LookUpName = "Ulice";
@@ -624,7 +619,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nazwiskoRodzTextEdit
             // 
-            this.nazwiskoRodzTextEdit.ControlState = Core.es.api.EditorState.Default;
+            this.nazwiskoRodzTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoRodzTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoRodz", true));
             resources.ApplyResources(this.nazwiskoRodzTextEdit, "nazwiskoRodzTextEdit");
             this.nazwiskoRodzTextEdit.MenuManager = this.barManager;
@@ -636,7 +631,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indKategoria2LookUpEdit
             // 
-            this.indKategoria2LookUpEdit.ControlState = Core.es.api.EditorState.Default;
+            this.indKategoria2LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indKategoria2LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndKategoria2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indKategoria2LookUpEdit, "indKategoria2LookUpEdit");
             this.indKategoria2LookUpEdit.LookUpName = "KategorieRodzin2";
@@ -655,7 +650,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indKategoriaLookUpEdit
             // 
-            this.indKategoriaLookUpEdit.ControlState = Core.es.api.EditorState.Default;
+            this.indKategoriaLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indKategoriaLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndKategoria", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indKategoriaLookUpEdit, "indKategoriaLookUpEdit");
             this.indKategoriaLookUpEdit.LookUpName = "KategorieRodzin";
@@ -674,7 +669,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indStatusRodzLookUpEdit
             // 
-            this.indStatusRodzLookUpEdit.ControlState = Core.es.api.EditorState.Default;
+            this.indStatusRodzLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indStatusRodzLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndStatusRodz", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indStatusRodzLookUpEdit, "indStatusRodzLookUpEdit");
             this.indStatusRodzLookUpEdit.LookUpName = "StatusyRodzin";
@@ -905,7 +900,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // zwrotFormalnyEsTextEdit
             // 
-            this.zwrotFormalnyEsTextEdit.ControlState = Core.es.api.EditorState.Default;
+            this.zwrotFormalnyEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.zwrotFormalnyEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "ZwrotFormalny", true));
             resources.ApplyResources(this.zwrotFormalnyEsTextEdit, "zwrotFormalnyEsTextEdit");
             this.zwrotFormalnyEsTextEdit.MenuManager = this.barManager;
@@ -967,7 +962,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.familyMembersGridContainer.Controls.Add(this.familyMembersCreateFamilyButton);
             this.familyMembersGridContainer.Controls.Add(this.familyMembersImportantPerson1Button);
             this.familyMembersGridContainer.Controls.Add(this.familyMembersImportantPerson2Button);
-            this.familyMembersGridContainer.ControlState = Core.es.api.EditorState.Default;
+            this.familyMembersGridContainer.ControlState = Core.es.api.EditorState.Edit;
             this.familyMembersGridContainer.DataBindings.Add(new System.Windows.Forms.Binding("Id", this.editorBindingSource, "Id", true));
             this.familyMembersGridContainer.EditorClassName = "ParafiaEwid.pe.gui.editors.PersonsEditor";
             this.familyMembersGridContainer.Grid = this.familyMembersGrid;
@@ -1006,7 +1001,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.familyMembersGrid.Columns.Add(this.esDataColumn180);
             this.familyMembersGrid.Columns.Add(this.esDataColumn181);
             this.familyMembersGrid.Columns.Add(this.esDataColumn182);
-            this.familyMembersGrid.ControlState = Core.es.api.EditorState.ReadOnly;
+            this.familyMembersGrid.ControlState = Core.es.api.EditorState.Edit;
             this.familyMembersGrid.CustomLayoutName = "FamiliesGrid_additionalGridControl";
             this.familyMembersGrid.DataBaseAutoConnect = true;
             this.familyMembersGrid.LayoutVersion = 1;
@@ -1369,7 +1364,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             this.KoledyGridContainer.AlwaysReadOnly = false;
             this.KoledyGridContainer.Controls.Add(this.koledyGridControl);
-            this.KoledyGridContainer.ControlState = Core.es.api.EditorState.Default;
+            this.KoledyGridContainer.ControlState = Core.es.api.EditorState.Edit;
             this.KoledyGridContainer.DataBindings.Add(new System.Windows.Forms.Binding("Id", this.editorBindingSource, "Id", true));
             this.KoledyGridContainer.EditorClassName = "ParafiaEwid.pe.gui.editors.PastoralVisitEditor";
             this.KoledyGridContainer.Grid = this.koledyGridControl;
@@ -1393,7 +1388,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.koledyGridControl.Columns.Add(this.esDataColumn188);
             this.koledyGridControl.Columns.Add(this.esDataColumn189);
             this.koledyGridControl.Columns.Add(this.esDataColumn190);
-            this.koledyGridControl.ControlState = Core.es.api.EditorState.ReadOnly;
+            this.koledyGridControl.ControlState = Core.es.api.EditorState.Edit;
             this.koledyGridControl.CustomLayoutName = null;
             this.koledyGridControl.DataBaseAutoConnect = true;
             this.koledyGridControl.LayoutVersion = 0;
@@ -1575,7 +1570,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             this.donationsGridContainer.AlwaysReadOnly = false;
             this.donationsGridContainer.Controls.Add(this.donationsGridControl);
-            this.donationsGridContainer.ControlState = Core.es.api.EditorState.Default;
+            this.donationsGridContainer.ControlState = Core.es.api.EditorState.Edit;
             this.donationsGridContainer.DataBindings.Add(new System.Windows.Forms.Binding("Id", this.editorBindingSource, "Id", true));
             this.donationsGridContainer.EditorClassName = "ParafiaEwid.pe.gui.editors.DonationEditor";
             this.donationsGridContainer.Grid = this.donationsGridControl;
@@ -1597,7 +1592,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.donationsGridControl.Columns.Add(this.esDataColumn194);
             this.donationsGridControl.Columns.Add(this.esDataColumn195);
             this.donationsGridControl.Columns.Add(this.esDataColumn196);
-            this.donationsGridControl.ControlState = Core.es.api.EditorState.ReadOnly;
+            this.donationsGridControl.ControlState = Core.es.api.EditorState.Edit;
             this.donationsGridControl.CustomLayoutName = null;
             this.donationsGridControl.LayoutVersion = 0;
             this.donationsGridControl.MainView = this.gridView3;
@@ -1781,7 +1776,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             this.socialWorkGridContainer.AlwaysReadOnly = false;
             this.socialWorkGridContainer.Controls.Add(this.socialWorkGridControl);
-            this.socialWorkGridContainer.ControlState = Core.es.api.EditorState.Default;
+            this.socialWorkGridContainer.ControlState = Core.es.api.EditorState.Edit;
             this.socialWorkGridContainer.DataBindings.Add(new System.Windows.Forms.Binding("Id", this.editorBindingSource, "Id", true));
             this.socialWorkGridContainer.EditorClassName = "ParafiaEwid.pe.gui.editors.SocialWorkEditor";
             this.socialWorkGridContainer.Grid = this.socialWorkGridControl;
@@ -1803,7 +1798,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.socialWorkGridControl.Columns.Add(this.esDataColumn200);
             this.socialWorkGridControl.Columns.Add(this.esDataColumn201);
             this.socialWorkGridControl.Columns.Add(this.esDataColumn202);
-            this.socialWorkGridControl.ControlState = Core.es.api.EditorState.ReadOnly;
+            this.socialWorkGridControl.ControlState = Core.es.api.EditorState.Edit;
             this.socialWorkGridControl.CustomLayoutName = null;
             this.socialWorkGridControl.LayoutVersion = 0;
             this.socialWorkGridControl.MainView = this.gridView5;
@@ -2029,7 +2024,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // adnotacjeMemoEdit
             // 
-            this.adnotacjeMemoEdit.ControlState = Core.es.api.EditorState.Default;
+            this.adnotacjeMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.adnotacjeMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Adnotacje", true));
             resources.ApplyResources(this.adnotacjeMemoEdit, "adnotacjeMemoEdit");
             this.adnotacjeMemoEdit.MenuManager = this.barManager;

@@ -335,7 +335,7 @@ namespace ParafiaEwid.pe.gui.editors {
         private void zwrotFormalnyEsTextEdit_TextChanged(object sender, EventArgs e) {
             // Buttons are updated only while editing or adding; text changes during browsing are
             // ignored.
-            if(EditorState == EditorState.EDIT || EditorState == EditorState.ADDING_NEW) {
+            if(EditorState == EditorState.Edit || EditorState == EditorState.Insert) {
                 UpdateButtonsState();
             }
         }

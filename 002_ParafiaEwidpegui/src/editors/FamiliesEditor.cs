@@ -5,22 +5,16 @@ using System.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Core.es.extensions;
 using Core.es.gui.template;
 using Core.es.main;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
-using ParafiaEwid.pe.logic;
-using ParafiaEwid.pe.gui.reporting;
 using Core.es.controls;
 using DevExpress.XtraNavBar;
 using ParafiaEwid.Properties;
 using Core.es;
-using ParafiaEwid.pe.gui.tools;
 using ParafiaEwid.pe.mapping;
-using ParafiaEwid.pe.extensions;
-using pe.gui.editors.@new;
 
 #endregion
 

@@ -248,7 +248,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // stronaMetrykiSpinEdit
             // 
-            this.stronaMetrykiSpinEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.stronaMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
             this.stronaMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "StronaMetryki", true));
             resources.ApplyResources(this.stronaMetrykiSpinEdit, "stronaMetrykiSpinEdit");
             this.stronaMetrykiSpinEdit.MenuManager = this.barManager;
@@ -261,7 +261,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // tomMetrykiEsTextEdit
             // 
-            this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.tomMetrykiEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "TomMetryki", true));
             resources.ApplyResources(this.tomMetrykiEsTextEdit, "tomMetrykiEsTextEdit");
             this.tomMetrykiEsTextEdit.MenuManager = this.barManager;
@@ -271,7 +271,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nrMetrykiSpinEdit
             // 
-            this.nrMetrykiSpinEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.nrMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nrMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NrMetryki", true));
             resources.ApplyResources(this.nrMetrykiSpinEdit, "nrMetrykiSpinEdit");
             this.nrMetrykiSpinEdit.MenuManager = this.barManager;
@@ -288,7 +288,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // rokMetrykiSpinEdit
             // 
-            this.rokMetrykiSpinEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.rokMetrykiSpinEdit.ControlState = Core.es.api.EditorState.Edit;
             this.rokMetrykiSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "RokMetryki", true));
             resources.ApplyResources(this.rokMetrykiSpinEdit, "rokMetrykiSpinEdit");
             this.rokMetrykiSpinEdit.MenuManager = this.barManager;
@@ -369,7 +369,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // obdarowanyEsTextEdit
             // 
-            this.obdarowanyEsTextEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.obdarowanyEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.obdarowanyEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Obdarowany", true));
             resources.ApplyResources(this.obdarowanyEsTextEdit, "obdarowanyEsTextEdit");
             this.obdarowanyEsTextEdit.MenuManager = this.barManager;
@@ -452,7 +452,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // miejscowoscEsLookUpEdit
             // 
-            this.miejscowoscEsLookUpEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.miejscowoscEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.miejscowoscEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejscowosc", true));
             resources.ApplyResources(this.miejscowoscEsLookUpEdit, "miejscowoscEsLookUpEdit");
             this.miejscowoscEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -482,7 +482,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // krajEsLookUpEdit
             // 
-            this.krajEsLookUpEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.krajEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.krajEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndKraj", true));
             resources.ApplyResources(this.krajEsLookUpEdit, "krajEsLookUpEdit");
             this.krajEsLookUpEdit.LookUpName = "Kraje";
@@ -501,7 +501,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // dataEsDateEdit
             // 
-            this.dataEsDateEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.dataEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Data", true));
             resources.ApplyResources(this.dataEsDateEdit, "dataEsDateEdit");
             this.dataEsDateEdit.MenuManager = this.barManager;
@@ -559,7 +559,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // rodzajEsLookUpEdit
             // 
-            this.rodzajEsLookUpEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.rodzajEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.rodzajEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndRodzajPomocy", true));
             resources.ApplyResources(this.rodzajEsLookUpEdit, "rodzajEsLookUpEdit");
             this.rodzajEsLookUpEdit.LookUpName = "V_PmcMtrln_RodzajPomocy";
@@ -591,7 +591,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // kwotaEsCalcEdit
             // 
-            this.kwotaEsCalcEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.kwotaEsCalcEdit.ControlState = Core.es.api.EditorState.Edit;
             this.kwotaEsCalcEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Kwota", true));
             resources.ApplyResources(this.kwotaEsCalcEdit, "kwotaEsCalcEdit");
             this.kwotaEsCalcEdit.MenuManager = this.barManager;
@@ -621,7 +621,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // dokumentEsTextEdit
             // 
-            this.dokumentEsTextEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.dokumentEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dokumentEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NrDowodu", true));
             resources.ApplyResources(this.dokumentEsTextEdit, "dokumentEsTextEdit");
             this.dokumentEsTextEdit.MenuManager = this.barManager;
@@ -641,7 +641,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nieKsiegujEsCheckEdit
             // 
-            this.nieKsiegujEsCheckEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.nieKsiegujEsCheckEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nieKsiegujEsCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NieKsieguj", true));
             resources.ApplyResources(this.nieKsiegujEsCheckEdit, "nieKsiegujEsCheckEdit");
             this.nieKsiegujEsCheckEdit.MenuManager = this.barManager;
@@ -670,7 +670,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // celEsLookUpEdit
             // 
-            this.celEsLookUpEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.celEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.celEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndCelPomocy", true));
             resources.ApplyResources(this.celEsLookUpEdit, "celEsLookUpEdit");
             this.celEsLookUpEdit.LookUpName = "CelePomocy";
@@ -699,7 +699,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // rodzajWyplatyEsLookUpEdit
             // 
-            this.rodzajWyplatyEsLookUpEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.rodzajWyplatyEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.rodzajWyplatyEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndRodzajWyplaty", true));
             resources.ApplyResources(this.rodzajWyplatyEsLookUpEdit, "rodzajWyplatyEsLookUpEdit");
             this.rodzajWyplatyEsLookUpEdit.LookUpName = "RodzajeWplat";
@@ -728,7 +728,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // funduszCelowyEsLookUpEdit
             // 
-            this.funduszCelowyEsLookUpEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.funduszCelowyEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.funduszCelowyEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndFunduszCelowy", true));
             resources.ApplyResources(this.funduszCelowyEsLookUpEdit, "funduszCelowyEsLookUpEdit");
             this.funduszCelowyEsLookUpEdit.LookUpName = "FunduszeCelowe";
@@ -746,7 +746,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // adnotacjeEsMemoEdit
             // 
-            this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.ALL_FREE;
+            this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.adnotacjeEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Adnotacje", true));
             resources.ApplyResources(this.adnotacjeEsMemoEdit, "adnotacjeEsMemoEdit");
             this.adnotacjeEsMemoEdit.MenuManager = this.barManager;

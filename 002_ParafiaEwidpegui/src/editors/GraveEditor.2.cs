@@ -4,10 +4,8 @@ using ParafiaEwid.pe.mapping.Base;
 using Core.es.mapping;
 using Core.es.api;
 using Core.es.gui.template;
-using Core.es.dataaccess;
 using Core.es.main;
 using Core.es.gui;
-using ParafiaEwid.pe.main;
 using Core.es.common;
 using DevExpress.XtraGrid.Columns;
 using ParafiaEwid.pe.gui.locators;
@@ -106,7 +104,7 @@ namespace ParafiaEwid.pe.gui.editors
             // Without a data source or cemetery, all level fields are hidden.
             if (editorBindingSource.DataSource != null && Cemetery != null)
             {
-                ShowLevelField(poz6ControlItem, 1);
+                ShowLevelField(poz1ControlItem, 1);
                 ShowLevelField(poz2ControlItem, 2);
                 ShowLevelField(poz3ControlItem, 3);
                 ShowLevelField(poz4ControlItem, 4);
@@ -115,7 +113,7 @@ namespace ParafiaEwid.pe.gui.editors
             }
             else
             {
-                poz6ControlItem.ContentVisible = false;
+                poz1ControlItem.ContentVisible = false;
                 poz2ControlItem.ContentVisible = false;
                 poz3ControlItem.ContentVisible = false;
                 poz4ControlItem.ContentVisible = false;
@@ -127,9 +125,8 @@ namespace ParafiaEwid.pe.gui.editors
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            // While the editor is asking to confirm a delete, the grids and photo are disabled so
-            // nothing can be changed.
-            if (EditorState == EditorState.DeleteQuestion)
+            // In browse mode the grids and photo are disabled so nothing can be changed.
+            if (EditorState == EditorState.Browse)
             {
                 idEsGridContainer.Enabled = false;
                 oplatyEsGridContainer.Enabled = false;

@@ -7,8 +7,6 @@ using DevExpress.XtraEditors;
 
 using Core.es.gui.template;
 using Core.es.controls;
-using Core.es.database;
-using Core.es.enums;
 using Core.es.main;
 
 namespace ParafiaEwid.pe.gui.editors

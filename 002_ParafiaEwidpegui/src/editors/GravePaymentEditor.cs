@@ -803,7 +803,7 @@ namespace ParafiaEwid.pe.gui.editors
     /// <param name="e">Argument zdarzenia.</param>
     private void GravePaymentEditor_Load(object sender, EventArgs e)
     {
-      if (EditorState == EditorState.New)
+      if (EditorState == EditorState.Insert)
       {
         // Only a new payment copies the grave's fields under the "indgrobu" mapping. An existing
         // payment keeps its stored values.

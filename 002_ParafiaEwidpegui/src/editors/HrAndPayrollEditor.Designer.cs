@@ -184,7 +184,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // nazwiskoEsTextEdit
             // 
-            this.nazwiskoEsTextEdit.ControlState = Core.es.api.EditorState.New;
+            this.nazwiskoEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Nazwisko", true));
             resources.ApplyResources(this.nazwiskoEsTextEdit, "nazwiskoEsTextEdit");
             this.nazwiskoEsTextEdit.MenuManager = this.barManager;
@@ -194,7 +194,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // imieEsLookUpEdit
             // 
-            this.imieEsLookUpEdit.ControlState = Core.es.api.EditorState.New;
+            this.imieEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.imieEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImie", true));
             resources.ApplyResources(this.imieEsLookUpEdit, "imieEsLookUpEdit");
             this.imieEsLookUpEdit.LookUpName = "Imiona";
@@ -277,7 +277,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // dataUrEsDateEdit
             // 
-            this.dataUrEsDateEdit.ControlState = Core.es.api.EditorState.New;
+            this.dataUrEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataUrEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUr", true));
             resources.ApplyResources(this.dataUrEsDateEdit, "dataUrEsDateEdit");
             this.dataUrEsDateEdit.MenuManager = this.barManager;
@@ -305,7 +305,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // ksiadzEsLookUpEdit
             // 
-            this.ksiadzEsLookUpEdit.ControlState = Core.es.api.EditorState.New;
+            this.ksiadzEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.ksiadzEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndDuchownego", true));
             resources.ApplyResources(this.ksiadzEsLookUpEdit, "ksiadzEsLookUpEdit");
             this.ksiadzEsLookUpEdit.LookUpName = "Duchowni";
@@ -393,7 +393,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // miejscowoscEsLookUpEdit
             // 
-            this.miejscowoscEsLookUpEdit.ControlState = Core.es.api.EditorState.New;
+            this.miejscowoscEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.miejscowoscEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejscowosc", true));
             resources.ApplyResources(this.miejscowoscEsLookUpEdit, "miejscowoscEsLookUpEdit");
             this.miejscowoscEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -423,7 +423,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // telEsTextEdit
             // 
-            this.telEsTextEdit.ControlState = Core.es.api.EditorState.New;
+            this.telEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.telEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Telefon", true));
             resources.ApplyResources(this.telEsTextEdit, "telEsTextEdit");
             this.telEsTextEdit.MenuManager = this.barManager;
@@ -443,7 +443,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // telKomEsTextEdit
             // 
-            this.telKomEsTextEdit.ControlState = Core.es.api.EditorState.New;
+            this.telKomEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.telKomEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "TelKom", true));
             resources.ApplyResources(this.telKomEsTextEdit, "telKomEsTextEdit");
             this.telKomEsTextEdit.MenuManager = this.barManager;
@@ -463,7 +463,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // mailEsEmailEdit
             // 
-            this.mailEsEmailEdit.ControlState = Core.es.api.EditorState.New;
+            this.mailEsEmailEdit.ControlState = Core.es.api.EditorState.Edit;
             this.mailEsEmailEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Email", true));
             resources.ApplyResources(this.mailEsEmailEdit, "mailEsEmailEdit");
             this.mailEsEmailEdit.MenuManager = this.barManager;
@@ -486,7 +486,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // czyKsiadzEsCheckEdit
             // 
-            this.czyKsiadzEsCheckEdit.ControlState = Core.es.api.EditorState.New;
+            this.czyKsiadzEsCheckEdit.ControlState = Core.es.api.EditorState.Edit;
             resources.ApplyResources(this.czyKsiadzEsCheckEdit, "czyKsiadzEsCheckEdit");
             this.czyKsiadzEsCheckEdit.MenuManager = this.barManager;
             this.czyKsiadzEsCheckEdit.Name = "czyKsiadzEsCheckEdit";
@@ -521,7 +521,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // stanowiskoEsTextEdit
             // 
-            this.stanowiskoEsTextEdit.ControlState = Core.es.api.EditorState.New;
+            this.stanowiskoEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.stanowiskoEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Stanowisko", true));
             resources.ApplyResources(this.stanowiskoEsTextEdit, "stanowiskoEsTextEdit");
             this.stanowiskoEsTextEdit.MenuManager = this.barManager;
@@ -541,7 +541,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // nrUmowyEsTextEdit
             // 
-            this.nrUmowyEsTextEdit.ControlState = Core.es.api.EditorState.New;
+            this.nrUmowyEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nrUmowyEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NumerUmowy", true));
             resources.ApplyResources(this.nrUmowyEsTextEdit, "nrUmowyEsTextEdit");
             this.nrUmowyEsTextEdit.MenuManager = this.barManager;
@@ -561,7 +561,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // wymiarEsComboBoxEdit
             // 
-            this.wymiarEsComboBoxEdit.ControlState = Core.es.api.EditorState.New;
+            this.wymiarEsComboBoxEdit.ControlState = Core.es.api.EditorState.Edit;
             this.wymiarEsComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Wymiar", true));
             resources.ApplyResources(this.wymiarEsComboBoxEdit, "wymiarEsComboBoxEdit");
             this.wymiarEsComboBoxEdit.MenuManager = this.barManager;
@@ -588,7 +588,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // adnotacjeEsMemoEdit
             // 
-            this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.New;
+            this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.adnotacjeEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Adnotacje", true));
             resources.ApplyResources(this.adnotacjeEsMemoEdit, "adnotacjeEsMemoEdit");
             this.adnotacjeEsMemoEdit.MenuManager = this.barManager;
@@ -611,7 +611,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // dataZatrudnieniaEsDateEdit
             // 
-            this.dataZatrudnieniaEsDateEdit.ControlState = Core.es.api.EditorState.New;
+            this.dataZatrudnieniaEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataZatrudnieniaEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataZatrudnienia", true));
             resources.ApplyResources(this.dataZatrudnieniaEsDateEdit, "dataZatrudnieniaEsDateEdit");
             this.dataZatrudnieniaEsDateEdit.MenuManager = this.barManager;
@@ -679,7 +679,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             this.oplatyEsGridContainer.AlwaysReadOnly = false;
             this.oplatyEsGridContainer.Controls.Add(this.esGridControl);
-            this.oplatyEsGridContainer.ControlState = Core.es.api.EditorState.New;
+            this.oplatyEsGridContainer.ControlState = Core.es.api.EditorState.Edit;
             this.oplatyEsGridContainer.DataBindings.Add(new System.Windows.Forms.Binding("Id", this.editorBindingSource, "Id", true));
             this.oplatyEsGridContainer.EditorClassName = "ParafiaEwid.pe.gui.editors.HrAndPayrollPaymentEditor";
             this.oplatyEsGridContainer.Grid = this.esGridControl;
@@ -698,7 +698,7 @@ namespace ParafiaEwid.pe.gui.editors {
             this.esGridControl.Columns.Add(this.esDataColumn3);
             this.esGridControl.Columns.Add(this.esDataColumn4);
             this.esGridControl.Columns.Add(this.esDataColumn5);
-            this.esGridControl.ControlState = Core.es.api.EditorState.New;
+            this.esGridControl.ControlState = Core.es.api.EditorState.Edit;
             this.esGridControl.CustomLayoutName = null;
             this.esGridControl.DataBaseAutoConnect = true;
             this.esGridControl.LayoutVersion = 0;

@@ -13,7 +13,7 @@ using ParafiaEwid.pe.mapping;
 namespace ParafiaEwid.pe.gui.editors {
     [ModuleAttribute("Mini kadry i płace", "pe3.hr&payroll")]
     [EsEditorAttribute("Kadry")]
-    public class HrAndPayrollEditor : EditorTemplate {
+    public partial class HrAndPayrollEditor : EditorTemplate {
         public HrAndPayrollEditor()
             : base() {
             InitializeComponent();

@@ -114,7 +114,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // dataEsDateEdit
             // 
-            this.dataEsDateEdit.ControlState = Core.es.api.EditorState.Prohibited;
+            this.dataEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Data", true));
             resources.ApplyResources(this.dataEsDateEdit, "dataEsDateEdit");
             this.dataEsDateEdit.MenuManager = this.barManager;
@@ -143,7 +143,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // opisEsMemoEdit
             // 
-            this.opisEsMemoEdit.ControlState = Core.es.api.EditorState.Prohibited;
+            this.opisEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.opisEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Opis", true));
             resources.ApplyResources(this.opisEsMemoEdit, "opisEsMemoEdit");
             this.opisEsMemoEdit.MenuManager = this.barManager;
@@ -174,7 +174,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // kwotaEsCalcEdit
             // 
-            this.kwotaEsCalcEdit.ControlState = Core.es.api.EditorState.Prohibited;
+            this.kwotaEsCalcEdit.ControlState = Core.es.api.EditorState.Edit;
             this.kwotaEsCalcEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Kwota", true));
             resources.ApplyResources(this.kwotaEsCalcEdit, "kwotaEsCalcEdit");
             this.kwotaEsCalcEdit.MenuManager = this.barManager;
@@ -216,7 +216,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // rodzajEsLookUpEdit
             // 
-            this.rodzajEsLookUpEdit.ControlState = Core.es.api.EditorState.Prohibited;
+            this.rodzajEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.rodzajEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndRodzajWyplaty", true));
             resources.ApplyResources(this.rodzajEsLookUpEdit, "rodzajEsLookUpEdit");
             this.rodzajEsLookUpEdit.LookUpName = "RodzajeWplat";
@@ -245,7 +245,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // celEsLookUpEdit
             // 
-            this.celEsLookUpEdit.ControlState = Core.es.api.EditorState.Prohibited;
+            this.celEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.celEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndCelWyplaty", true));
             resources.ApplyResources(this.celEsLookUpEdit, "celEsLookUpEdit");
             this.celEsLookUpEdit.LookUpName = "CeleWyplat";
@@ -276,7 +276,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // funduszEsLookUpEdit
             // 
-            this.funduszEsLookUpEdit.ControlState = Core.es.api.EditorState.Prohibited;
+            this.funduszEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.funduszEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndFunduszCelowy", true));
             resources.ApplyResources(this.funduszEsLookUpEdit, "funduszEsLookUpEdit");
             this.funduszEsLookUpEdit.LookUpName = "FunduszeCelowe";
@@ -307,7 +307,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nieKsiegujEsCheckEdit
             // 
-            this.nieKsiegujEsCheckEdit.ControlState = Core.es.api.EditorState.Prohibited;
+            this.nieKsiegujEsCheckEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nieKsiegujEsCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NieKsieguj", true));
             resources.ApplyResources(this.nieKsiegujEsCheckEdit, "nieKsiegujEsCheckEdit");
             this.nieKsiegujEsCheckEdit.MenuManager = this.barManager;

@@ -6,7 +6,6 @@ using ParafiaEwid.pe.gui.elements;
 using Core.es.api;
 using Core.es.main;
 using Core.es.controls;
-using Core.es.gui.api;
 using Core.es.gui.template;
 
 namespace ParafiaEwid.pe.gui.editors

@@ -208,7 +208,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // kosciolEsLookUpEdit
             // 
-            this.kosciolEsLookUpEdit.ControlState = Core.es.api.EditorState.Readonly;
+            this.kosciolEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.kosciolEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndKosciola", true));
             resources.ApplyResources(this.kosciolEsLookUpEdit, "kosciolEsLookUpEdit");
             this.kosciolEsLookUpEdit.LookUpName = "KosciolyFilialne";
@@ -268,7 +268,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // dataEsDevDateEdit
             // 
-            this.dataEsDevDateEdit.ControlState = Core.es.api.EditorState.Readonly;
+            this.dataEsDevDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataEsDevDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Data", true));
             this.dataEsDevDateEdit.EditValue = null;
             resources.ApplyResources(this.dataEsDevDateEdit, "dataEsDevDateEdit");
@@ -297,7 +297,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // odprawiajacyEsLookUpEdit
             // 
-            this.odprawiajacyEsLookUpEdit.ControlState = Core.es.api.EditorState.Readonly;
+            this.odprawiajacyEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.odprawiajacyEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndOdprawia", true));
             resources.ApplyResources(this.odprawiajacyEsLookUpEdit, "odprawiajacyEsLookUpEdit");
             this.odprawiajacyEsLookUpEdit.LookUpName = "Duchowni";
@@ -326,7 +326,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // intencjaEsMemoEdit
             // 
-            this.intencjaEsMemoEdit.ControlState = Core.es.api.EditorState.Readonly;
+            this.intencjaEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.intencjaEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Intencja", true));
             resources.ApplyResources(this.intencjaEsMemoEdit, "intencjaEsMemoEdit");
             this.intencjaEsMemoEdit.MenuManager = this.barManager;
@@ -346,7 +346,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // zamawiajacyEsTextEdit
             // 
-            this.zamawiajacyEsTextEdit.ControlState = Core.es.api.EditorState.Readonly;
+            this.zamawiajacyEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.zamawiajacyEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Zamawiajacy", true));
             resources.ApplyResources(this.zamawiajacyEsTextEdit, "zamawiajacyEsTextEdit");
             this.zamawiajacyEsTextEdit.MenuManager = this.barManager;
@@ -367,7 +367,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // ofiaraEsCalcEdit
             // 
-            this.ofiaraEsCalcEdit.ControlState = Core.es.api.EditorState.Readonly;
+            this.ofiaraEsCalcEdit.ControlState = Core.es.api.EditorState.Edit;
             this.ofiaraEsCalcEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Kwota", true));
             resources.ApplyResources(this.ofiaraEsCalcEdit, "ofiaraEsCalcEdit");
             this.ofiaraEsCalcEdit.MenuManager = this.barManager;
@@ -400,7 +400,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // czasEsTimeEdit
             // 
-            this.czasEsTimeEdit.ControlState = Core.es.api.EditorState.Readonly;
+            this.czasEsTimeEdit.ControlState = Core.es.api.EditorState.Edit;
             this.czasEsTimeEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Godzina", true));
             resources.ApplyResources(this.czasEsTimeEdit, "czasEsTimeEdit");
             this.czasEsTimeEdit.MenuManager = this.barManager;
@@ -446,7 +446,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // stypendiumEsCalcEdit
             // 
-            this.stypendiumEsCalcEdit.ControlState = Core.es.api.EditorState.Readonly;
+            this.stypendiumEsCalcEdit.ControlState = Core.es.api.EditorState.Edit;
             this.stypendiumEsCalcEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Stypendium", true));
             resources.ApplyResources(this.stypendiumEsCalcEdit, "stypendiumEsCalcEdit");
             this.stypendiumEsCalcEdit.MenuManager = this.barManager;
@@ -480,7 +480,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nieKsiegujCheckEdit
             // 
-            this.nieKsiegujCheckEdit.ControlState = Core.es.api.EditorState.Readonly;
+            this.nieKsiegujCheckEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nieKsiegujCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NieKsieguj", true));
             resources.ApplyResources(this.nieKsiegujCheckEdit, "nieKsiegujCheckEdit");
             this.nieKsiegujCheckEdit.MenuManager = this.barManager;
@@ -505,7 +505,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // stypNaBiezCheckEdit
             // 
-            this.stypNaBiezCheckEdit.ControlState = Core.es.api.EditorState.Readonly;
+            this.stypNaBiezCheckEdit.ControlState = Core.es.api.EditorState.Edit;
             this.stypNaBiezCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "StypendiumNaBiezaco", true));
             resources.ApplyResources(this.stypNaBiezCheckEdit, "stypNaBiezCheckEdit");
             this.stypNaBiezCheckEdit.MenuManager = this.barManager;
@@ -530,7 +530,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nieWliczaCheckEdit
             // 
-            this.nieWliczaCheckEdit.ControlState = Core.es.api.EditorState.Readonly;
+            this.nieWliczaCheckEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nieWliczaCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NieDoSredniej", true));
             resources.ApplyResources(this.nieWliczaCheckEdit, "nieWliczaCheckEdit");
             this.nieWliczaCheckEdit.MenuManager = this.barManager;
@@ -555,7 +555,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nieUwzgMszaCheckEdit
             // 
-            this.nieUwzgMszaCheckEdit.ControlState = Core.es.api.EditorState.Readonly;
+            this.nieUwzgMszaCheckEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nieUwzgMszaCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NieDoSumy", true));
             resources.ApplyResources(this.nieUwzgMszaCheckEdit, "nieUwzgMszaCheckEdit");
             this.nieUwzgMszaCheckEdit.MenuManager = this.barManager;
@@ -587,7 +587,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // schematRadioGroup
             // 
-            this.schematRadioGroup.ControlState = Core.es.api.EditorState.Readonly;
+            this.schematRadioGroup.ControlState = Core.es.api.EditorState.Edit;
             this.schematRadioGroup.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "SchematPodstawowy", true));
             resources.ApplyResources(this.schematRadioGroup, "schematRadioGroup");
             this.schematRadioGroup.MenuManager = this.barManager;

@@ -177,7 +177,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // dataEsDateEdit
             // 
-            this.dataEsDateEdit.ControlState = Core.es.api.EditorState.View;
+            this.dataEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataWpisu", true));
             resources.ApplyResources(this.dataEsDateEdit, "dataEsDateEdit");
             this.dataEsDateEdit.MenuManager = this.barManager;
@@ -207,7 +207,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // nrEsTextEdit
             // 
-            this.nrEsTextEdit.ControlState = Core.es.api.EditorState.View;
+            this.nrEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nrEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NrWpisu", true));
             resources.ApplyResources(this.nrEsTextEdit, "nrEsTextEdit");
             this.nrEsTextEdit.MenuManager = this.barManager;
@@ -227,7 +227,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // kategoriaEsLookUpEdit
             // 
-            this.kategoriaEsLookUpEdit.ControlState = Core.es.api.EditorState.View;
+            this.kategoriaEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.kategoriaEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndKategoria", true));
             resources.ApplyResources(this.kategoriaEsLookUpEdit, "kategoriaEsLookUpEdit");
             this.kategoriaEsLookUpEdit.LookUpName = "KategorieInwentarza";
@@ -256,7 +256,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // grupaEsLookUpEdit
             // 
-            this.grupaEsLookUpEdit.ControlState = Core.es.api.EditorState.View;
+            this.grupaEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.grupaEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndGrupa", true));
             resources.ApplyResources(this.grupaEsLookUpEdit, "grupaEsLookUpEdit");
             this.grupaEsLookUpEdit.LookUpName = "GrupySrodkow";
@@ -287,7 +287,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // nazwaEsTextEdit
             // 
-            this.nazwaEsTextEdit.ControlState = Core.es.api.EditorState.View;
+            this.nazwaEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwaEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Nazwa", true));
             resources.ApplyResources(this.nazwaEsTextEdit, "nazwaEsTextEdit");
             this.nazwaEsTextEdit.MenuManager = this.barManager;
@@ -307,7 +307,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // iloscEsSpinEdit
             // 
-            this.iloscEsSpinEdit.ControlState = Core.es.api.EditorState.View;
+            this.iloscEsSpinEdit.ControlState = Core.es.api.EditorState.Edit;
             this.iloscEsSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Ilosc", true));
             resources.ApplyResources(this.iloscEsSpinEdit, "iloscEsSpinEdit");
             this.iloscEsSpinEdit.MenuManager = this.barManager;
@@ -329,7 +329,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // jednostkaEsComboBoxEdit
             // 
-            this.jednostkaEsComboBoxEdit.ControlState = Core.es.api.EditorState.View;
+            this.jednostkaEsComboBoxEdit.ControlState = Core.es.api.EditorState.Edit;
             this.jednostkaEsComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Jednostka", true));
             resources.ApplyResources(this.jednostkaEsComboBoxEdit, "jednostkaEsComboBoxEdit");
             this.jednostkaEsComboBoxEdit.MenuManager = this.barManager;
@@ -354,7 +354,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // opisEsMemoEdit
             // 
-            this.opisEsMemoEdit.ControlState = Core.es.api.EditorState.View;
+            this.opisEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.opisEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Opis", true));
             resources.ApplyResources(this.opisEsMemoEdit, "opisEsMemoEdit");
             this.opisEsMemoEdit.MenuManager = this.barManager;
@@ -374,7 +374,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // stanEsTextEdit
             // 
-            this.stanEsTextEdit.ControlState = Core.es.api.EditorState.View;
+            this.stanEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.stanEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Stan", true));
             resources.ApplyResources(this.stanEsTextEdit, "stanEsTextEdit");
             this.stanEsTextEdit.MenuManager = this.barManager;
@@ -426,7 +426,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // wartoscEsCalcEdit
             // 
-            this.wartoscEsCalcEdit.ControlState = Core.es.api.EditorState.View;
+            this.wartoscEsCalcEdit.ControlState = Core.es.api.EditorState.Edit;
             this.wartoscEsCalcEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Wartosc", true));
             resources.ApplyResources(this.wartoscEsCalcEdit, "wartoscEsCalcEdit");
             this.wartoscEsCalcEdit.MenuManager = this.barManager;
@@ -459,7 +459,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // rokEsSpinEdit
             // 
-            this.rokEsSpinEdit.ControlState = Core.es.api.EditorState.View;
+            this.rokEsSpinEdit.ControlState = Core.es.api.EditorState.Edit;
             this.rokEsSpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "RokPowstania", true));
             resources.ApplyResources(this.rokEsSpinEdit, "rokEsSpinEdit");
             this.rokEsSpinEdit.MenuManager = this.barManager;
@@ -487,7 +487,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // trwalyEsCheckEdit
             // 
-            this.trwalyEsCheckEdit.ControlState = Core.es.api.EditorState.View;
+            this.trwalyEsCheckEdit.ControlState = Core.es.api.EditorState.Edit;
             this.trwalyEsCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "SrodekTrwaly", true));
             resources.ApplyResources(this.trwalyEsCheckEdit, "trwalyEsCheckEdit");
             this.trwalyEsCheckEdit.MenuManager = this.barManager;
@@ -516,7 +516,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // lokalizacjaEsTextEdit
             // 
-            this.lokalizacjaEsTextEdit.ControlState = Core.es.api.EditorState.View;
+            this.lokalizacjaEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.lokalizacjaEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Lokalizacja", true));
             resources.ApplyResources(this.lokalizacjaEsTextEdit, "lokalizacjaEsTextEdit");
             this.lokalizacjaEsTextEdit.MenuManager = this.barManager;
@@ -538,7 +538,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // adnotacjeEsMemoEdit
             // 
-            this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.View;
+            this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.adnotacjeEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Adnotacje", true));
             resources.ApplyResources(this.adnotacjeEsMemoEdit, "adnotacjeEsMemoEdit");
             this.adnotacjeEsMemoEdit.MenuManager = this.barManager;
@@ -558,7 +558,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // ubezpieczenieEsTextEdit
             // 
-            this.ubezpieczenieEsTextEdit.ControlState = Core.es.api.EditorState.View;
+            this.ubezpieczenieEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.ubezpieczenieEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Ubezpieczenie", true));
             resources.ApplyResources(this.ubezpieczenieEsTextEdit, "ubezpieczenieEsTextEdit");
             this.ubezpieczenieEsTextEdit.MenuManager = this.barManager;
@@ -580,7 +580,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // uzytkownikEsTextEdit
             // 
-            this.uzytkownikEsTextEdit.ControlState = Core.es.api.EditorState.View;
+            this.uzytkownikEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.uzytkownikEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Uzytkownik", true));
             resources.ApplyResources(this.uzytkownikEsTextEdit, "uzytkownikEsTextEdit");
             this.uzytkownikEsTextEdit.MenuManager = this.barManager;

@@ -1,14 +1,9 @@
 using System.Windows.Forms;
 using Core.es.api;
-using Core.es.filters;
 using Core.es.main;
-using Core.es.model;
-using Core.es.utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using ParafiaEwid.pe.mapping;
-using ParafiaEwid.pe.pl;
-using Core.es.tools;
 using Core.es.gui.template;
 
 namespace ParafiaEwid.pe.gui.editors {

@@ -4,7 +4,6 @@ using Core.es.common;
 using Core.es.controls;
 using Core.es.db;
 using Core.es.gui;
-using Core.es.gui.data;
 using Core.es.gui.template;
 using Core.es.main;
 using DevExpress.XtraGrid.Views.Grid;
@@ -14,16 +13,13 @@ using NHibernate;
 using NHibernate.Criterion;
 using ParafiaEwid.pe.gui.forms;
 using ParafiaEwid.pe.gui.elements;
-using ParafiaEwid.pe.gui.forms.modules;
 using ParafiaEwid.pe.gui.locators;
-using ParafiaEwid.pe.gui.view;
 using ParafiaEwid.pe.mapping;
 using ParafiaEwid.Properties;
 
 
 namespace ParafiaEwid.pe.gui.editors
 {
-    [EsEditor("Sluby"), Module("Księga zaślubionych", "pe3.matrimonies")]
     public partial class MatrimonyEditor : EditorTemplate
     {
         public MatrimonyEditor()

@@ -8,7 +8,6 @@ using Core.es.common;
 using Core.es.db;
 using System.Windows.Forms;
 using Core.es.main;
-using Core.es.common.util;
 using Core.es.api;
 using DevExpress.XtraEditors;
 using System.Reflection;
@@ -386,7 +385,7 @@ namespace ParafiaEwid.pe.gui.editors {
             groupMembersGridControl.Columns.Add(esDataColumn7);
             groupMembersGridControl.Columns.Add(esDataColumn8);
             groupMembersGridControl.Columns.Add(esDataColumn9);
-            groupMembersGridControl.ControlState = EditorState.ReadOnly;
+            groupMembersGridControl.ControlState = EditorState.Edit;
             groupMembersGridControl.CustomLayoutName = null;
             groupMembersGridControl.DataBaseAutoConnect = true;
             groupMembersGridControl.LayoutVersion = 0;

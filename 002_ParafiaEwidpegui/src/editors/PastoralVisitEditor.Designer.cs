@@ -183,7 +183,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // uwagiEsTextEdit
             // 
-            this.uwagiEsTextEdit.ControlState = Core.es.api.EditorState.Editing;
+            this.uwagiEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.uwagiEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Uwagi", true));
             resources.ApplyResources(this.uwagiEsTextEdit, "uwagiEsTextEdit");
             this.uwagiEsTextEdit.MenuManager = this.barManager;
@@ -194,7 +194,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indDuchownyEsLookUpEdit
             // 
-            this.indDuchownyEsLookUpEdit.ControlState = Core.es.api.EditorState.Editing;
+            this.indDuchownyEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indDuchownyEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndDuchowny", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indDuchownyEsLookUpEdit, "indDuchownyEsLookUpEdit");
             this.indDuchownyEsLookUpEdit.LookUpName = "Duchowni";
@@ -228,7 +228,7 @@ namespace ParafiaEwid.pe.gui.editors
             // nazwaWyswietlanaEsTextEdit
             // 
             this.nazwaWyswietlanaEsTextEdit.AlwaysReadOnly = true;
-            this.nazwaWyswietlanaEsTextEdit.ControlState = Core.es.api.EditorState.Editing;
+            this.nazwaWyswietlanaEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwaWyswietlanaEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndRodzina.NazwaWyswietlana", true));
             resources.ApplyResources(this.nazwaWyswietlanaEsTextEdit, "nazwaWyswietlanaEsTextEdit");
             this.nazwaWyswietlanaEsTextEdit.MenuManager = this.barManager;
@@ -238,7 +238,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // ofiaraEsCalctEdit
             // 
-            this.ofiaraEsCalctEdit.ControlState = Core.es.api.EditorState.Editing;
+            this.ofiaraEsCalctEdit.ControlState = Core.es.api.EditorState.Edit;
             resources.ApplyResources(this.ofiaraEsCalctEdit, "ofiaraEsCalctEdit");
             this.ofiaraEsCalctEdit.MenuManager = this.barManager;
             this.ofiaraEsCalctEdit.Name = "ofiaraEsCalctEdit";
@@ -274,7 +274,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // dataEsDateEdit
             // 
-            this.dataEsDateEdit.ControlState = Core.es.api.EditorState.Editing;
+            this.dataEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Data", true));
             resources.ApplyResources(this.dataEsDateEdit, "dataEsDateEdit");
             this.dataEsDateEdit.MenuManager = this.barManager;

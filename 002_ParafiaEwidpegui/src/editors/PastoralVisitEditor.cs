@@ -102,7 +102,7 @@ namespace ParafiaEwid.pe.gui.editors
             // The duplicate check runs only on insert. An edited visit that is moved to a year
             // already taken is caught instead by the NIEPOWTARZALNOSCKOLED constraint in
             // HandleFlushingException.
-            if (EditorState == Core.es.api.EditorState.Inserting)
+            if (EditorState == Core.es.api.EditorState.Insert)
             {
                 if (Koleda.IndRodzina != null)
                 {

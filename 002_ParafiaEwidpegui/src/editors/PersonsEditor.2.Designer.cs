@@ -1,5 +1,3 @@
-using ParafiaEwid.pe.api;
-using ParafiaEwid.pe.gui.grid;
 namespace ParafiaEwid.pe.gui.editors
 {
     public partial class PersonsEditor : Core.es.gui.template.EditorTemplate
@@ -77,7 +75,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nazwiskoRodEsComboBoxEdit
             // 
-            this.nazwiskoRodEsComboBoxEdit.ControlState = Core.es.api.EditorState.Change;
+            this.nazwiskoRodEsComboBoxEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoRodEsComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.editorBindingSource, "NazwiskoRod", true));
             resources.ApplyResources(this.nazwiskoRodEsComboBoxEdit, "nazwiskoRodEsComboBoxEdit");
             this.nazwiskoRodEsComboBoxEdit.MenuManager = this.barManager;
@@ -90,7 +88,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indImieEsLookUpEdit
             // 
-            this.indImieEsLookUpEdit.ControlState = Core.es.api.EditorState.Change;
+            this.indImieEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImieEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImie", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieEsLookUpEdit, "indImieEsLookUpEdit");
             this.indImieEsLookUpEdit.LookUpName = "Imiona";
@@ -110,7 +108,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indImie2EsLookUpEdit
             // 
-            this.indImie2EsLookUpEdit.ControlState = Core.es.api.EditorState.Change;
+            this.indImie2EsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImie2EsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImie2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImie2EsLookUpEdit, "indImie2EsLookUpEdit");
             this.indImie2EsLookUpEdit.LookUpName = "Imiona";
@@ -129,7 +127,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indMiejsceUrEsLookUpEdit
             // 
-            this.indMiejsceUrEsLookUpEdit.ControlState = Core.es.api.EditorState.Change;
+            this.indMiejsceUrEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indMiejsceUrEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejsceUr", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indMiejsceUrEsLookUpEdit, "indMiejsceUrEsLookUpEdit");
             this.indMiejsceUrEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -160,7 +158,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nazwiskoEsComboBoxEdit
             // 
-            this.nazwiskoEsComboBoxEdit.ControlState = Core.es.api.EditorState.Change;
+            this.nazwiskoEsComboBoxEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoEsComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Nazwisko", true));
             resources.ApplyResources(this.nazwiskoEsComboBoxEdit, "nazwiskoEsComboBoxEdit");
             this.nazwiskoEsComboBoxEdit.MenuManager = this.barManager;
@@ -174,7 +172,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indPokrewienstwoEsLookUpEdit
             // 
-            this.indPokrewienstwoEsLookUpEdit.ControlState = Core.es.api.EditorState.Change;
+            this.indPokrewienstwoEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indPokrewienstwoEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndPokrewienstwo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indPokrewienstwoEsLookUpEdit, "indPokrewienstwoEsLookUpEdit");
             this.indPokrewienstwoEsLookUpEdit.LookUpName = "Pokrewienstwa";
@@ -230,7 +228,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indPlecEsLookUpEdit
             // 
-            this.indPlecEsLookUpEdit.ControlState = Core.es.api.EditorState.Change;
+            this.indPlecEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indPlecEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndPlec", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indPlecEsLookUpEdit, "indPlecEsLookUpEdit");
             this.indPlecEsLookUpEdit.LookUpName = "V__Plci";
@@ -262,7 +260,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // rokPrzybyciaEsTextEdit
             // 
-            this.rokPrzybyciaEsTextEdit.ControlState = Core.es.api.EditorState.Change;
+            this.rokPrzybyciaEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.rokPrzybyciaEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "RokPrzybycia", true));
             resources.ApplyResources(this.rokPrzybyciaEsTextEdit, "rokPrzybyciaEsTextEdit");
             this.rokPrzybyciaEsTextEdit.MenuManager = this.barManager;
@@ -290,7 +288,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // rokOpuszczeniaEsTextEdit
             // 
-            this.rokOpuszczeniaEsTextEdit.ControlState = Core.es.api.EditorState.Change;
+            this.rokOpuszczeniaEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.rokOpuszczeniaEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "RokOpuszczenia", true));
             resources.ApplyResources(this.rokOpuszczeniaEsTextEdit, "rokOpuszczeniaEsTextEdit");
             this.rokOpuszczeniaEsTextEdit.MenuManager = this.barManager;
@@ -332,7 +330,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // zyjeCheckEdit
             // 
-            this.zyjeCheckEdit.ControlState = Core.es.api.EditorState.Change;
+            this.zyjeCheckEdit.ControlState = Core.es.api.EditorState.Edit;
             this.zyjeCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Zyje", true));
             resources.ApplyResources(this.zyjeCheckEdit, "zyjeCheckEdit");
             this.zyjeCheckEdit.MenuManager = this.barManager;
@@ -358,7 +356,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nalezyDoParafiiCheckEdit
             // 
-            this.nalezyDoParafiiCheckEdit.ControlState = Core.es.api.EditorState.Change;
+            this.nalezyDoParafiiCheckEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nalezyDoParafiiCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NalezyDoParafii", true));
             resources.ApplyResources(this.nalezyDoParafiiCheckEdit, "nalezyDoParafiiCheckEdit");
             this.nalezyDoParafiiCheckEdit.MenuManager = this.barManager;
@@ -443,7 +441,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // dataUrEsDateEdit
             // 
-            this.dataUrEsDateEdit.ControlState = Core.es.api.EditorState.Change;
+            this.dataUrEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataUrEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUr", true));
             resources.ApplyResources(this.dataUrEsDateEdit, "dataUrEsDateEdit");
             this.dataUrEsDateEdit.MenuManager = this.barManager;
@@ -470,7 +468,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nrAktuUrUSCEsTextEdit
             // 
-            this.nrAktuUrUSCEsTextEdit.ControlState = Core.es.api.EditorState.Change;
+            this.nrAktuUrUSCEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nrAktuUrUSCEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NrAktuUrUSC", true));
             resources.ApplyResources(this.nrAktuUrUSCEsTextEdit, "nrAktuUrUSCEsTextEdit");
             this.nrAktuUrUSCEsTextEdit.MenuManager = this.barManager;
@@ -491,7 +489,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // indStanCywEsLookUpEdit
             // 
-            this.indStanCywEsLookUpEdit.ControlState = Core.es.api.EditorState.Change;
+            this.indStanCywEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indStanCywEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndStanCyw", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indStanCywEsLookUpEdit, "indStanCywEsLookUpEdit");
             this.indStanCywEsLookUpEdit.LookUpName = "V__StanyCywilne";
@@ -523,7 +521,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // dataWydaniaAktuUrUSCEsDateEdit
             // 
-            this.dataWydaniaAktuUrUSCEsDateEdit.ControlState = Core.es.api.EditorState.Change;
+            this.dataWydaniaAktuUrUSCEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataWydaniaAktuUrUSCEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataWydaniaAktuUrUSC", true));
             resources.ApplyResources(this.dataWydaniaAktuUrUSCEsDateEdit, "dataWydaniaAktuUrUSCEsDateEdit");
             this.dataWydaniaAktuUrUSCEsDateEdit.MenuManager = this.barManager;

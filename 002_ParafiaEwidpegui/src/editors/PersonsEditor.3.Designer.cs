@@ -16,7 +16,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // nazwiskoOEsTextEdit
             //
-            this.nazwiskoOEsTextEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.nazwiskoOEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoOEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoO", true));
             resources.ApplyResources(this.nazwiskoOEsTextEdit, "nazwiskoOEsTextEdit");
             this.nazwiskoOEsTextEdit.MenuManager = (DevExpress.Utils.Menu.IDXMenuManager)this.barManager;
@@ -38,7 +38,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // nazwiskoRodOEsTextEdit
             //
-            this.nazwiskoRodOEsTextEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.nazwiskoRodOEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoRodOEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoRodO", true));
             resources.ApplyResources(this.nazwiskoRodOEsTextEdit, "nazwiskoRodOEsTextEdit");
             this.nazwiskoRodOEsTextEdit.MenuManager = (DevExpress.Utils.Menu.IDXMenuManager)this.barManager;
@@ -60,7 +60,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indWyznanieOEsLookUpEdit
             //
-            this.indWyznanieOEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.indWyznanieOEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indWyznanieOEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndWyznanieO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indWyznanieOEsLookUpEdit, "indWyznanieOEsLookUpEdit");
             this.indWyznanieOEsLookUpEdit.LookUpName = "Wyznania";
@@ -92,7 +92,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // oZyjeCheckEdit
             //
-            this.oZyjeCheckEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.oZyjeCheckEdit.ControlState = Core.es.api.EditorState.Edit;
             this.oZyjeCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "OZyje", true));
             resources.ApplyResources(this.oZyjeCheckEdit, "oZyjeCheckEdit");
             this.oZyjeCheckEdit.MenuManager = (DevExpress.Utils.Menu.IDXMenuManager)this.barManager;
@@ -131,7 +131,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // nazwiskoRodMEsTextEdit
             //
-            this.nazwiskoRodMEsTextEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.nazwiskoRodMEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoRodMEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoRodM", true));
             resources.ApplyResources(this.nazwiskoRodMEsTextEdit, "nazwiskoRodMEsTextEdit");
             this.nazwiskoRodMEsTextEdit.MenuManager = (DevExpress.Utils.Menu.IDXMenuManager)this.barManager;
@@ -153,7 +153,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // nazwiskoMEsTextEdit
             //
-            this.nazwiskoMEsTextEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.nazwiskoMEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoMEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoM", true));
             resources.ApplyResources(this.nazwiskoMEsTextEdit, "nazwiskoMEsTextEdit");
             this.nazwiskoMEsTextEdit.MenuManager = (DevExpress.Utils.Menu.IDXMenuManager)this.barManager;
@@ -175,7 +175,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indImieMEsLookUpEdit
             //
-            this.indImieMEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.indImieMEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImieMEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieMEsLookUpEdit, "indImieMEsLookUpEdit");
             this.indImieMEsLookUpEdit.LookUpName = "Imiona";
@@ -208,7 +208,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // dataUrMEsDateEdit
             //
-            this.dataUrMEsDateEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.dataUrMEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataUrMEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUrM", true));
             resources.ApplyResources(this.dataUrMEsDateEdit, "dataUrMEsDateEdit");
             this.dataUrMEsDateEdit.MenuManager = (DevExpress.Utils.Menu.IDXMenuManager)this.barManager;
@@ -238,7 +238,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indMiejsceUrMEsLookUpEdit
             //
-            this.indMiejsceUrMEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.indMiejsceUrMEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indMiejsceUrMEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejsceUrM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indMiejsceUrMEsLookUpEdit, "indMiejsceUrMEsLookUpEdit");
             this.indMiejsceUrMEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -271,7 +271,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indWyznanieMEsLookUpEdit
             //
-            this.indWyznanieMEsLookUpEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.indWyznanieMEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indWyznanieMEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndWyznanieM", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indWyznanieMEsLookUpEdit, "indWyznanieMEsLookUpEdit");
             this.indWyznanieMEsLookUpEdit.LookUpName = "Wyznania";
@@ -303,7 +303,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // mZyjeCheckEdit
             //
-            this.mZyjeCheckEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.mZyjeCheckEdit.ControlState = Core.es.api.EditorState.Edit;
             this.mZyjeCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "MZyje", true));
             resources.ApplyResources(this.mZyjeCheckEdit, "mZyjeCheckEdit");
             this.mZyjeCheckEdit.MenuManager = (DevExpress.Utils.Menu.IDXMenuManager)this.barManager;
@@ -324,7 +324,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // uwagiDotyczaceOMMemoEdit
             //
-            this.uwagiDotyczaceOMMemoEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.uwagiDotyczaceOMMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.uwagiDotyczaceOMMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "UwagiDotyczaceOM", true));
             resources.ApplyResources(this.uwagiDotyczaceOMMemoEdit, "uwagiDotyczaceOMMemoEdit");
             this.uwagiDotyczaceOMMemoEdit.MenuManager = (DevExpress.Utils.Menu.IDXMenuManager)this.barManager;
@@ -358,7 +358,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indCecha1EsLookUpEdit
             //
-            this.indCecha1EsLookUpEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.indCecha1EsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indCecha1EsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndCecha", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indCecha1EsLookUpEdit, "indCecha1EsLookUpEdit");
             this.indCecha1EsLookUpEdit.LookUpName = "CechySzczegolne1";
@@ -389,7 +389,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // adnotacjeMemoEdit
             //
-            this.adnotacjeMemoEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.adnotacjeMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.adnotacjeMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Adnotacje", true));
             resources.ApplyResources(this.adnotacjeMemoEdit, "adnotacjeMemoEdit");
             this.adnotacjeMemoEdit.MenuManager = (DevExpress.Utils.Menu.IDXMenuManager)this.barManager;
@@ -469,7 +469,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indCecha2EsLookUpEdit
             //
-            this.indCecha2EsLookUpEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.indCecha2EsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indCecha2EsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndCecha2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indCecha2EsLookUpEdit, "indCecha2EsLookUpEdit");
             this.indCecha2EsLookUpEdit.LookUpName = "CechySzczegolne2";
@@ -499,7 +499,7 @@ namespace ParafiaEwid.pe.gui.editors {
             //
             // indCecha3EsLookUpEdit
             //
-            this.indCecha3EsLookUpEdit.ControlState = Core.es.api.EditorState.ReadWrite;
+            this.indCecha3EsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indCecha3EsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndCecha3", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indCecha3EsLookUpEdit, "indCecha3EsLookUpEdit");
             this.indCecha3EsLookUpEdit.LookUpName = "CechySzczegolne3";

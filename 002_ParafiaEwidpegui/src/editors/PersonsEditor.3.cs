@@ -6,11 +6,9 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraLayout;
-using ParafiaEwid.pe.gui.template;
 using ParafiaEwid.pe.mapping;
 using Core;
 using Core.es.gui;
-using Core.es.gui.data;
 using FirebirdSql.Data.FirebirdClient;
 using ParafiaEwid.pe.utils;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -22,9 +20,7 @@ using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.Utils.Menu;
-using ParafiaEwid.util;
 using DevExpress.XtraGrid.Columns;
-using ParafiaEwid.pe.gui.editors.persons;
 using DevExpress.XtraEditors.Mask;
 
 namespace ParafiaEwid.pe.gui.editors
@@ -32,7 +28,7 @@ namespace ParafiaEwid.pe.gui.editors
     public partial class PersonsEditor : EditorTemplate
     {
         /// <summary>
-        /// Lays out the person card with every editor starting in EditorState.READ. Address and
+        /// Lays out the person card with every editor starting in EditorState.Edit. Address and
         /// phone bind through IndRodziny and are always read-only, while TelKom and Email bind to
         /// the person.
         /// </summary>
@@ -49,7 +45,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.indMiejscowoscUSCLayoutControl.Size = new System.Drawing.Size(212, 46);
             this.indMiejscowoscUSCLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.indMiejscowoscUSCLayoutControl.TextSize = new System.Drawing.Size(50, 13);
-            this.indMiejscowoscUSCEsLookUpEdit.ControlState = EditorState.READ;
+            this.indMiejscowoscUSCEsLookUpEdit.ControlState = EditorState.Edit;
             this.indMiejscowoscUSCEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejscowoscUSC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indMiejscowoscUSCEsLookUpEdit, "indMiejscowoscUSCEsLookUpEdit");
             this.indMiejscowoscUSCEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -74,7 +70,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.peselLayoutControl.Size = new System.Drawing.Size(227, 44);
             this.peselLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.peselLayoutControl.TextSize = new System.Drawing.Size(50, 13);
-            this.peselEsTextEdit.ControlState = EditorState.READ;
+            this.peselEsTextEdit.ControlState = EditorState.Edit;
             this.peselEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Pesel", true));
             resources.ApplyResources(this.peselEsTextEdit, "peselEsTextEdit");
             this.peselEsTextEdit.MenuManager = this.barManager;
@@ -110,7 +106,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.indZawodLayoutControl.Size = new System.Drawing.Size(177, 51);
             this.indZawodLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.indZawodLayoutControl.TextSize = new System.Drawing.Size(50, 20);
-            this.indZawodEsLookUpEdit.ControlState = EditorState.READ;
+            this.indZawodEsLookUpEdit.ControlState = EditorState.Edit;
             this.indZawodEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndZawod", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indZawodEsLookUpEdit, "indZawodEsLookUpEdit");
             this.indZawodEsLookUpEdit.LookUpName = "Zawody";
@@ -134,7 +130,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.indMiejscePrLayoutControl.Size = new System.Drawing.Size(270, 51);
             this.indMiejscePrLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.indMiejscePrLayoutControl.TextSize = new System.Drawing.Size(50, 20);
-            this.indMiejscePrEsLookUpEdit.ControlState = EditorState.READ;
+            this.indMiejscePrEsLookUpEdit.ControlState = EditorState.Edit;
             this.indMiejscePrEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejscePr", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indMiejscePrEsLookUpEdit, "indMiejscePrEsLookUpEdit");
             this.indMiejscePrEsLookUpEdit.LookUpName = "MiejscaPracy";
@@ -158,7 +154,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.indWyksztalcenieLayoutControl.Size = new System.Drawing.Size(283, 51);
             this.indWyksztalcenieLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.indWyksztalcenieLayoutControl.TextSize = new System.Drawing.Size(50, 20);
-            this.indWyksztalcenieEsLookUpEdit.ControlState = EditorState.READ;
+            this.indWyksztalcenieEsLookUpEdit.ControlState = EditorState.Edit;
             this.indWyksztalcenieEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndWyksztalcenie", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indWyksztalcenieEsLookUpEdit, "indWyksztalcenieEsLookUpEdit");
             this.indWyksztalcenieEsLookUpEdit.LookUpName = "Wyksztalcenia";
@@ -182,7 +178,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.indCechaLayoutControl.Size = new System.Drawing.Size(231, 51);
             this.indCechaLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.indCechaLayoutControl.TextSize = new System.Drawing.Size(50, 20);
-            this.indCechaEsLookUpEdit.ControlState = EditorState.READ;
+            this.indCechaEsLookUpEdit.ControlState = EditorState.Edit;
             this.indCechaEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndCecha", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indCechaEsLookUpEdit, "indCechaEsLookUpEdit");
             this.indCechaEsLookUpEdit.LookUpName = "CechySzczegolne1";
@@ -207,7 +203,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.naUtrzymRodzLayoutControl.TextSize = new System.Drawing.Size(0, 0);
             this.naUtrzymRodzLayoutControl.TextToControlDistance = 0;
             this.naUtrzymRodzLayoutControl.TextVisible = false;
-            this.naUtrzymRodzCheckEdit.ControlState = EditorState.READ;
+            this.naUtrzymRodzCheckEdit.ControlState = EditorState.Edit;
             this.naUtrzymRodzCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NaUtrzymRodz", true));
             resources.ApplyResources(this.naUtrzymRodzCheckEdit, "naUtrzymRodzCheckEdit");
             this.naUtrzymRodzCheckEdit.MenuManager = this.barManager;
@@ -279,7 +275,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.dataSmierciLayoutControl.Size = new System.Drawing.Size(525, 30);
             this.dataSmierciLayoutControl.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.dataSmierciLayoutControl.TextSize = new System.Drawing.Size(60, 13);
-            this.dataSmierciEsDateEdit.ControlState = EditorState.READ;
+            this.dataSmierciEsDateEdit.ControlState = EditorState.Edit;
             this.dataSmierciEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataSm", true));
             resources.ApplyResources(this.dataSmierciEsDateEdit, "dataSmierciEsDateEdit");
             this.dataSmierciEsDateEdit.MenuManager = this.barManager;
@@ -317,7 +313,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.nrLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.nrLayoutControl.TextSize = new System.Drawing.Size(50, 13);
             this.nrEsTextEdit.AlwaysReadOnly = true;
-            this.nrEsTextEdit.ControlState = EditorState.READ;
+            this.nrEsTextEdit.ControlState = EditorState.Edit;
             this.nrEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndRodziny.Nr", true));
             resources.ApplyResources(this.nrEsTextEdit, "nrEsTextEdit");
             this.nrEsTextEdit.MenuManager = this.barManager;
@@ -333,7 +329,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.indUlicaLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.indUlicaLayoutControl.TextSize = new System.Drawing.Size(50, 13);
             this.indUlicaComboBoxEdit.AlwaysReadOnly = true;
-            this.indUlicaComboBoxEdit.ControlState = EditorState.READ;
+            this.indUlicaComboBoxEdit.ControlState = EditorState.Edit;
             this.indUlicaComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndRodziny.IndUlica", true));
             resources.ApplyResources(this.indUlicaComboBoxEdit, "indUlicaComboBoxEdit");
             this.indUlicaComboBoxEdit.MenuManager = this.barManager;
@@ -349,7 +345,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.indMiejscowoscLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.indMiejscowoscLayoutControl.TextSize = new System.Drawing.Size(50, 13);
             this.indMiejscowoscComboBoxEdit.AlwaysReadOnly = true;
-            this.indMiejscowoscComboBoxEdit.ControlState = EditorState.READ;
+            this.indMiejscowoscComboBoxEdit.ControlState = EditorState.Edit;
             this.indMiejscowoscComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndRodziny.IndMiejscowosc", true));
             resources.ApplyResources(this.indMiejscowoscComboBoxEdit, "indMiejscowoscComboBoxEdit");
             this.indMiejscowoscComboBoxEdit.MenuManager = this.barManager;
@@ -365,7 +361,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.indKodPocztLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.indKodPocztLayoutControl.TextSize = new System.Drawing.Size(50, 13);
             this.indKodPocztComboBoxEdit.AlwaysReadOnly = true;
-            this.indKodPocztComboBoxEdit.ControlState = EditorState.READ;
+            this.indKodPocztComboBoxEdit.ControlState = EditorState.Edit;
             this.indKodPocztComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndRodziny.IndKodPoczt", true));
             resources.ApplyResources(this.indKodPocztComboBoxEdit, "indKodPocztComboBoxEdit");
             this.indKodPocztComboBoxEdit.MenuManager = this.barManager;
@@ -381,7 +377,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.indPocztaLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.indPocztaLayoutControl.TextSize = new System.Drawing.Size(50, 13);
             this.indPocztaComboBoxEdit.AlwaysReadOnly = true;
-            this.indPocztaComboBoxEdit.ControlState = EditorState.READ;
+            this.indPocztaComboBoxEdit.ControlState = EditorState.Edit;
             this.indPocztaComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndRodziny.IndPoczta", true));
             resources.ApplyResources(this.indPocztaComboBoxEdit, "indPocztaComboBoxEdit");
             this.indPocztaComboBoxEdit.MenuManager = this.barManager;
@@ -397,7 +393,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.telefonLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.telefonLayoutControl.TextSize = new System.Drawing.Size(50, 13);
             this.telefonEsTextEdit.AlwaysReadOnly = true;
-            this.telefonEsTextEdit.ControlState = EditorState.READ;
+            this.telefonEsTextEdit.ControlState = EditorState.Edit;
             this.telefonEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndRodziny.Telefon", true));
             resources.ApplyResources(this.telefonEsTextEdit, "telefonEsTextEdit");
             this.telefonEsTextEdit.MenuManager = this.barManager;
@@ -416,7 +412,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.telComLayoutControl.Size = new System.Drawing.Size(177, 44);
             this.telComLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.telComLayoutControl.TextSize = new System.Drawing.Size(50, 13);
-            this.telComEsTextEdit.ControlState = EditorState.READ;
+            this.telComEsTextEdit.ControlState = EditorState.Edit;
             this.telComEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "TelKom", true));
             resources.ApplyResources(this.telComEsTextEdit, "telComEsTextEdit");
             this.telComEsTextEdit.MenuManager = this.barManager;
@@ -435,7 +431,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.emailLayoutControl.Size = new System.Drawing.Size(270, 44);
             this.emailLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.emailLayoutControl.TextSize = new System.Drawing.Size(50, 13);
-            this.emailEsEmailEdit.ControlState = EditorState.READ;
+            this.emailEsEmailEdit.ControlState = EditorState.Edit;
             this.emailEsEmailEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Email", true));
             resources.ApplyResources(this.emailEsEmailEdit, "emailEsEmailEdit");
             this.emailEsEmailEdit.MaximumSize = new System.Drawing.Size(0, 22);

@@ -12,13 +12,9 @@ namespace ParafiaEwid.pe.gui.editors
     using Core.es.gui.template;
 
     using Core.es.main;
-    using Core.es.gui.widgets;
-    using Core.to;
     using System.ComponentModel;
     using DevExpress.XtraSplashScreen;
-    using ParafiaEwid.pe.to;
     using Core.es.api;
-    using Core.es.util;
 
     public partial class PersonsEditor : EditorTemplate
     {

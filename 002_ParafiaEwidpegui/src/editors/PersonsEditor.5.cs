@@ -75,7 +75,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// esLinkButton1
 			// 
 			this.esLinkButton1.AlwaysReadOnly = false;
-			this.esLinkButton1.ControlState = Core.es.api.EditorState.Reject;
+			this.esLinkButton1.ControlState = Core.es.api.EditorState.Edit;
 			this.esLinkButton1.EditorClassName = null;
 			((DevExpress.XtraEditors.SimpleButton)this.esLinkButton1).Image = ((System.Drawing.Image)(resources.GetObject("esLinkButton1.Image")));
 			((DevExpress.XtraEditors.SimpleButton)this.esLinkButton1).ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleRight;
@@ -98,7 +98,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// kartaChrztuEsLinkButton
 			// 
 			this.kartaChrztuEsLinkButton.AlwaysReadOnly = false;
-			this.kartaChrztuEsLinkButton.ControlState = Core.es.api.EditorState.Reject;
+			this.kartaChrztuEsLinkButton.ControlState = Core.es.api.EditorState.Edit;
 			((System.Windows.Forms.Control)this.kartaChrztuEsLinkButton).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Id", true));
 			this.kartaChrztuEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.BaptismEditor";
 			((DevExpress.XtraEditors.SimpleButton)this.kartaChrztuEsLinkButton).Image = ((System.Drawing.Image)(resources.GetObject("kartaChrztuEsLinkButton.Image")));
@@ -114,7 +114,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// kartaKomuniiEsLinkButton
 			// 
 			this.kartaKomuniiEsLinkButton.AlwaysReadOnly = false;
-			this.kartaKomuniiEsLinkButton.ControlState = Core.es.api.EditorState.Reject;
+			this.kartaKomuniiEsLinkButton.ControlState = Core.es.api.EditorState.Edit;
 			((System.Windows.Forms.Control)this.kartaKomuniiEsLinkButton).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Id", true));
 			this.kartaKomuniiEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.FirstCommunionEditor";
 			((DevExpress.XtraEditors.SimpleButton)this.kartaKomuniiEsLinkButton).Image = ((System.Drawing.Image)(resources.GetObject("kartaKomuniiEsLinkButton.Image")));
@@ -130,7 +130,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// kartaBierzmEsLinkButton
 			// 
 			this.kartaBierzmEsLinkButton.AlwaysReadOnly = false;
-			this.kartaBierzmEsLinkButton.ControlState = Core.es.api.EditorState.Reject;
+			this.kartaBierzmEsLinkButton.ControlState = Core.es.api.EditorState.Edit;
 			((System.Windows.Forms.Control)this.kartaBierzmEsLinkButton).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Id", true));
 			this.kartaBierzmEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.ConfirmationEditor";
 			((DevExpress.XtraEditors.SimpleButton)this.kartaBierzmEsLinkButton).Image = ((System.Drawing.Image)(resources.GetObject("kartaBierzmEsLinkButton.Image")));
@@ -146,7 +146,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// kartaSlubuEsLinkButton
 			// 
 			this.kartaSlubuEsLinkButton.AlwaysReadOnly = false;
-			this.kartaSlubuEsLinkButton.ControlState = Core.es.api.EditorState.Reject;
+			this.kartaSlubuEsLinkButton.ControlState = Core.es.api.EditorState.Edit;
 			((System.Windows.Forms.Control)this.kartaSlubuEsLinkButton).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Id", true));
 			this.kartaSlubuEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.MatrimonyEditor";
 			((DevExpress.XtraEditors.SimpleButton)this.kartaSlubuEsLinkButton).Image = ((System.Drawing.Image)(resources.GetObject("kartaSlubuEsLinkButton.Image")));
@@ -162,7 +162,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// kartaWspEsLinkButton
 			// 
 			this.kartaWspEsLinkButton.AlwaysReadOnly = false;
-			this.kartaWspEsLinkButton.ControlState = Core.es.api.EditorState.Reject;
+			this.kartaWspEsLinkButton.ControlState = Core.es.api.EditorState.Edit;
 			((System.Windows.Forms.Control)this.kartaWspEsLinkButton).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndWspolmalzonka", true));
 			this.kartaWspEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.PersonsEditor";
 			((DevExpress.XtraEditors.SimpleButton)this.kartaWspEsLinkButton).Image = ((System.Drawing.Image)(resources.GetObject("kartaWspEsLinkButton.Image")));
@@ -180,7 +180,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// kartaOjcaEsLinkButton
 			// 
 			this.kartaOjcaEsLinkButton.AlwaysReadOnly = false;
-			this.kartaOjcaEsLinkButton.ControlState = Core.es.api.EditorState.Reject;
+			this.kartaOjcaEsLinkButton.ControlState = Core.es.api.EditorState.Edit;
 			((System.Windows.Forms.Control)this.kartaOjcaEsLinkButton).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndO", true));
 			this.kartaOjcaEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.PersonsEditor";
 			((DevExpress.XtraEditors.SimpleButton)this.kartaOjcaEsLinkButton).Image = ((System.Drawing.Image)(resources.GetObject("kartaOjcaEsLinkButton.Image")));
@@ -196,7 +196,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// kartaMatkiEsLinkButton
 			// 
 			this.kartaMatkiEsLinkButton.AlwaysReadOnly = false;
-			this.kartaMatkiEsLinkButton.ControlState = Core.es.api.EditorState.Reject;
+			this.kartaMatkiEsLinkButton.ControlState = Core.es.api.EditorState.Edit;
 			((System.Windows.Forms.Control)this.kartaMatkiEsLinkButton).DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndM", true));
 			this.kartaMatkiEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.PersonsEditor";
 			((DevExpress.XtraEditors.SimpleButton)this.kartaMatkiEsLinkButton).Image = ((System.Drawing.Image)(resources.GetObject("kartaMatkiEsLinkButton.Image")));

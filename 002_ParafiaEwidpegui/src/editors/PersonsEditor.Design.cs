@@ -8,20 +8,16 @@ namespace ParafiaEwid.pe.gui.editors {
 	using Core.es.gui.controls;
 	using Core.es.gui.template;
 	using Core.es.main;
-	using Core.es.system;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Controls;
 	using DevExpress.XtraLayout;
 	using DevExpress.XtraLayout.Utils;
 	using ParafiaEwid.Properties;
 	using pe.mapping;
-	using Core.es.gui.helpers;
 
 	/// <summary>
 	/// Karta osoby
 	/// </summary>
-	[Module("Karta osoby", "pe3.persons")]
-	[EsEditor("Osoby")]
 	public partial class PersonsEditor : EditorTemplate {
 		/// <summary>
 		/// Groups stack at y 0, 78, 159 and 244, each starting where the previous one's height
@@ -53,7 +49,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			//
 			// indWyznanieEsLookUpEdit
 			//
-			this.indWyznanieEsLookUpEdit.ControlState = Core.es.api.EditorState.Search;
+			this.indWyznanieEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.indWyznanieEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndWyznanie", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.indWyznanieEsLookUpEdit, "indWyznanieEsLookUpEdit");
 			this.indWyznanieEsLookUpEdit.LookUpName = "Wyznania";
@@ -82,7 +78,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			//
 			// indZaangazowanieEsLookUpEdit
 			//
-			this.indZaangazowanieEsLookUpEdit.ControlState = Core.es.api.EditorState.Search;
+			this.indZaangazowanieEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.indZaangazowanieEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndZaangazowanie", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.indZaangazowanieEsLookUpEdit, "indZaangazowanieEsLookUpEdit");
 			this.indZaangazowanieEsLookUpEdit.LookUpName = "ZaangazowanieParafian";
@@ -111,7 +107,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			//
 			// indPraktykiReligijneEsLookUpEdit
 			//
-			this.indPraktykiReligijneEsLookUpEdit.ControlState = Core.es.api.EditorState.Search;
+			this.indPraktykiReligijneEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.indPraktykiReligijneEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndPraktykiReligijne", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.indPraktykiReligijneEsLookUpEdit, "indPraktykiReligijneEsLookUpEdit");
 			this.indPraktykiReligijneEsLookUpEdit.LookUpName = "V_Osoby_PraktykiReligijne";
@@ -157,7 +153,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			//
 			// indMiejsceChrztuEsLookUpEdit
 			//
-			this.indMiejsceChrztuEsLookUpEdit.ControlState = Core.es.api.EditorState.Search;
+			this.indMiejsceChrztuEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.indMiejsceChrztuEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejsceChrztu", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.indMiejsceChrztuEsLookUpEdit, "indMiejsceChrztuEsLookUpEdit");
 			this.indMiejsceChrztuEsLookUpEdit.LookUpName = "MiejscaSakramentow";
@@ -186,7 +182,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			//
 			// chrzestCheckEdit
 			//
-			this.chrzestCheckEdit.ControlState = Core.es.api.EditorState.Search;
+			this.chrzestCheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.chrzestCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Chrzest", true));
 			resources.ApplyResources(this.chrzestCheckEdit, "chrzestCheckEdit");
 			this.chrzestCheckEdit.MenuManager = this.barManager;
@@ -230,7 +226,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			//
 			// indParChrztuEsLookUpEdit
 			//
-			this.indParChrztuEsLookUpEdit.ControlState = Core.es.api.EditorState.Search;
+			this.indParChrztuEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.indParChrztuEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndParChrztu", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.indParChrztuEsLookUpEdit, "indParChrztuEsLookUpEdit");
 			this.indParChrztuEsLookUpEdit.LookUpName = "Parafie";
@@ -263,7 +259,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			//
 			// dataChrztuEsDateEdit
 			//
-			this.dataChrztuEsDateEdit.ControlState = Core.es.api.EditorState.Search;
+			this.dataChrztuEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.dataChrztuEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataChrztu", true));
 			resources.ApplyResources(this.dataChrztuEsDateEdit, "dataChrztuEsDateEdit");
 			this.dataChrztuEsDateEdit.MenuManager = this.barManager;
@@ -291,7 +287,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			//
 			// rokMetrykiEsTextEdit
 			//
-			this.rokMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.Search;
+			this.rokMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.rokMetrykiEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "RokMetrykiChrztu", true));
 			resources.ApplyResources(this.rokMetrykiEsTextEdit, "rokMetrykiEsTextEdit");
 			this.rokMetrykiEsTextEdit.MenuManager = this.barManager;
@@ -311,7 +307,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			//
 			// nrMetrykiChrztuEsTextEdit
 			//
-			this.nrMetrykiChrztuEsTextEdit.ControlState = Core.es.api.EditorState.Search;
+			this.nrMetrykiChrztuEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.nrMetrykiChrztuEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NrMetrykiChrztu", true));
 			resources.ApplyResources(this.nrMetrykiChrztuEsTextEdit, "nrMetrykiChrztuEsTextEdit");
 			this.nrMetrykiChrztuEsTextEdit.MenuManager = this.barManager;
@@ -350,7 +346,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			//
 			// dataBierzmEsDateEdit
 			//
-			this.dataBierzmEsDateEdit.ControlState = Core.es.api.EditorState.Search;
+			this.dataBierzmEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.dataBierzmEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataBierzm", true));
 			resources.ApplyResources(this.dataBierzmEsDateEdit, "dataBierzmEsDateEdit");
 			this.dataBierzmEsDateEdit.MenuManager = this.barManager;
@@ -378,7 +374,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			//
 			// bierzmCheckEdit
 			//
-			this.bierzmCheckEdit.ControlState = Core.es.api.EditorState.Search;
+			this.bierzmCheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.bierzmCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Bierzm", true));
 			resources.ApplyResources(this.bierzmCheckEdit, "bierzmCheckEdit");
 			this.bierzmCheckEdit.MenuManager = this.barManager;
@@ -422,7 +418,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			//
 			// indParBierzmEsLookUpEdit
 			//
-			this.indParBierzmEsLookUpEdit.ControlState = Core.es.api.EditorState.Search;
+			this.indParBierzmEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.indParBierzmEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndParBierzm", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.indParBierzmEsLookUpEdit, "indParBierzmEsLookUpEdit");
 			this.indParBierzmEsLookUpEdit.LookUpName = "Parafie";
@@ -453,7 +449,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			//
 			// indMiejsceBierzmEsLookUpEdit
 			//
-			this.indMiejsceBierzmEsLookUpEdit.ControlState = Core.es.api.EditorState.Search;
+			this.indMiejsceBierzmEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.indMiejsceBierzmEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejsceBierzm", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.indMiejsceBierzmEsLookUpEdit, "indMiejsceBierzmEsLookUpEdit");
 			this.indMiejsceBierzmEsLookUpEdit.LookUpName = "MiejscaSakramentow";

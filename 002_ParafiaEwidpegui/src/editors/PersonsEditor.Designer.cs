@@ -3,12 +3,10 @@ namespace ParafiaEwid.pe.gui.editors {
     using Core.es.api;
     using Core.es.main;
     using Core.es.gui.template;
-    using Core.es.api.entities;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.BandedGrid;
     using DevExpress.XtraEditors.ViewInfo;
     using FirebirdSql.Data.FirebirdClient;
-    using Core.es.exceptions;
     using System.Data;
     using NHibernate;
     using System.Collections.Generic;
@@ -589,7 +587,7 @@ namespace ParafiaEwid.pe.gui.editors {
             this.childrenGrid.Columns.Add(this.esDataColumn9);
             this.childrenGrid.Columns.Add(this.esDataColumn10);
             this.childrenGrid.Columns.Add(this.esDataColumn11);
-            this.childrenGrid.ControlState = Core.es.api.EditorState.Select;
+            this.childrenGrid.ControlState = Core.es.api.EditorState.Edit;
             this.childrenGrid.CustomLayoutName = null;
             this.childrenGrid.DataBaseAutoConnect = true;
             this.childrenGrid.LayoutVersion = 0;

@@ -6,23 +6,12 @@ namespace ParafiaEwid.pe.gui.editors
     using Core.es.db;
     using Core.es.gui.template;
     using Core.es.gui;
-    using Core.es.api.controls;
-    using Core.es.db.criteria;
-    using Core.es.api.controls.conditioned;
-    using Core.es.api.controls.lookup;
-    using Core.es.api.eventargs;
-    using ParafiaEwid.pe.logic.common;
     using Core.es.common;
     using DevExpress.XtraGrid.Columns;
     using System.Collections.Generic;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Scrolling;
-    using Core.es.logic.error;
-    using Core.es.api.eventargs.component;
-    using Core.es.logic.common;
     using DevExpress.XtraEditors;
-    using Core.es.api.controls.param;
-    using ParafiaEwid.pe.logic.noid;
 
 
     public partial class PremaritalAnnounceEditor : EditorTemplate
@@ -223,7 +212,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // tomMetrykiEsTextEdit
             // 
-            this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.Read;
+            this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.tomMetrykiEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "TomMetryki", true));
             resources.ApplyResources(this.tomMetrykiEsTextEdit, "tomMetrykiEsTextEdit");
             this.tomMetrykiEsTextEdit.MenuManager = this.barManager;
@@ -247,7 +236,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // nrProtokoluEsTextEdit
             // 
-            this.nrProtokoluEsTextEdit.ControlState = Core.es.api.EditorState.Read;
+            this.nrProtokoluEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nrProtokoluEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NrProtokolu", true));
             resources.ApplyResources(this.nrProtokoluEsTextEdit, "nrProtokoluEsTextEdit");
             this.nrProtokoluEsTextEdit.MenuManager = this.barManager;
@@ -690,7 +679,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // adnotacjeEsMemoEdit
             // 
-            this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.Read;
+            this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.adnotacjeEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Adnotacje", true));
             resources.ApplyResources(this.adnotacjeEsMemoEdit, "adnotacjeEsMemoEdit");
             this.adnotacjeEsMemoEdit.MenuManager = this.barManager;
@@ -713,7 +702,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // dataSlubuEsDateEdit
             // 
-            this.dataSlubuEsDateEdit.ControlState = Core.es.api.EditorState.Read;
+            this.dataSlubuEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataSlubuEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataSlubu", true));
             resources.ApplyResources(this.dataSlubuEsDateEdit, "dataSlubuEsDateEdit");
             this.dataSlubuEsDateEdit.MenuManager = this.barManager;
@@ -742,7 +731,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // dataZapow1EsDateEdit
             // 
-            this.dataZapow1EsDateEdit.ControlState = Core.es.api.EditorState.Read;
+            this.dataZapow1EsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataZapow1EsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataZapow1", true));
             resources.ApplyResources(this.dataZapow1EsDateEdit, "dataZapow1EsDateEdit");
             this.dataZapow1EsDateEdit.MenuManager = this.barManager;
@@ -771,7 +760,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // dataZapow2EsDateEdit
             // 
-            this.dataZapow2EsDateEdit.ControlState = Core.es.api.EditorState.Read;
+            this.dataZapow2EsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataZapow2EsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataZapow2", true));
             resources.ApplyResources(this.dataZapow2EsDateEdit, "dataZapow2EsDateEdit");
             this.dataZapow2EsDateEdit.MenuManager = this.barManager;

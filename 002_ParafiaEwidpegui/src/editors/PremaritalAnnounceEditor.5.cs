@@ -9,9 +9,7 @@ using ParafiaEwid.pe.mapping.Base;
 using Core.es;
 using Core.es.api;
 using Core.es.controls;
-using Core.es.forms;
 using Core.es.gui.template;
-using Core.es.locators;
 using Core.es.main;
 using ParafiaEwid.pe.gui.elements;
 using ParafiaEwid.pe.mapping;
@@ -66,12 +64,12 @@ namespace ParafiaEwid.pe.gui.editors
 
         private void indKartyNgoEsLinkButton_LocateExecuted(object sender, LocateEventArgs args)
         {
-            args.LocatedId = PersonLocator.LocatePersonByNameAndSex(Announce.IndImieNgo, Announce.NazwiskoNgo, Sex.MALE);
+            args.LocatedId = PersonLocator.LocatePersonByNameAndSex(Announce.IndImieNgo, Announce.NazwiskoNgo, Sex.Male);
         }
 
         private void indKartyNejEsLinkButton_LocateExecuted(object sender, LocateEventArgs args)
         {
-            args.LocatedId = PersonLocator.LocatePersonByNameAndSex(Announce.IndImieNej, Announce.NazwiskoNej, Sex.FEMALE);
+            args.LocatedId = PersonLocator.LocatePersonByNameAndSex(Announce.IndImieNej, Announce.NazwiskoNej, Sex.Female);
         }
 
         private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
@@ -93,7 +91,7 @@ namespace ParafiaEwid.pe.gui.editors
         /// </summary>
         private void dataZapow1EsDateEdit_Validated(object sender, EventArgs e)
         {
-            if (EditorState == EditorState.INSERT)
+            if (EditorState == EditorState.Insert)
             {
                 ProjectSettings settings = (ProjectSettings)Project.Settings;
                 DateTime dt;

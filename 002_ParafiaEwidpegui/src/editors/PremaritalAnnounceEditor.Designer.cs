@@ -39,7 +39,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // nazwiskoNgoEsTextEdit
             // 
-            this.nazwiskoNgoEsTextEdit.ControlState = Core.es.api.EditorState.Locked;
+            this.nazwiskoNgoEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoNgoEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoNgo", true));
             resources.ApplyResources(this.nazwiskoNgoEsTextEdit, "nazwiskoNgoEsTextEdit");
             this.nazwiskoNgoEsTextEdit.MenuManager = this.barManager;
@@ -61,7 +61,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // indMiejscowoscNgoEsLookUpEdit
             // 
             this.indMiejscowoscNgoEsLookUpEdit.CausesValidation = false;
-            this.indMiejscowoscNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Locked;
+            this.indMiejscowoscNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indMiejscowoscNgoEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejscowoscNgo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indMiejscowoscNgoEsLookUpEdit, "indMiejscowoscNgoEsLookUpEdit");
             this.indMiejscowoscNgoEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -94,7 +94,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // indKartyNgoEsLinkButton
             // 
             this.indKartyNgoEsLinkButton.AlwaysReadOnly = false;
-            this.indKartyNgoEsLinkButton.ControlState = Core.es.api.EditorState.Locked;
+            this.indKartyNgoEsLinkButton.ControlState = Core.es.api.EditorState.Edit;
             this.indKartyNgoEsLinkButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndKartyNgo", true));
             this.indKartyNgoEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.PersonsEditor";
             this.indKartyNgoEsLinkButton.Image = ((System.Drawing.Image)(resources.GetObject("indKartyNgoEsLinkButton.Image")));
@@ -190,7 +190,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // nazwiskoMNejEsTextEdit
             // 
-            this.nazwiskoMNejEsTextEdit.ControlState = Core.es.api.EditorState.Locked;
+            this.nazwiskoMNejEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoMNejEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoRodMNej", true));
             resources.ApplyResources(this.nazwiskoMNejEsTextEdit, "nazwiskoMNejEsTextEdit");
             this.nazwiskoMNejEsTextEdit.MenuManager = this.barManager;
@@ -212,7 +212,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // indMiejscowoscNejEsLookUpEdit
             // 
             this.indMiejscowoscNejEsLookUpEdit.CausesValidation = false;
-            this.indMiejscowoscNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Locked;
+            this.indMiejscowoscNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indMiejscowoscNejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejscowoscNej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indMiejscowoscNejEsLookUpEdit, "indMiejscowoscNejEsLookUpEdit");
             this.indMiejscowoscNejEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -242,7 +242,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // indParNejEsLookUpEdit
             // 
             this.indParNejEsLookUpEdit.CausesValidation = false;
-            this.indParNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Locked;
+            this.indParNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indParNejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndParNej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indParNejEsLookUpEdit, "indParNejEsLookUpEdit");
             this.indParNejEsLookUpEdit.LookUpName = "Parafie";
@@ -273,7 +273,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // indWyznanieNejEsLookUpEdit
             // 
             this.indWyznanieNejEsLookUpEdit.CausesValidation = false;
-            this.indWyznanieNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Locked;
+            this.indWyznanieNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indWyznanieNejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndWyznanieNej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indWyznanieNejEsLookUpEdit, "indWyznanieNejEsLookUpEdit");
             this.indWyznanieNejEsLookUpEdit.LookUpName = "Wyznania";
@@ -303,7 +303,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // indStanCywNejEsLookUpEdit
             // 
             this.indStanCywNejEsLookUpEdit.CausesValidation = false;
-            this.indStanCywNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Locked;
+            this.indStanCywNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indStanCywNejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndStanCywNej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indStanCywNejEsLookUpEdit, "indStanCywNejEsLookUpEdit");
             this.indStanCywNejEsLookUpEdit.LookUpName = "V__StanyCywilneK";
@@ -331,7 +331,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // nazwiskoNejEsTextEdit
             // 
-            this.nazwiskoNejEsTextEdit.ControlState = Core.es.api.EditorState.Locked;
+            this.nazwiskoNejEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoNejEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoNej", true));
             resources.ApplyResources(this.nazwiskoNejEsTextEdit, "nazwiskoNejEsTextEdit");
             this.nazwiskoNejEsTextEdit.MenuManager = this.barManager;
@@ -353,7 +353,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // indImieNejEsLookUpEdit
             // 
             this.indImieNejEsLookUpEdit.CausesValidation = false;
-            this.indImieNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Locked;
+            this.indImieNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImieNejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieNej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieNejEsLookUpEdit, "indImieNejEsLookUpEdit");
             this.indImieNejEsLookUpEdit.LookUpName = "Imiona";
@@ -384,7 +384,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // indImie2NejEsLookUpEdit
             // 
             this.indImie2NejEsLookUpEdit.CausesValidation = false;
-            this.indImie2NejEsLookUpEdit.ControlState = Core.es.api.EditorState.Locked;
+            this.indImie2NejEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indImie2NejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImie2Nej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImie2NejEsLookUpEdit, "indImie2NejEsLookUpEdit");
             this.indImie2NejEsLookUpEdit.LookUpName = "Imiona";
@@ -416,7 +416,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // dataUrNejEsDateEdit
             // 
-            this.dataUrNejEsDateEdit.ControlState = Core.es.api.EditorState.Locked;
+            this.dataUrNejEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataUrNejEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUrNej", true));
             resources.ApplyResources(this.dataUrNejEsDateEdit, "dataUrNejEsDateEdit");
             this.dataUrNejEsDateEdit.MenuManager = this.barManager;
@@ -443,7 +443,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // indMiejsceUrNejEsLookUpEdit
             // 
             this.indMiejsceUrNejEsLookUpEdit.CausesValidation = false;
-            this.indMiejsceUrNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Locked;
+            this.indMiejsceUrNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.indMiejsceUrNejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejsceUrNej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indMiejsceUrNejEsLookUpEdit, "indMiejsceUrNejEsLookUpEdit");
             this.indMiejsceUrNejEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -472,7 +472,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // nazwiskoONejEsTextEdit1
             // 
-            this.nazwiskoONejEsTextEdit1.ControlState = Core.es.api.EditorState.Locked;
+            this.nazwiskoONejEsTextEdit1.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoONejEsTextEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoONej", true));
             resources.ApplyResources(this.nazwiskoONejEsTextEdit1, "nazwiskoONejEsTextEdit1");
             this.nazwiskoONejEsTextEdit1.MenuManager = this.barManager;
@@ -494,7 +494,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // indImieONejEsLookUpEdit1
             // 
             this.indImieONejEsLookUpEdit1.CausesValidation = false;
-            this.indImieONejEsLookUpEdit1.ControlState = Core.es.api.EditorState.Locked;
+            this.indImieONejEsLookUpEdit1.ControlState = Core.es.api.EditorState.Edit;
             this.indImieONejEsLookUpEdit1.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieONej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.indImieONejEsLookUpEdit1, "indImieONejEsLookUpEdit1");
             this.indImieONejEsLookUpEdit1.LookUpName = "Imiona";

@@ -36,7 +36,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // wyznanieNgoEsLookUpEdit
             // 
             this.wyznanieNgoEsLookUpEdit.CausesValidation = false;
-            this.wyznanieNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.SELECT;
+            this.wyznanieNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.wyznanieNgoEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndWyznanieNgo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.wyznanieNgoEsLookUpEdit, "wyznanieNgoEsLookUpEdit");
             this.wyznanieNgoEsLookUpEdit.LookUpName = "Wyznania";
@@ -69,7 +69,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // dataChrztuNgoEsDateEdit
             // 
-            this.dataChrztuNgoEsDateEdit.ControlState = Core.es.api.EditorState.SELECT;
+            this.dataChrztuNgoEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataChrztuNgoEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataChrztuNgo", true));
             resources.ApplyResources(this.dataChrztuNgoEsDateEdit, "dataChrztuNgoEsDateEdit");
             this.dataChrztuNgoEsDateEdit.MenuManager = this.barManager;
@@ -97,7 +97,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // parChrztuNgoEsLookUpEdit
             // 
             this.parChrztuNgoEsLookUpEdit.CausesValidation = false;
-            this.parChrztuNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.SELECT;
+            this.parChrztuNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.parChrztuNgoEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndParChrztuNgo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.parChrztuNgoEsLookUpEdit, "parChrztuNgoEsLookUpEdit");
             this.parChrztuNgoEsLookUpEdit.LookUpName = "Parafie";
@@ -174,7 +174,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // miejscNgoEsLookUpEdit
             // 
             this.miejscNgoEsLookUpEdit.CausesValidation = false;
-            this.miejscNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.SELECT;
+            this.miejscNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.miejscNgoEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejscowoscNgo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.miejscNgoEsLookUpEdit, "miejscNgoEsLookUpEdit");
             this.miejscNgoEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -231,7 +231,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // imieNejEsLookUpEdit
             // 
             this.imieNejEsLookUpEdit.CausesValidation = false;
-            this.imieNejEsLookUpEdit.ControlState = Core.es.api.EditorState.SELECT;
+            this.imieNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.imieNejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieNej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.imieNejEsLookUpEdit, "imieNejEsLookUpEdit");
             this.imieNejEsLookUpEdit.LookUpName = "Imiona";
@@ -263,7 +263,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // drugieImieNejEsLookUpEdit
             // 
             this.drugieImieNejEsLookUpEdit.CausesValidation = false;
-            this.drugieImieNejEsLookUpEdit.ControlState = Core.es.api.EditorState.SELECT;
+            this.drugieImieNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.drugieImieNejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImie2Nej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.drugieImieNejEsLookUpEdit, "drugieImieNejEsLookUpEdit");
             this.drugieImieNejEsLookUpEdit.LookUpName = "Imiona";
@@ -293,7 +293,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // nazwiskoNejEsTextEdit
             // 
-            this.nazwiskoNejEsTextEdit.ControlState = Core.es.api.EditorState.SELECT;
+            this.nazwiskoNejEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoNejEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoNej", true));
             resources.ApplyResources(this.nazwiskoNejEsTextEdit, "nazwiskoNejEsTextEdit");
             this.nazwiskoNejEsTextEdit.MenuManager = this.barManager;
@@ -318,7 +318,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // 
             // dataUrNejEsDateEdit
             // 
-            this.dataUrNejEsDateEdit.ControlState = Core.es.api.EditorState.SELECT;
+            this.dataUrNejEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataUrNejEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUrNej", true));
             resources.ApplyResources(this.dataUrNejEsDateEdit, "dataUrNejEsDateEdit");
             this.dataUrNejEsDateEdit.MenuManager = this.barManager;
@@ -346,7 +346,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // miejsceUrNejEsLookUpEdit
             // 
             this.miejsceUrNejEsLookUpEdit.CausesValidation = false;
-            this.miejsceUrNejEsLookUpEdit.ControlState = Core.es.api.EditorState.SELECT;
+            this.miejsceUrNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.miejsceUrNejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejsceUrNej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.miejsceUrNejEsLookUpEdit, "miejsceUrNejEsLookUpEdit");
             this.miejsceUrNejEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -377,7 +377,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // imieONejEsLookUpEdit
             // 
             this.imieONejEsLookUpEdit.CausesValidation = false;
-            this.imieONejEsLookUpEdit.ControlState = Core.es.api.EditorState.SELECT;
+            this.imieONejEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.imieONejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieONej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.imieONejEsLookUpEdit, "imieONejEsLookUpEdit");
             this.imieONejEsLookUpEdit.LookUpName = "Imiona";
@@ -408,7 +408,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // imieMNejEsLookUpEdit
             // 
             this.imieMNejEsLookUpEdit.CausesValidation = false;
-            this.imieMNejEsLookUpEdit.ControlState = Core.es.api.EditorState.SELECT;
+            this.imieMNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.imieMNejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieMNej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.imieMNejEsLookUpEdit, "imieMNejEsLookUpEdit");
             this.imieMNejEsLookUpEdit.LookUpName = "Imiona";
@@ -439,7 +439,7 @@ namespace ParafiaEwid.pe.gui.editors {
             // stanCywNejEsLookUpEdit
             // 
             this.stanCywNejEsLookUpEdit.CausesValidation = false;
-            this.stanCywNejEsLookUpEdit.ControlState = Core.es.api.EditorState.SELECT;
+            this.stanCywNejEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.stanCywNejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndStanCywNej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.stanCywNejEsLookUpEdit, "stanCywNejEsLookUpEdit");
             this.stanCywNejEsLookUpEdit.LookUpName = "V__StanyCywilneK";

@@ -2,7 +2,6 @@ using System;
 using Core.es.api;
 using Core.es.controls;
 using Core.es.gui.template;
-using ParafiaEwid.pe.main;
 using ParafiaEwid.Properties;
 
 namespace ParafiaEwid.pe.gui.editors {
@@ -21,7 +20,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			// wyznanieNejEsLookUpEdit
 			// 
 			wyznanieNejEsLookUpEdit.CausesValidation = false;
-			wyznanieNejEsLookUpEdit.ControlState = EditorState.Inserting;
+			wyznanieNejEsLookUpEdit.ControlState = EditorState.Edit;
 			wyznanieNejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", editorBindingSource, "IndWyznanieNej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(wyznanieNejEsLookUpEdit, "wyznanieNejEsLookUpEdit");
 			wyznanieNejEsLookUpEdit.LookUpName = "Wyznania";
@@ -52,7 +51,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			// miejscNejEsLookUpEdit
 			// 
 			miejscNejEsLookUpEdit.CausesValidation = false;
-			miejscNejEsLookUpEdit.ControlState = EditorState.Inserting;
+			miejscNejEsLookUpEdit.ControlState = EditorState.Edit;
 			miejscNejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", editorBindingSource, "IndMiejscowoscNej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(miejscNejEsLookUpEdit, "miejscNejEsLookUpEdit");
 			miejscNejEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -85,7 +84,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			// 
 			// dataChrztuNejEsDateEdit
 			// 
-			dataChrztuNejEsDateEdit.ControlState = EditorState.Inserting;
+			dataChrztuNejEsDateEdit.ControlState = EditorState.Edit;
 			dataChrztuNejEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataChrztuNej", true));
 			resources.ApplyResources(dataChrztuNejEsDateEdit, "dataChrztuNejEsDateEdit");
 			dataChrztuNejEsDateEdit.MenuManager = barManager;
@@ -113,7 +112,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			// parChrztuNejEsLookUpEdit
 			// 
 			parChrztuNejEsLookUpEdit.CausesValidation = false;
-			parChrztuNejEsLookUpEdit.ControlState = EditorState.Inserting;
+			parChrztuNejEsLookUpEdit.ControlState = EditorState.Edit;
 			parChrztuNejEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", editorBindingSource, "IndParChrztuNej", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(parChrztuNejEsLookUpEdit, "parChrztuNejEsLookUpEdit");
 			parChrztuNejEsLookUpEdit.LookUpName = "Parafie";
@@ -194,7 +193,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			// indKartyNgoEsLinkButton
 			// 
 			indKartyNgoEsLinkButton.AlwaysReadOnly = false;
-			indKartyNgoEsLinkButton.ControlState = EditorState.Inserting;
+			indKartyNgoEsLinkButton.ControlState = EditorState.Edit;
 			indKartyNgoEsLinkButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndKartyNgo", true));
 			indKartyNgoEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.PersonsEditor";
 			indKartyNgoEsLinkButton.Image = ((System.Drawing.Image)(resources.GetObject("indKartyNgoEsLinkButton.Image")));
@@ -234,7 +233,7 @@ namespace ParafiaEwid.pe.gui.editors {
 			// indKartyNejEsLinkButton
 			// 
 			indKartyNejEsLinkButton.AlwaysReadOnly = false;
-			indKartyNejEsLinkButton.ControlState = EditorState.Inserting;
+			indKartyNejEsLinkButton.ControlState = EditorState.Edit;
 			indKartyNejEsLinkButton.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndKartyNej", true));
 			indKartyNejEsLinkButton.EditorClassName = "ParafiaEwid.pe.gui.editors.PersonsEditor";
 			indKartyNejEsLinkButton.Image = ((System.Drawing.Image)(resources.GetObject("indKartyNejEsLinkButton.Image")));

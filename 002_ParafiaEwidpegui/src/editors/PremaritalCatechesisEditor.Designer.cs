@@ -113,7 +113,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.dataRozpLayoutControl.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.dataRozpLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.dataRozpLayoutControl.TextSize = new System.Drawing.Size(50, 13);
-            this.dataRozpEsDateEdit.ControlState = Core.es.api.EditorState.Normal;
+            this.dataRozpEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataRozpEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataRozpoczecia", true));
             resources.ApplyResources(this.dataRozpEsDateEdit, "dataRozpEsDateEdit");
             this.dataRozpEsDateEdit.MenuManager = this.barManager;
@@ -136,7 +136,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.dataZakonczLayoutControl.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.dataZakonczLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.dataZakonczLayoutControl.TextSize = new System.Drawing.Size(50, 13);
-            this.dataZakonczEsDateEdit.ControlState = Core.es.api.EditorState.Normal;
+            this.dataZakonczEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataZakonczEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataZakonczenia", true));
             resources.ApplyResources(this.dataZakonczEsDateEdit, "dataZakonczEsDateEdit");
             this.dataZakonczEsDateEdit.MenuManager = this.barManager;
@@ -160,7 +160,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.ksOdpLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.ksOdpLayoutControl.TextSize = new System.Drawing.Size(50, 13);
             this.ksOdpEsLookUpEdit.CausesValidation = false;
-            this.ksOdpEsLookUpEdit.ControlState = Core.es.api.EditorState.Normal;
+            this.ksOdpEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.ksOdpEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndProwadzacy", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.ksOdpEsLookUpEdit, "ksOdpEsLookUpEdit");
             this.ksOdpEsLookUpEdit.LookUpName = "Duchowni";
@@ -184,7 +184,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.adnotacjeLayoutControl.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 5, 0);
             this.adnotacjeLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.adnotacjeLayoutControl.TextSize = new System.Drawing.Size(50, 13);
-            this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.Normal;
+            this.adnotacjeEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.adnotacjeEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Adnotacje", true));
             resources.ApplyResources(this.adnotacjeEsMemoEdit, "adnotacjeEsMemoEdit");
             this.adnotacjeEsMemoEdit.MenuManager = this.barManager;
@@ -233,7 +233,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.nazwiskoNgoLayoutControl.Size = new System.Drawing.Size(163, 44);
             this.nazwiskoNgoLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.nazwiskoNgoLayoutControl.TextSize = new System.Drawing.Size(50, 13);
-            this.nazwiskoNgoEsTextEdit.ControlState = Core.es.api.EditorState.Normal;
+            this.nazwiskoNgoEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.nazwiskoNgoEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "NazwiskoNgo", true));
             resources.ApplyResources(this.nazwiskoNgoEsTextEdit, "nazwiskoNgoEsTextEdit");
             this.nazwiskoNgoEsTextEdit.MenuManager = this.barManager;
@@ -250,7 +250,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.imieNgoLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.imieNgoLayoutControl.TextSize = new System.Drawing.Size(50, 13);
             this.imieNgoEsLookUpEdit.CausesValidation = false;
-            this.imieNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Normal;
+            this.imieNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.imieNgoEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieNgo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.imieNgoEsLookUpEdit, "imieNgoEsLookUpEdit");
             this.imieNgoEsLookUpEdit.LookUpName = "Imiona";
@@ -276,7 +276,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.drugieImieNgoLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.drugieImieNgoLayoutControl.TextSize = new System.Drawing.Size(50, 13);
             this.drugieImieNgoEsLookUpEdit.CausesValidation = false;
-            this.drugieImieNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Normal;
+            this.drugieImieNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.drugieImieNgoEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImie2Ngo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.drugieImieNgoEsLookUpEdit, "drugieImieNgoEsLookUpEdit");
             this.drugieImieNgoEsLookUpEdit.LookUpName = "Imiona";
@@ -303,7 +303,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.dataUrNgoLayoutControl.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
             this.dataUrNgoLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.dataUrNgoLayoutControl.TextSize = new System.Drawing.Size(50, 13);
-            this.dataUrNgoEsDateEdit.ControlState = Core.es.api.EditorState.Normal;
+            this.dataUrNgoEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
             this.dataUrNgoEsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "DataUrNgo", true));
             resources.ApplyResources(this.dataUrNgoEsDateEdit, "dataUrNgoEsDateEdit");
             this.dataUrNgoEsDateEdit.MenuManager = this.barManager;
@@ -325,7 +325,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.miejsceUrNgoLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.miejsceUrNgoLayoutControl.TextSize = new System.Drawing.Size(50, 13);
             this.miejsceUrNgoEsLookUpEdit.CausesValidation = false;
-            this.miejsceUrNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Normal;
+            this.miejsceUrNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.miejsceUrNgoEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndMiejsceUrNgo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.miejsceUrNgoEsLookUpEdit, "miejsceUrNgoEsLookUpEdit");
             this.miejsceUrNgoEsLookUpEdit.LookUpName = "Miejscowosci";
@@ -350,7 +350,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.imieONgoLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.imieONgoLayoutControl.TextSize = new System.Drawing.Size(50, 13);
             this.imieONgoEsLookUpEdit.CausesValidation = false;
-            this.imieONgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Normal;
+            this.imieONgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.imieONgoEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieONgo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.imieONgoEsLookUpEdit, "imieONgoEsLookUpEdit");
             this.imieONgoEsLookUpEdit.LookUpName = "Imiona";
@@ -375,7 +375,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.imieMNgoLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.imieMNgoLayoutControl.TextSize = new System.Drawing.Size(50, 13);
             this.imieMNgoEsLookUpEdit.CausesValidation = false;
-            this.imieMNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Normal;
+            this.imieMNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.imieMNgoEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndImieMNgo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.imieMNgoEsLookUpEdit, "imieMNgoEsLookUpEdit");
             this.imieMNgoEsLookUpEdit.LookUpName = "Imiona";
@@ -400,7 +400,7 @@ namespace ParafiaEwid.pe.gui.editors
             this.stanCywNgoLayoutControl.TextLocation = DevExpress.Utils.Locations.Top;
             this.stanCywNgoLayoutControl.TextSize = new System.Drawing.Size(50, 13);
             this.stanCywNgoEsLookUpEdit.CausesValidation = false;
-            this.stanCywNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Normal;
+            this.stanCywNgoEsLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
             this.stanCywNgoEsLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.editorBindingSource, "IndStanCywNgo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             resources.ApplyResources(this.stanCywNgoEsLookUpEdit, "stanCywNgoEsLookUpEdit");
             this.stanCywNgoEsLookUpEdit.LookUpName = "V__StanyCywilneM";

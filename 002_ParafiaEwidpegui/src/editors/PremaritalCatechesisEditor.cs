@@ -10,14 +10,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout.Utils;
 using ParafiaEwid.pe.mapping;
-using Core.es.dao;
-using Core.es.commons;
 using DevExpress.XtraLayout;
-using Core.es.adm;
 using ParafiaEwid.Properties;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using ParafiaEwid.mapping;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace ParafiaEwid.pe.gui.editors
@@ -477,7 +473,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // naukiEsMemoEdit
             // 
-            this.naukiEsMemoEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+            this.naukiEsMemoEdit.ControlState = Core.es.api.EditorState.Edit;
             this.naukiEsMemoEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "Adnotacje", true));
             resources.ApplyResources(this.naukiEsMemoEdit, "naukiEsMemoEdit");
             this.naukiEsMemoEdit.MenuManager = this.barManager;
@@ -613,7 +609,7 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             // tomMetrykiEsTextEdit
             // 
-            this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.ReadOnly;
+            this.tomMetrykiEsTextEdit.ControlState = Core.es.api.EditorState.Edit;
             this.tomMetrykiEsTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "TomMetryki", true));
             resources.ApplyResources(this.tomMetrykiEsTextEdit, "tomMetrykiEsTextEdit");
             this.tomMetrykiEsTextEdit.MenuManager = this.barManager;

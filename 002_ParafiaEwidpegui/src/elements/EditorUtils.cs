@@ -1,7 +1,6 @@
 using System;
 using Core.es.api;
 using ParafiaEwid.pe.mapping;
-using ParafiaEwid.pe.db;
 using ParafiaEwid.pe.utils;
 using Core.es.common;
 

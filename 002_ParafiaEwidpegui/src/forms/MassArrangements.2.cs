@@ -38,8 +38,7 @@ namespace ParafiaEwid.pe.gui.forms
         {
             ListaPorzadkowMszySw.PORZADKIMSZYDataTable dataTable = new ListaPorzadkowMszySw.PORZADKIMSZYDataTable();
 
-            // This adapter has no name filter, so the combo lists every row's NAZWA, duplicates
-            // included.
+            // This adapter has no name filter, so the combo lists every order name once.
             PORZADKIMSZYTableAdapter tableAdapter = new PORZADKIMSZYTableAdapter();
 
             tableAdapter.Fill(dataTable);

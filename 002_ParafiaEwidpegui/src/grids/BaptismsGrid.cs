@@ -3,7 +3,6 @@ using Core.es.main;
 using System.Windows.Forms;
 using Core.es.controls;
 using DevExpress.XtraGrid.Columns;
-using ParafiaEwid.pe.gui.templates;
 using DevExpress.XtraGrid;
 using Core.es.common;
 using ParafiaEwid.pe.gui.editors;

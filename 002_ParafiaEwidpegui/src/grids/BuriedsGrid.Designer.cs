@@ -9,12 +9,10 @@ namespace ParafiaEwid.pe.gui.grids
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using FirebirdSql.Data.FirebirdClient;
-    using ParafiaEwid.pe.main;
     using Core.es.controls;
     using Core.es.common;
     using System.Data.Common;
     using ParafiaEwid.pe.mapping;
-    using ParafiaEwid.pe.main.nhdao;
     using Core.es.main;
     using Core.es.gui.template;
     using Core.es.components;
@@ -24,7 +22,6 @@ namespace ParafiaEwid.pe.gui.grids
     using DevExpress.XtraEditors.ViewInfo;
     using Core.es.db.firebird;
     using Core.es.db.nhibernate;
-    using ParafiaEwid.pe.components;
     using DevExpress.XtraBars;
 
     [Module("Osoby pochowane", "pe3.buried")]

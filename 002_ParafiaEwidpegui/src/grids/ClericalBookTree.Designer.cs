@@ -14,16 +14,10 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraToolbox;
 using DevExpress.XtraGrid.Columns;
 
-using Core.es.lang;
-using Core.es.gui.layout;
 using Core.es.main;
-using Core.es.gui.env;
 using Core.es.gui.main;
-using Core.es.gui.editor;
-using Core.es.db.query;
 using Core.es.gui.template;
 using Core.es.controls;
-using Core.es.gui.binding;
 
 #endregion
 
@@ -88,6 +82,31 @@ namespace ParafiaEwid.pe.gui.grids
         private void mainGridView_CustomColumnSort(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnSortEventArgs e)
         {
             CustomColumnSort(e);
+        }
+
+        /// <summary>
+        /// Opens the editor on a new letter answering the selected one: it follows that letter
+        /// (IndPoprzedniej) in the same case (IndInit, TematSprawy) and goes back to its sender.
+        /// </summary>
+        private void ReplayBarButton_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            object selectedId = GetSelectedRowId();
+            if (selectedId == null)
+                return;
+            ModuleFactory.ExecuteModule(EditorName, this, delegate(Core.es.api.IModule module, BeforeExecutingModuleEventArgs args)
+            {
+                // The session stays open with the reply, whose references the editor reads lazily.
+                NHibernate.ISession session = Core.es.db.nhibernate.NHManager.OpenSession();
+                ParafiaEwid.pe.mapping.KsiazkaKancelaryjna letter = session.Get<ParafiaEwid.pe.mapping.KsiazkaKancelaryjna>(Convert.ToInt64(selectedId));
+                ParafiaEwid.pe.mapping.KsiazkaKancelaryjna reply = new ParafiaEwid.pe.mapping.KsiazkaKancelaryjna();
+                reply.Initialize(session);
+                reply.IndPoprzedniej = letter;
+                reply.IndInit = letter.IndInit ?? letter;
+                reply.TematSprawy = letter.TematSprawy;
+                reply.IndDoKogo = letter.IndOdKogo;
+                args.ObjectToBind = reply;
+                ActionBeforeEdit(module, args);
+            });
         }
 
         protected override void Dispose(bool disposing)

@@ -6,11 +6,7 @@ using Core.es.db;
 using Core.es.controls;
 
 using ParafiaEwid.Properties.DataSets;
-using ParafiaEwid.Properties.DataSets.UkladTableAdapters;
-using ParafiaEwid.pe.gui.service;
-using Core.es.security;
 using Core.es.common;
-using Core.es.gui.editors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 

@@ -2,14 +2,10 @@ using System.Windows.Forms;
 
 using Core.es.main;
 using Core.es.common;
-using Core.es.gui.interfaces;
-using Core.es.gui.controllers;
 
-using Core.es.interfaces;
 
 using Core.es.gui.template;
 
-using Core.es.gui.forms;
 
 using FirebirdSql.Data.FirebirdClient;
 using System.Data.SqlTypes;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Core.es.main;
-using ParafiaEwid.pe.gui.service;
-using Core.es.security;
 using Core.es.db;
 using Core.es.gui.template;
 using DevExpress.XtraScheduler;

@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Printing;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using Core;
-using ParafiaEwid.pe.main;
 #endregion
 
 namespace ParafiaEwid.pe.gui.grids {

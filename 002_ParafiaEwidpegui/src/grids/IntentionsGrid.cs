@@ -196,7 +196,7 @@ namespace ParafiaEwid.pe.gui.grids
         private void orderButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             // The form is shown modally and is not disposed here.
-            forms.MszeOrdinary moForm = new forms.MszeOrdinary();
+            forms.MassArrangements moForm = new forms.MassArrangements();
             moForm.ShowDialog(this);
         }
 

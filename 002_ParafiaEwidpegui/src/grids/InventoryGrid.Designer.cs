@@ -11,14 +11,10 @@ namespace ParafiaEwid.pe.gui.grids
 	using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Controls;
-	using Core.es.types;
 	using Core.es.main;
 	using Core.es.common;
 	using Core.es.controls;
 	using Core.es.gui.template;
-	using Core.es.gui.utils;
-	using Core.es.gui.right;
-	using Core.es.gui.action;
 
 	public partial class InventoryGrid : Core.es.gui.template.GridTemplate
 	{

@@ -17,16 +17,10 @@ using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
-using Core.es.types;
 using Core.es.main;
 using Core.es.common;
 using Core.es.controls;
-using Core.es.system;
-using Core.es.classes;
 using Core.es.gui.template;
-using Core.es.gui.utils;
-using Core.es.gui.right;
-using Core.es.gui.action;
 
 
 namespace ParafiaEwid.pe.gui.grids

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Base;
 using Core.es.common;
 using Core.es.main;
 using Core.es.api;
-using Core.es.di;
 using ParafiaEwid.pe.utils;
 using ParafiaEwid.pe.gui.editors;
 using Core.es.db.nhibernate;

@@ -9,7 +9,6 @@ using Core.es.common;
 using Core.es.controls;
 using Core.es.gui.template;
 using Core.es.main;
-using Core.es.resources.icons;
 using ParafiaEwid.pe.core;
 using ParafiaEwid.pe.gui.elements;
 

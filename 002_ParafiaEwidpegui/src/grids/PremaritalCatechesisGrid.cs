@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ParafiaEwid.pe.mapping;
-using ParafiaEwid.pe.cacheman;
-using Core.es.db.data;
 using ParafiaEwid.pe.gui.elements;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -1,4 +1,3 @@
-using Core.es.datastore;
 
 namespace ParafiaEwid.pe.gui.locators
 {

@@ -5,8 +5,6 @@ using ParafiaEwid.pe.mapping;
 using Core.es.main;
 using Core.es.common;
 
-using Core.es.gui.controllers;
-using Core.es.interfaces;
 
 using FirebirdSql.Data.FirebirdClient;
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ParafiaEwid.pe.business;
 using Core.es.common;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -5,7 +5,6 @@ namespace ParafiaEwid.pe.gui.main
     using Core.es;
     using Core.es.common;
     using Core.es.db;
-    using ParafiaEwid.pe.gui.forms.testowa;
     using ParafiaEwid.pe.mapping;
     using NHibernate.Criterion;
     using ParafiaEwid.pe.gui.forms;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ParafiaEwid.pe.extensions;
 using ParafiaEwid.pe.core;
 using Core.es;
 using Core.es.gui;
@@ -464,7 +463,7 @@ namespace ParafiaEwid.pe.gui.main
 
     private void button1_Click(object sender, EventArgs e)
     {
-      MszeOrdinary form = new MszeOrdinary();
+      MassArrangements form = new MassArrangements();
       form.ShowDialog(this);
       // The list is reloaded after the dialog closes, so that any orders added or removed are
       // reflected and the warnings are re-evaluated.

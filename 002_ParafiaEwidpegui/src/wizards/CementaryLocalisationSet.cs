@@ -7,13 +7,8 @@ namespace ParafiaEwid.pe.gui.wizards
     using System.ComponentModel;
     using System.Windows;
 
-    using ParafiaEwid.pe.@base;
-    using ParafiaEwid.pe.database;
-    using ParafiaEwid.pe.database.operations;
     using ParafiaEwid.pe.mapping;
-    using ParafiaEwid.pe.@base.forms;
 
-    using Core.Extensions;
 
     using NHibernate.Criterion;
 

@@ -7,7 +7,6 @@ using Core.es.common;
 using DevExpress.XtraEditors;
 using Core.es.db;
 using Core.es.gui.main;
-using Core.es.db.querybuilder;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using Core.es.controls;
@@ -15,27 +14,18 @@ using Core.es.gui;
 using ParafiaEwid.pe.mapping;
 using ParafiaEwid.pe.mapping.Base;
 using DevExpress.XtraGrid.Columns;
-using ParafiaEwid.pe.db;
 using NPOI.SS.Formula;
-using Core.es.gui.security;
-using ParafiaEwid.pe.rep.Logic;
 using DevExpress.Utils;
-using Core.es.tools;
-using Core.es.gui.reports;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraScheduler;
-using ParafiaEwid.pe.report;
-using ParafiaEwid.pe.gui.@base;
 using System.Xml.Serialization;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraEditors.Repository;
 using NPOI.SS.Formula.UDF;
-using ParafiaEwid.pe.gui.print;
 using DevExpress.XtraWizard;
 using NHibernate;
 using Core.es.mapping;
 using Core.es.api;
-using ParafiaEwid.pe.gui.mappings;
 
 namespace ParafiaEwid.pe.gui.wizards
 {
@@ -234,13 +224,13 @@ namespace ParafiaEwid.pe.gui.wizards
 		                surnameCombo.SelectedIndex = 0 ;
 		                return;
 		            }
-                    if (name.IndPlec.Id == (long)Plcie.Meskie)
+                    if (name.IndPlec.Id == (long)Sex.Male)
 		            {
 		                surnameCombo.SelectedIndex = 0;
 		                return;
 		            } 
                     // For any other sex value the combo is left unselected.
-                    if (name.IndPlec.Id == (long)Plcie.Zenskie) 
+                    if (name.IndPlec.Id == (long)Sex.Female) 
 		            {
 		                surnameCombo.SelectedIndex = 1;
 		            }
@@ -333,17 +323,17 @@ namespace ParafiaEwid.pe.gui.wizards
                     person.IndMiejsceSlubu = (MiejscaSakramentow)miejsceSlubuLookUpEdit.LookUpObject;
                     if (person.IndPokrewienstwo != null)
                     {
-                        if (person.IndPokrewienstwo.Id == (long)Pokrewienstwa.Maz)
+                        if (person.IndPokrewienstwo.Id == (long)Relationship.Wife)
                         {
                             // A spouse link is set here only when the other spouse row is itself
                             // valid, so a one-parent family gets no dangling link.
                             if (IsValid(FamilyHusband)) person.IndWspolmalzonka = FamilyHusband;
-                            person.IndStanCyw = Session.Get<V__StanyCywilne>((long)StanyCywilne.MezatkaZona);
+                            person.IndStanCyw = Session.Get<V__StanyCywilne>((long)LegalStatus.marriedFemale);
                         }
-                        else if (person.IndPokrewienstwo.Id == (long)Pokrewienstwa.Zona)
+                        else if (person.IndPokrewienstwo.Id == (long)Relationship.Husband)
                         {
                             if (IsValid(FamilyWife)) person.IndWspolmalzonka = FamilyWife;
-                            person.IndStanCyw = Session.Get<V__StanyCywilne>((long)StanyCywilne.MezatkaMaz);
+                            person.IndStanCyw = Session.Get<V__StanyCywilne>((long)LegalStatus.marriedMale);
                         }
                     }
                 }
@@ -351,9 +341,9 @@ namespace ParafiaEwid.pe.gui.wizards
                 {
                     if (person.IndPokrewienstwo != null)
                     {
-                        if (person.IndPokrewienstwo.Id == (long)Pokrewienstwa.Dziecko ||
-                            person.IndPokrewienstwo.Id == (long)Pokrewienstwa.DzieckoAdoptowane ||
-                            person.IndPokrewienstwo.Id == (long)Pokrewienstwa.DzieckoPrzyjete)
+                        if (person.IndPokrewienstwo.Id == (long)Relationship.Child ||
+                            person.IndPokrewienstwo.Id == (long)Relationship.Son ||
+                            person.IndPokrewienstwo.Id == (long)Relationship.Daughter)
                         {
                             if (!String.IsNullOrEmpty(person.DataUr))
                             {
@@ -368,13 +358,13 @@ namespace ParafiaEwid.pe.gui.wizards
                             if (person.IndPlec != null)
                             {
 
-                                if (person.IndPlec.Id == (long)Plcie.Zenskie)
+                                if (person.IndPlec.Id == (long)Sex.Female)
                                 {
-                                    person.IndStanCyw = Session.Get<V__StanyCywilne>((long)StanyCywilne.Panna);
+                                    person.IndStanCyw = Session.Get<V__StanyCywilne>((long)LegalStatus.maid);
                                 }
-                                if (person.IndPlec.Id == (long)Plcie.Meskie)
+                                if (person.IndPlec.Id == (long)Sex.Male)
                                 {
-                                    person.IndStanCyw = Session.Get<V__StanyCywilne>((long)StanyCywilne.Kawaler);
+                                    person.IndStanCyw = Session.Get<V__StanyCywilne>((long)LegalStatus.bachelor);
                                 }
                             }
                             // Husband and wife come first in bindingSources, so their Save has
@@ -473,7 +463,8 @@ namespace ParafiaEwid.pe.gui.wizards
             if (FamilyHusband != null &&
                 FamilyWife != null &&
                 RelationshipType != null &&
-                RelationshipType.Id == (long)RodzajeZwiazkow.Malzenstwo)
+                ((ParafiaEwid.pe.core.ProjectSettings)Core.es.Project.Settings).SacramentalMatrimony != null &&
+                RelationshipType.Id == ((ParafiaEwid.pe.core.ProjectSettings)Core.es.Project.Settings).SacramentalMatrimony.Id)
             {
                 FamilyHusband.IndWspolmalzonka = FamilyWife;
                 FamilyWife.IndWspolmalzonka = FamilyHusband;

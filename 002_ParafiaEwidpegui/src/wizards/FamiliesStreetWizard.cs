@@ -10,7 +10,6 @@ using Core.es.controls;
 using Core.es.db.nhibernate;
 using Core.es.gui.main;
 using Core.es.gui.template;
-using Core.es.utils.exceptions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

@@ -8,14 +8,11 @@ using FirebirdSql.Data.FirebirdClient;
 using RtfReport;
 using Core.es;
 using Core.es.db.nhibernate;
-using Core.es.provider;
 using Core.es.common;
 using Core.es.controls;
 using Core.es.db.firebird;
 using ParafiaEwid.pe.gui.grids;
 using ParafiaEwid.pe.core;
-using ParafiaEwid.pe.db.entity;
-using ParafiaEwid.pe.db.criteria;
 using DevExpress.XtraWizard;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
@@ -321,7 +318,7 @@ namespace ParafiaEwid.pe.gui.wizards
 
         private void button1_Click(object sender, EventArgs e)
         {
-            MszeOrdinary dlg = new MszeOrdinary();
+            MassArrangements dlg = new MassArrangements();
             dlg.ShowDialog(this);
             // The list is reloaded after the dialog closes, so any schedules added or renamed
             // there appear in the combos. Reloading also clears the current choices.
@@ -337,7 +334,7 @@ namespace ParafiaEwid.pe.gui.wizards
         {
             if (e.PrevPage == welcomeWizardPage1 && e.Page == wizardPage1 && kosciolLookUpEdit.EditValue == null)
             {
-                MessageBoxEx.ShowExclamation(Resources.ChurhForMassOrderRequires);
+                MessageBoxEx.ShowExclamation(Core.Properties.Resources.ChurhForMassOrderRequires);
                 kosciolLookUpEdit.Focus();
                 e.Cancel = true;
             }
@@ -347,43 +344,43 @@ namespace ParafiaEwid.pe.gui.wizards
             {
                 if (string.IsNullOrEmpty(comboNie.Text))
                 {
-                    MessageBoxEx.ShowExclamation(Resources.SetMassOrderForDay);
+                    MessageBoxEx.ShowExclamation(Core.Properties.Resources.SetMassOrderForDay);
                     comboNie.Focus();
                     e.Cancel = true;
                 }
                 else if (string.IsNullOrEmpty(comboPon.Text))
                 {
-                    MessageBoxEx.ShowExclamation(Resources.SetMassOrderForDay);
+                    MessageBoxEx.ShowExclamation(Core.Properties.Resources.SetMassOrderForDay);
                     comboPon.Focus();
                     e.Cancel = true;
                 }
                 else if (string.IsNullOrEmpty(comboWto.Text))
                 {
-                    MessageBoxEx.ShowExclamation(Resources.SetMassOrderForDay);
+                    MessageBoxEx.ShowExclamation(Core.Properties.Resources.SetMassOrderForDay);
                     comboWto.Focus();
                     e.Cancel = true;
                 }
                 else if (string.IsNullOrEmpty(comboSro.Text))
                 {
-                    MessageBoxEx.ShowExclamation(Resources.SetMassOrderForDay);
+                    MessageBoxEx.ShowExclamation(Core.Properties.Resources.SetMassOrderForDay);
                     comboSro.Focus();
                     e.Cancel = true;
                 }
                 else if (string.IsNullOrEmpty(comboCzw.Text))
                 {
-                    MessageBoxEx.ShowExclamation(Resources.SetMassOrderForDay);
+                    MessageBoxEx.ShowExclamation(Core.Properties.Resources.SetMassOrderForDay);
                     comboCzw.Focus();
                     e.Cancel = true;
                 }
                 else if (string.IsNullOrEmpty(comboPia.Text))
                 {
-                    MessageBoxEx.ShowExclamation(Resources.SetMassOrderForDay);
+                    MessageBoxEx.ShowExclamation(Core.Properties.Resources.SetMassOrderForDay);
                     comboPia.Focus();
                     e.Cancel = true;
                 }
                 else if (string.IsNullOrEmpty(comboSob.Text))
                 {
-                    MessageBoxEx.ShowExclamation(Resources.SetMassOrderForDay);
+                    MessageBoxEx.ShowExclamation(Core.Properties.Resources.SetMassOrderForDay);
                     comboSob.Focus();
                     e.Cancel = true;
                 }

@@ -1,5 +1,6 @@
 using System;
 using Core.es.mapping;
+using Core.es.api;
 
 using ParafiaEwid.pe.mapping.Base;
 using NHibernate;

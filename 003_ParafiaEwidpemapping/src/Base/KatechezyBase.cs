@@ -2,14 +2,9 @@ namespace ParafiaEwid.pe.mapping.Base {
     using System;
     using NHibernate.Criterion;
     using Core.es.mapping;
-    using Core.Utils;
     using Core.es;
-    using Core.es.rpt;
-    using Core.es.core;
     using NHibernate;
     using Core.es.api;
-    using Core.Collections;
-    using Core.es.dao;
 
 
     /// <summary>

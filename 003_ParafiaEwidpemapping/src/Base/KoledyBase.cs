@@ -1,9 +1,6 @@
 using System;
 
 using Core.es.api;
-using Core.es.data;
-using Core.es.data.Attributes;
-using Core.es.common.Extensions;
 using Core.es.mapping;
 
 namespace ParafiaEwid.pe.mapping.Base

@@ -1,6 +1,3 @@
-using Core.es.data;
-using Core.es.data.Attributes;
-using Core.es.common.Extensions;
 using Core.es.mapping;
 
 namespace ParafiaEwid.pe.mapping.Base

@@ -1,8 +1,6 @@
 using NHibernate;
 using NHibernate.Criterion;
 
-using Core.csharp;
-using Core.csharp.common;
 
 using Core.es.mapping;
 

@@ -1,7 +1,4 @@
 using Core.es.api;
-using Core.es.data;
-using Core.es.data.Attributes;
-using Core.es.common.Extensions;
 using Core.es.mapping;
 
 namespace ParafiaEwid.pe.mapping.Base

@@ -3,8 +3,6 @@ namespace ParafiaEwid.pe.mapping.Base
 	using NHibernate;
 	using NHibernate.Criterion;
 	
-	using Core.csharp;
-	using Core.csharp.common;
 	
 	using Core.es.mapping;
 	

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data.Common;
 using NHibernate.Exceptions;
 using FirebirdSql.Data.FirebirdClient;
@@ -33,7 +34,7 @@ namespace Core.es.db.firebird
 				// only when the top-level code is below 335500000.
 				if (fbException.ErrorCode < 335500000 && fbException.Errors.Count > 0 == true)
 				{
-					int err = (int)fbException.Errors[0].Number;
+					int err = (int)fbException.Errors.First().Number;
 					switch (err)
 					{
 						#region kody bledow z triggerow

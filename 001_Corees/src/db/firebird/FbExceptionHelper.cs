@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using FirebirdSql.Data.FirebirdClient;
 using System.Data.Common;
 
@@ -40,7 +41,7 @@ namespace Core.es.db.firebird
             // wyjątki wyzwalacza
             if (fbException.ErrorCode < 335500000 && fbException.Errors.Count > 0)
             {
-                int error = fbException.Errors[0].Number;
+                int error = fbException.Errors.First().Number;
 
                 if (error == 335544517)
                 {

@@ -8,7 +8,6 @@ using System.Threading;
 using Core.es.common;
 using System.Diagnostics;
 using Core.Properties;
-using Core.es.gui.updater;
 using Core.es.gui.main;
 using DevExpress.XtraEditors;
 

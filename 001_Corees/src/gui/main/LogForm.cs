@@ -6,6 +6,7 @@ using System.ComponentModel;
 using Core.es.gui.modules;
 using System.Drawing;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using Core.es.main;
 using Core.es.common;
 using Core.es.db.firebird;

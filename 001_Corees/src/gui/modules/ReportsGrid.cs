@@ -2,16 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Core.es.cache;
 using Core.es.db.nhibernate;
 using Core.es.main;
 using Core.es.api;
 using Core.Properties;
 using Core.es.gui.main;
 using Core.es.mapping;
-using Core.es.gui.dialogs;
 using Core.es.common;
-using Core.es.common.importexport;
 using Core.es.reporting;
 
 namespace Core.es.gui.modules

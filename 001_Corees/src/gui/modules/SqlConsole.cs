@@ -63,12 +63,12 @@ namespace Core.es.gui.modules
 
       // The whole editor text is split into statements by FbScript; each parsed statement runs
       // separately below, in script order.
-      var scrpt = new FbScript(new StringReader(queryEdit.Text));
+      var scrpt = new FbScript(queryEdit.Text);
       scrpt.Parse();
       var needAdmin = false;
       foreach (var command in scrpt.Results)
       {
-        string scommand = command;
+        string scommand = command.Text;
 
         // A statement that starts with one of these keywords (case-insensitive, after trimming)
         // makes the whole script require the password; other statements do not trigger the prompt.
@@ -101,7 +101,7 @@ namespace Core.es.gui.modules
           {
             foreach (var scommand in scrpt.Results)
             {
-              string cmd = scommand;
+              string cmd = scommand.Text;
 
               command.CommandText = cmd.Trim();
               // Every statement reuses the same SQLCONSOLE table, so the grid ends up showing only

@@ -9,7 +9,6 @@ using System.Xml.XPath;
 using System.IO;
 using DevExpress.XtraCharts;
 using Core.es.main;
-using Core.es.main.config;
 using Core.es.controls;
 using Core.es.common;
 using Core.es.db.firebird;
@@ -782,7 +781,7 @@ namespace Core.es.gui.modules
                 try
                 {
                     // pobieramy bieżący język i wczytujemy lokalizowalny plik raportów
-                    string lang = Core.es.main.Project.Settings.CurrentLanguage.Substring(0, 2).ToUpper();
+                    string lang = Core.es.Project.Settings.CurrentLanguage.Substring(0, 2).ToUpper();
                     string fileName = PathEx.CommonDataPath + "\\GeneralReports_" + lang + ".xml";
 
                     generalReportsDoc = new XPathDocument(fileName);

@@ -11,7 +11,6 @@ using Core.es.main;
 using Core.es.api;
 using Core.es.db.firebird;
 using Core.es.gui.controls;
-using Core.es.gui.controls.wrap;
 using Core.es.gui.template;
 using Core.es.common;
 using DevExpress.XtraPrinting;

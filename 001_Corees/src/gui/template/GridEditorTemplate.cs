@@ -401,7 +401,7 @@ namespace Core.es.gui.template
             // still open the module; at run time it throws.
             if (NHClassName == null || NHClassName.ToString() == "" || gridCommand == null)
             {
-                if(controls.ControlExtensions.InDesign(this))
+                if(es.controls.ControlExtensions.InDesign(this))
                     return;
                 throw new InvalidOperationException(
                     "W projekcie modułu nie określono w sposób prawidłowy właściwości NhClassName, GridQuery lub " +

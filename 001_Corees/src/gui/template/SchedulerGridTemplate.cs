@@ -24,7 +24,7 @@ namespace Core.es.gui.template
             InitializeComponent();
 
             // Settings are read only at run time, so the designer never touches Project.Settings.
-            if (!controls.ControlExtensions.InDesign(this.schedulerControl))
+            if (!es.controls.ControlExtensions.InDesign(this.schedulerControl))
             {
                 this.DataSourceRefresh += new EventHandler(SchedulerGridTemplate_DataSourceRefresh);
 
@@ -226,7 +226,7 @@ namespace Core.es.gui.template
             // Handle is the row's index in DataSetTable, used directly as a grid row handle; this
             // matches only while the view's order follows the table, so sorting or filtering the
             // grid can select a different row.
-            int handle = this.DataSetTable.Rows.IndexOf(view.Row);
+            int handle = ((DataTable)this.DataSetTable).Rows.IndexOf(view.Row);
             // Each call clears the grid first, so when several appointments are selected only the
             // last one handled stays selected in the grid.
             mainGridView.ClearSelection();

@@ -1,4 +1,3 @@
-using NHibernate.Mapping.Attributes;
 using Core.es.db.nhibernate;
 
 namespace Core.es.mapping.Base {

@@ -1,7 +1,5 @@
 using System;
-using Core.es.customWindowForms;
 using System.Windows.Forms;
-using Core.es.win;
 using DevExpress.XtraEditors;
 
 namespace Core.es.mapping.Base {

@@ -1,6 +1,4 @@
-using NHibernate.Mapping.Attributes;
 using Core.es.db.nhibernate;
-using Core.es.documents.structure;
 
 namespace Core.es.mapping.Base {
 

@@ -1,7 +1,5 @@
 #region Using directives
 
-using Core.es.app;
-using Core.es.lang;
 
 #endregion
 

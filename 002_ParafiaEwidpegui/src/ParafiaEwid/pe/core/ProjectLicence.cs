@@ -2,7 +2,6 @@ using System;
 using ParafiaEwid.pe.core;
 using Core.es.api;
 using Core.es.common;
-using Core.es.main.components;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace ParafiaEwid.pe.core
@@ -49,7 +48,7 @@ namespace ParafiaEwid.pe.core
             this.ecm.Add("OGLOSZ", "AnnouncementsGrid", "Ogloszenia", 30);
             this.ecm.Add("KATPM", "PremaritalCatechesisGrid", "Katechezy", 30);
             this.ecm.Add("CMENT", "GravesGrid", "Groby", 30);
-            this.ecm.Add("CMENT", "BuriedGrid", "Pochowani", 30);
+            this.ecm.Add("CMENT", "BuriedsGrid", "Pochowani", 30);
             this.ecm.Add("CMENT", "Plan", "Groby", 30);
             this.ecm.Add("KADRY", "HrAndPayrollGrid", "Kadry", 30);
             this.ecm.Add("INWENT", "InventoryGrid", "Inwentarz", 30);

@@ -30,6 +30,17 @@ namespace ParafiaEwid.pe.core
         SPHeadingFullDate = 11,
         SPHeadingDate = 12,
     }
+
+    /// <summary>
+    /// Values of ProjectSettings.AnnouncementDateMode besides 0 (both date sets): the banns
+    /// editor shows only the three announcement dates in mode 1 and only the posting period in
+    /// mode 2.
+    /// </summary>
+    public static class AnnouncementDateMode
+    {
+        public const int First = 2;
+        public const int Second = 1;
+    }
 }
 
 namespace ParafiaEwid.pe.utils

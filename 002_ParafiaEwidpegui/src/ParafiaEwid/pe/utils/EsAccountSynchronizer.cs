@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Collections;
 
-using Core.es.name;
 using Core.es.db.nhibernate;
-using Core.es.db.query;
 
 using ParafiaEwid.pe.mapping;
 

@@ -5,7 +5,6 @@ using Core.es.db.firebird;
 using Core.es.common;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using Core.es.db.adonet;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace ParafiaEwid.pe.utils

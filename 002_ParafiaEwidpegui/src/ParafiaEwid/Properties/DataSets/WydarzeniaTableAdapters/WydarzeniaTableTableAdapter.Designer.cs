@@ -148,28 +148,49 @@ namespace ParafiaEwid.Properties.DataSets.WydarzeniaTableAdapters {
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE \"WYDARZENIA\" SET \"ID\" = @ID, \"WYDARZENIE\" = @WYDARZENIE, \"LOKALIZACJA\" = @LOKALIZACJA, \"ETYKIETA\" = @ETYKIETA, \"STATUS\" = @STATUS, \"DATAROZPOCZECIA\" = @DATAROZPOCZECIA, \"DATAZAKONCZENIA\" = @DATAZAKONCZENIA, \"REKURENCJA\" = @REKURENCJA, \"TYP\" = @TYP, \"TERMIN\" = @TERMIN, \"PRYWATNE\" = @PRYWATNE, \"CALODOBOWE\" = @CALODOBOWE, \"DOOGLOSZEN\" = @DOOGLOSZEN, \"OGLOSZENIE\" = @OGLOSZENIE, \"DATA\" = @DATA, \"DZIEN\" = @DZIEN, \"INDKWANTTYG\" = @INDKWANTTYG, \"INDNRDNIA\" = @INDNRDNIA, \"INDKWANTMIES\" = @INDKWANTMIES, \"ROK\" = @ROK WHERE ((\"ID\" = @Original_ID) AND ((@IsNull_WYDARZENIE = 1 AND \"WYDARZENIE\" IS NULL) OR (\"WYDARZENIE\" = @Original_WYDARZENIE)) AND ((@IsNull_LOKALIZACJA = 1 AND \"LOKALIZACJA\" IS NULL) OR (\"LOKALIZACJA\" = @Original_LOKALIZACJA)) AND ((@IsNull_ETYKIETA = 1 AND \"ETYKIETA\" IS NULL) OR (\"ETYKIETA\" = @Original_ETYKIETA)) AND ((@IsNull_STATUS = 1 AND \"STATUS\" IS NULL) OR (\"STATUS\" = @Original_STATUS)) AND ((@IsNull_DATAROZPOCZECIA = 1 AND \"DATAROZPOCZECIA\" IS NULL) OR (\"DATAROZPOCZECIA\" = @Original_DATAROZPOCZECIA)) AND ((@IsNull_DATAZAKONCZENIA = 1 AND \"DATAZAKONCZENIA\" IS NULL) OR (\"DATAZAKONCZENIA\" = @Original_DATAZAKONCZENIA)) AND ((@IsNull_TYP = 1 AND \"TYP\" IS NULL) OR (\"TYP\" = @Original_TYP)) AND ((@IsNull_TERMIN = 1 AND \"TERMIN\" IS NULL) OR (\"TERMIN\" = @Original_TERMIN)) AND (\"PRYWATNE\" = @Original_PRYWATNE) AND (\"CALODOBOWE\" = @Original_CALODOBOWE) AND (\"DOOGLOSZEN\" = @Original_DOOGLOSZEN) AND ((@IsNull_DATA = 1 AND \"DATA\" IS NULL) OR (\"DATA\" = @Original_DATA)) AND ((@IsNull_DZIEN = 1 AND \"DZIEN\" IS NULL) OR (\"DZIEN\" = @Original_DZIEN)) AND ((@IsNull_INDKWANTTYG = 1 AND \"INDKWANTTYG\" IS NULL) OR (\"INDKWANTTYG\" = @Original_INDKWANTTYG)) AND ((@IsNull_INDNRDNIA = 1 AND \"INDNRDNIA\" IS NULL) OR (\"INDNRDNIA\" = @Original_INDNRDNIA)) AND ((@IsNull_INDKWANTMIES = 1 AND \"INDKWANTMIES\" IS NULL) OR (\"INDKWANTMIES\" = @Original_INDKWANTMIES)) AND ((@IsNull_ROK = 1 AND \"ROK\" IS NULL) OR (\"ROK\" = @Original_ROK)))";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-            global::FirebirdSql.Data.FirebirdClient.FbParameterCollection updateParameters = this._adapter.UpdateCommand.Parameters;
-            updateParameters.Add(CreateCurrentParameter("@ID", global::System.Data.DbType.Int64, 8, "ID"));
-            updateParameters.Add(CreateCurrentParameter("@WYDARZENIE", null, 100, "WYDARZENIE"));
-            updateParameters.Add(CreateCurrentParameter("@LOKALIZACJA", null, 50, "LOKALIZACJA"));
-            updateParameters.Add(CreateCurrentParameter("@ETYKIETA", global::System.Data.DbType.Int16, 2, "ETYKIETA"));
-            updateParameters.Add(CreateCurrentParameter("@STATUS", global::System.Data.DbType.Int16, 2, "STATUS"));
-            updateParameters.Add(CreateCurrentParameter("@DATAROZPOCZECIA", global::System.Data.DbType.DateTime, 8, "DATAROZPOCZECIA"));
-            updateParameters.Add(CreateCurrentParameter("@DATAZAKONCZENIA", global::System.Data.DbType.DateTime, 8, "DATAZAKONCZENIA"));
-            updateParameters.Add(CreateCurrentParameter("@REKURENCJA", null, int.MaxValue, "REKURENCJA"));
-            updateParameters.Add(CreateCurrentParameter("@TYP", global::System.Data.DbType.Int16, 2, "TYP"));
-            updateParameters.Add(CreateCurrentParameter("@TERMIN", null, 50, "TERMIN"));
-            updateParameters.Add(CreateCurrentParameter("@PRYWATNE", global::System.Data.DbType.Int16, 2, "PRYWATNE"));
-            updateParameters.Add(CreateCurrentParameter("@CALODOBOWE", global::System.Data.DbType.Int16, 2, "CALODOBOWE"));
-            updateParameters.Add(CreateCurrentParameter("@DOOGLOSZEN", global::System.Data.DbType.Int16, 2, "DOOGLOSZEN"));
-            updateParameters.Add(CreateCurrentParameter("@OGLOSZENIE", null, int.MaxValue, "OGLOSZENIE"));
-            updateParameters.Add(CreateCurrentParameter("@DATA", global::System.Data.DbType.Date, 4, "DATA"));
-            updateParameters.Add(CreateCurrentParameter("@DZIEN", global::System.Data.DbType.Int16, 2, "DZIEN"));
-            updateParameters.Add(CreateCurrentParameter("@INDKWANTTYG", global::System.Data.DbType.Int16, 2, "INDKWANTTYG"));
-            updateParameters.Add(CreateCurrentParameter("@INDNRDNIA", global::System.Data.DbType.Int16, 2, "INDNRDNIA"));
-            updateParameters.Add(CreateCurrentParameter("@INDKWANTMIES", global::System.Data.DbType.Int16, 2, "INDKWANTMIES"));
-            updateParameters.Add(CreateCurrentParameter("@ROK", global::System.Data.DbType.Int32, 4, "ROK"));
-            this.AddOriginalParameters(updateParameters);
+            this.AddCurrentParameters(this._adapter.UpdateCommand.Parameters);
+            this.AddOriginalParameters(this._adapter.UpdateCommand.Parameters);
+            // Events made in the calendar come without an ID: the row takes the next one from the
+            // table's generator just before it is inserted.
+            this._adapter.InsertCommand = new global::FirebirdSql.Data.FirebirdClient.FbCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO \"WYDARZENIA\" (\"ID\", \"WYDARZENIE\", \"LOKALIZACJA\", \"ETYKIETA\", \"STATUS\", \"DATAROZPOCZECIA\", \"DATAZAKONCZENIA\", \"REKURENCJA\", \"TYP\", \"TERMIN\", \"PRYWATNE\", \"CALODOBOWE\", \"DOOGLOSZEN\", \"OGLOSZENIE\", \"DATA\", \"DZIEN\", \"INDKWANTTYG\", \"INDNRDNIA\", \"INDKWANTMIES\", \"ROK\") VALUES (@ID, @WYDARZENIE, @LOKALIZACJA, @ETYKIETA, @STATUS, @DATAROZPOCZECIA, @DATAZAKONCZENIA, @REKURENCJA, @TYP, @TERMIN, @PRYWATNE, @CALODOBOWE, @DOOGLOSZEN, @OGLOSZENIE, @DATA, @DZIEN, @INDKWANTTYG, @INDNRDNIA, @INDKWANTMIES, @ROK)";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this.AddCurrentParameters(this._adapter.InsertCommand.Parameters);
+            this._adapter.RowUpdating += this.Adapter_RowUpdating;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void Adapter_RowUpdating(object sender, global::FirebirdSql.Data.FirebirdClient.FbRowUpdatingEventArgs e) {
+            if (e.StatementType == global::System.Data.StatementType.Insert && e.Row["ID"] is global::System.DBNull) {
+                global::FirebirdSql.Data.FirebirdClient.FbCommand idCommand = new global::FirebirdSql.Data.FirebirdClient.FbCommand("SELECT GEN_ID(GEN_WYDARZENIA, 1) FROM RDB$DATABASE", this.Connection, this._transaction);
+                e.Row["ID"] = global::System.Convert.ToInt64(ExecuteScalar(idCommand));
+                e.Command.Parameters["@ID"].Value = e.Row["ID"];
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void AddCurrentParameters(global::FirebirdSql.Data.FirebirdClient.FbParameterCollection parameters) {
+            parameters.Add(CreateCurrentParameter("@ID", global::System.Data.DbType.Int64, 8, "ID"));
+            parameters.Add(CreateCurrentParameter("@WYDARZENIE", null, 100, "WYDARZENIE"));
+            parameters.Add(CreateCurrentParameter("@LOKALIZACJA", null, 50, "LOKALIZACJA"));
+            parameters.Add(CreateCurrentParameter("@ETYKIETA", global::System.Data.DbType.Int16, 2, "ETYKIETA"));
+            parameters.Add(CreateCurrentParameter("@STATUS", global::System.Data.DbType.Int16, 2, "STATUS"));
+            parameters.Add(CreateCurrentParameter("@DATAROZPOCZECIA", global::System.Data.DbType.DateTime, 8, "DATAROZPOCZECIA"));
+            parameters.Add(CreateCurrentParameter("@DATAZAKONCZENIA", global::System.Data.DbType.DateTime, 8, "DATAZAKONCZENIA"));
+            parameters.Add(CreateCurrentParameter("@REKURENCJA", null, int.MaxValue, "REKURENCJA"));
+            parameters.Add(CreateCurrentParameter("@TYP", global::System.Data.DbType.Int16, 2, "TYP"));
+            parameters.Add(CreateCurrentParameter("@TERMIN", null, 50, "TERMIN"));
+            parameters.Add(CreateCurrentParameter("@PRYWATNE", global::System.Data.DbType.Int16, 2, "PRYWATNE"));
+            parameters.Add(CreateCurrentParameter("@CALODOBOWE", global::System.Data.DbType.Int16, 2, "CALODOBOWE"));
+            parameters.Add(CreateCurrentParameter("@DOOGLOSZEN", global::System.Data.DbType.Int16, 2, "DOOGLOSZEN"));
+            parameters.Add(CreateCurrentParameter("@OGLOSZENIE", null, int.MaxValue, "OGLOSZENIE"));
+            parameters.Add(CreateCurrentParameter("@DATA", global::System.Data.DbType.Date, 4, "DATA"));
+            parameters.Add(CreateCurrentParameter("@DZIEN", global::System.Data.DbType.Int16, 2, "DZIEN"));
+            parameters.Add(CreateCurrentParameter("@INDKWANTTYG", global::System.Data.DbType.Int16, 2, "INDKWANTTYG"));
+            parameters.Add(CreateCurrentParameter("@INDNRDNIA", global::System.Data.DbType.Int16, 2, "INDNRDNIA"));
+            parameters.Add(CreateCurrentParameter("@INDKWANTMIES", global::System.Data.DbType.Int16, 2, "INDKWANTMIES"));
+            parameters.Add(CreateCurrentParameter("@ROK", global::System.Data.DbType.Int32, 4, "ROK"));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -398,6 +419,23 @@ namespace ParafiaEwid.Properties.DataSets.WydarzeniaTableAdapters {
             else {
                 parameters[isNullIndex].Value = ((object)(0));
                 parameters[(isNullIndex + 1)].Value = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private static object ExecuteScalar(global::FirebirdSql.Data.FirebirdClient.FbCommand command) {
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            try {
+                return command.ExecuteScalar();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
             }
         }
         

@@ -1,0 +1,9 @@
+namespace Core.es.api
+{
+    /// <summary>
+    /// Ustawienia programu (AppSettings i ustawienia projektu).
+    /// </summary>
+    public interface ISettings
+    {
+    }
+}

@@ -1,0 +1,207 @@
+// Stand-in for DevExpress (DevExpress.XtraBars.Ribbon), written from the project's own calls.
+// The ribbon is a tab strip: one tab per visible page, each holding a tool strip whose groups are
+// captioned and separated; the application menu and quick-access links sit in a menu strip above.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
+    public enum RibbonMdiMergeStyle { Default, Always, OnlyWhenMaximized, Never }
+    public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
+
+    public class RibbonPageGroupEventArgs : EventArgs
+    {
+        public RibbonPageGroupEventArgs(RibbonPageGroup group) { PageGroup = group; }
+        public RibbonPageGroup PageGroup { get; private set; }
+    }
+    public delegate void RibbonPageGroupEventHandler(object sender, RibbonPageGroupEventArgs e);
+
+    public class RibbonPageGroup : Component
+    {
+        private bool visible = true;
+        public RibbonPageGroup() { ItemLinks.CollectionChanged += (s, e) => Page?.Ribbon?.Rebuild(); }
+        public RibbonPageGroup(string text) : this() { Text = text; }
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public bool ShowCaptionButton { get; set; }
+        public bool AllowMinimize { get; set; }
+        public Image Glyph { get; set; }
+        public RibbonPage Page { get; internal set; }
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public bool Visible { get { return visible; } set { visible = value; Page?.Ribbon?.Rebuild(); } }
+        public event RibbonPageGroupEventHandler CaptionButtonClick;
+    }
+
+    public class RibbonPageGroupCollection : DxCollection<RibbonPageGroup>
+    {
+        private readonly RibbonPage page;
+        public RibbonPageGroupCollection(RibbonPage page) { this.page = page; }
+        protected override void InsertItem(int index, RibbonPageGroup item) { item.Page = page; base.InsertItem(index, item); }
+    }
+
+    public class RibbonPage : Component
+    {
+        private bool visible = true;
+        public RibbonPage() { Groups = new RibbonPageGroupCollection(this); Groups.CollectionChanged += (s, e) => Ribbon?.Rebuild(); }
+        public RibbonPage(string text) : this() { Text = text; }
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public Image Image { get; set; }
+        public RibbonControl Ribbon { get; internal set; }
+        public RibbonPageGroupCollection Groups { get; private set; }
+        public bool Visible { get { return visible; } set { visible = value; Ribbon?.Rebuild(); } }
+        public RibbonPageGroup GetGroupByName(string name) { return Groups.FirstOrDefault(g => g.Name == name); }
+    }
+
+    public class RibbonPageCollection : DxCollection<RibbonPage>
+    {
+        private readonly RibbonControl ribbon;
+        public RibbonPageCollection(RibbonControl ribbon) { this.ribbon = ribbon; }
+        protected override void InsertItem(int index, RibbonPage item) { item.Ribbon = ribbon; base.InsertItem(index, item); }
+    }
+
+    public class RibbonPageCategory : Component
+    {
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public Color Color { get; set; }
+        public DxCollection<RibbonPage> Pages { get; } = new DxCollection<RibbonPage>();
+    }
+
+    public class RibbonQuickAccessToolbar
+    {
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public bool ShowCustomizeItem { get; set; }
+    }
+
+    /// <summary>The application button's menu.</summary>
+    public class ApplicationMenu : PopupMenu
+    {
+        public ApplicationMenu() { }
+        public ApplicationMenu(IContainer container) : base(container) { }
+        public MenuDrawMode MenuDrawMode { get; set; }
+        public Control BottomPaneControlContainer { get; set; }
+        public Control RightPaneControlContainer { get; set; }
+        internal ToolStripDropDownItem Button;
+        public void HidePopup() { Button?.HideDropDown(); }
+    }
+
+    public class RibbonControl : Control, ISupportInitialize, Utils.Menu.IDXMenuManager
+    {
+        private readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
+        private readonly MenuStrip top = new MenuStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
+        private bool initializing, built;
+        private RibbonPage selectedPage;
+
+        public RibbonControl()
+        {
+            Pages = new RibbonPageCollection(this);
+            Pages.CollectionChanged += (s, e) => Rebuild();
+            Dock = DockStyle.Top;
+            Height = 120;
+            Controls.Add(tabs);
+            Controls.Add(top);
+            tabs.SelectedIndexChanged += (s, e) => { if (tabs.SelectedTab != null) selectedPage = tabs.SelectedTab.Tag as RibbonPage; };
+        }
+
+        public RibbonPageCollection Pages { get; private set; }
+        public DxCollection<BarItem> Items { get; } = new DxCollection<BarItem>();
+        public DxCollection<RepositoryItem> RepositoryItems { get; } = new DxCollection<RepositoryItem>();
+        public DxCollection<BarManagerCategory> Categories { get; } = new DxCollection<BarManagerCategory>();
+        public DxCollection<RibbonPageCategory> PageCategories { get; } = new DxCollection<RibbonPageCategory>();
+        public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
+        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
+        public Component ApplicationButtonDropDownControl { get; set; }
+        public string ApplicationButtonText { get; set; }
+        public Image ApplicationIcon { get; set; }
+        public int MaxItemId { get; set; }
+        public RibbonMdiMergeStyle MdiMergeStyle { get; set; }
+        public DefaultBoolean ShowExpandCollapseButton { get; set; }
+        public bool ShowToolbarCustomizeItem { get; set; }
+        public RibbonStatusBar StatusBar { get; set; }
+        public object Images { get; set; }
+        public object LargeImages { get; set; }
+
+        public RibbonPage SelectedPage
+        {
+            get { return selectedPage; }
+            set
+            {
+                selectedPage = value;
+                foreach (TabPage t in tabs.TabPages) if (t.Tag == value) tabs.SelectedTab = t;
+            }
+        }
+
+        public void BeginInit() { initializing = true; }
+        public void EndInit() { initializing = false; built = true; Rebuild(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (!built) { built = true; Rebuild(); } }
+
+        /// <summary>Rebuilds the tabs from the visible pages and groups.</summary>
+        internal void Rebuild()
+        {
+            if (!built || initializing) return;
+            RibbonPage keep = selectedPage;
+            foreach (TabPage t in tabs.TabPages) t.Dispose();
+            tabs.TabPages.Clear();
+            foreach (var page in Pages.Where(p => p.Visible))
+            {
+                var tab = new TabPage(page.Text ?? page.Name ?? "") { Tag = page };
+                var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
+                foreach (var group in page.Groups.Where(g => g.Visible))
+                {
+                    if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
+                    if (!string.IsNullOrEmpty(group.Text)) strip.Items.Add(new ToolStripLabel(group.Text) { Font = new Font(strip.Font, FontStyle.Bold) });
+                    BarManager.FillStrip(strip.Items, group.ItemLinks, false);
+                }
+                foreach (ToolStripItem i in strip.Items) if (i.Image != null) i.TextImageRelation = TextImageRelation.ImageAboveText;
+                tab.Controls.Add(strip);
+                tabs.TabPages.Add(tab);
+            }
+            foreach (ToolStripItem i in top.Items.Cast<ToolStripItem>().ToList()) i.Dispose();
+            top.Items.Clear();
+            if (ApplicationButtonDropDownControl is ApplicationMenu menu)
+            {
+                var b = new ToolStripMenuItem(string.IsNullOrEmpty(ApplicationButtonText) ? "Menu" : ApplicationButtonText);
+                b.DropDownItems.Add(new ToolStripMenuItem());
+                b.DropDownOpening += (s, e) => { b.DropDownItems.Clear(); menu.Fill(b.DropDownItems); };
+                menu.Button = b;
+                top.Items.Add(b);
+            }
+            if (ToolbarLocation != RibbonQuickAccessToolbarLocation.Hidden) BarManager.FillStrip(top.Items, Toolbar.ItemLinks, false);
+            top.Visible = top.Items.Count > 0;
+            if (keep != null && keep.Visible) SelectedPage = keep;
+            else selectedPage = tabs.SelectedTab?.Tag as RibbonPage;
+        }
+    }
+
+    public class RibbonStatusBar : Control
+    {
+        private readonly StatusStrip strip = new StatusStrip { Dock = DockStyle.Fill, SizingGrip = false };
+        private bool built;
+        public RibbonStatusBar() { Dock = DockStyle.Bottom; Height = 24; Controls.Add(strip); }
+        public RibbonControl Ribbon { get; set; }
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (built) return;
+            built = true;
+            BarManager.FillStrip(strip.Items, ItemLinks, false);
+        }
+    }
+
+    /// <summary>Form carrying a ribbon; the ribbon and status bar are ordinary docked controls.</summary>
+    public class RibbonForm : XtraEditors.XtraForm
+    {
+        public RibbonControl Ribbon { get; set; }
+        public RibbonStatusBar StatusBar { get; set; }
+    }
+}
+
+namespace DevExpress.XtraBars.Ribbon.ViewInfo { internal static class NamespaceMarker { } }

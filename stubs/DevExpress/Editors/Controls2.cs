@@ -1,0 +1,356 @@
+// Stand-in for DevExpress (XtraEditors: forms, message box, labels, buttons, panels, list boxes), written from the project's own calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.ViewInfo;
+
+namespace DevExpress.XtraEditors
+{
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum LabelLineOrientation { Default, Horizontal, Vertical }
+    public enum LineLocation { Default, Top, Bottom, Center, Left, Right }
+    public enum NavigatorButtonsTextLocation { None, Begin, Center, End }
+    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
+    public enum SplitFixedPanel { None, Panel1, Panel2 }
+    public enum SplitCollapsePanel { None, Panel1, Panel2 }
+
+    public class XtraForm : Form
+    {
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool AllowMdiBar { get; set; }
+    }
+
+    public class XtraUserControl : UserControl
+    {
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public class XtraMessageBoxForm : XtraForm { }
+
+    /// <summary>Shows a standard message box and returns the user's answer.</summary>
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text) { return MessageBox.Show(text); }
+        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text, caption, buttons); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return MessageBox.Show(text, caption, buttons, icon, defaultButton); }
+        public static DialogResult Show(IWin32Window owner, string text) { return MessageBox.Show(owner, text); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption) { return MessageBox.Show(owner, text, caption); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(owner, text, caption, buttons); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(owner, text, caption, buttons, icon); }
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return MessageBox.Show(owner, text, caption, buttons, icon, defaultButton); }
+        public static bool AllowCustomLookAndFeel { get; set; }
+    }
+
+    /// <summary>A caption drawn with its Appearance; sizes itself to the text unless AutoSizeMode is None.</summary>
+    public class LabelControl : BaseControl
+    {
+        private LabelAutoSizeMode autoSizeMode;
+        public LabelControl() { SetStyle(ControlStyles.Selectable, false); SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true); TabStop = false; AutoSize = true; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool AllowHtmlString { get; set; }
+        public LabelAutoSizeMode AutoSizeMode { get { return autoSizeMode; } set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None; AdjustSize(); } }
+        public ImageAlignToText ImageAlignToText { get; set; }
+        public LineLocation LineLocation { get; set; }
+        public LabelLineOrientation LineOrientation { get; set; }
+        public bool LineVisible { get; set; }
+        public bool UseMnemonic { get; set; } = true;
+        public override Font Font { get { return Appearance.Options.UseFont || Appearance.Font != Control.DefaultFont ? Appearance.Font : base.Font; } set { base.Font = value; } }
+        private TextFormatFlags Flags()
+        {
+            var f = TextFormatFlags.Left;
+            var o = Appearance.TextOptions;
+            if (o.HAlignment == HorzAlignment.Center) f = TextFormatFlags.HorizontalCenter; else if (o.HAlignment == HorzAlignment.Far) f = TextFormatFlags.Right;
+            if (o.VAlignment == VertAlignment.Center) f |= TextFormatFlags.VerticalCenter; else if (o.VAlignment == VertAlignment.Bottom) f |= TextFormatFlags.Bottom;
+            if (o.WordWrap == DevExpress.Utils.WordWrap.Wrap || autoSizeMode == LabelAutoSizeMode.Vertical) f |= TextFormatFlags.WordBreak;
+            if (!UseMnemonic) f |= TextFormatFlags.NoPrefix;
+            return f;
+        }
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            if (autoSizeMode == LabelAutoSizeMode.Vertical)
+                return new Size(Width, TextRenderer.MeasureText(Text ?? "", Font, new Size(Math.Max(1, Width), int.MaxValue), Flags()).Height + 2);
+            var s = TextRenderer.MeasureText(Text ?? "", Font, Size.Empty, Flags() & ~TextFormatFlags.WordBreak);
+            return new Size(s.Width + 2, Math.Max(s.Height, Font.Height) + 2);
+        }
+        private void AdjustSize() { if (AutoSize && autoSizeMode != LabelAutoSizeMode.None && !(Parent is XtraLayout.LayoutControl)) Size = GetPreferredSize(Size.Empty); }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); AdjustSize(); Invalidate(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); AdjustSize(); Invalidate(); }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!Appearance.BackColor.IsEmpty) using (var b = new SolidBrush(Appearance.BackColor)) e.Graphics.FillRectangle(b, ClientRectangle);
+            Color fore = Enabled ? (Appearance.ForeColor.IsEmpty ? ForeColor : Appearance.ForeColor) : SystemColors.GrayText;
+            TextRenderer.DrawText(e.Graphics, Text ?? "", Font, ClientRectangle, fore, Flags());
+            if (LineVisible) { int y = LineLocation == LineLocation.Top ? 0 : Height - 1; e.Graphics.DrawLine(SystemPens.ControlDark, 0, y, Width, y); }
+        }
+    }
+
+    /// <summary>A push button (IButtonControl: DialogResult, AcceptButton/CancelButton) with an optional image.</summary>
+    public class SimpleButton : BaseControl, IButtonControl
+    {
+        private bool pressed, hot, isDefault;
+        private Image image;
+        public SimpleButton() { SetStyle(ControlStyles.Selectable | ControlStyles.StandardClick | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true); SetStyle(ControlStyles.StandardDoubleClick, false); Size = new Size(75, 23); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); TabStop = value; } }
+        public ImageLocation ImageLocation { get; set; }
+        public Image Image { get { return image; } set { image = value; Invalidate(); } }
+        public int ImageIndex { get; set; } = -1;
+        public object ImageList { get; set; }
+        public DialogResult DialogResult { get; set; }
+        public void NotifyDefault(bool value) { isDefault = value; Invalidate(); }
+        public void PerformClick() { if (CanSelect || Enabled) OnClick(EventArgs.Empty); }
+        protected override void OnClick(EventArgs e)
+        {
+            var f = FindForm();
+            if (f != null && DialogResult != DialogResult.None) f.DialogResult = DialogResult;
+            base.OnClick(e);
+        }
+        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); if (e.Button == MouseButtons.Left) { pressed = true; if (AllowFocus) Focus(); Invalidate(); } }
+        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); pressed = false; Invalidate(); }
+        protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); hot = true; Invalidate(); }
+        protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); hot = false; pressed = false; Invalidate(); }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Invalidate(); }
+        protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); Invalidate(); }
+        protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); Invalidate(); }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+        protected override bool IsInputKey(Keys keyData) { return keyData == Keys.Enter || base.IsInputKey(keyData); }
+        protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); if (e.KeyCode == Keys.Space || e.KeyCode == Keys.Enter) { e.Handled = true; PerformClick(); } }
+        protected override bool ProcessMnemonic(char charCode)
+        {
+            if (Enabled && Visible && IsMnemonic(charCode, Text)) { PerformClick(); return true; }
+            return base.ProcessMnemonic(charCode);
+        }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var state = !Enabled ? System.Windows.Forms.VisualStyles.PushButtonState.Disabled : pressed ? System.Windows.Forms.VisualStyles.PushButtonState.Pressed
+                : hot ? System.Windows.Forms.VisualStyles.PushButtonState.Hot : isDefault ? System.Windows.Forms.VisualStyles.PushButtonState.Default : System.Windows.Forms.VisualStyles.PushButtonState.Normal;
+            ButtonRenderer.DrawButton(e.Graphics, ClientRectangle, Focused && ShowFocusCues, state);
+            var r = Rectangle.Inflate(ClientRectangle, -4, -3);
+            if (image != null)
+            {
+                bool center = ImageLocation == ImageLocation.MiddleCenter || string.IsNullOrEmpty(Text);
+                bool right = ImageLocation == ImageLocation.MiddleRight || ImageLocation == ImageLocation.TopRight;
+                int w = Math.Min(image.Width, r.Width), h = Math.Min(image.Height, r.Height);
+                int x = center ? r.X + (r.Width - w) / 2 : right ? r.Right - w : r.X;
+                var ir = new Rectangle(x, r.Y + (r.Height - h) / 2, w, h);
+                if (Enabled) e.Graphics.DrawImage(image, ir); else ControlPaint.DrawImageDisabled(e.Graphics, image, ir.X, ir.Y, BackColor);
+                if (center) return;
+                if (right) r.Width -= w + 4; else { r.X += w + 4; r.Width -= w + 4; }
+            }
+            Color fore = Enabled ? (Appearance.ForeColor.IsEmpty ? ForeColor : Appearance.ForeColor) : SystemColors.GrayText;
+            TextRenderer.DrawText(e.Graphics, Text ?? "", Font, r, fore, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+        }
+    }
+
+    /// <summary>Button with a drop-down menu shown under it.</summary>
+    public class DropDownButton : SimpleButton
+    {
+        public object DropDownControl { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (DropDownControl == null) return;
+            Point p = PointToScreen(new Point(0, Height));
+            var m = DropDownControl.GetType().GetMethod("ShowPopup", new[] { typeof(Point) });
+            if (m != null) m.Invoke(DropDownControl, new object[] { p });
+        }
+    }
+
+    public class GroupControl : GroupBox, ISupportInitialize
+    {
+        public void BeginInit() { } public void EndInit() { }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public Image CaptionImage { get; set; }
+        public System.Windows.Forms.Padding CaptionImagePadding { get; set; }
+        public bool ShowCaption { get; set; } = true;
+        public new BorderStyles BorderStyle { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        public void BeginInit() { } public void EndInit() { }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public new BorderStyles BorderStyle { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (BorderStyle != BorderStyles.NoBorder) ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+        }
+    }
+
+    public class XtraScrollableControl : ScrollableControl
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public class SplitGroupPanel : Panel
+    {
+        public int MinSize { get; set; }
+        public bool ShowCaption { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    /// <summary>Two panels side by side (or one above the other when Horizontal is false) with a draggable splitter.</summary>
+    public class SplitContainerControl : Control, ISupportInitialize
+    {
+        public void BeginInit() { } public void EndInit() { }
+        private const int SplitterWidth = 5;
+        private int splitterPosition = 100;
+        private bool horizontal = true, dragging;
+        private SplitPanelVisibility visibility;
+
+        public SplitContainerControl()
+        {
+            Panel1 = new SplitGroupPanel(); Panel2 = new SplitGroupPanel();
+            Controls.Add(Panel1); Controls.Add(Panel2);
+        }
+        public SplitGroupPanel Panel1 { get; private set; }
+        public SplitGroupPanel Panel2 { get; private set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public SplitFixedPanel FixedPanel { get; set; } = SplitFixedPanel.Panel1;
+        public SplitCollapsePanel CollapsePanel { get; set; }
+        public bool Collapsed { get; set; }
+        public bool Horizontal { get { return horizontal; } set { horizontal = value; PerformLayout(); } }
+        public int SplitterPosition { get { return splitterPosition; } set { splitterPosition = value; PerformLayout(); SplitterPositionChanged?.Invoke(this, EventArgs.Empty); } }
+        public SplitPanelVisibility PanelVisibility { get { return visibility; } set { visibility = value; PerformLayout(); } }
+        public event EventHandler SplitterPositionChanged;
+        public event EventHandler SplitterMoved;
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            var r = ClientRectangle;
+            Panel1.Visible = visibility != SplitPanelVisibility.Panel2;
+            Panel2.Visible = visibility != SplitPanelVisibility.Panel1;
+            if (visibility == SplitPanelVisibility.Panel1) { Panel1.Bounds = r; return; }
+            if (visibility == SplitPanelVisibility.Panel2) { Panel2.Bounds = r; return; }
+            int total = horizontal ? r.Width : r.Height;
+            int pos = splitterPosition;
+            if (FixedPanel == SplitFixedPanel.Panel2) pos = total - splitterPosition - SplitterWidth;
+            pos = Math.Max(Math.Min(Panel1.MinSize, total), Math.Min(pos, total - SplitterWidth - Panel2.MinSize));
+            pos = Math.Max(0, pos);
+            if (horizontal)
+            {
+                Panel1.SetBounds(0, 0, pos, r.Height);
+                Panel2.SetBounds(pos + SplitterWidth, 0, Math.Max(0, r.Width - pos - SplitterWidth), r.Height);
+            }
+            else
+            {
+                Panel1.SetBounds(0, 0, r.Width, pos);
+                Panel2.SetBounds(0, pos + SplitterWidth, r.Width, Math.Max(0, r.Height - pos - SplitterWidth));
+            }
+        }
+        private int Pos1() { return horizontal ? Panel1.Width : Panel1.Height; }
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            if (visibility == SplitPanelVisibility.Both) Cursor = horizontal ? Cursors.VSplit : Cursors.HSplit;
+            if (!dragging) return;
+            int p = horizontal ? e.X : e.Y;
+            int total = horizontal ? ClientSize.Width : ClientSize.Height;
+            SplitterPosition = FixedPanel == SplitFixedPanel.Panel2 ? total - p - SplitterWidth : p;
+        }
+        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); dragging = visibility == SplitPanelVisibility.Both; Capture = dragging; }
+        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); if (dragging) { dragging = false; Capture = false; SplitterMoved?.Invoke(this, EventArgs.Empty); } }
+    }
+
+    public class ListBoxControl : ListBox, ISupportInitialize
+    {
+        public void BeginInit() { } public void EndInit() { }
+        public HighlightStyle HighlightedItemStyle { get; set; }
+        public new BorderStyles BorderStyle { get; set; }
+        public object StyleController { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public SortOrder SortOrder { get { return Sorted ? SortOrder.Ascending : SortOrder.None; } set { Sorted = value != SortOrder.None; } }
+        public void UnSelectAll() { ClearSelected(); }
+        public object GetViewInfo() { return new BaseListBoxViewInfo(this); }
+    }
+
+    public class CheckedListBoxItemCollection : IEnumerable
+    {
+        private readonly CheckedListBox owner;
+        internal CheckedListBoxItemCollection(CheckedListBox owner) { this.owner = owner; }
+        public int Count { get { return owner.Items.Count; } }
+        public CheckedListBoxItem this[int index] { get { return AsItem(owner.Items[index], index); } }
+        private CheckedListBoxItem AsItem(object o, int index)
+        {
+            var i = o as CheckedListBoxItem ?? new CheckedListBoxItem(o);
+            i.CheckState = owner.GetItemCheckState(index);
+            return i;
+        }
+        public int Add(CheckedListBoxItem item) { return owner.Items.Add(item, item.CheckState); }
+        public int Add(object value) { return Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); }
+        public int Add(object value, bool isChecked) { return Add(new CheckedListBoxItem(value, null, isChecked ? CheckState.Checked : CheckState.Unchecked)); }
+        public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Add(i); }
+        public void Clear() { owner.Items.Clear(); }
+        public void RemoveAt(int index) { owner.Items.RemoveAt(index); }
+        public IEnumerator GetEnumerator() { for (int i = 0; i < Count; i++) yield return this[i]; }
+    }
+
+    /// <summary>Check list whose items are CheckedListBoxItem; their CheckState follows the boxes.</summary>
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
+    {
+        public void BeginInit() { } public void EndInit() { }
+        public CheckedListBoxControl()
+        {
+            Items = new CheckedListBoxItemCollection(this);
+            CheckOnClick = true;
+            ItemCheck += (s, e) => { if (base.Items[e.Index] is CheckedListBoxItem i) i.CheckState = e.NewValue; };
+        }
+        public new CheckedListBoxItemCollection Items { get; private set; }
+        public HighlightStyle HighlightedItemStyle { get; set; }
+        public new BorderStyles BorderStyle { get; set; }
+        public object StyleController { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public void UnSelectAll() { ClearSelected(); }
+        public void SetItemChecked(int index, bool value) { base.SetItemChecked(index, value); }
+    }
+
+    /// <summary>Navigator buttons (shown by grids under their rows); only their settings are kept.</summary>
+    public class NavigatorButton
+    {
+        public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
+        public string Hint { get; set; }
+        public int ImageIndex { get; set; } = -1;
+    }
+    public class NavigatorButtons
+    {
+        public NavigatorButton First { get; } = new NavigatorButton();
+        public NavigatorButton PrevPage { get; } = new NavigatorButton();
+        public NavigatorButton Prev { get; } = new NavigatorButton();
+        public NavigatorButton Next { get; } = new NavigatorButton();
+        public NavigatorButton NextPage { get; } = new NavigatorButton();
+        public NavigatorButton Last { get; } = new NavigatorButton();
+        public NavigatorButton Append { get; } = new NavigatorButton();
+        public NavigatorButton Remove { get; } = new NavigatorButton();
+        public NavigatorButton Edit { get; } = new NavigatorButton();
+        public NavigatorButton EndEdit { get; } = new NavigatorButton();
+        public NavigatorButton CancelEdit { get; } = new NavigatorButton();
+    }
+    public class NavigatorBase
+    {
+        public NavigatorButtons Buttons { get; } = new NavigatorButtons();
+        public NavigatorButtonsTextLocation TextLocation { get; set; }
+        public bool Visible { get; set; }
+    }
+}
