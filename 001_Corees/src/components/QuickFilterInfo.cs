@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 
 namespace Core.es.components
@@ -25,12 +26,32 @@ namespace Core.es.components
             set { fDisplayName = value; }
         }
 
+        /// <summary>
+        /// Without its own clause, a filter with ColumnName and Filters selects the rows whose column
+        /// holds one of the filters' values.
+        /// </summary>
         [DefaultValue(""), Description("Klauzula where zapytania.")]
         public string WhereClause
         {
-            get { return fWhereClause; }
+            get
+            {
+                if (string.IsNullOrEmpty(fWhereClause) && !string.IsNullOrEmpty(ColumnName) && Filters.Count > 0)
+                {
+                    List<string> values = new List<string>();
+                    foreach (QuickFilter filter in Filters)
+                        values.Add("'" + (filter.Value ?? "").Replace("'", "''") + "'");
+                    return ColumnName + " IN (" + string.Join(", ", values.ToArray()) + ")";
+                }
+                return fWhereClause;
+            }
             set { fWhereClause = value; }
         }
+
+        [DefaultValue(null), Description("Kolumna, której wartości wybierają filtry z listy Filters.")]
+        public string ColumnName { get; set; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public List<QuickFilter> Filters { get; } = new List<QuickFilter>();
 
         [DefaultValue(null), Description("Obiekt do zapamiętywania czegokolwiek.")]
         public Object Tag

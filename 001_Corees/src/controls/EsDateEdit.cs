@@ -83,7 +83,10 @@ namespace Core.es.controls
                 // which read the extended value back through this property.
                 object date = IsComplete(ext) ? (object)DateEx.ExtDateToDate(ext) : null;
                 if (Equals(base.EditValue, date))
+                {
                     OnEditValueChanged();
+                    UpdateDisplay();
+                }
                 else
                     base.EditValue = date;
             }
@@ -128,7 +131,7 @@ namespace Core.es.controls
         protected override string TextForDisplay()
         {
             string ext = ExtValue;
-            if (UseExtDate && ext != null && !IsComplete(ext))
+            if (UseExtDate && ext != null)
                 return DateEx.ExtDateToStr(ext);
             return base.TextForDisplay();
         }

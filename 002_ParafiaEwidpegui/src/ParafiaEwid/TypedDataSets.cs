@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using FirebirdSql.Data.FirebirdClient;
@@ -9,7 +10,7 @@ namespace ParafiaEwid
     /// Base of the hand-written typed tables: the subclass names the table and its columns as
     /// name/type pairs.
     /// </summary>
-    public class TypedDataTable : DataTable
+    public class TypedDataTable : DataTable, IEnumerable
     {
         protected TypedDataTable(string tableName, params object[] columns) : base(tableName)
         {
@@ -17,6 +18,14 @@ namespace ParafiaEwid
             {
                 Columns.Add((string)columns[i], (Type)columns[i + 1]);
             }
+        }
+
+        /// <summary>
+        /// Lets callers walk the rows with foreach, as over a generated typed table.
+        /// </summary>
+        public IEnumerator GetEnumerator()
+        {
+            return Rows.GetEnumerator();
         }
     }
 

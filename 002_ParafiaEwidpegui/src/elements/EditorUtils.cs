@@ -18,7 +18,7 @@ namespace ParafiaEwid.pe.gui.elements
                 throw new ArgumentNullException("editor");
             }
 
-            if (EditorState.New != editor.EditorState)
+            if (EditorState.Insert != editor.EditorState)
             {
                 return false;
             }

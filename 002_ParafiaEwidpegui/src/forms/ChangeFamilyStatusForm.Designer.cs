@@ -122,7 +122,7 @@ namespace ParafiaEwid.pe.gui.forms
 			// familyStatusEdit
 			// 
 			this.familyStatusEdit.CausesValidation = false;
-			this.familyStatusEdit.ControlState = Core.es.api.EditorState.New;
+			this.familyStatusEdit.ControlState = Core.es.api.EditorState.Edit;
 			resources.ApplyResources(this.familyStatusEdit, "familyStatusEdit");
 			this.familyStatusEdit.LookUpName = "StatusyRodzin";
 			this.familyStatusEdit.LookUpObject = null;
@@ -144,7 +144,7 @@ namespace ParafiaEwid.pe.gui.forms
 			// sposeRelationshipEdit
 			// 
 			this.sposeRelationshipEdit.CausesValidation = false;
-			this.sposeRelationshipEdit.ControlState = Core.es.api.EditorState.New;
+			this.sposeRelationshipEdit.ControlState = Core.es.api.EditorState.Edit;
 			resources.ApplyResources(this.sposeRelationshipEdit, "sposeRelationshipEdit");
 			this.sposeRelationshipEdit.LookUpName = "Pokrewienstwa";
 			this.sposeRelationshipEdit.LookUpObject = null;
@@ -166,7 +166,7 @@ namespace ParafiaEwid.pe.gui.forms
 			// sposeAnnotationMemo
 			// 
 			resources.ApplyResources(this.sposeAnnotationMemo, "sposeAnnotationMemo");
-			this.sposeAnnotationMemo.ControlState = Core.es.api.EditorState.New;
+			this.sposeAnnotationMemo.ControlState = Core.es.api.EditorState.Edit;
 			this.sposeAnnotationMemo.Name = "sposeAnnotationMemo";
 			// 
 			// labelControl10
@@ -196,7 +196,7 @@ namespace ParafiaEwid.pe.gui.forms
 			this.familyMembersGrid.Columns.Add(this.esDataColumn4);
 			this.familyMembersGrid.Columns.Add(this.esDataColumn5);
 			this.familyMembersGrid.Columns.Add(this.esDataColumn6);
-			this.familyMembersGrid.ControlState = Core.es.api.EditorState.Active;
+			this.familyMembersGrid.ControlState = Core.es.api.EditorState.Edit;
 			this.familyMembersGrid.CustomLayoutName = null;
 			this.familyMembersGrid.DataBaseAutoConnect = true;
 			this.familyMembersGrid.LayoutVersion = 0;

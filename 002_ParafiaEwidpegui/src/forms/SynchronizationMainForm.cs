@@ -4,26 +4,32 @@ using System.Linq;
 using System.Windows.Forms;
 using Core.es;
 using Core.es.common;
+using Core.es.db.firebird;
 using Core.es.db.nhibernate;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using FirebirdSql.Data.FirebirdClient;
 using NHibernate;
+using NHibernate.Criterion;
 using ParafiaEwid.pe.gui.elements;
 using ParafiaEwid.pe.mapping;
 
 namespace ParafiaEwid.pe.gui.forms
 {
     /// <summary>
-    /// Sends the pending entries of RACHUNKISYNC (payments recorded in the parish books) to the
-    /// finance program's database through SynchronizationManager. The connection to that database
-    /// is set and tested here. Opened for one book (its RACHUNKISYNC object name) or, with null,
-    /// for all of them.
+    /// Sends the entries of RACHUNKISYNC (payments recorded in the parish books) not sent yet to
+    /// the finance program's database through SynchronizationManager, and marks each as sent or
+    /// failed (INDSTATUS, see V_RACHUNKISYNC_STATUS). The connection to that database is set and
+    /// tested here. Opened for one book (its RACHUNKISYNC object name) or, with null, for all.
     /// </summary>
     public class SynchronizationMainForm : XtraForm
     {
         /// <summary>RACHUNKISYNC.RODZAJOPERACJI of an entry whose record was deleted.</summary>
         private const int DeleteOperation = 3;
+        /// <summary>RACHUNKISYNC.INDSTATUS values (V_RACHUNKISYNC_STATUS; entries with 1 are not listed).</summary>
+        private const int StatusSent = 1;
+        private const int StatusError = 2;
 
         private readonly string objectName;
         private TextEdit databaseTextEdit;
@@ -103,7 +109,8 @@ namespace ParafiaEwid.pe.gui.forms
         {
             using (ISession session = NHManager.OpenSession())
             {
-                entries = session.CreateCriteria(typeof(RachunkiSync)).List<RachunkiSync>()
+                entries = session.CreateCriteria(typeof(RachunkiSync))
+                    .Add(Expression.Sql("coalesce({alias}.INDSTATUS, 0) <> 1")).List<RachunkiSync>()
                     .Where(rs => objectName == null || string.Equals(rs.Obiekt, objectName, StringComparison.OrdinalIgnoreCase))
                     .OrderBy(rs => rs.Id).ToList();
             }
@@ -112,7 +119,7 @@ namespace ParafiaEwid.pe.gui.forms
 
         /// <summary>
         /// Each entry becomes, replaces or removes the finance document signed with its
-        /// Sygnatura; a sent entry leaves RACHUNKISYNC.
+        /// Sygnatura, and is marked sent or failed.
         /// </summary>
         private void Synchronize()
         {
@@ -127,36 +134,36 @@ namespace ParafiaEwid.pe.gui.forms
             }
             Project.Settings.ParafiaFinansePlacowka = Convert.ToInt32(placowkaComboBox.SelectedValue);
             int sent = 0;
-            using (ISession session = NHManager.OpenSession())
+            foreach (RachunkiSync rs in entries)
             {
-                foreach (RachunkiSync rs in entries)
+                bool exists = SynchronizationManager.Scalar(rs.ExistsCommand()) != null;
+                int result;
+                if (rs.RodzajOperacji == DeleteOperation)
                 {
-                    bool exists = SynchronizationManager.Scalar(rs.ExistsCommand()) != null;
-                    int result;
-                    if (rs.RodzajOperacji == DeleteOperation)
+                    result = exists ? SynchronizationManager.ExecuteNonQuery(rs.DeleteCommand()) : 0;
+                }
+                else
+                {
+                    if (String.IsNullOrEmpty(rs.KontoGlowne))
                     {
-                        result = exists ? SynchronizationManager.ExecuteNonQuery(rs.DeleteCommand()) : 0;
+                        SynchronizationManager.GetKontoGlowne(rs);
                     }
-                    else
+                    if (String.IsNullOrEmpty(rs.KontoPomocnicze))
                     {
-                        if (String.IsNullOrEmpty(rs.KontoGlowne))
-                        {
-                            SynchronizationManager.GetKontoGlowne(rs);
-                        }
-                        if (String.IsNullOrEmpty(rs.KontoPomocnicze))
-                        {
-                            SynchronizationManager.GetKontoPomocnicze(rs);
-                        }
-                        SynchronizationManager.UpdateAttributes(rs);
-                        result = SynchronizationManager.ExecuteNonQuery(exists ? rs.UpdateQuery() : rs.InsertCommand());
+                        SynchronizationManager.GetKontoPomocnicze(rs);
                     }
-                    if (result >= 0)
-                    {
-                        ITransaction transaction = session.BeginTransaction();
-                        session.Delete(session.Get<RachunkiSync>(rs.Id));
-                        transaction.Commit();
-                        sent++;
-                    }
+                    SynchronizationManager.UpdateAttributes(rs);
+                    result = SynchronizationManager.ExecuteNonQuery(exists ? rs.UpdateQuery() : rs.InsertCommand());
+                }
+                using (FbCommand command = new FbCommand("UPDATE RACHUNKISYNC SET INDSTATUS = @status WHERE ID = @id", FirebirdDBManager.Connection))
+                {
+                    command.Parameters.AddWithValue("@status", result >= 0 ? StatusSent : StatusError);
+                    command.Parameters.AddWithValue("@id", rs.Id);
+                    FirebirdDBManager.ExecuteNonQuery(command);
+                }
+                if (result >= 0)
+                {
+                    sent++;
                 }
             }
             LoadEntries();

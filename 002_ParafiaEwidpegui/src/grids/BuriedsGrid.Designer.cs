@@ -407,7 +407,7 @@ namespace ParafiaEwid.pe.gui.grids
                 ModuleFactory.ExecuteModule("ParafiaEwid.pe.gui.editors.GraveEditor", this, delegate(IModule module, BeforeExecutingModuleEventArgs args)
                 {
                     EditorTemplate editor = module as EditorTemplate;
-                    editor.ExecuteEdit(graveId);
+                    editor.ExecuteEdit(graveId, EditorInitialValues);
                 });
             }
         }

@@ -226,7 +226,7 @@ namespace ParafiaEwid.pe.gui.grids
                 ModuleFactory.ExecuteModule("ParafiaEwid.pe.gui.editors.FamiliesEditor", this, (module, args) =>
                 {
                     EditorTemplate editor = module as EditorTemplate;
-                    editor.ExecuteEdit(familyId);
+                    editor.ExecuteEdit(familyId, EditorInitialValues);
                 });
             }
         }

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Mask;
 using ParafiaEwid.pe.core;
 using Core.es;
 using Core.es.gui;

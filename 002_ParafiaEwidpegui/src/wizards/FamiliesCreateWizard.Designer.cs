@@ -273,7 +273,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// surnameTextEdit
 			// 
-			this.surnameTextEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.surnameTextEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.surnameTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.rodzinyBindingSource, "NazwiskoRodz", true));
 			resources.ApplyResources(this.surnameTextEdit, "surnameTextEdit");
 			this.surnameTextEdit.Name = "surnameTextEdit";
@@ -287,7 +287,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// statusLookUpEdit
 			// 
 			this.statusLookUpEdit.CausesValidation = false;
-			this.statusLookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.statusLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.statusLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.rodzinyBindingSource, "IndStatusRodz", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.statusLookUpEdit, "statusLookUpEdit");
 			this.statusLookUpEdit.LookUpName = "StatusyRodzin";
@@ -405,7 +405,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// brz2CheckEdit
 			// 
-			this.brz2CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.brz2CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.brz2CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.zonaBindingSource, "Bierzm", true));
 			resources.ApplyResources(this.brz2CheckEdit, "brz2CheckEdit");
 			this.brz2CheckEdit.Name = "brz2CheckEdit";
@@ -430,7 +430,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// brz1CheckEdit
 			// 
-			this.brz1CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.brz1CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.brz1CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.mazBindingSource, "Bierzm", true));
 			resources.ApplyResources(this.brz1CheckEdit, "brz1CheckEdit");
 			this.brz1CheckEdit.Name = "brz1CheckEdit";
@@ -450,7 +450,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// ikm2CheckEdit
 			// 
-			this.ikm2CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.ikm2CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.ikm2CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.zonaBindingSource, "Kom", true));
 			resources.ApplyResources(this.ikm2CheckEdit, "ikm2CheckEdit");
 			this.ikm2CheckEdit.Name = "ikm2CheckEdit";
@@ -466,7 +466,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// ikm1CheckEdit
 			// 
-			this.ikm1CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.ikm1CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.ikm1CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.mazBindingSource, "Kom", true));
 			resources.ApplyResources(this.ikm1CheckEdit, "ikm1CheckEdit");
 			this.ikm1CheckEdit.Name = "ikm1CheckEdit";
@@ -482,7 +482,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// chr2CheckEdit
 			// 
-			this.chr2CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.chr2CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.chr2CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.zonaBindingSource, "Chrzest", true));
 			resources.ApplyResources(this.chr2CheckEdit, "chr2CheckEdit");
 			this.chr2CheckEdit.Name = "chr2CheckEdit";
@@ -498,7 +498,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// chr1CheckEdit
 			// 
-			this.chr1CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.chr1CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.chr1CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.mazBindingSource, "Chrzest", true));
 			resources.ApplyResources(this.chr1CheckEdit, "chr1CheckEdit");
 			this.chr1CheckEdit.Name = "chr1CheckEdit";
@@ -514,7 +514,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// dataSlubuEsDateEdit
 			// 
-			this.dataSlubuEsDateEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.dataSlubuEsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			resources.ApplyResources(this.dataSlubuEsDateEdit, "dataSlubuEsDateEdit");
 			this.dataSlubuEsDateEdit.Name = "dataSlubuEsDateEdit";
 			this.dataSlubuEsDateEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -527,7 +527,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// person2LookUpEdit
 			// 
-			this.person2LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.person2LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.person2LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.zonaBindingSource, "IndPokrewienstwo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.person2LookUpEdit, "person2LookUpEdit");
 			this.person2LookUpEdit.LookUpName = "Pokrewienstwa";
@@ -547,7 +547,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// birth2EsDateEdit
 			// 
-			this.birth2EsDateEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.birth2EsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.birth2EsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.zonaBindingSource, "DataUr", true));
 			resources.ApplyResources(this.birth2EsDateEdit, "birth2EsDateEdit");
 			this.birth2EsDateEdit.Name = "birth2EsDateEdit";
@@ -563,7 +563,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// name1LookUpEdit
 			// 
-			this.name1LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.name1LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.name1LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.mazBindingSource, "IndImie", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.name1LookUpEdit, "name1LookUpEdit");
 			this.name1LookUpEdit.LookUpName = "Imiona";
@@ -583,7 +583,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// birth1EsDateEdit
 			// 
-			this.birth1EsDateEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.birth1EsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.birth1EsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.mazBindingSource, "DataUr", true));
 			resources.ApplyResources(this.birth1EsDateEdit, "birth1EsDateEdit");
 			this.birth1EsDateEdit.Name = "birth1EsDateEdit";
@@ -599,7 +599,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// name2LookUpEdit
 			// 
-			this.name2LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.name2LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.name2LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.zonaBindingSource, "IndImie", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.name2LookUpEdit, "name2LookUpEdit");
 			this.name2LookUpEdit.LookUpName = "Imiona";
@@ -619,7 +619,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// surname2ComboBoxEdit
 			// 
-			this.surname2ComboBoxEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.surname2ComboBoxEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.surname2ComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.zonaBindingSource, "Nazwisko", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.surname2ComboBoxEdit, "surname2ComboBoxEdit");
 			this.surname2ComboBoxEdit.Name = "surname2ComboBoxEdit";
@@ -632,7 +632,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// job1LookUpEdit
 			// 
-			this.job1LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.job1LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.job1LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.mazBindingSource, "IndZawod", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.job1LookUpEdit, "job1LookUpEdit");
 			this.job1LookUpEdit.LookUpName = "Zawody";
@@ -650,7 +650,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// surname1ComboBoxEdit
 			// 
-			this.surname1ComboBoxEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.surname1ComboBoxEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.surname1ComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.mazBindingSource, "Nazwisko", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.surname1ComboBoxEdit, "surname1ComboBoxEdit");
 			this.surname1ComboBoxEdit.Name = "surname1ComboBoxEdit";
@@ -665,7 +665,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// job2LookUpEdit
 			// 
-			this.job2LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.job2LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.job2LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.zonaBindingSource, "IndZawod", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.job2LookUpEdit, "job2LookUpEdit");
 			this.job2LookUpEdit.LookUpName = "Zawody";
@@ -683,7 +683,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// person1LookUpEdit
 			// 
-			this.person1LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.person1LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.person1LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.mazBindingSource, "IndPokrewienstwo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.person1LookUpEdit, "person1LookUpEdit");
 			this.person1LookUpEdit.LookUpName = "Pokrewienstwa";
@@ -706,7 +706,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// miejsceSlubuLookUpEdit
 			// 
-			this.miejsceSlubuLookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.miejsceSlubuLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			resources.ApplyResources(this.miejsceSlubuLookUpEdit, "miejsceSlubuLookUpEdit");
 			this.miejsceSlubuLookUpEdit.LookUpName = "MiejscaSakramentow";
 			this.miejsceSlubuLookUpEdit.LookUpObject = null;
@@ -721,7 +721,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// rodzajZwiazkuLookUpEdit
 			// 
-			this.rodzajZwiazkuLookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.rodzajZwiazkuLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			resources.ApplyResources(this.rodzajZwiazkuLookUpEdit, "rodzajZwiazkuLookUpEdit");
 			this.rodzajZwiazkuLookUpEdit.LookUpName = "RodzajeZwiazkow";
 			this.rodzajZwiazkuLookUpEdit.LookUpObject = null;
@@ -746,7 +746,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// parafiaSubuLookUpEdit
 			// 
-			this.parafiaSubuLookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.parafiaSubuLookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			resources.ApplyResources(this.parafiaSubuLookUpEdit, "parafiaSubuLookUpEdit");
 			this.parafiaSubuLookUpEdit.LookUpName = "Parafie";
 			this.parafiaSubuLookUpEdit.LookUpObject = null;
@@ -821,7 +821,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// person3LookUpEdit
 			// 
-			this.person3LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.person3LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.person3LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba1BindingSource, "IndPokrewienstwo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.person3LookUpEdit, "person3LookUpEdit");
 			this.person3LookUpEdit.LookUpName = "Pokrewienstwa";
@@ -841,7 +841,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// brz7CheckEdit
 			// 
-			this.brz7CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.brz7CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.brz7CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba5BindingSource, "Bierzm", true));
 			resources.ApplyResources(this.brz7CheckEdit, "brz7CheckEdit");
 			this.brz7CheckEdit.Name = "brz7CheckEdit";
@@ -859,7 +859,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// brz6CheckEdit
 			// 
-			this.brz6CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.brz6CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.brz6CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba4BindingSource, "Bierzm", true));
 			resources.ApplyResources(this.brz6CheckEdit, "brz6CheckEdit");
 			this.brz6CheckEdit.Name = "brz6CheckEdit";
@@ -877,7 +877,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// brz5CheckEdit
 			// 
-			this.brz5CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.brz5CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.brz5CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba3BindingSource, "Bierzm", true));
 			resources.ApplyResources(this.brz5CheckEdit, "brz5CheckEdit");
 			this.brz5CheckEdit.Name = "brz5CheckEdit";
@@ -895,7 +895,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// brz4CheckEdit
 			// 
-			this.brz4CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.brz4CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.brz4CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba2BindingSource, "Bierzm", true));
 			resources.ApplyResources(this.brz4CheckEdit, "brz4CheckEdit");
 			this.brz4CheckEdit.Name = "brz4CheckEdit";
@@ -909,7 +909,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// brz3CheckEdit
 			// 
-			this.brz3CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.brz3CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.brz3CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba1BindingSource, "Bierzm", true));
 			resources.ApplyResources(this.brz3CheckEdit, "brz3CheckEdit");
 			this.brz3CheckEdit.Name = "brz3CheckEdit";
@@ -923,7 +923,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// ikm7CheckEdit
 			// 
-			this.ikm7CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.ikm7CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.ikm7CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba5BindingSource, "Kom", true));
 			resources.ApplyResources(this.ikm7CheckEdit, "ikm7CheckEdit");
 			this.ikm7CheckEdit.Name = "ikm7CheckEdit";
@@ -937,7 +937,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// ikm6CheckEdit
 			// 
-			this.ikm6CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.ikm6CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.ikm6CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba4BindingSource, "Kom", true));
 			resources.ApplyResources(this.ikm6CheckEdit, "ikm6CheckEdit");
 			this.ikm6CheckEdit.Name = "ikm6CheckEdit";
@@ -951,7 +951,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// ikm5CheckEdit
 			// 
-			this.ikm5CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.ikm5CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.ikm5CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba3BindingSource, "Kom", true));
 			resources.ApplyResources(this.ikm5CheckEdit, "ikm5CheckEdit");
 			this.ikm5CheckEdit.Name = "ikm5CheckEdit";
@@ -965,7 +965,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// ikm4CheckEdit
 			// 
-			this.ikm4CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.ikm4CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.ikm4CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba2BindingSource, "Kom", true));
 			resources.ApplyResources(this.ikm4CheckEdit, "ikm4CheckEdit");
 			this.ikm4CheckEdit.Name = "ikm4CheckEdit";
@@ -978,7 +978,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// name3LookUpEdit
 			// 
-			this.name3LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.name3LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.name3LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba1BindingSource, "IndImie", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.name3LookUpEdit, "name3LookUpEdit");
 			this.name3LookUpEdit.LookUpName = "Imiona";
@@ -996,7 +996,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// ikm3CheckEdit
 			// 
-			this.ikm3CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.ikm3CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.ikm3CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba1BindingSource, "Kom", true));
 			resources.ApplyResources(this.ikm3CheckEdit, "ikm3CheckEdit");
 			this.ikm3CheckEdit.Name = "ikm3CheckEdit";
@@ -1005,7 +1005,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// person4LookUpEdit
 			// 
-			this.person4LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.person4LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.person4LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba2BindingSource, "IndPokrewienstwo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.person4LookUpEdit, "person4LookUpEdit");
 			this.person4LookUpEdit.LookUpName = "Pokrewienstwa";
@@ -1021,7 +1021,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// chr7CheckEdit
 			// 
-			this.chr7CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.chr7CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.chr7CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba5BindingSource, "Chrzest", true));
 			resources.ApplyResources(this.chr7CheckEdit, "chr7CheckEdit");
 			this.chr7CheckEdit.Name = "chr7CheckEdit";
@@ -1030,7 +1030,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// name4LookUpEdit
 			// 
-			this.name4LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.name4LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.name4LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba2BindingSource, "IndImie", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.name4LookUpEdit, "name4LookUpEdit");
 			this.name4LookUpEdit.LookUpName = "Imiona";
@@ -1048,7 +1048,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// chr6CheckEdit
 			// 
-			this.chr6CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.chr6CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.chr6CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba4BindingSource, "Chrzest", true));
 			resources.ApplyResources(this.chr6CheckEdit, "chr6CheckEdit");
 			this.chr6CheckEdit.Name = "chr6CheckEdit";
@@ -1057,7 +1057,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// person5LookUpEdit
 			// 
-			this.person5LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.person5LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.person5LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba3BindingSource, "IndPokrewienstwo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.person5LookUpEdit, "person5LookUpEdit");
 			this.person5LookUpEdit.LookUpName = "Pokrewienstwa";
@@ -1073,7 +1073,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// chr5CheckEdit
 			// 
-			this.chr5CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.chr5CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.chr5CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba3BindingSource, "Chrzest", true));
 			resources.ApplyResources(this.chr5CheckEdit, "chr5CheckEdit");
 			this.chr5CheckEdit.Name = "chr5CheckEdit";
@@ -1082,7 +1082,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// name5LookUpEdit
 			// 
-			this.name5LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.name5LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.name5LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba3BindingSource, "IndImie", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.name5LookUpEdit, "name5LookUpEdit");
 			this.name5LookUpEdit.LookUpName = "Imiona";
@@ -1100,7 +1100,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// chr4CheckEdit
 			// 
-			this.chr4CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.chr4CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.chr4CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba2BindingSource, "Chrzest", true));
 			resources.ApplyResources(this.chr4CheckEdit, "chr4CheckEdit");
 			this.chr4CheckEdit.Name = "chr4CheckEdit";
@@ -1109,7 +1109,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// person6LookUpEdit
 			// 
-			this.person6LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.person6LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.person6LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba4BindingSource, "IndPokrewienstwo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.person6LookUpEdit, "person6LookUpEdit");
 			this.person6LookUpEdit.LookUpName = "Pokrewienstwa";
@@ -1125,7 +1125,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// chr3CheckEdit
 			// 
-			this.chr3CheckEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.chr3CheckEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.chr3CheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba1BindingSource, "Chrzest", true));
 			resources.ApplyResources(this.chr3CheckEdit, "chr3CheckEdit");
 			this.chr3CheckEdit.Name = "chr3CheckEdit";
@@ -1134,7 +1134,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// name6LookUpEdit
 			// 
-			this.name6LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.name6LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.name6LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba4BindingSource, "IndImie", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.name6LookUpEdit, "name6LookUpEdit");
 			this.name6LookUpEdit.LookUpName = "Imiona";
@@ -1152,7 +1152,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// person7LookUpEdit
 			// 
-			this.person7LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.person7LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.person7LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba5BindingSource, "IndPokrewienstwo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.person7LookUpEdit, "person7LookUpEdit");
 			this.person7LookUpEdit.LookUpName = "Pokrewienstwa";
@@ -1168,7 +1168,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// name7LookUpEdit
 			// 
-			this.name7LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.name7LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.name7LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba5BindingSource, "IndImie", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.name7LookUpEdit, "name7LookUpEdit");
 			this.name7LookUpEdit.LookUpName = "Imiona";
@@ -1186,7 +1186,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// job3LookUpEdit
 			// 
-			this.job3LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.job3LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.job3LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba1BindingSource, "IndZawod", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.job3LookUpEdit, "job3LookUpEdit");
 			this.job3LookUpEdit.LookUpName = "Zawody";
@@ -1202,7 +1202,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// job4LookUpEdit
 			// 
-			this.job4LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.job4LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.job4LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba2BindingSource, "IndZawod", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.job4LookUpEdit, "job4LookUpEdit");
 			this.job4LookUpEdit.LookUpName = "Zawody";
@@ -1218,7 +1218,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// job5LookUpEdit
 			// 
-			this.job5LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.job5LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.job5LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba3BindingSource, "IndZawod", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.job5LookUpEdit, "job5LookUpEdit");
 			this.job5LookUpEdit.LookUpName = "Zawody";
@@ -1234,7 +1234,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// job6LookUpEdit
 			// 
-			this.job6LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.job6LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.job6LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba4BindingSource, "IndZawod", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.job6LookUpEdit, "job6LookUpEdit");
 			this.job6LookUpEdit.LookUpName = "Zawody";
@@ -1250,7 +1250,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// birth7EsDateEdit
 			// 
-			this.birth7EsDateEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.birth7EsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.birth7EsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba5BindingSource, "DataUr", true));
 			resources.ApplyResources(this.birth7EsDateEdit, "birth7EsDateEdit");
 			this.birth7EsDateEdit.Name = "birth7EsDateEdit";
@@ -1264,7 +1264,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// job7LookUpEdit
 			// 
-			this.job7LookUpEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.job7LookUpEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.job7LookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("LookUpObject", this.osoba5BindingSource, "IndZawod", true));
 			resources.ApplyResources(this.job7LookUpEdit, "job7LookUpEdit");
 			this.job7LookUpEdit.LookUpName = "Zawody";
@@ -1280,7 +1280,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// birth6EsDateEdit
 			// 
-			this.birth6EsDateEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.birth6EsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.birth6EsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba4BindingSource, "DataUr", true));
 			resources.ApplyResources(this.birth6EsDateEdit, "birth6EsDateEdit");
 			this.birth6EsDateEdit.Name = "birth6EsDateEdit";
@@ -1294,7 +1294,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// surname3ComboBoxEdit
 			// 
-			this.surname3ComboBoxEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.surname3ComboBoxEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.surname3ComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba1BindingSource, "Nazwisko", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.surname3ComboBoxEdit, "surname3ComboBoxEdit");
 			this.surname3ComboBoxEdit.Name = "surname3ComboBoxEdit";
@@ -1305,7 +1305,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// birth5EsDateEdit
 			// 
-			this.birth5EsDateEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.birth5EsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.birth5EsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba3BindingSource, "DataUr", true));
 			resources.ApplyResources(this.birth5EsDateEdit, "birth5EsDateEdit");
 			this.birth5EsDateEdit.Name = "birth5EsDateEdit";
@@ -1319,7 +1319,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// surname4ComboBoxEdit
 			// 
-			this.surname4ComboBoxEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.surname4ComboBoxEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.surname4ComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba2BindingSource, "Nazwisko", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.surname4ComboBoxEdit, "surname4ComboBoxEdit");
 			this.surname4ComboBoxEdit.Name = "surname4ComboBoxEdit";
@@ -1330,7 +1330,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// birth4EsDateEdit
 			// 
-			this.birth4EsDateEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.birth4EsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.birth4EsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba2BindingSource, "DataUr", true));
 			resources.ApplyResources(this.birth4EsDateEdit, "birth4EsDateEdit");
 			this.birth4EsDateEdit.Name = "birth4EsDateEdit";
@@ -1344,7 +1344,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// surname5ComboBoxEdit
 			// 
-			this.surname5ComboBoxEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.surname5ComboBoxEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.surname5ComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba3BindingSource, "Nazwisko", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.surname5ComboBoxEdit, "surname5ComboBoxEdit");
 			this.surname5ComboBoxEdit.Name = "surname5ComboBoxEdit";
@@ -1355,7 +1355,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// birth3EsDateEdit
 			// 
-			this.birth3EsDateEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.birth3EsDateEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.birth3EsDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba1BindingSource, "DataUr", true));
 			resources.ApplyResources(this.birth3EsDateEdit, "birth3EsDateEdit");
 			this.birth3EsDateEdit.Name = "birth3EsDateEdit";
@@ -1369,7 +1369,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// surname6ComboBoxEdit
 			// 
-			this.surname6ComboBoxEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.surname6ComboBoxEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.surname6ComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba4BindingSource, "Nazwisko", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.surname6ComboBoxEdit, "surname6ComboBoxEdit");
 			this.surname6ComboBoxEdit.Name = "surname6ComboBoxEdit";
@@ -1380,7 +1380,7 @@ namespace ParafiaEwid.pe.gui.wizards
 			// 
 			// surname7ComboBoxEdit
 			// 
-			this.surname7ComboBoxEdit.ControlState = Core.es.api.EditorState.NORMAL;
+			this.surname7ComboBoxEdit.ControlState = Core.es.api.EditorState.Edit;
 			this.surname7ComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.osoba5BindingSource, "Nazwisko", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			resources.ApplyResources(this.surname7ComboBoxEdit, "surname7ComboBoxEdit");
 			this.surname7ComboBoxEdit.Name = "surname7ComboBoxEdit";

@@ -32,7 +32,6 @@ namespace DevExpress.Utils
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum Locations { Default, Left, Top, Right, Bottom }
     public enum GroupElementLocation { Default, BeforeText, AfterText }
-    public enum ToolTipLocation { Default, BottomLeft, BottomCenter, BottomRight, TopLeft, TopCenter, TopRight }
 
     public class AppearanceOptions
     {
@@ -41,7 +40,6 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
         public bool UseImage { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseBorderColor { get; set; }
     }
 
     public class TextOptions
@@ -59,7 +57,6 @@ namespace DevExpress.Utils
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
         public Color ForeColor { get; set; }
-        public Color BorderColor { get; set; }
         public Font Font { get { return font ?? Control.DefaultFont; } set { font = value; } }
         public LinearGradientMode GradientMode { get; set; }
         public Image Image { get; set; }
@@ -108,7 +105,6 @@ namespace DevExpress.Utils
 
     public class KeyShortcut
     {
-        public KeyShortcut() { }
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; set; }
         public static readonly KeyShortcut Empty = new KeyShortcut(Keys.None);
@@ -123,7 +119,6 @@ namespace DevExpress.Utils
         public string Text { get; set; }
     }
     public class ToolTipTitleItem : ToolTipItem { }
-    public class ToolTipSeparatorItem : ToolTipItemBase { }
 
     public class ToolTipItemCollection : DxCollection<ToolTipItemBase>
     {
@@ -137,27 +132,23 @@ namespace DevExpress.Utils
         public bool IsEmpty { get { return Items.Count == 0; } }
     }
 
-    public class ToolTipController : Component
-    {
-        public ToolTipController() { }
-        public ToolTipController(IContainer container) { container?.Add(this); }
-    }
+    public class ImageCollectionStreamer { }
 
-    public class ImageCollectionStreamer
-    {
-        public ImageCollectionStreamer() { }
-    }
-
-    /// <summary>Image list keyed like the designer fills it; the stream is accepted and ignored.</summary>
+    /// <summary>Image list filled by the designer; the stream is accepted and ignored.</summary>
     public class ImageCollection : Component, ISupportInitialize
     {
         public void BeginInit() { } public void EndInit() { }
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
-        public ImageList.ImageCollection Images { get { return list.Images; } }
-        private readonly ImageList list = new ImageList();
+        public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public ImageCollectionStreamer ImageStream { get; set; }
-        public Size ImageSize { get { return list.ImageSize; } set { list.ImageSize = value; } }
+    }
+
+    /// <summary>The images of an ImageCollection; naming an image that the (empty) stream did not supply is ignored.</summary>
+    public class ImageCollectionImages : Collection<Image>
+    {
+        private readonly Dictionary<int, string> keys = new Dictionary<int, string>();
+        public void SetKeyName(int index, string name) { keys[index] = name; }
     }
 
     public class OptionsLayoutBase
@@ -176,8 +167,6 @@ namespace DevExpress.Utils
     public class WaitDialogForm : Form
     {
         private readonly Label label = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
-        public WaitDialogForm() : this("", "") { }
-        public WaitDialogForm(string caption) : this(caption, "") { }
         public WaitDialogForm(string caption, string title)
         {
             FormBorderStyle = FormBorderStyle.FixedDialog; ControlBox = false; ShowInTaskbar = false;
@@ -185,7 +174,6 @@ namespace DevExpress.Utils
             Controls.Add(label); SetCaption(caption); Text = title;
             Show(); Application.DoEvents();
         }
-        public string Caption { get { return label.Text; } set { SetCaption(value); } }
         public void SetCaption(string caption) { label.Text = caption; label.Refresh(); }
     }
 }
@@ -210,7 +198,6 @@ namespace DevExpress.Utils.Drawing
             if (rect.Width <= 0 || rect.Height <= 0 || color2.IsEmpty) return GetSolidBrush(color1);
             return new LinearGradientBrush(rect, color1, color2, mode);
         }
-        public void FillRectangle(Brush brush, Rectangle rect) { Graphics.FillRectangle(brush, rect); }
         public void Dispose() { foreach (var b in brushes.Values) b.Dispose(); brushes.Clear(); }
     }
 
@@ -251,7 +238,6 @@ namespace DevExpress.Utils.Menu
     public class DXMenuItem
     {
         public DXMenuItem() { }
-        public DXMenuItem(string caption) { Caption = caption; }
         public DXMenuItem(string caption, EventHandler click) { Caption = caption; if (click != null) Click += click; }
         public string Caption { get; set; }
         public object Tag { get; set; }

@@ -23,30 +23,19 @@ namespace DevExpress.XtraEditors
     public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight, LeftCenter }
     public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
 
-    public class BaseStyleControl : Component
-    {
-        public BaseStyleControl() { }
-        public BaseStyleControl(IContainer container) { container?.Add(this); }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public BorderStyles BorderStyle { get; set; }
-    }
-    public class StyleController : BaseStyleControl
-    {
-        public StyleController() { }
-        public StyleController(IContainer container) : base(container) { }
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-    }
-
     public class BaseControl : Control, ISupportInitialize
     {
         public void BeginInit() { } public void EndInit() { }
         public object StyleController { get; set; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        // Form auto-scaling moves the hosted controls after this control was laid out: lay them out again afterwards.
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            if (IsHandleCreated) BeginInvoke((Action)PerformLayout);
+        }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (Controls.Count > 0) BeginInvoke((Action)PerformLayout); }
         public string ToolTip { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public ToolTipController ToolTipController { get; set; }
     }
 
     /// <summary>Base of the value editors: EditValue, EditValueChanged, Properties.</summary>
@@ -82,9 +71,6 @@ namespace DevExpress.XtraEditors
 
         public IDXMenuManager MenuManager { get; set; }
         public bool EnterMoveNextControl { get; set; }
-        public bool IsModified { get; set; }
-        public new BorderStyles BorderStyle { get; set; }
-        public bool InplaceType { get; set; }
 
         public string ErrorText
         {
@@ -104,12 +90,10 @@ namespace DevExpress.XtraEditors
                 OnEditValueChanging(args);
                 if (args.Cancel) { if (fromUser) UpdateDisplay(); return; }
                 editValue = args.NewValue;
-                IsModified = true;
                 if (!fromUser) UpdateDisplay();
                 OnEditValueChanged();
             }
         }
-        public object OldEditValue { get; private set; }
         protected virtual object ConvertEditValue(object value) { return value; }
 
         /// <summary>Sets EditValue from the hosted control (the display is left as the user typed it).</summary>
@@ -151,12 +135,11 @@ namespace DevExpress.XtraEditors
                 var pd = bm.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
                 if (pd == null) continue;
                 Type t = pd.PropertyType;
-                if (!t.IsValueType || Nullable.GetUnderlyingType(t) != null) b.DataSourceNullValue = null;
+                // A property that cannot hold null gets its default value instead of failing.
+                b.DataSourceNullValue = !t.IsValueType || Nullable.GetUnderlyingType(t) != null ? null : Activator.CreateInstance(t);
             }
         }
 
-        /// <summary>The text shown for the current value.</summary>
-        public virtual string DisplayText { get { return GetDisplayText(EditValue); } }
         protected string GetDisplayText(object value)
         {
             string text = Properties.GetDisplayText(value);
@@ -207,10 +190,6 @@ namespace DevExpress.XtraEditors
             inner.LostFocus += (s, e) => OnLostFocus(e);
         }
 
-        public void SendKey(Message msg, KeyEventArgs e) { }
-        public virtual void Reset() { EditValue = null; }
-        public bool DoValidate() { return Validate(); }
-        private new bool Validate() { var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
     }
 
     /// <summary>Text editor hosting a TextBox; buttons of ButtonEdit and popups of the derived editors sit on its right.</summary>
@@ -228,7 +207,7 @@ namespace DevExpress.XtraEditors
             HookInner(textBox);
             Controls.Add(textBox);
         }
-        protected virtual TextBox CreateTextBox() { return new TextBox(); }
+        protected virtual TextBox CreateTextBox() { return new TextBoxMaskBox { OwnerEdit = this }; }
 
         public override string EditorTypeName { get { return "TextEdit"; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
@@ -236,7 +215,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
 
         /// <summary>The hosted text box.</summary>
-        public TextBox MaskBox { get { return textBox; } }
+        public TextBoxMaskBox MaskBox { get { return (TextBoxMaskBox)textBox; } }
 
         public override string Text
         {
@@ -244,16 +223,34 @@ namespace DevExpress.XtraEditors
             set { textBox.Text = value ?? ""; }
         }
         public int SelectionStart { get { return textBox.SelectionStart; } set { textBox.SelectionStart = value; } }
-        public int SelectionLength { get { return textBox.SelectionLength; } set { textBox.SelectionLength = value; } }
-        public string SelectedText { get { return textBox.SelectedText; } set { textBox.SelectedText = value; } }
-        public void SelectAll() { textBox.SelectAll(); }
         public void Select(int start, int length) { textBox.Select(start, length); }
-        public void DeselectAll() { textBox.DeselectAll(); }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (!textBox.Focused) textBox.Focus(); }
 
-        /// <summary>Value for the text the user typed (a string for a plain text editor).</summary>
-        protected virtual bool TryParseText(string text, out object value) { value = text; return true; }
+        /// <summary>
+        /// Value for the text the user typed: a string, or a number of the current value's type when the
+        /// value is a number or the mask is numeric (text that is no number leaves the value as it was).
+        /// </summary>
+        protected virtual bool TryParseText(string text, out object value)
+        {
+            value = text;
+            object cur = EditValue;
+            bool numeric = cur != null && (cur is int || cur is long || cur is short || cur is decimal || cur is double || cur is float || cur is byte);
+            if (cur is DateTime)
+            {
+                DateTime dt;
+                if (string.IsNullOrWhiteSpace(text)) { value = null; return true; }
+                if (!DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out dt)) return false;
+                value = dt; return true;
+            }
+            if (!numeric && Properties.Mask.MaskType != MaskType.Numeric) return true;
+            if (string.IsNullOrWhiteSpace(text)) { value = null; return true; }
+            decimal d;
+            if (!decimal.TryParse(text.Trim(), NumberStyles.Number, CultureInfo.CurrentCulture, out d)) return false;
+            try { value = numeric ? Convert.ChangeType(d, cur.GetType(), CultureInfo.CurrentCulture) : d; }
+            catch (OverflowException) { return false; }
+            return true;
+        }
         protected virtual void OnInnerTextChanged()
         {
             if (updatingDisplay > 0) return;
@@ -279,7 +276,6 @@ namespace DevExpress.XtraEditors
             textBox.ReadOnly = p.ReadOnly || IsTextReadOnly;
             textBox.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
             textBox.PasswordChar = p.PasswordChar;
-            textBox.CharacterCasing = p.CharacterCasing;
             if (!p.Appearance.BackColor.IsEmpty) textBox.BackColor = p.Appearance.BackColor;
             if (!p.Appearance.ForeColor.IsEmpty) textBox.ForeColor = p.Appearance.ForeColor;
             BuildButtons();
@@ -380,7 +376,6 @@ namespace DevExpress.XtraEditors
         public event ButtonPressedEventHandler ButtonClick { add { Properties.ButtonClick += value; } remove { Properties.ButtonClick -= value; } }
         public event ButtonPressedEventHandler ButtonPressed { add { Properties.ButtonPressed += value; } remove { Properties.ButtonPressed -= value; } }
         protected override bool IsTextReadOnly { get { return Properties.TextEditStyle != TextEditStyles.Standard; } }
-        public void PerformClick(EditorButton button) { OnClickButton(new EditorButtonObjectInfoArgs(button)); }
     }
 
     /// <summary>Editor with a drop-down: the drop-down button (or Alt+Down/F4) opens ShowPopup.</summary>
@@ -394,8 +389,6 @@ namespace DevExpress.XtraEditors
 
         public event CancelEventHandler QueryPopUp;
         public event CancelEventHandler QueryCloseUp;
-        public event EventHandler Popup { add { Properties.Popup += value; } remove { Properties.Popup -= value; } }
-        public event EventHandler Closed { add { Properties.Closed += value; } remove { Properties.Closed -= value; } }
         public bool IsPopupOpen { get { return dropDown != null && dropDown.Visible; } }
 
         private static bool IsDropKind(EditorButton b) { return b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown || b.Kind == ButtonPredefines.Down; }
@@ -437,7 +430,6 @@ namespace DevExpress.XtraEditors
             dropDown.Closed += (s, a) => OnPopupClosed();
             dropDown.Show(this, new Point(0, Height));
             content.Focus();
-            Properties.RaisePopup(this);
         }
         public virtual void ClosePopup()
         {
@@ -454,11 +446,9 @@ namespace DevExpress.XtraEditors
             d.Items.Clear();
             d.Dispose();
         }
-        public void CancelPopup() { ClosePopup(); }
         private void OnPopupClosed()
         {
             AcceptPopupValue();
-            Properties.RaiseClosed(this);
             if (dropDown != null) { var d = dropDown; dropDown = null; BeginInvokeSafe(() => DisposeDropDown(d)); }
         }
         private void BeginInvokeSafe(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
@@ -514,11 +504,6 @@ namespace DevExpress.XtraEditors
             get { return IndexOfValue(EditValue); }
             set { EditValue = value >= 0 && value < ItemList.Count ? ValueAt(value) : null; }
         }
-        public object SelectedItem
-        {
-            get { int i = SelectedIndex; return i >= 0 ? ItemList[i] : null; }
-            set { int i = ItemList.IndexOf(value); SelectedIndex = i; }
-        }
 
         protected override void OnEditValueChanged()
         {
@@ -558,6 +543,7 @@ namespace DevExpress.XtraEditors
             }
         }
         protected override void ApplyProperties() { base.ApplyProperties(); lastIndex = SelectedIndex; }
+        protected override void OnClick(EventArgs e) { base.OnClick(e); if (IsTextReadOnly && !Properties.ReadOnly && !IsPopupOpen) ShowPopup(); }
     }
 
     public class ImageComboBoxEdit : ComboBoxEdit
@@ -572,12 +558,6 @@ namespace DevExpress.XtraEditors
         protected override string TextAt(int index) { return Properties.Items[index].Description; }
         protected override bool IsTextReadOnly { get { return true; } }
         protected override bool TryParseText(string text, out object value) { value = null; return false; }
-        public new ImageComboBoxItem SelectedItem
-        {
-            get { int i = SelectedIndex; return i >= 0 ? Properties.Items[i] : null; }
-            set { EditValue = value?.Value; }
-        }
-        protected override void OnClick(EventArgs e) { base.OnClick(e); if (!Properties.ReadOnly && !IsPopupOpen) ShowPopup(); }
     }
 
     /// <summary>Lookup: shows DisplayMember of the DataSource row whose ValueMember equals EditValue; EditValue is the key.</summary>
@@ -601,8 +581,6 @@ namespace DevExpress.XtraEditors
             string t = base.TextForDisplay();
             return (EditValue == null || EditValue is DBNull) && string.IsNullOrEmpty(t) ? Properties.NullText ?? "" : t;
         }
-        public object GetSelectedDataRow() { return Properties.GetDataSourceRowByKeyValue(EditValue); }
-        public object GetColumnValue(string fieldName) { return RepositoryItemLookUpEditBase.GetField(GetSelectedDataRow(), fieldName); }
         public int ItemIndex
         {
             get { var rows = Properties.GetRows(); for (int i = 0; i < rows.Count; i++) if (ImageComboBoxItemCollection.ValueEquals(rows[i].Key, EditValue)) return i; return -1; }
@@ -646,14 +624,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEdit(); }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)base.Properties; } }
-    }
-
-    public class GridLookUpEdit : LookUpEditBase
-    {
-        public override string EditorTypeName { get { return "GridLookUpEdit"; } }
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemGridLookUpEdit(); }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public new RepositoryItemGridLookUpEdit Properties { get { return (RepositoryItemGridLookUpEdit)base.Properties; } }
     }
 
     /// <summary>Date editor: EditValue is a DateTime or null; text is parsed with the mask as a date format.</summary>
@@ -715,7 +685,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTimeEdit(); }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)base.Properties; } }
-        public DateTime Time { get { return EditValue is DateTime d ? d : DateTime.MinValue; } set { EditValue = value; } }
         protected override IEnumerable<EditorButton> VisibleButtons() { yield break; }
         protected override bool TryParseText(string text, out object value)
         {
@@ -799,7 +768,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemCalcEdit Properties { get { return (RepositoryItemCalcEdit)base.Properties; } }
         protected override bool HasImplicitDropButton { get { return false; } }
         protected override IEnumerable<EditorButton> VisibleButtons() { yield break; }
-        public decimal Value { get { return EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue); } set { EditValue = value; } }
         protected override object ConvertEditValue(object value)
         {
             if (value == null || value is DBNull) return null;
@@ -846,10 +814,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class PopupContainerControl : Panel
-    {
-        public PopupContainerEdit OwnerEdit { get; set; }
-    }
+    public class PopupContainerControl : Panel { }
 
     public class MemoEdit : TextEdit
     {
@@ -857,20 +822,17 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
-        protected override TextBox CreateTextBox() { return new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical }; }
+        protected override TextBox CreateTextBox() { return new TextBoxMaskBox { OwnerEdit = this, Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical }; }
         public string[] Lines { get { return textBox.Lines; } set { textBox.Lines = value; } }
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
             textBox.AcceptsTab = Properties.AcceptsTab;
-            textBox.AcceptsReturn = Properties.AcceptsReturn;
             textBox.WordWrap = Properties.WordWrap;
             textBox.ScrollBars = Properties.ScrollBars;
             if (Properties.ContextMenuStrip != null) textBox.ContextMenuStrip = Properties.ContextMenuStrip;
         }
     }
-
-    public class MemoExEdit : MemoEdit { }
 
     /// <summary>Check box editor: EditValue is ValueChecked/ValueUnchecked (true/false by default).</summary>
     public class CheckEdit : BaseEdit
@@ -902,11 +864,6 @@ namespace DevExpress.XtraEditors
         {
             get { return IsCheckedValue(EditValue); }
             set { EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; }
-        }
-        public CheckState CheckState
-        {
-            get { return Checked ? CheckState.Checked : (EditValue == null && Properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked); }
-            set { Checked = value == CheckState.Checked; }
         }
         public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; } }
 
@@ -969,7 +926,7 @@ namespace DevExpress.XtraEditors
             for (int i = 0; i < Properties.Items.Count; i++)
             {
                 var item = Properties.Items[i];
-                var rb = new RadioButton { Text = item.Description, AutoSize = false, Enabled = item.Enabled && !Properties.ReadOnly, Tag = i };
+                var rb = new RadioButton { Text = item.Description, AutoSize = false, Enabled = !Properties.ReadOnly, Tag = i };
                 rb.CheckedChanged += (s, e) => { var r = (RadioButton)s; if (r.Checked && updatingDisplay == 0) SetEditValueFromUser(Properties.Items[(int)r.Tag].Value); };
                 HookInner(rb);
                 buttons.Add(rb); Controls.Add(rb);
@@ -1021,8 +978,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ImageEdit : PopupBaseEdit { }
-
     public class ProgressBarControl : BaseEdit
     {
         private readonly ProgressBar bar = new ProgressBar { Dock = DockStyle.Fill };
@@ -1035,8 +990,6 @@ namespace DevExpress.XtraEditors
         protected override object ConvertEditValue(object value) { return value == null || value is DBNull ? 0 : Convert.ToInt32(value); }
         public void PerformStep() { Increment(Properties.Step); }
         public void Increment(int value) { Position = Math.Min(Properties.Maximum, Position + value); Application.DoEvents(); }
-        public void Decrement(int value) { Position = Math.Max(Properties.Minimum, Position - value); }
-        public void ResetPosition() { Position = Properties.Minimum; }
         protected override void ApplyProperties()
         {
             bar.Minimum = Math.Min(Properties.Minimum, Properties.Maximum);
@@ -1045,8 +998,6 @@ namespace DevExpress.XtraEditors
         }
         protected override void UpdateDisplay() { bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, Position)); }
     }
-
-    public class MarqueeProgressBarControl : ProgressBarControl { }
 
     public class ZoomTrackBarControl : BaseEdit
     {

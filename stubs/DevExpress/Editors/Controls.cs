@@ -16,7 +16,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum CheckStyles { Standard, Radio, UserDefined, Style1, Style2 }
     public enum StyleIndeterminate { Unchecked, Inactive, InactiveChecked }
     public enum EditValueChangedFiringMode { Default, Buffered }
-    public enum ShowDropDown { SingleClick, DoubleClick, Never }
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
 
     /// <summary>A button shown beside an editor's text; clicking it raises ButtonClick/ButtonPressed.</summary>
@@ -94,6 +93,7 @@ namespace DevExpress.XtraEditors.Controls
         public ImageComboBoxItem(object value) : this(value == null ? "" : value.ToString(), value, -1) { }
         public ImageComboBoxItem(string description, object value) : this(description, value, -1) { }
         public ImageComboBoxItem(object value, int imageIndex) : this(value == null ? "" : value.ToString(), value, imageIndex) { }
+        public ImageComboBoxItem(string description, int imageIndex) : this(description, description, imageIndex) { }
         public ImageComboBoxItem(string description, object value, int imageIndex) { Description = description; Value = value; ImageIndex = imageIndex; }
         public string Description { get; set; }
         public object Value { get; set; }
@@ -130,7 +130,6 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public object Value { get; set; }
         public string Description { get; set; }
-        public bool Enabled { get; set; } = true;
     }
     public class RadioGroupItemCollection : DxCollection<RadioGroupItem> { }
 
@@ -143,7 +142,6 @@ namespace DevExpress.XtraEditors.Controls
         public object Value { get; set; }
         public string Description { get; set; }
         public CheckState CheckState { get; set; }
-        public bool Enabled { get; set; } = true;
         public override string ToString() { return Description ?? (Value == null ? "" : Value.ToString()); }
     }
 
@@ -151,10 +149,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo() { }
-        public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
-        public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; }
@@ -174,14 +169,14 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool ShowPlaceHolders { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public bool AutoComplete { get; set; }
         public void Assign(MaskProperties m) { if (m == null) return; EditMask = m.EditMask; MaskType = m.MaskType; UseMaskAsDisplayFormat = m.UseMaskAsDisplayFormat; }
     }
 
-    public class TextBoxMaskBox : TextBox { }
+    /// <summary>The text box inside a text editor; OwnerEdit is the editor.</summary>
+    public class TextBoxMaskBox : TextBox
+    {
+        public TextEdit OwnerEdit { get; internal set; }
+    }
 }
 
 namespace DevExpress.XtraEditors.Registrator
@@ -189,8 +184,7 @@ namespace DevExpress.XtraEditors.Registrator
     [AttributeUsage(AttributeTargets.Class)]
     public class UserRepositoryItemAttribute : Attribute
     {
-        public UserRepositoryItemAttribute(string registerMethodName) { RegisterMethodName = registerMethodName; }
-        public string RegisterMethodName { get; private set; }
+        public UserRepositoryItemAttribute(string registerMethodName) { }
     }
 
     public class EditorClassInfo
@@ -232,12 +226,12 @@ namespace DevExpress.XtraEditors.ViewInfo
     {
         private readonly ListBox list;
         public BaseListBoxViewInfo(ListBox list) { this.list = list; }
-        public class ItemInfo { public int Index { get; set; } public object Item { get; set; } public Rectangle Bounds { get; set; } }
+        public class ItemInfo { public object Item { get; set; } }
         public ItemInfo GetItemInfoByPoint(Point p)
         {
             int i = list.IndexFromPoint(p);
             if (i < 0 || i >= list.Items.Count) return null;
-            return new ItemInfo { Index = i, Item = list.Items[i], Bounds = list.GetItemRectangle(i) };
+            return new ItemInfo { Item = list.Items[i] };
         }
     }
 }

@@ -29,11 +29,7 @@ namespace DevExpress.XtraEditors
         public bool AllowMdiBar { get; set; }
     }
 
-    public class XtraUserControl : UserControl
-    {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
+    public class XtraUserControl : UserControl { }
 
     public class XtraMessageBoxForm : XtraForm { }
 
@@ -50,7 +46,6 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(owner, text, caption, buttons); }
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(owner, text, caption, buttons, icon); }
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return MessageBox.Show(owner, text, caption, buttons, icon, defaultButton); }
-        public static bool AllowCustomLookAndFeel { get; set; }
     }
 
     /// <summary>A caption drawn with its Appearance; sizes itself to the text unless AutoSizeMode is None.</summary>
@@ -107,8 +102,6 @@ namespace DevExpress.XtraEditors
         public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); TabStop = value; } }
         public ImageLocation ImageLocation { get; set; }
         public Image Image { get { return image; } set { image = value; Invalidate(); } }
-        public int ImageIndex { get; set; } = -1;
-        public object ImageList { get; set; }
         public DialogResult DialogResult { get; set; }
         public void NotifyDefault(bool value) { isDefault = value; Invalidate(); }
         public void PerformClick() { if (CanSelect || Enabled) OnClick(EventArgs.Empty); }
@@ -178,9 +171,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public Image CaptionImage { get; set; }
         public System.Windows.Forms.Padding CaptionImagePadding { get; set; }
-        public bool ShowCaption { get; set; } = true;
-        public new BorderStyles BorderStyle { get; set; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
     public class PanelControl : Panel, ISupportInitialize
@@ -196,16 +186,9 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class XtraScrollableControl : ScrollableControl
-    {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
-
     public class SplitGroupPanel : Panel
     {
         public int MinSize { get; set; }
-        public bool ShowCaption { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     /// <summary>Two panels side by side (or one above the other when Horizontal is false) with a draggable splitter.</summary>
@@ -224,11 +207,8 @@ namespace DevExpress.XtraEditors
         }
         public SplitGroupPanel Panel1 { get; private set; }
         public SplitGroupPanel Panel2 { get; private set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public SplitFixedPanel FixedPanel { get; set; } = SplitFixedPanel.Panel1;
         public SplitCollapsePanel CollapsePanel { get; set; }
-        public bool Collapsed { get; set; }
         public bool Horizontal { get { return horizontal; } set { horizontal = value; PerformLayout(); } }
         public int SplitterPosition { get { return splitterPosition; } set { splitterPosition = value; PerformLayout(); SplitterPositionChanged?.Invoke(this, EventArgs.Empty); } }
         public SplitPanelVisibility PanelVisibility { get { return visibility; } set { visibility = value; PerformLayout(); } }
@@ -259,7 +239,12 @@ namespace DevExpress.XtraEditors
                 Panel2.SetBounds(0, pos + SplitterWidth, r.Width, Math.Max(0, r.Height - pos - SplitterWidth));
             }
         }
-        private int Pos1() { return horizontal ? Panel1.Width : Panel1.Height; }
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            if (IsHandleCreated) BeginInvoke((Action)PerformLayout);
+        }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); BeginInvoke((Action)PerformLayout); }
         protected override void OnMouseMove(MouseEventArgs e)
         {
             base.OnMouseMove(e);
@@ -277,12 +262,20 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { } public void EndInit() { }
         public HighlightStyle HighlightedItemStyle { get; set; }
-        public new BorderStyles BorderStyle { get; set; }
-        public object StyleController { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public SortOrder SortOrder { get { return Sorted ? SortOrder.Ascending : SortOrder.None; } set { Sorted = value != SortOrder.None; } }
         public void UnSelectAll() { ClearSelected(); }
         public object GetViewInfo() { return new BaseListBoxViewInfo(this); }
+        public new SelectedItemCollection SelectedItems { get { return new SelectedItemCollection(base.SelectedItems); } }
+
+        /// <summary>The selected items (a snapshot view over the list's selection).</summary>
+        public class SelectedItemCollection : IEnumerable
+        {
+            private readonly SelectedObjectCollection items;
+            internal SelectedItemCollection(SelectedObjectCollection items) { this.items = items; }
+            public int Count { get { return items.Count; } }
+            public object this[int index] { get { return items[index]; } }
+            public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
+        }
     }
 
     public class CheckedListBoxItemCollection : IEnumerable
@@ -298,11 +291,8 @@ namespace DevExpress.XtraEditors
             return i;
         }
         public int Add(CheckedListBoxItem item) { return owner.Items.Add(item, item.CheckState); }
-        public int Add(object value) { return Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); }
-        public int Add(object value, bool isChecked) { return Add(new CheckedListBoxItem(value, null, isChecked ? CheckState.Checked : CheckState.Unchecked)); }
         public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Add(i); }
         public void Clear() { owner.Items.Clear(); }
-        public void RemoveAt(int index) { owner.Items.RemoveAt(index); }
         public IEnumerator GetEnumerator() { for (int i = 0; i < Count; i++) yield return this[i]; }
     }
 
@@ -319,10 +309,6 @@ namespace DevExpress.XtraEditors
         public new CheckedListBoxItemCollection Items { get; private set; }
         public HighlightStyle HighlightedItemStyle { get; set; }
         public new BorderStyles BorderStyle { get; set; }
-        public object StyleController { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public void UnSelectAll() { ClearSelected(); }
-        public void SetItemChecked(int index, bool value) { base.SetItemChecked(index, value); }
     }
 
     /// <summary>Navigator buttons (shown by grids under their rows); only their settings are kept.</summary>
@@ -330,20 +316,13 @@ namespace DevExpress.XtraEditors
     {
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
-        public string Hint { get; set; }
-        public int ImageIndex { get; set; } = -1;
     }
     public class NavigatorButtons
     {
-        public NavigatorButton First { get; } = new NavigatorButton();
         public NavigatorButton PrevPage { get; } = new NavigatorButton();
-        public NavigatorButton Prev { get; } = new NavigatorButton();
-        public NavigatorButton Next { get; } = new NavigatorButton();
         public NavigatorButton NextPage { get; } = new NavigatorButton();
-        public NavigatorButton Last { get; } = new NavigatorButton();
         public NavigatorButton Append { get; } = new NavigatorButton();
         public NavigatorButton Remove { get; } = new NavigatorButton();
-        public NavigatorButton Edit { get; } = new NavigatorButton();
         public NavigatorButton EndEdit { get; } = new NavigatorButton();
         public NavigatorButton CancelEdit { get; } = new NavigatorButton();
     }

@@ -20,19 +20,13 @@ namespace DevExpress.XtraEditors.Repository
         private bool readOnly;
         private int updateCount;
         public string Name { get; set; }
-        public object Tag { get; set; }
-        public bool AutoHeight { get; set; } = true;
         public BorderStyles BorderStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public string NullText { get; set; } = "";
         public ContextMenuStrip ContextMenuStrip { get; set; }
         public bool ReadOnly { get { return readOnly; } set { if (readOnly != value) { readOnly = value; OnPropertiesChanged(); } } }
-        public bool Enabled { get; set; } = true;
 
         /// <summary>The editor these settings belong to (null for an item used by a grid column).</summary>
         public BaseEdit OwnerEdit { get; internal set; }
@@ -66,7 +60,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             if (item == null) return;
             BeginUpdate();
-            readOnly = item.ReadOnly; NullText = item.NullText; Tag = item.Tag; Enabled = item.Enabled;
+            readOnly = item.ReadOnly; NullText = item.NullText;
             Appearance.Assign(item.Appearance);
             DisplayFormat.FormatString = item.DisplayFormat.FormatString; DisplayFormat.FormatType = item.DisplayFormat.FormatType;
             EditFormat.FormatString = item.EditFormat.FormatString; EditFormat.FormatType = item.EditFormat.FormatType;
@@ -89,21 +83,9 @@ namespace DevExpress.XtraEditors.Repository
         }
         protected virtual string FormatValue(object value) { return DisplayFormat.GetDisplayText(value); }
 
-        /// <summary>Makes an editor for these settings (the registered one for EditorTypeName, else a TextEdit).</summary>
-        public virtual BaseEdit CreateEditor()
-        {
-            var info = Registrator.EditorRegistrationInfo.Default.Editors[EditorTypeName];
-            BaseEdit edit = info != null ? (BaseEdit)Activator.CreateInstance(info.EditorType) : CreateDefaultEditor();
-            edit.Properties.Assign(this);
-            return edit;
-        }
-        protected virtual BaseEdit CreateDefaultEditor() { return new TextEdit(); }
     }
 
-    public class RepositoryItemCollection : DxCollection<RepositoryItem>
-    {
-        public RepositoryItem this[string name] { get { foreach (var i in this) if (i.Name == name) return i; return null; } }
-    }
+    public class RepositoryItemCollection : DxCollection<RepositoryItem> { }
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
@@ -112,8 +94,6 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxLength { get { return maxLength; } set { maxLength = value; OnPropertiesChanged(); } }
         public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnPropertiesChanged(); } }
         public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
-        public CharacterCasing CharacterCasing { get; set; }
-        public HorzAlignment HAlignment { get; set; }
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public string NullValuePrompt { get; set; }
         public override string EditorTypeName { get { return "TextEdit"; } }
@@ -153,7 +133,6 @@ namespace DevExpress.XtraEditors.Repository
             textEditStyle = s.textEditStyle; ButtonClick = s.ButtonClick; ButtonPressed = s.ButtonPressed;
             if (s.Buttons.Count > 0) { Buttons.Clear(); foreach (var b in s.Buttons) Buttons.Add(b); }
         }
-        protected override BaseEdit CreateDefaultEditor() { return new ButtonEdit(); }
     }
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
@@ -163,13 +142,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool CloseOnOuterMouseClick { get; set; } = true;
         public bool ShowPopupCloseButton { get; set; }
         public bool ImmediatePopup { get; set; }
-        public ShowDropDown ShowDropDown { get; set; }
-        public Size PopupFormMinSize { get; set; }
-        public Size PopupFormSize { get; set; }
-        public event EventHandler Popup;
-        public event EventHandler Closed;
-        internal void RaisePopup(object sender) { Popup?.Invoke(sender, EventArgs.Empty); }
-        internal void RaiseClosed(object sender) { Closed?.Invoke(sender, EventArgs.Empty); }
     }
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
@@ -178,7 +150,6 @@ namespace DevExpress.XtraEditors.Repository
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public int DropDownRows { get; set; } = 7;
         public HighlightStyle HighlightedItemStyle { get; set; }
-        public bool Sorted { get; set; }
         public override string EditorTypeName { get { return "ComboBoxEdit"; } }
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); }
@@ -188,7 +159,6 @@ namespace DevExpress.XtraEditors.Repository
             var s = item as RepositoryItemComboBox;
             if (s != null && s.Items.Count > 0) { Items.Clear(); foreach (var i in s.Items) Items.Add(i); }
         }
-        protected override BaseEdit CreateDefaultEditor() { return new ComboBoxEdit(); }
     }
 
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
@@ -196,7 +166,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemImageComboBox() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
         public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
         public override string EditorTypeName { get { return "ImageComboBoxEdit"; } }
         protected override string FormatValue(object value)
         {
@@ -209,7 +178,6 @@ namespace DevExpress.XtraEditors.Repository
             var s = item as RepositoryItemImageComboBox;
             if (s != null && s.Items.Count > 0) { Items.Clear(); foreach (var i in s.Items) Items.Add(i); }
         }
-        protected override BaseEdit CreateDefaultEditor() { return new ImageComboBoxEdit(); }
     }
 
     public class RepositoryItemFontEdit : RepositoryItemComboBox { }
@@ -224,7 +192,6 @@ namespace DevExpress.XtraEditors.Repository
         public BestFitMode BestFitMode { get; set; }
         public HighlightStyle HighlightedItemStyle { get; set; }
         public int DropDownRows { get; set; } = 7;
-        public int PopupWidth { get; set; }
         public event ListChangedEventHandler ListChanged;
 
         private IBindingList watched;
@@ -254,21 +221,11 @@ namespace DevExpress.XtraEditors.Repository
                 rows.Add(new KeyValuePair<object, string>(GetField(row, valueMember), Convert.ToString(GetField(row, displayMember))));
             return rows;
         }
-        public object GetDataSourceValue(string fieldName, int rowIndex)
-        {
-            IList list = GetList();
-            return list == null || rowIndex < 0 || rowIndex >= list.Count ? null : GetField(list[rowIndex], fieldName);
-        }
         public object GetDataSourceRowByKeyValue(object key)
         {
             IList list = GetList();
             if (list == null) return null;
             foreach (object row in list) if (ImageComboBoxItemCollection.ValueEquals(GetField(row, valueMember), key)) return row;
-            return null;
-        }
-        public object GetKeyValueByDisplayText(string text)
-        {
-            foreach (var r in GetRows()) if (r.Value == text) return r.Key;
             return null;
         }
         internal static object GetField(object row, string field)
@@ -294,15 +251,12 @@ namespace DevExpress.XtraEditors.Repository
             if (s == null) return;
             dataSource = s.dataSource; displayMember = s.displayMember; valueMember = s.valueMember; OnDataChanged();
         }
-        protected override BaseEdit CreateDefaultEditor() { return new LookUpEdit(); }
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public bool ShowHeader { get; set; } = true;
-        public bool ShowFooter { get; set; }
-        public bool ShowLines { get; set; } = true;
         public override string EditorTypeName { get { return "LookUpEdit"; } }
     }
 
@@ -316,12 +270,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemDateEdit() { Mask.EditMask = "d"; Mask.MaskType = MaskType.DateTime; }
         public RepositoryItemTimeEdit VistaTimeProperties { get; } = new RepositoryItemTimeEdit();
-        public DateTime MinValue { get; set; } = DateTime.MinValue;
-        public DateTime MaxValue { get; set; } = DateTime.MinValue;
-        public DateTime NullDate { get; set; } = DateTime.MinValue;
-        public DefaultBoolean ShowClear { get; set; }
-        public bool ShowToday { get; set; } = true;
-        public DefaultBoolean VistaDisplayMode { get; set; }
         public DefaultBoolean VistaEditTime { get; set; }
         public override string EditorTypeName { get { return "DateEdit"; } }
         internal string DateFormat
@@ -337,13 +285,6 @@ namespace DevExpress.XtraEditors.Repository
             if (value is DateTime d) { try { return d.ToString(DateFormat); } catch (FormatException) { return d.ToShortDateString(); } }
             return base.FormatValue(value);
         }
-        public override void Assign(RepositoryItem item)
-        {
-            base.Assign(item);
-            var s = item as RepositoryItemDateEdit;
-            if (s != null) { MinValue = s.MinValue; MaxValue = s.MaxValue; NullDate = s.NullDate; }
-        }
-        protected override BaseEdit CreateDefaultEditor() { return new DateEdit(); }
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
@@ -355,7 +296,6 @@ namespace DevExpress.XtraEditors.Repository
             if (value is DateTime d) { try { return d.ToString(string.IsNullOrEmpty(Mask.EditMask) ? "t" : Mask.EditMask); } catch (FormatException) { return d.ToShortTimeString(); } }
             return base.FormatValue(value);
         }
-        protected override BaseEdit CreateDefaultEditor() { return new TimeEdit(); }
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
@@ -373,24 +313,20 @@ namespace DevExpress.XtraEditors.Repository
             var s = item as RepositoryItemSpinEdit;
             if (s != null) { minValue = s.minValue; maxValue = s.maxValue; isFloat = s.isFloat; Increment = s.Increment; }
         }
-        protected override BaseEdit CreateDefaultEditor() { return new SpinEdit(); }
     }
 
     public class RepositoryItemCalcEdit : RepositoryItemPopupBase
     {
         public int Precision { get; set; } = 6;
         public override string EditorTypeName { get { return "CalcEdit"; } }
-        protected override BaseEdit CreateDefaultEditor() { return new CalcEdit(); }
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
         public bool AcceptsTab { get; set; }
-        public bool AcceptsReturn { get; set; } = true;
         public bool WordWrap { get; set; } = true;
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
         public override string EditorTypeName { get { return "MemoEdit"; } }
-        protected override BaseEdit CreateDefaultEditor() { return new MemoEdit(); }
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
@@ -402,13 +338,9 @@ namespace DevExpress.XtraEditors.Repository
         public StyleIndeterminate NullStyle { get; set; }
         public Image PictureChecked { get; set; }
         public Image PictureUnchecked { get; set; }
-        public Image PictureGrayed { get; set; }
         public int RadioGroupIndex { get; set; } = -1;
-        public bool AllowGrayed { get; set; }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
         public override string EditorTypeName { get { return "CheckEdit"; } }
         public event EventHandler CheckedChanged;
         internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, EventArgs.Empty); }
@@ -422,7 +354,6 @@ namespace DevExpress.XtraEditors.Repository
             var s = item as RepositoryItemCheckEdit;
             if (s != null) { caption = s.caption; ValueChecked = s.ValueChecked; ValueUnchecked = s.ValueUnchecked; CheckStyle = s.CheckStyle; CheckedChanged = s.CheckedChanged; }
         }
-        protected override BaseEdit CreateDefaultEditor() { return new CheckEdit(); }
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -436,7 +367,6 @@ namespace DevExpress.XtraEditors.Repository
             foreach (var i in Items) if (ImageComboBoxItemCollection.ValueEquals(i.Value, value)) return i.Description;
             return base.FormatValue(value);
         }
-        protected override BaseEdit CreateDefaultEditor() { return new RadioGroup(); }
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
@@ -447,7 +377,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseParentBackground { get; set; }
         public override string EditorTypeName { get { return "PictureEdit"; } }
         protected override string FormatValue(object value) { return ""; }
-        protected override BaseEdit CreateDefaultEditor() { return new PictureEdit(); }
     }
 
     public class RepositoryItemImageEdit : RepositoryItemPopupBase
@@ -459,7 +388,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public PopupContainerControl PopupControl { get; set; }
         public override string EditorTypeName { get { return "PopupContainerEdit"; } }
-        protected override BaseEdit CreateDefaultEditor() { return new PopupContainerEdit(); }
     }
 
     public class RepositoryItemProgressBar : RepositoryItem
@@ -471,7 +399,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool PercentView { get; set; } = true;
         public bool ShowTitle { get; set; }
         public override string EditorTypeName { get { return "ProgressBarControl"; } }
-        protected override BaseEdit CreateDefaultEditor() { return new ProgressBarControl(); }
     }
 
     public class RepositoryItemZoomTrackBar : RepositoryItem
@@ -482,6 +409,5 @@ namespace DevExpress.XtraEditors.Repository
         public int LargeChange { get; set; } = 5;
         public ScrollThumbStyle ScrollThumbStyle { get; set; }
         public override string EditorTypeName { get { return "ZoomTrackBarControl"; } }
-        protected override BaseEdit CreateDefaultEditor() { return new ZoomTrackBarControl(); }
     }
 }

@@ -22,7 +22,6 @@ namespace DevExpress.XtraLayout.Utils
         public int Right { get; set; }
         public int Top { get; set; }
         public int Bottom { get; set; }
-        public int All { get { return Left; } set { Left = Right = Top = Bottom = value; } }
         public int Width { get { return Left + Right; } }
         public int Height { get { return Top + Bottom; } }
         public static readonly Padding Empty = new Padding(0);
@@ -34,12 +33,7 @@ namespace DevExpress.XtraLayout.HitInfo { internal static class NamespaceMarker 
 
 namespace DevExpress.XtraLayout.Converter
 {
-    public class LayoutConverter : Component
-    {
-        public LayoutConverter() { }
-        public LayoutConverter(IContainer container) { container?.Add(this); }
-        public LayoutControl LayoutControl { get; set; }
-    }
+    public class LayoutConverter : Component { }
 }
 
 namespace DevExpress.XtraLayout
@@ -63,9 +57,6 @@ namespace DevExpress.XtraLayout
     public class OptionsView
     {
         public bool EnableIndentsInGroupsWithoutBorders { get; set; }
-        public bool DrawItemBorders { get; set; }
-        public bool UseDefaultDragAndDropRendering { get; set; } = true;
-        public bool HighlightFocusedItem { get; set; }
     }
 
     public class BaseLayoutItem : Component, IBindableComponent, ISupportInitialize
@@ -85,8 +76,6 @@ namespace DevExpress.XtraLayout
         public bool TextVisible { get { return textVisible; } set { textVisible = value; Changed(); } }
         public Point Location { get { return location; } set { location = value; Changed(); } }
         public Size Size { get { return size; } set { size = value; Changed(); } }
-        public int Width { get { return size.Width; } set { Size = new Size(value, size.Height); } }
-        public int Height { get { return size.Height; } set { Size = new Size(size.Width, value); } }
         public Size MinSize { get; set; }
         public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
@@ -96,20 +85,16 @@ namespace DevExpress.XtraLayout
         public Locations TextLocation { get; set; }
         public int TextToControlDistance { get; set; } = 5;
         public TextAlignModeItem TextAlignMode { get; set; }
-        public Image Image { get; set; }
         public ContentAlignment ImageAlignment { get; set; }
         public int ImageToTextDistance { get; set; }
-        public object Tag { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public LayoutVisibility Visibility { get { return visibility; } set { visibility = value; Changed(); } }
         public bool IsHidden { get { return visibility == LayoutVisibility.Never || visibility == LayoutVisibility.OnlyInCustomization; } }
         public LayoutGroup Parent { get; internal set; }
         public LayoutControl Owner { get; internal set; }
-        public bool Selected { get; set; }
 
         /// <summary>Takes the item off the form (it stays in the customization list).</summary>
         public void HideToCustomization() { Visibility = LayoutVisibility.OnlyInCustomization; }
-        public void RestoreFromCustomization() { Visibility = LayoutVisibility.Always; }
 
         internal Rectangle Bounds;
         protected void Changed() { Owner?.RequestLayout(); }
@@ -122,13 +107,10 @@ namespace DevExpress.XtraLayout
     {
         private Control control;
         private bool contentVisible = true;
-        public LayoutControlItem() { }
-        public LayoutControlItem(LayoutControl layoutControl, Control control) { Control = control; }
         public Control Control { get { return control; } set { control = value; Changed(); } }
         public bool ContentVisible { get { return contentVisible; } set { contentVisible = value; Changed(); } }
         public ContentAlignment ControlAlignment { get; set; }
         public bool FillControlToClientArea { get; set; } = true;
-        public int ControlMaxSize { get; set; }
     }
 
     public class EmptySpaceItem : LayoutControlItem
@@ -140,14 +122,12 @@ namespace DevExpress.XtraLayout
         public SimpleSeparator() { TextVisible = false; }
     }
     public class SimpleLabelItem : LayoutControlItem { }
-    public class SplitterItem : LayoutControlItem { }
 
     public class LayoutGroupItemCollection : DxCollection<BaseLayoutItem>
     {
         private readonly LayoutGroup owner;
         internal LayoutGroupItemCollection(LayoutGroup owner) { this.owner = owner; }
         protected override void InsertItem(int index, BaseLayoutItem item) { item.Parent = owner; base.InsertItem(index, item); }
-        public BaseLayoutItem this[string name] { get { foreach (var i in this) if (i.Name == name) return i; return null; } }
     }
 
     public class LayoutGroup : BaseLayoutItem
@@ -159,18 +139,6 @@ namespace DevExpress.XtraLayout
         public Image CaptionImage { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
-        public bool ExpandButtonVisible { get; set; }
-        public bool Expanded { get; set; } = true;
-        public bool AllowDrawBackground { get; set; } = true;
-        public LayoutControlItem AddItem(string text, Control control)
-        {
-            var item = new LayoutControlItem { Text = text, Control = control };
-            Items.Add(item);
-            return item;
-        }
-        public LayoutControlGroup AddGroup(string text) { var g = new LayoutControlGroup { Text = text }; Items.Add(g); return g; }
-        public void BeginUpdate() { }
-        public void EndUpdate() { Changed(); }
     }
 
     public class LayoutControlGroup : LayoutGroup { }
@@ -181,16 +149,7 @@ namespace DevExpress.XtraLayout
         internal TabbedGroupsCollection(TabbedGroup owner) { this.owner = owner; }
         protected override void InsertItem(int index, LayoutGroup item) { base.InsertItem(index, item); }
         public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) if (i is LayoutGroup g) Add(g); }
-        public LayoutControlGroup Add() { var g = new LayoutControlGroup(); Add(g); return g; }
     }
-
-    public class LayoutTabPageChangedEventArgs : EventArgs
-    {
-        public LayoutTabPageChangedEventArgs(LayoutGroup page, LayoutGroup prevPage) { Page = page; PrevPage = prevPage; }
-        public LayoutGroup Page { get; private set; }
-        public LayoutGroup PrevPage { get; private set; }
-    }
-    public delegate void LayoutTabPageChangedEventHandler(object sender, LayoutTabPageChangedEventArgs e);
 
     public class TabbedGroup : BaseLayoutItem
     {
@@ -204,17 +163,14 @@ namespace DevExpress.XtraLayout
             {
                 var prev = SelectedTabPage;
                 selected = value;
-                if (prev != value) { Changed(); SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(value, prev)); }
+                if (prev != value) Changed();
             }
         }
         public int SelectedTabPageIndex
         {
             get { var s = SelectedTabPage; return s == null ? -1 : TabPages.IndexOf(s); }
-            set { if (value >= 0 && value < TabPages.Count) SelectedTabPage = TabPages[value]; else selected = null; }
+            set { if (value >= 0 && value < TabPages.Count) SelectedTabPage = TabPages[value]; }
         }
-        public event LayoutTabPageChangedEventHandler SelectedPageChanged;
-        public event LayoutTabPageChangedEventHandler SelectedPageChanging;
-        public AppearanceObject AppearanceTabPage { get; } = new AppearanceObject();
     }
     public class TabbedControlGroup : TabbedGroup { }
 
@@ -240,26 +196,9 @@ namespace DevExpress.XtraLayout
         public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
         public OptionsView OptionsView { get; } = new OptionsView();
         public bool AllowCustomizationMenu { get; set; } = true;
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public List<BaseLayoutItem> HiddenItems
-        {
-            get { var l = new List<BaseLayoutItem>(); foreach (var i in AllItems()) if (i.IsHidden) l.Add(i); return l; }
-        }
 
         public void BeginUpdate() { updateCount++; }
         public void EndUpdate() { if (--updateCount <= 0) { updateCount = 0; RequestLayout(); } }
-        public void BestFit() { RequestLayout(); }
-        public void ShowCustomizationForm() { }
-        public void HideCustomizationForm() { }
-        public void RestoreLayoutFromXml(string xmlFile) { }
-        public void SaveLayoutToXml(string xmlFile) { }
-
-        public LayoutControlItem GetItemByControl(Control control)
-        {
-            foreach (var i in AllItems()) if (i is LayoutControlItem ci && ci.Control == control) return ci;
-            return null;
-        }
 
         public IEnumerable<BaseLayoutItem> AllItems()
         {
@@ -541,6 +480,13 @@ namespace DevExpress.XtraLayout
             }
         }
 
-        protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); }
+        // Form auto-scaling moves the children after this control was laid out: lay them out again afterwards.
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            if (IsHandleCreated) BeginInvoke((Action)RequestLayout);
+        }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); BeginInvoke((Action)RequestLayout); }
+        protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); if (Visible) RequestLayout(); }
     }
 }

@@ -16,9 +16,6 @@ namespace DevExpress.XtraWizard
     public class WizardAppearanceCollection
     {
         public AppearanceObject ExteriorPageTitle { get; } = new AppearanceObject();
-        public AppearanceObject PageTitle { get; } = new AppearanceObject();
-        public AppearanceObject Page { get; } = new AppearanceObject();
-        public AppearanceObject AeroWizardTitle { get; } = new AppearanceObject();
     }
 
     public class BaseWizardPage : Panel
@@ -250,6 +247,13 @@ namespace DevExpress.XtraWizard
             subtitle.SetBounds(left + (exterior ? 12 : 24), 32, Math.Max(0, r.Width - left - 36), subH);
             if (selected != null) selected.SetBounds(left + 12, headerH, Math.Max(0, r.Width - left - 24), Math.Max(0, bottom - headerH - 4));
         }
+        // Form auto-scaling moves the children after this control was laid out: lay them out again afterwards.
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            if (IsHandleCreated) BeginInvoke((Action)PerformLayout);
+        }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); BeginInvoke((Action)PerformLayout); }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);

@@ -48,8 +48,10 @@ namespace Core.es.gui.main
             using (FirstConfigWizard wizard = (FirstConfigWizard)Activator.CreateInstance(type))
             {
                 wizard.databaseNeeded = !File.Exists(DatabaseInfPath) || !IsConnected;
-                wizard.StartPosition = owner == null ? FormStartPosition.CenterScreen : FormStartPosition.CenterParent;
-                DialogResult result = owner == null ? wizard.ShowDialog() : wizard.ShowDialog(owner);
+                // LogForm calls this from its constructor, before it is visible.
+                bool ownerShown = owner != null && owner.Visible;
+                wizard.StartPosition = ownerShown ? FormStartPosition.CenterParent : FormStartPosition.CenterScreen;
+                DialogResult result = ownerShown ? wizard.ShowDialog(owner) : wizard.ShowDialog();
                 if (result == DialogResult.OK)
                 {
                     if (wizard.FirstConfigWizardAfterExecute != null)

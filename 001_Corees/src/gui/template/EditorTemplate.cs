@@ -34,6 +34,7 @@ namespace Core.es.gui.template
         public EditorTemplate()
         {
             InitializeComponent();
+            ApplyEditorState();
         }
 
         #region Properties
@@ -264,11 +265,12 @@ namespace Core.es.gui.template
                 Session.BeginTransaction();
         }
 
+        /// <summary>
+        /// ModuleFactory shows the editor after its handler has run Execute*.
+        /// </summary>
         private void ShowEditor()
         {
             FormatCaptionText();
-            if (!Visible && !Modal && MdiParent == null && Project.mainForm != null && Project.mainForm.IsMdiContainer)
-                MdiParent = Project.mainForm;
         }
 
         /// <summary>

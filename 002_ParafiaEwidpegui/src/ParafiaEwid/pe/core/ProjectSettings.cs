@@ -11,34 +11,34 @@ namespace ParafiaEwid.pe.core
 {
     public class ProjectSettings : AppSettings, IPe3Settings
     {
-        [AppSettings("Logo", SettingsTarget.User, null)]
+        [AppSettings("Logo", SettingsTarget.UserDatabase, null)]
         public virtual ECCPLIKI Logo { get; set; }
-        [AppSettings("LogoSize", SettingsTarget.User, 1)]
+        [AppSettings("LogoSize", SettingsTarget.UserDatabase, 1)]
         public virtual int LogoSize { get; set; }
-        [AppSettings("ShowLogo", SettingsTarget.User, true)]
+        [AppSettings("ShowLogo", SettingsTarget.UserDatabase, true)]
         public virtual bool ShowLogo { get; set; }
         /// <summary>
         /// Both column headings are stored AES-encrypted; their default is empty.
         /// </summary>
-        [AppSettings("ColRightHeading", SettingsTarget.User, "", EncryptionMethod = EncryptionMethod.AES)]
+        [AppSettings("ColRightHeading", SettingsTarget.UserDatabase, "", EncryptionMethod = EncryptionMethod.RC4)]
         public virtual string ColRightHeading { get; set; }
-        [AppSettings("ColLeftHeading", SettingsTarget.User, "", EncryptionMethod = EncryptionMethod.AES)]
+        [AppSettings("ColLeftHeading", SettingsTarget.UserDatabase, "", EncryptionMethod = EncryptionMethod.RC4)]
         public virtual string ColLeftHeading { get; set; }
         /// <summary>
         /// The left column defaults to alignment 1 and the right column to 2, so the two start with
         /// different alignments.
         /// </summary>
-        [AppSettings("ColLeftAlignment", SettingsTarget.User, 1)]
+        [AppSettings("ColLeftAlignment", SettingsTarget.UserDatabase, 1)]
         public virtual int ColLeftAlignment { get; set; }
-        [AppSettings("ColRightAlignment", SettingsTarget.User, 2)]
+        [AppSettings("ColRightAlignment", SettingsTarget.UserDatabase, 2)]
         public virtual int ColRightAlignment { get; set; }
-        [AppSettings("DonationPrefix", SettingsTarget.User, "Rodzina")]
+        [AppSettings("DonationPrefix", SettingsTarget.UserDatabase, "Rodzina")]
         public virtual string DonationPrefix { get; set; }
-        [AppSettings("BaptismalNoComment", SettingsTarget.User, "Brak adnotacji")]
+        [AppSettings("BaptismalNoComment", SettingsTarget.UserDatabase, "Brak adnotacji")]
         public virtual string BaptismalNoComment { get; set; }
         private string _MetricsFormat;
 
-        [AppSettings("MetricsFormat", SettingsTarget.User, "Rok/Numer")]
+        [AppSettings("MetricsFormat", SettingsTarget.UserDatabase, "Rok/Numer")]
         public virtual string MetricsFormat
         {
             get
@@ -57,78 +57,78 @@ namespace ParafiaEwid.pe.core
         }
 
 
-        [AppSettings("AskToUpdateChilds", SettingsTarget.User, true)]
+        [AppSettings("AskToUpdateChilds", SettingsTarget.UserDatabase, true)]
         public virtual bool AskToUpdateChilds { get; set; }
-        [AppSettings("AskToUpdateSpouse", SettingsTarget.User, true)]
+        [AppSettings("AskToUpdateSpouse", SettingsTarget.UserDatabase, true)]
         public virtual bool AskToUpdateSpouse { get; set; }
-        [AppSettings("AskToUpdatePersonality", SettingsTarget.User, true)]
+        [AppSettings("AskToUpdatePersonality", SettingsTarget.UserDatabase, true)]
         public virtual bool AskToUpdatePersonality { get; set; }
-        [AppSettings("AskToUpdateSacraments", SettingsTarget.User, true)]
+        [AppSettings("AskToUpdateSacraments", SettingsTarget.UserDatabase, true)]
         public virtual bool AskToUpdateSacraments { get; set; }
-        [AppSettings("AskToUpdateSacramentsExt", SettingsTarget.User, true)]
+        [AppSettings("AskToUpdateSacramentsExt", SettingsTarget.UserDatabase, true)]
         public virtual bool AskToUpdateSacramentsExt { get; set; }
-        [AppSettings("AskOnPersonDie", SettingsTarget.User, true)]
+        [AppSettings("AskOnPersonDie", SettingsTarget.UserDatabase, true)]
         public virtual bool AskOnPersonDie { get; set; }
-        [AppSettings("OnDieInsertToDeadBook", SettingsTarget.User, true)]
+        [AppSettings("OnDieInsertToDeadBook", SettingsTarget.UserDatabase, true)]
         public virtual bool OnDieInsertToDeadBook { get; set; }
-        [AppSettings("OnDieChangeMaritalStatus", SettingsTarget.User, true)]
+        [AppSettings("OnDieChangeMaritalStatus", SettingsTarget.UserDatabase, true)]
         public virtual bool OnDieChangeMaritalStatus { get; set; }
-        [AppSettings("OnDieRemoveSpouseMarriedInfo", SettingsTarget.User, true)]
+        [AppSettings("OnDieRemoveSpouseMarriedInfo", SettingsTarget.UserDatabase, true)]
         public virtual bool OnDieRemoveSpouseMarriedInfo { get; set; }
-        [AppSettings("OnDieAddSpouseInfo", SettingsTarget.User, true)]
+        [AppSettings("OnDieAddSpouseInfo", SettingsTarget.UserDatabase, true)]
         public virtual bool OnDieAddSpouseInfo { get; set; }
-        [AppSettings("OnDieAddSpouseBaptInfo", SettingsTarget.User, true)]
+        [AppSettings("OnDieAddSpouseBaptInfo", SettingsTarget.UserDatabase, true)]
         public virtual bool OnDieAddSpouseBaptInfo { get; set; }
-        [AppSettings("FamilyCategory1Name", SettingsTarget.User, "Kategoria")]
+        [AppSettings("FamilyCategory1Name", SettingsTarget.UserDatabase, "Kategoria")]
         public virtual string FamilyCategory1Name { get; set; }
-        [AppSettings("FamilyCategory2Name", SettingsTarget.User, "Kategoria 2")]
+        [AppSettings("FamilyCategory2Name", SettingsTarget.UserDatabase, "Kategoria 2")]
         public virtual string FamilyCategory2Name { get; set; }
-        [AppSettings("PersonProperty1", SettingsTarget.User, "Cecha szczególna (1) - własna klasyfikacja")]
+        [AppSettings("PersonProperty1", SettingsTarget.UserDatabase, "Cecha szczególna (1) - własna klasyfikacja")]
         public virtual string PersonProperty1 { get; set; }
-        [AppSettings("PersonProperty2", SettingsTarget.User, "Cecha szczególna (2)")]
+        [AppSettings("PersonProperty2", SettingsTarget.UserDatabase, "Cecha szczególna (2)")]
         public virtual string PersonProperty2 { get; set; }
-        [AppSettings("PersonProperty3", SettingsTarget.User, "Cecha szczególna (3)")]
+        [AppSettings("PersonProperty3", SettingsTarget.UserDatabase, "Cecha szczególna (3)")]
         public virtual string PersonProperty3 { get; set; }
         /// <summary>
         /// Periods default to 7 and 14 for the readings and 14 for publication.
         /// </summary>
-        [AppSettings("Reading2Period", SettingsTarget.User, 7)]
+        [AppSettings("Reading2Period", SettingsTarget.UserDatabase, 7)]
         public virtual int Reading2Period { get; set; }
-        [AppSettings("Reading3Period", SettingsTarget.User, 14)]
+        [AppSettings("Reading3Period", SettingsTarget.UserDatabase, 14)]
         public virtual int Reading3Period { get; set; }
-        [AppSettings("PublishPeriod", SettingsTarget.User, 14)]
+        [AppSettings("PublishPeriod", SettingsTarget.UserDatabase, 14)]
         public virtual int PublishPeriod { get; set; }
-        [AppSettings("AnnouncementDateMode", SettingsTarget.User, 0)]
+        [AppSettings("AnnouncementDateMode", SettingsTarget.UserDatabase, 0)]
         public virtual int AnnouncementDateMode { get; set; }
-        [AppSettings("ParishInCity", SettingsTarget.User, "")]
+        [AppSettings("ParishInCity", SettingsTarget.UserDatabase, "")]
         public virtual string ParishInCity { get; set; }
         /// <summary>
         /// Each weekday has its own default mass order, empty by default.
         /// </summary>
-        [AppSettings("SunDefaultMassOrder", SettingsTarget.User, "")]
+        [AppSettings("SunDefaultMassOrder", SettingsTarget.UserDatabase, "")]
         public virtual string SunDefaultMassOrder { get; set; }
-        [AppSettings("MonDefaultMassOrder", SettingsTarget.User, "")]
+        [AppSettings("MonDefaultMassOrder", SettingsTarget.UserDatabase, "")]
         public virtual string MonDefaultMassOrder { get; set; }
-        [AppSettings("TueDefaultMassOrder", SettingsTarget.User, "")]
+        [AppSettings("TueDefaultMassOrder", SettingsTarget.UserDatabase, "")]
         public virtual string TueDefaultMassOrder { get; set; }
-        [AppSettings("WenDefaultMassOrder", SettingsTarget.User, "")]
+        [AppSettings("WenDefaultMassOrder", SettingsTarget.UserDatabase, "")]
         public virtual string WenDefaultMassOrder { get; set; }
-        [AppSettings("ThuDefaultMassOrder", SettingsTarget.User, "")]
+        [AppSettings("ThuDefaultMassOrder", SettingsTarget.UserDatabase, "")]
         public virtual string ThuDefaultMassOrder { get; set; }
-        [AppSettings("FriDefaultMassOrder", SettingsTarget.User, "")]
+        [AppSettings("FriDefaultMassOrder", SettingsTarget.UserDatabase, "")]
         public virtual string FriDefaultMassOrder { get; set; }
-        [AppSettings("SatDefaultMassOrder", SettingsTarget.User, "")]
+        [AppSettings("SatDefaultMassOrder", SettingsTarget.UserDatabase, "")]
         public virtual string SatDefaultMassOrder { get; set; }
 
         /// <summary>
         /// Application-level, unlike the user-level settings above, so these image limits are
         /// shared by all users; the defaults are 40 percent and 800 by 600.
         /// </summary>
-        [AppSettings("ImageCompressPercent", SettingsTarget.Application, 40)]
+        [AppSettings("ImageCompressPercent", SettingsTarget.AppDatabase, 40)]
         public virtual int ImageCompressPercent { get; set; }
-        [AppSettings("ImageCompressWidth", SettingsTarget.Application, 800)]
+        [AppSettings("ImageCompressWidth", SettingsTarget.AppDatabase, 800)]
         public virtual int ImageCompressWidth { get; set; }
-        [AppSettings("ImageCompressHeight", SettingsTarget.Application, 600)]
+        [AppSettings("ImageCompressHeight", SettingsTarget.AppDatabase, 600)]
         public virtual int ImageCompressHeight { get; set; }
 
 
