@@ -44,7 +44,8 @@ namespace Core.es.common
         }
 
         /// <summary>
-        /// Wykonuje podane zapytanie poleceniem (jego połączeniem i transakcją) i zwraca pierwszą wartość.
+        /// Wykonuje podane zapytanie poleceniem (jego połączeniem i transakcją) i zwraca pierwszą wartość
+        /// (null zamiast DBNull).
         /// </summary>
         public static object ExecuteScalar(this FbCommand command, string commandText)
         {
@@ -54,7 +55,8 @@ namespace Core.es.common
                 command.Connection.Open();
             try
             {
-                return command.ExecuteScalar();
+                object result = command.ExecuteScalar();
+                return result == DBNull.Value ? null : result;
             }
             finally
             {

@@ -47,6 +47,7 @@ namespace Core.es.controls
             set
             {
                 _Storage = value;
+                AppointmentLabelEditForm.Register(this);
                 RefreshLabels();
             }
         }

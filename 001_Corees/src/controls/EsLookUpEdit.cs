@@ -17,7 +17,7 @@ namespace Core.es.controls
     /// mapped record for that ID, loaded in the session of the form the control sits on, which is what
     /// editors bind to the record's Ind* properties.
     /// </summary>
-    public class EsLookUpEdit : LookUpEdit, IEsControl, IUpperFirstChar
+    public class EsLookUpEdit : LookUpEdit, IEsControl, IUpperFirstChar, INotifyPropertyChanged
     {
         private EditorState _ControlState = EditorState.Edit;
         private bool _AlwaysReadOnly;
@@ -122,11 +122,14 @@ namespace Core.es.controls
         }
 
         public event EventHandler LookUpObjectChanged;
+        public event PropertyChangedEventHandler PropertyChanged;
 
         private void EsLookUpEdit_EditValueChanged(object sender, EventArgs e)
         {
             if (LookUpObjectChanged != null)
                 LookUpObjectChanged(this, EventArgs.Empty);
+            if (PropertyChanged != null)
+                PropertyChanged(this, new PropertyChangedEventArgs("LookUpObject"));
         }
 
         private static object GetId(object record)

@@ -362,22 +362,22 @@ namespace ParafiaEwid.pe.gui.editors
             this.fotoEsPicture.Name = "fotoEsPicture";
             this.fotoEsPicture.DataBindings.Add(new Binding("DbFile", this.editorBindingSource, "IndFoto", true, DataSourceUpdateMode.OnPropertyChanged));
             this.poziom1label1.Name = "poziom1label1";
-            this.poziom1label1.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndCmentarz.Poziom1", true));
+            this.poziom1label1.DataBindings.Add(this.LevelBinding(c => c.Poziom1));
             this.poziom1label1.TextAlign = ContentAlignment.BottomLeft;
             this.poziom2Label1.Name = "poziom2Label1";
-            this.poziom2Label1.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndCmentarz.Poziom2", true));
+            this.poziom2Label1.DataBindings.Add(this.LevelBinding(c => c.Poziom2));
             this.poziom2Label1.TextAlign = ContentAlignment.BottomLeft;
             this.poziom3Label1.Name = "poziom3Label1";
-            this.poziom3Label1.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndCmentarz.Poziom3", true));
+            this.poziom3Label1.DataBindings.Add(this.LevelBinding(c => c.Poziom3));
             this.poziom3Label1.TextAlign = ContentAlignment.BottomLeft;
             this.poziom4Label1.Name = "poziom4Label1";
-            this.poziom4Label1.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndCmentarz.Poziom4", true));
+            this.poziom4Label1.DataBindings.Add(this.LevelBinding(c => c.Poziom4));
             this.poziom4Label1.TextAlign = ContentAlignment.BottomLeft;
             this.poziom5Label1.Name = "poziom5Label1";
-            this.poziom5Label1.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndCmentarz.Poziom5", true));
+            this.poziom5Label1.DataBindings.Add(this.LevelBinding(c => c.Poziom5));
             this.poziom5Label1.TextAlign = ContentAlignment.BottomLeft;
             this.poziom6Label1.Name = "poziom6Label1";
-            this.poziom6Label1.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndCmentarz.Poziom6", true));
+            this.poziom6Label1.DataBindings.Add(this.LevelBinding(c => c.Poziom6));
             this.poziom6Label1.TextAlign = ContentAlignment.BottomLeft;
             this.zoominbt.Name = "zoominbt";
             this.zoominbt.Text = "Powiększ";
@@ -770,6 +770,20 @@ namespace ParafiaEwid.pe.gui.editors
             this.Name = "GraveEditor";
             this.mainLayoutControl.ResumeLayout(false);
             this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// Text of a label naming one location level of the grave's cemetery.
+        /// </summary>
+        private Binding LevelBinding(Converter<Cmentarze, string> level)
+        {
+            Binding binding = new Binding("Text", this.editorBindingSource, "IndCmentarz", true, DataSourceUpdateMode.Never);
+            binding.Format += delegate(object sender, ConvertEventArgs e)
+            {
+                Cmentarze cemetery = e.Value as Cmentarze;
+                e.Value = cemetery == null ? null : level(cemetery);
+            };
+            return binding;
         }
     }
 }

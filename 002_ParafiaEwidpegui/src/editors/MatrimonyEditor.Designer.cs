@@ -762,40 +762,40 @@ namespace ParafiaEwid.pe.gui.editors
             this.adres2sw2EsAddressEdit.DataBindings.Add(new Binding("EditValue", this.editorBindingSource, "Adres2Swiadka2", true));
             this.adres2sw2EsAddressEdit.StyleController = this.mainLayoutControl;
             this.nazwiskoNgoLabel1.Name = "nazwiskoNgoLabel1";
-            this.nazwiskoNgoLabel1.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndKartyNgo.Nazwisko", true, DataSourceUpdateMode.Never, "(b. danych)"));
+            this.nazwiskoNgoLabel1.DataBindings.Add(this.CardBinding("IndKartyNgo", c => c.Nazwisko));
             this.nazwiskoNgoLabel1.TextAlign = ContentAlignment.MiddleLeft;
             this.nazwaLabel1.Name = "nazwaLabel1";
-            this.nazwaLabel1.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndKartyNgo.IndImie.Nazwa", true, DataSourceUpdateMode.Never, "(b. danych)"));
+            this.nazwaLabel1.DataBindings.Add(this.CardBinding("IndKartyNgo", c => c.IndImie == null ? null : c.IndImie.Nazwa));
             this.nazwaLabel1.TextAlign = ContentAlignment.MiddleLeft;
             this.dataUrNgoLabel1.Name = "dataUrNgoLabel1";
-            this.dataUrNgoLabel1.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndKartyNgo.DataUr", true, DataSourceUpdateMode.Never, "(b. danych)"));
+            this.dataUrNgoLabel1.DataBindings.Add(this.CardBinding("IndKartyNgo", c => c.DataUr));
             this.dataUrNgoLabel1.TextAlign = ContentAlignment.MiddleLeft;
             this.nazwaLabel2.Name = "nazwaLabel2";
-            this.nazwaLabel2.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndKartyNgo.IndMiejsceUr.Nazwa", true, DataSourceUpdateMode.Never, "(b. danych)"));
+            this.nazwaLabel2.DataBindings.Add(this.CardBinding("IndKartyNgo", c => c.IndMiejsceUr == null ? null : c.IndMiejsceUr.Nazwa));
             this.nazwaLabel2.TextAlign = ContentAlignment.MiddleLeft;
             this.nazwaLabel4.Name = "nazwaLabel4";
-            this.nazwaLabel4.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndKartyNgo.IndWyznanie.Nazwa", true, DataSourceUpdateMode.Never, "(b. danych)"));
+            this.nazwaLabel4.DataBindings.Add(this.CardBinding("IndKartyNgo", c => c.IndWyznanie == null ? null : c.IndWyznanie.Nazwa));
             this.nazwaLabel4.TextAlign = ContentAlignment.MiddleLeft;
             this.nazwaLabel6.Name = "nazwaLabel6";
-            this.nazwaLabel6.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndKartyNgo.IndParChrztu.Nazwa", true, DataSourceUpdateMode.Never, "(b. danych)"));
+            this.nazwaLabel6.DataBindings.Add(this.CardBinding("IndKartyNgo", c => c.IndParChrztu == null ? null : c.IndParChrztu.Nazwa));
             this.nazwaLabel6.TextAlign = ContentAlignment.MiddleLeft;
             this.nazwiskoNejLabel1.Name = "nazwiskoNejLabel1";
-            this.nazwiskoNejLabel1.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndKartyNej.Nazwisko", true, DataSourceUpdateMode.Never, "(b. danych)"));
+            this.nazwiskoNejLabel1.DataBindings.Add(this.CardBinding("IndKartyNej", c => c.Nazwisko));
             this.nazwiskoNejLabel1.TextAlign = ContentAlignment.MiddleLeft;
             this.nazwaLabel8.Name = "nazwaLabel8";
-            this.nazwaLabel8.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndKartyNej.IndImie.Nazwa", true, DataSourceUpdateMode.Never, "(b. danych)"));
+            this.nazwaLabel8.DataBindings.Add(this.CardBinding("IndKartyNej", c => c.IndImie == null ? null : c.IndImie.Nazwa));
             this.nazwaLabel8.TextAlign = ContentAlignment.MiddleLeft;
             this.dataUrNejLabel1.Name = "dataUrNejLabel1";
-            this.dataUrNejLabel1.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndKartyNej.DataUr", true, DataSourceUpdateMode.Never, "(b. danych)"));
+            this.dataUrNejLabel1.DataBindings.Add(this.CardBinding("IndKartyNej", c => c.DataUr));
             this.dataUrNejLabel1.TextAlign = ContentAlignment.MiddleLeft;
             this.nazwaLabel9.Name = "nazwaLabel9";
-            this.nazwaLabel9.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndKartyNej.IndMiejsceUr.Nazwa", true, DataSourceUpdateMode.Never, "(b. danych)"));
+            this.nazwaLabel9.DataBindings.Add(this.CardBinding("IndKartyNej", c => c.IndMiejsceUr == null ? null : c.IndMiejsceUr.Nazwa));
             this.nazwaLabel9.TextAlign = ContentAlignment.MiddleLeft;
             this.nazwaLabel11.Name = "nazwaLabel11";
-            this.nazwaLabel11.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndKartyNej.IndWyznanie.Nazwa", true, DataSourceUpdateMode.Never, "(b. danych)"));
+            this.nazwaLabel11.DataBindings.Add(this.CardBinding("IndKartyNej", c => c.IndWyznanie == null ? null : c.IndWyznanie.Nazwa));
             this.nazwaLabel11.TextAlign = ContentAlignment.MiddleLeft;
             this.nazwaLabel13.Name = "nazwaLabel13";
-            this.nazwaLabel13.DataBindings.Add(new Binding("Text", this.editorBindingSource, "IndKartyNej.IndParChrztu.Nazwa", true, DataSourceUpdateMode.Never, "(b. danych)"));
+            this.nazwaLabel13.DataBindings.Add(this.CardBinding("IndKartyNej", c => c.IndParChrztu == null ? null : c.IndParChrztu.Nazwa));
             this.nazwaLabel13.TextAlign = ContentAlignment.MiddleLeft;
             this.barButtonItem1.Caption = "Karta nowożeńca";
             this.barButtonItem1.Glyph = global::ParafiaEwid.Properties.Resources.Ikona_On;
@@ -1477,6 +1477,22 @@ namespace ParafiaEwid.pe.gui.editors
             this.Name = "MatrimonyEditor";
             this.mainLayoutControl.ResumeLayout(false);
             this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// Text of a label showing one field of a linked person card (IndKartyNgo or IndKartyNej);
+        /// "(b. danych)" while no card is linked.
+        /// </summary>
+        private Binding CardBinding(string card, Converter<Osoby, object> field)
+        {
+            Binding binding = new Binding("Text", this.editorBindingSource, card, true, DataSourceUpdateMode.Never, "(b. danych)");
+            binding.Format += delegate(object sender, ConvertEventArgs e)
+            {
+                Osoby person = e.Value as Osoby;
+                if (person != null)
+                    e.Value = field(person);
+            };
+            return binding;
         }
     }
 }

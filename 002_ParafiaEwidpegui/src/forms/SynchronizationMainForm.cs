@@ -123,9 +123,15 @@ namespace ParafiaEwid.pe.gui.forms
         /// </summary>
         private void Synchronize()
         {
+            // Testing the connection again reloads the branches; the one chosen stays chosen.
+            object chosen = placowkaComboBox.SelectedValue;
             if (!TestAndSaveConnection())
             {
                 return;
+            }
+            if (chosen != null)
+            {
+                placowkaComboBox.SelectedValue = chosen;
             }
             if (placowkaComboBox.SelectedValue == null)
             {

@@ -90,23 +90,20 @@ namespace ParafiaEwid.pe.gui.grids
         /// </summary>
         private void ReplayBarButton_ItemClick(object sender, ItemClickEventArgs e)
         {
-            object selectedId = GetSelectedRowId();
-            if (selectedId == null)
+            System.Data.DataRow letter = mainGridView.GetFocusedDataRow();
+            if (letter == null)
                 return;
-            ModuleFactory.ExecuteModule(EditorName, this, delegate(Core.es.api.IModule module, BeforeExecutingModuleEventArgs args)
-            {
-                // The session stays open with the reply, whose references the editor reads lazily.
-                NHibernate.ISession session = Core.es.db.nhibernate.NHManager.OpenSession();
-                ParafiaEwid.pe.mapping.KsiazkaKancelaryjna letter = session.Get<ParafiaEwid.pe.mapping.KsiazkaKancelaryjna>(Convert.ToInt64(selectedId));
-                ParafiaEwid.pe.mapping.KsiazkaKancelaryjna reply = new ParafiaEwid.pe.mapping.KsiazkaKancelaryjna();
-                reply.Initialize(session);
-                reply.IndPoprzedniej = letter;
-                reply.IndInit = letter.IndInit ?? letter;
-                reply.TematSprawy = letter.TematSprawy;
-                reply.IndDoKogo = letter.IndOdKogo;
-                args.ObjectToBind = reply;
-                ActionBeforeEdit(module, args);
-            });
+            // A letter that starts its case has no IndInit: the case starts with the letter itself.
+            object init = Core.es.db.firebird.FirebirdDBManager.ExecuteScalar("select IndInit from KsiazkaKancelaryjna where Id = @id",
+                new FirebirdSql.Data.FirebirdClient.FbParameter("@id", letter["ID"]));
+            string[] properties = { "IndPoprzedniej", "IndInit", "IndDoKogo", "TematSprawy" };
+            object[] values = { letter["ID"], init == null || init is DBNull ? letter["ID"] : init, letter["INDODKOGO"], letter["TEMATSPRAWY"] };
+            for (int i = 0; i < properties.Length; i++)
+                if (!(values[i] is DBNull))
+                    SetInitialValue(properties[i], values[i]);
+            InsertRow();
+            foreach (string property in properties)
+                ClearInitialValue(property);
         }
 
         protected override void Dispose(bool disposing)

@@ -118,6 +118,7 @@ namespace ParafiaEwid.pe.gui.grids
             fbParameter1});
             this.mainGridControl.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemCheckEdit1});
+            this.mainGridControl.DataSource = this.wydarzeniaBindingSource;
             this.mainGridControl.SelectQuery = new string[0];
             resources.ApplyResources(this.mainGridControl, "mainGridControl");
             // 

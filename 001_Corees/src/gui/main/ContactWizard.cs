@@ -15,6 +15,7 @@ namespace Core.es.gui.main
     /// </summary>
     public class ContactWizard : XtraForm
     {
+        private const int LogPreviewLength = 8000;
         private static bool showing;
         private TextBox nameTextBox;
         private TextBox emailTextBox;
@@ -30,7 +31,10 @@ namespace Core.es.gui.main
             InitializeComponent();
             Text = errorReport ? "Zgłoszenie błędu programu" : "Kontakt z serwisem";
             attachLogCheckBox.Checked = errorReport;
-            logTextBox.Text = TraceEx.GetLogs();
+            // The preview shows the end of the log (a long text makes the box very slow); the whole
+            // log goes into the attachment.
+            string log = TraceEx.GetLogs();
+            logTextBox.Text = log.Length > LogPreviewLength ? "...\r\n" + log.Substring(log.Length - LogPreviewLength) : log;
             try
             {
                 nameTextBox.Text = Project.Settings.ContactName;

@@ -112,7 +112,7 @@ namespace Core.es.gui.main
             this.databasePage.Controls.Add(this.portUpDown);
             AddLabel(this.databasePage, "Plik bazy danych:", 8, 90);
             this.databaseTextBox = AddTextBox(this.databasePage, 130, 90, 300);
-            this.databaseTextBox.Text = Core.es.db.firebird.FirebirdDBManager.Database;
+            this.databaseTextBox.Text = ServerPath(Core.es.db.firebird.FirebirdDBManager.Database, this.serverTextBox.Text);
             this.browseButton = new Button();
             this.browseButton.Text = "...";
             this.browseButton.SetBounds(436, 89, 30, 22);

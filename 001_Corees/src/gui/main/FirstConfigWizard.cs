@@ -122,8 +122,8 @@ namespace Core.es.gui.main
         {
             base.OnLoad(e);
             // The program's wizard may change the page texts after the pages were built.
-            welcomeLabel.Text = welcomeWizardPage1.IntroductionText + "\n\n" + welcomeWizardPage1.ProceedText;
-            completionLabel.Text = completionWizardPage1.FinishText + "\n\n" + completionWizardPage1.ProceedText;
+            welcomeLabel.Text = welcomeWizardPage1.ProceedText;
+            completionLabel.Text = completionWizardPage1.ProceedText;
         }
 
         #region Page flow
@@ -197,7 +197,7 @@ namespace Core.es.gui.main
             }
             catch (Exception ex)
             {
-                TraceEx.LogError("Błąd kreatora konfiguracji", ex);
+                TraceEx.Log("Błąd kreatora konfiguracji: " + ex);
                 MessageBoxEx.ShowError(ex.Message);
                 return false;
             }
@@ -207,6 +207,15 @@ namespace Core.es.gui.main
         #endregion
 
         #region Database
+
+        /// <summary>
+        /// The server gets the path as written; a server on this Unix machine needs '/' separators.
+        /// </summary>
+        private static string ServerPath(string path, string server)
+        {
+            bool local = server == "localhost" || server == "127.0.0.1";
+            return local && Path.DirectorySeparatorChar == '/' ? path.Replace('\\', '/') : path;
+        }
 
         private void ApplyConnectionSettings()
         {
@@ -275,6 +284,7 @@ namespace Core.es.gui.main
                 MessageBoxEx.ShowExclamation("Podaj serwer i plik bazy danych.");
                 return false;
             }
+            databaseTextBox.Text = ServerPath(databaseTextBox.Text.Trim(), serverTextBox.Text.Trim());
             if (newDatabaseRadioButton.Checked)
             {
                 bool local = serverTextBox.Text.Trim() == "localhost" || serverTextBox.Text.Trim() == "127.0.0.1";
@@ -315,6 +325,12 @@ namespace Core.es.gui.main
             {
                 if (IsConnected) FirebirdDBManager.Disconnect(FirebirdDBManager.Connection);
                 FirebirdDBManager.Connect();
+            }
+            catch (Exception)
+            {
+                // The configuration counts only once the database opens and is brought up to date.
+                File.Delete(DatabaseInfPath);
+                throw;
             }
             finally
             {
@@ -388,8 +404,17 @@ namespace Core.es.gui.main
         {
             Licence licence = Licence.Current;
             if (licence == null || !IsConnected) return false;
-            ECCAKTYWACJE activation = ECCAKTYWACJE.Get(EsActivator.GetDiscCSerialNumber(), EsActivator.GetWindowsSerialNumber());
-            return activation != null && activation.KodAktywacyjny == ExpectedCode(activation.NumerSeryjny);
+            try
+            {
+                ECCAKTYWACJE activation = ECCAKTYWACJE.Get(EsActivator.GetDiscCSerialNumber(), EsActivator.GetWindowsSerialNumber());
+                return activation != null && activation.KodAktywacyjny == ExpectedCode(activation.NumerSeryjny);
+            }
+            catch (Exception ex)
+            {
+                // Without the machine's identifiers the program cannot be activated here.
+                TraceEx.Log("Nie można odczytać identyfikatorów komputera: " + ex.Message);
+                return false;
+            }
         }
 
         private static string ExpectedCode(string serialNumber)
@@ -401,8 +426,15 @@ namespace Core.es.gui.main
 
         private void ShowMachineIds()
         {
-            machineLabel.Text = string.Format("Numer dysku: {0}\nNumer systemu: {1}",
-                EsActivator.GetDiscCSerialNumber(), EsActivator.GetWindowsSerialNumber());
+            try
+            {
+                machineLabel.Text = string.Format("Numer dysku: {0}\nNumer systemu: {1}",
+                    EsActivator.GetDiscCSerialNumber(), EsActivator.GetWindowsSerialNumber());
+            }
+            catch (Exception ex)
+            {
+                machineLabel.Text = "Nie można odczytać identyfikatorów komputera: " + ex.Message;
+            }
         }
 
         private void activateOnlineButton_Click(object sender, EventArgs e)

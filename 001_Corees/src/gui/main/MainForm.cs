@@ -217,7 +217,7 @@ namespace Core.es.gui.main
 
         public void ShowWelcomePanel()
         {
-            ModuleFactory.ExecuteModule("Core.es.gui.main.WelcomeHtmlForm", null, null, false, new string[] { Resources.MainStart });
+            ModuleFactory.ExecuteModule((Project.WelcomeFormType ?? typeof(WelcomeHtmlForm)).FullName, null, null, false, new string[] { Resources.MainStart });
         }
 
         private void startPageButtonItem_ItemClick(object sender, ItemClickEventArgs e)

@@ -62,6 +62,16 @@ namespace Core.es.gui.modules
             return new List<LabelInfo>();
         }
 
+        /// <summary>
+        /// The editor is refreshed whenever the labels of its storage are loaded again.
+        /// </summary>
+        internal static void Register(EsLabelEdit labelEdit)
+        {
+            labelEdits.RemoveAll(edit => edit.IsDisposed);
+            if (!labelEdits.Contains(labelEdit))
+                labelEdits.Add(labelEdit);
+        }
+
         private static List<LabelInfo> LoadLabels(string moduleType)
         {
             List<LabelInfo> list = new List<LabelInfo>();

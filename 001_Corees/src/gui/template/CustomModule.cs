@@ -21,6 +21,7 @@ namespace Core.es.gui.template
         private bool _ModuleClosed;
         private bool _ModuleIsClosing;
         private ModuleAttribute _ModuleInfo;
+        private const string LimitedAccessCaption = " (dostęp ograniczony)";
 
         public CustomModule()
         {
@@ -122,8 +123,8 @@ namespace Core.es.gui.template
             ModuleAttribute info = ModuleInfo;
             if (string.IsNullOrEmpty(Text) && info != null)
                 Text = info.DisplayName;
-            if (LimitedAccess && Text.IndexOf(Properties.Resources.LimitedAccessTip, StringComparison.Ordinal) < 0)
-                Text += " (" + Properties.Resources.LimitedAccessTip + ")";
+            if (LimitedAccess && !Text.EndsWith(LimitedAccessCaption, StringComparison.Ordinal))
+                Text += LimitedAccessCaption;
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)

@@ -30,6 +30,7 @@ namespace Core.es.gui.template
         private EsGridControl _ParentGrid;
         private object _OldValues;
         private EsLinkButton[] _LinkButtons = new EsLinkButton[0];
+        private readonly Dictionary<DevExpress.XtraEditors.BaseEdit, bool> designReadOnly = new Dictionary<DevExpress.XtraEditors.BaseEdit, bool>();
 
         public EditorTemplate()
         {
@@ -194,13 +195,16 @@ namespace Core.es.gui.template
         public void ExecuteInsert(object newObject)
         {
             BeginEditTransaction();
-            if (newObject == null)
-            {
+            bool created = newObject == null;
+            if (created)
                 newObject = Project.CreateMappedObject(BindedObjectClassName, this);
-                if (newObject is MappingClass)
-                    ((MappingClass)newObject).Initialize(Session);
+            else
+                Project.SetInterfacesToMappedObjects(newObject, this);
+            // A new record gets its creation stamps and defaults (number, date) in this session.
+            if (newObject is MappingClass)
+                ((MappingClass)newObject).Initialize(Session);
+            if (created)
                 ApplyStoredDefaultValues(newObject);
-            }
             _EditorState = EditorState.Insert;
             BindedObject = newObject;
             ApplyEditorState();
@@ -318,17 +322,27 @@ namespace Core.es.gui.template
             FormatCaptionText();
         }
 
-        private static void SetControlsState(Control parent, EditorState state)
+        /// <summary>
+        /// Es* controls follow the state themselves; other editors are read only in Browse state and
+        /// otherwise keep the read-only flag the designer gave them.
+        /// </summary>
+        private void SetControlsState(Control parent, EditorState state)
         {
             foreach (Control control in parent.Controls)
             {
                 IEsControl esControl = control as IEsControl;
+                DevExpress.XtraEditors.BaseEdit edit = control as DevExpress.XtraEditors.BaseEdit;
                 if (esControl != null)
                     esControl.ControlState = state;
-                else if (control is DevExpress.XtraEditors.BaseEdit)
-                    ((DevExpress.XtraEditors.BaseEdit)control).Properties.ReadOnly = state == EditorState.Browse;
+                else if (edit != null && edit != archiwalnaCheckEdit)
+                {
+                    if (!designReadOnly.ContainsKey(edit))
+                        designReadOnly.Add(edit, edit.Properties.ReadOnly);
+                    edit.Properties.ReadOnly = designReadOnly[edit] || state == EditorState.Browse;
+                }
                 SetControlsState(control, state);
             }
+            archiwalnaCheckEdit.Properties.ReadOnly = !IsEditOrInsertState;
         }
 
         private void SetArchiveBinding()

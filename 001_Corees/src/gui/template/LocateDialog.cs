@@ -2,11 +2,9 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using NHibernate;
 using Core.es.api;
 using Core.es.components;
 using Core.es.controls;
-using Core.es.db.nhibernate;
 
 namespace Core.es.gui.template
 {
@@ -14,9 +12,10 @@ namespace Core.es.gui.template
     /// Dialog for picking one record from a list. Subclasses give mainGridControl its query, columns
     /// and quick filters; a static method of the subclass sets CurrentFilter (and the values its
     /// SetQueryParameters puts into the query) and calls Locate, which returns the chosen record's Id
-    /// or null when the user cancels.
+    /// or null when the user cancels. The dialog is no session container, so its grid runs its query
+    /// with all of its parameters directly through Firebird.
     /// </summary>
-    public class LocateDialog : XtraForm, ISessionContainer
+    public class LocateDialog : XtraForm
     {
         protected EsGridControl mainGridControl;
         protected GridView mainGridView;
@@ -27,7 +26,6 @@ namespace Core.es.gui.template
         private SimpleButton okButton;
         private SimpleButton cancelButton;
         private QuickFilterInfo _CurrentFilter;
-        private ISession _Session;
         private bool filling;
 
         public LocateDialog()
@@ -46,16 +44,6 @@ namespace Core.es.gui.template
                 _CurrentFilter = value;
                 if (!filling && quickFilterComboBox.EditValue != value)
                     quickFilterComboBox.EditValue = value;
-            }
-        }
-
-        public ISession Session
-        {
-            get
-            {
-                if (_Session == null && !this.InDesign())
-                    _Session = NHManager.OpenSession();
-                return _Session;
             }
         }
 
@@ -121,14 +109,6 @@ namespace Core.es.gui.template
         {
             if (mainGridView.FocusedRowHandle >= 0)
                 DialogResult = DialogResult.OK;
-        }
-
-        protected override void OnFormClosed(FormClosedEventArgs e)
-        {
-            base.OnFormClosed(e);
-            if (_Session != null && _Session.IsOpen)
-                _Session.Close();
-            _Session = null;
         }
 
         private void InitializeComponent()
