@@ -229,10 +229,10 @@ namespace Core.es.gui.main
             this.cancelButton.DialogResult = DialogResult.Cancel;
             this.cancelButton.SetBounds(526, 6, 100, 24);
             this.cancelButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.buttonsPanel.Size = new Size(820, 36);
             this.buttonsPanel.Controls.Add(this.okButton);
             this.buttonsPanel.Controls.Add(this.cancelButton);
             this.buttonsPanel.Dock = DockStyle.Bottom;
-            this.buttonsPanel.Size = new Size(820, 36);
             // 
             // SettingsForm
             // 

@@ -443,6 +443,7 @@ namespace Core.es.gui.template
         public bool SaveChanges()
         {
             Validate();
+            WriteFocusedBindings();
             if (_EditorState == EditorState.Filter)
                 return ApplyFilter();
             if (_EditorState == EditorState.DefaultValues)
@@ -486,6 +487,27 @@ namespace Core.es.gui.template
                 ObjectSaved(this, EventArgs.Empty);
             FormatCaptionText();
             return true;
+        }
+
+        /// <summary>
+        /// A toolbar click leaves the focus in the editor being typed in: its value is written to the
+        /// record here.
+        /// </summary>
+        private void WriteFocusedBindings()
+        {
+            Control focused = this;
+            while (focused != null)
+            {
+                Control next = null;
+                foreach (Control child in focused.Controls)
+                    if (child.ContainsFocus) { next = child; break; }
+                if (next == null) break;
+                focused = next;
+            }
+            for (Control c = focused; c != null && c != this; c = c.Parent)
+                foreach (Binding binding in c.DataBindings)
+                    if (binding.DataSource == editorBindingSource)
+                        binding.WriteValue();
         }
 
         /// <summary>

@@ -94,6 +94,10 @@ namespace Core.es.gui.template
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
+            // Without a column layout every column but the key is shown.
+            if (mainGridView.VisibleColumns.Count == 0)
+                foreach (DevExpress.XtraGrid.Columns.GridColumn column in mainGridView.Columns)
+                    column.Visible = !string.Equals(column.FieldName, "ID", StringComparison.OrdinalIgnoreCase);
             RunQuery();
             mainGridControl.Focus();
         }
@@ -169,10 +173,10 @@ namespace Core.es.gui.template
             // 
             // bottomPanel
             // 
+            this.bottomPanel.Size = new System.Drawing.Size(640, 36);
             this.bottomPanel.Controls.Add(this.okButton);
             this.bottomPanel.Controls.Add(this.cancelButton);
             this.bottomPanel.Dock = DockStyle.Bottom;
-            this.bottomPanel.Size = new System.Drawing.Size(640, 36);
             // 
             // LocateDialog
             // 
