@@ -125,7 +125,7 @@ namespace Core.es.common
 
                     MapiFileDescArray[attachCounter].position = -1;
 
-                    int Pos = (int)FileDescArray + (attachCounter * Marshal.SizeOf(typeof(MapiFileDesc)));
+                    IntPtr Pos = FileDescArray + (attachCounter * Marshal.SizeOf(typeof(MapiFileDesc)));
 
                     string doPliku = Path;
 
@@ -133,7 +133,7 @@ namespace Core.es.common
 
                     MapiFileDescArray[attachCounter].path = doPliku;
 
-                    Marshal.StructureToPtr(MapiFileDescArray[attachCounter], (System.IntPtr)Pos, false);
+                    Marshal.StructureToPtr(MapiFileDescArray[attachCounter], Pos, false);
 
                     attachCounter++;
                 }

@@ -288,6 +288,21 @@ namespace ParafiaEwid.pe.gui.editors
 
         #region Component Designer generated code
         
+        /// <summary>
+        /// Under Mono a binding path two properties deep ("IndGrobu.IndCmentarz.Nazwa") fails as it
+        /// is added, so the cemetery's fields bind to IndGrobu and are read from it in Format.
+        /// </summary>
+        private Binding GraveCemeteryBinding(string controlProperty, Converter<Cmentarze, object> field)
+        {
+            Binding binding = new Binding(controlProperty, this.editorBindingSource, "IndGrobu", true, DataSourceUpdateMode.Never);
+            binding.Format += delegate(object sender, ConvertEventArgs e)
+            {
+                Groby grave = e.Value as Groby;
+                e.Value = grave == null || grave.IndCmentarz == null ? null : field(grave.IndCmentarz);
+            };
+            return binding;
+        }
+
         private void InitializeComponent()
         {
 			this.components = new System.ComponentModel.Container();
@@ -1089,7 +1104,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			this.cmentarzEsComboBoxEdit.AlwaysReadOnly = true;
 			this.cmentarzEsComboBoxEdit.ControlState = Core.es.api.EditorState.Edit;
-			this.cmentarzEsComboBoxEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.editorBindingSource, "IndGrobu.IndCmentarz.Nazwa", true));
+			this.cmentarzEsComboBoxEdit.DataBindings.Add(this.GraveCemeteryBinding("EditValue", c => c.Nazwa));
 			resources.ApplyResources(this.cmentarzEsComboBoxEdit, "cmentarzEsComboBoxEdit");
 			this.cmentarzEsComboBoxEdit.MenuManager = this.barManager;
 			this.cmentarzEsComboBoxEdit.Name = "cmentarzEsComboBoxEdit";
@@ -1252,7 +1267,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// poz1LabelControl
 			// 
-			this.poz1LabelControl.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.editorBindingSource, "IndGrobu.IndCmentarz.Poziom1", true));
+			this.poz1LabelControl.DataBindings.Add(this.GraveCemeteryBinding("Text", c => c.Poziom1));
 			resources.ApplyResources(this.poz1LabelControl, "poz1LabelControl");
 			this.poz1LabelControl.Name = "poz1LabelControl";
 			this.poz1LabelControl.StyleController = this.mainLayoutControl;
@@ -1273,7 +1288,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// poz2LabelControl
 			// 
-			this.poz2LabelControl.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.editorBindingSource, "IndGrobu.IndCmentarz.Poziom2", true));
+			this.poz2LabelControl.DataBindings.Add(this.GraveCemeteryBinding("Text", c => c.Poziom2));
 			resources.ApplyResources(this.poz2LabelControl, "poz2LabelControl");
 			this.poz2LabelControl.Name = "poz2LabelControl";
 			this.poz2LabelControl.StyleController = this.mainLayoutControl;
@@ -1294,7 +1309,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// poz3LabelControl
 			// 
-			this.poz3LabelControl.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.editorBindingSource, "IndGrobu.IndCmentarz.Poziom3", true));
+			this.poz3LabelControl.DataBindings.Add(this.GraveCemeteryBinding("Text", c => c.Poziom3));
 			resources.ApplyResources(this.poz3LabelControl, "poz3LabelControl");
 			this.poz3LabelControl.Name = "poz3LabelControl";
 			this.poz3LabelControl.StyleController = this.mainLayoutControl;
@@ -1315,7 +1330,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// poz4LabelControl
 			// 
-			this.poz4LabelControl.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.editorBindingSource, "IndGrobu.IndCmentarz.Poziom4", true));
+			this.poz4LabelControl.DataBindings.Add(this.GraveCemeteryBinding("Text", c => c.Poziom4));
 			resources.ApplyResources(this.poz4LabelControl, "poz4LabelControl");
 			this.poz4LabelControl.Name = "poz4LabelControl";
 			this.poz4LabelControl.StyleController = this.mainLayoutControl;
@@ -1336,7 +1351,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// poz5LabelControl
 			// 
-			this.poz5LabelControl.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.editorBindingSource, "IndGrobu.IndCmentarz.Poziom5", true));
+			this.poz5LabelControl.DataBindings.Add(this.GraveCemeteryBinding("Text", c => c.Poziom5));
 			resources.ApplyResources(this.poz5LabelControl, "poz5LabelControl");
 			this.poz5LabelControl.Name = "poz5LabelControl";
 			this.poz5LabelControl.StyleController = this.mainLayoutControl;
@@ -1357,7 +1372,7 @@ namespace ParafiaEwid.pe.gui.editors
 			// 
 			// poz6LabelControl
 			// 
-			this.poz6LabelControl.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.editorBindingSource, "IndGrobu.IndCmentarz.Poziom6", true));
+			this.poz6LabelControl.DataBindings.Add(this.GraveCemeteryBinding("Text", c => c.Poziom6));
 			resources.ApplyResources(this.poz6LabelControl, "poz6LabelControl");
 			this.poz6LabelControl.Name = "poz6LabelControl";
 			this.poz6LabelControl.StyleController = this.mainLayoutControl;

@@ -112,7 +112,7 @@ namespace DevExpress.XtraWizard
         public WizardControl()
         {
             Dock = DockStyle.Fill;
-            Pages.CollectionChanged += (s, e) => { foreach (var p in Pages) if (p.Parent != this) Controls.Add(p); if (selected == null || !Pages.Contains(selected)) Select(Pages.Count > 0 ? Pages[0] : null); else PerformLayout(); };
+            Pages.CollectionChanged += (s, e) => { foreach (var p in Pages) if (p.Parent != this) Controls.Add(p); if (selected == null || !Pages.Contains(selected)) Select(Pages.Count > 0 ? Pages[0] : null); else UpdateButtons(); };
             foreach (var b in new[] { backButton, nextButton, finishButton, cancelButton }) { b.Size = new Size(80, 25); Controls.Add(b); }
             Controls.Add(title); Controls.Add(subtitle); Controls.Add(picture);
             backButton.Click += (s, e) => GoBack();
