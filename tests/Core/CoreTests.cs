@@ -1,0 +1,41 @@
+using System;
+using System.IO;
+using Core.es.common;
+using Core.es.db.firebird;
+using Core.es.main;
+using Xunit;
+
+namespace Tests.CoreLibrary
+{
+    public class CoreTests
+    {
+        [Fact]
+        public void DatabaseInfHoldsTheConnectionEncryptedAndGivesItBack()
+        {
+            TestEnvironment.Start();
+            string file = File.ReadAllText(PathEx.CommonDataPath + "Database.inf");
+
+            Assert.DoesNotContain(TestEnvironment.Folder, file);
+            Assert.Equal(FirebirdDBManager.ConnectionString, Encryption.Rc4Decrypt(file));
+            string database = FirebirdDBManager.Database;
+            FirebirdDBManager.Database = "";
+            FirebirdDBManager.LoadConnectionString(false);
+            Assert.Equal(database, FirebirdDBManager.Database);
+        }
+
+        [Fact]
+        public void LogInRefusesAWrongPasswordAndChecksRoles()
+        {
+            TestEnvironment.StartBehindLicence();
+
+            Assert.False(User.DoLogIn("admin", "zle"));
+            Assert.False(User.Logged);
+            Assert.Equal(1, Convert.ToInt32(FirebirdDBManager.ExecuteScalar("select iloscnieudanychlogowan from ecc$uzytkownicy where login='admin'")));
+            Assert.False(User.DoLogIn("nikt", "tajne"));
+
+            Assert.True(User.DoLogIn("admin", "tajne"));
+            Assert.True(User.CheckRole(false, "core.roleprofiles"));
+            Assert.False(User.CheckRole(false, "brak.takiej.roli"));
+        }
+    }
+}
