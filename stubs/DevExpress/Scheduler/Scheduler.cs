@@ -539,7 +539,7 @@ namespace DevExpress.XtraScheduler
     public class DateNavigator : Control, ISupportInitialize
     {
         private readonly MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 42 };
-        private bool syncing;
+        private bool syncing, settingInCode;
         public DateNavigator()
         {
             Controls.Add(calendar);
@@ -556,11 +556,16 @@ namespace DevExpress.XtraScheduler
                 }
                 finally { syncing = false; }
                 if (SchedulerControl != null) SchedulerControl.Start = e.Start;
-                EditDateModified?.Invoke(this, EventArgs.Empty);
+                // Raised for the user's choice only, not for a date set in code.
+                if (!settingInCode) EditDateModified?.Invoke(this, EventArgs.Empty);
             };
         }
         public DatesCollection Selection { get; } = new DatesCollection();
-        public DateTime DateTime { get { return calendar.SelectionStart; } set { calendar.SetDate(value); } }
+        public DateTime DateTime
+        {
+            get { return calendar.SelectionStart; }
+            set { settingInCode = true; try { calendar.SetDate(value); } finally { settingInCode = false; } }
+        }
         public DateTime SelectionStart { get { return Selection.Count > 0 ? Selection.Min() : calendar.SelectionStart.Date; } }
         public DateTime SelectionEnd { get { return Selection.Count > 0 ? Selection.Max().AddDays(1) : calendar.SelectionEnd.Date.AddDays(1); } }
         public object HotDate { get; set; }
