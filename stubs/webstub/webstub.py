@@ -7,12 +7,13 @@ from what its data folder holds and from what it is sent (kept in that folder).
 
 usage: webstub.py [PORT] [DATA_FOLDER]
 """
-import http.server, json, os, sys, threading, urllib.parse
+import http.server, json, os, ssl, sys, threading, urllib.parse
 from xml.sax.saxutils import quoteattr
 
 PORT = int(sys.argv[1]) if len(sys.argv) > 1 else 8089
 DATA = os.path.abspath(sys.argv[2] if len(sys.argv) > 2 else os.path.join(os.path.dirname(__file__), "data"))
 lock = threading.Lock()
+CERT = "/usr/local/share/webstub/server.pem"  # made by .ci/install for the HTTPS page
 
 
 def read(name, default=""):
@@ -39,6 +40,18 @@ class Handler(http.server.BaseHTTPRequestHandler):
 
     def do_GET(self):
         self.route({})
+
+    def do_CONNECT(self):
+        """HTTPS through the proxy: the tunnel ends here, with this machine's certificate."""
+        if not os.path.exists(CERT):
+            return self.answer("", 502)
+        self.send_response(200)
+        self.end_headers()
+        context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
+        context.load_cert_chain(CERT)
+        tls = context.wrap_socket(self.connection, server_side=True)
+        Handler(tls, self.client_address, self.server)
+        self.close_connection = True
 
     def do_POST(self):
         n = int(self.headers.get("Content-Length") or 0)
