@@ -1,132 +1,60 @@
 using System;
-using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
-using System.Windows.Forms;
 using Xunit;
 
 namespace Tests.Start
 {
     /// <summary>
-    /// The program's first and second start on a fresh installation (no Database.inf, no database,
-    /// no settings of the program in the registry), as a user runs it: Program.Main of
-    /// ParafiaEwid.exe in an application domain of its own (fresh statics, the exe as entry
-    /// assembly, so the same data folder and registry key as a real start), the wizard answered
-    /// by a driver inside that domain. The start ends at the licence page.
+    /// The program's first and second start on a fresh installation, each in a process of its own
+    /// (StartDriver runs ParafiaEwid.exe's Main and answers its windows as a user does) with a
+    /// fresh home folder (no settings in the registry) and an empty data folder.
     /// </summary>
     public class FirstStartTests
     {
-        static readonly string Exe = TestEnvironment.ProgramAssembly.Location;
+        static readonly string DataFolder = Path.Combine(
+            Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "ParafiaEwid", "ParafiaEwid");
 
         [Fact]
         public void FreshStartCreatesDatabaseAndStopsAtLicencePageThenSecondStartFindsConfiguration()
         {
-            string data = null;
-            StartDriver first = Run(out AppDomain domain);
-            try
-            {
-                first.WaitForMessage("licencji");
-                data = first.DataPath;
-                Assert.Equal(new[] { "welcomeWizardPage1", "databasePage", "licencePage" }, first.Pages);
-                Assert.Equal("licencePage", first.CurrentPage);
-                // No error on the way (e.g. a setting that could not be written).
-                Assert.Equal(1, first.Messages.Count);
-            }
-            finally { AppDomain.Unload(domain); }
-            Assert.True(File.Exists(data + "Database.inf"));
-            Assert.True(File.Exists(data + "PARAFIA3.GDB"));
+            // The data folder is the installer's (.ci/install); a fresh installation holds nothing in it.
+            foreach (string file in Directory.GetFiles(DataFolder)) File.Delete(file);
+            string home = TestEnvironment.NewFolder("home");
 
-            StartDriver second = Run(out domain, clean: false);
-            try
-            {
-                // The configuration is found: the database page is not shown again.
-                second.WaitForMessage("licencji");
-                Assert.Equal(new[] { "welcomeWizardPage1", "licencePage" }, second.Pages);
-            }
-            finally { AppDomain.Unload(domain); }
+            string[] first = Run(home);
+            Assert.Equal(new[] { "page: welcomeWizardPage1", "page: databasePage", "page: licencePage" }, Pages(first));
+            // The only message: Next refused on the licence page (no error on the way).
+            Assert.Single(first, l => l.StartsWith("message:"));
+            Assert.Contains(first, l => l.StartsWith("message:") && l.Contains("licencji"));
+            Assert.True(File.Exists(Path.Combine(DataFolder, "Database.inf")));
+            Assert.True(File.Exists(Path.Combine(DataFolder, "PARAFIA3.GDB")));
+
+            // The configuration is found: the database page is not shown again.
+            string[] second = Run(home);
+            Assert.Equal(new[] { "page: welcomeWizardPage1", "page: licencePage" }, Pages(second));
         }
 
-        static StartDriver Run(out AppDomain domain, bool clean = true)
-        {
-            domain = AppDomain.CreateDomain("start", null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(Exe) });
-            var driver = (StartDriver)domain.CreateInstanceFromAndUnwrap(typeof(StartDriver).Assembly.Location, typeof(StartDriver).FullName);
-            driver.Start(Exe, clean);
-            return driver;
-        }
-    }
+        static string[] Pages(string[] output) { return output.Where(l => l.StartsWith("page:")).ToArray(); }
 
-    /// <summary>Runs in the program's domain: starts Main on an STA thread and answers its windows.</summary>
-    public class StartDriver : MarshalByRefObject
-    {
-        public readonly List<string> Messages = new List<string>();
-        public readonly List<string> Pages = new List<string>();
-        public string CurrentPage, DataPath;
-        Exception failure;
-        bool pressed;
-
-        public void Start(string exe, bool clean)
+        /// <summary>Runs the start to its end (Cancel on the licence page ends the program).</summary>
+        static string[] Run(string home)
         {
-            var thread = new Thread(() =>
+            var start = new ProcessStartInfo("mono", "--debug \"" + Path.Combine(Path.GetDirectoryName(typeof(FirstStartTests).Assembly.Location), "StartDriver.exe") + "\"")
             {
-                try
-                {
-                    DataPath = Core.es.common.PathEx.CommonDataPath;
-                    if (clean)
-                    {
-                        // A fresh installation: the data folder (made by the installer) empty, no settings.
-                        foreach (string f in Directory.GetFiles(DataPath)) File.Delete(f);
-                        Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\ParafiaEwid", false);
-                    }
-                    var timer = new System.Windows.Forms.Timer { Interval = 100 };
-                    timer.Tick += (s, e) => Answer();
-                    timer.Start();
-                    AppDomain.CurrentDomain.ExecuteAssembly(exe);
-                }
-                catch (ThreadAbortException) { }
-                catch (Exception e) { failure = e; }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-        }
-
-        /// <summary>Answers message boxes with OK and presses Next once on each wizard page.</summary>
-        void Answer()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
+            };
+            start.EnvironmentVariables["HOME"] = home;
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (Process p = Process.Start(start))
             {
-                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                if (text != null && f.Visible)
-                {
-                    Messages.Add((string)text.GetValue(f));
-                    f.DialogResult = DialogResult.OK;
-                    f.Close();
-                    continue;
-                }
-                if (!(f is Core.es.gui.main.FirstConfigWizard) || !f.Visible) continue;
-                var wizard = (DevExpress.XtraWizard.WizardControl)typeof(Core.es.gui.main.FirstConfigWizard)
-                    .GetField("wizardControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                string page = wizard.SelectedPage.Name;
-                if (page != CurrentPage) { Pages.Add(page); CurrentPage = page; pressed = false; }
-                if (!pressed)
-                {
-                    pressed = true;
-                    wizard.Controls.OfType<Button>().First(b => b.Text.StartsWith("Dalej")).PerformClick();
-                }
-            }
-        }
-
-        /// <summary>Waits for a message box whose text holds the fragment.</summary>
-        public void WaitForMessage(string fragment)
-        {
-            DateTime end = DateTime.Now.AddSeconds(120);
-            while (!Messages.ToArray().Any(m => m.Contains(fragment)))
-            {
-                if (failure != null) throw new Exception("the start failed: " + string.Join(" | ", Messages), failure);
-                if (DateTime.Now > end) throw new TimeoutException("waiting for a message with " + fragment + "; pages: " + string.Join(", ", Pages) + "; messages: " + string.Join(" | ", Messages));
-                Thread.Sleep(200);
+                var error = p.StandardError.ReadToEndAsync();
+                string output = p.StandardOutput.ReadToEnd();
+                Assert.True(p.WaitForExit(180000), "the start did not end");
+                string[] lines = output.Split('\n').Select(l => l.Trim()).Where(l => l != "").ToArray();
+                Assert.True(p.ExitCode == 0, "exit code " + p.ExitCode + "\n" + output + error.Result);
+                return lines;
             }
         }
     }

@@ -502,9 +502,14 @@ namespace Core.es.controls {
                 if (Grid == null)
                     return;
                 // The @id parameter is created once as BigInt, then only its value is replaced on
-                // each change before the grid reloads.
-                if (!Grid.Parameters.Contains("@id")) 
+                // each change before the grid reloads. An empty id (0, as the designer sets it before
+                // adding the grid's own @id) loads nothing, so it adds no parameter.
+                if (!Grid.Parameters.Contains("@id"))
+                {
+                    if (Convert.ToInt64(_Id) < 1)
+                        return;
                     Grid.Parameters.Add("@id", FbDbType.BigInt);
+                }
                 Grid.Parameters["@id"].Value = value;
                 Grid.ConnectToDatabase();
             }

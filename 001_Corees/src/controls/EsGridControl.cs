@@ -361,7 +361,7 @@ namespace Core.es.controls
                 // Runs only for a parent id that parses and is at least 1. A repeat of the last id
                 // is skipped unless a refresh was requested, so e.g. id 5 after id 5 does nothing
                 // until RefreshDataSource sets needToBeRefreshed.
-                if (SelectFbQuery.Parameters["@id"] == null || !long.TryParse(SelectFbQuery.Parameters["@id"].Value.ToString(), out idParent) || (idParent < 1 || (idParent == currentId && !needToBeRefreshed)))
+                if (!SelectFbQuery.Parameters.Contains("@id") || !long.TryParse(SelectFbQuery.Parameters["@id"].Value.ToString(), out idParent) || (idParent < 1 || (idParent == currentId && !needToBeRefreshed)))
                     return;
 
                 this.currentId = idParent;

@@ -314,7 +314,7 @@ namespace Core.es.controls {
         // The session path needs an "@id" parameter whose value parses as a long of at least 1.
         // Repeating the last loaded id is a no-op unless RefreshDataSource set needToBeRefreshed,
         // so focusing the same record twice does not reload it.
-        if (SelectFbQuery.Parameters["@id"] == null || !long.TryParse(SelectFbQuery.Parameters["@id"].Value.ToString(), out id) ||
+        if (!SelectFbQuery.Parameters.Contains("@id") || !long.TryParse(SelectFbQuery.Parameters["@id"].Value.ToString(), out id) ||
         id < 1 || (id == currentId && !needToBeRefreshed)) return;
         currentId = id;
 

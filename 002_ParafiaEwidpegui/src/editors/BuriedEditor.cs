@@ -409,7 +409,6 @@ namespace ParafiaEwid.pe.gui.editors
 			this.lokalizacjaEsLinkButton = new Core.es.controls.EsLinkButton();
 			this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
 			this.emptySpaceItem2 = new DevExpress.XtraLayout.EmptySpaceItem();
-			((System.ComponentModel.ISupportInitialize)(this.editorBindingSource)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.mainLayoutControl)).BeginInit();
 			this.mainLayoutControl.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.mainLayoutControlGroup)).BeginInit();
@@ -1719,7 +1718,6 @@ namespace ParafiaEwid.pe.gui.editors
 																	   this.lokalizacjaEsLinkButton};
 			this.Name = "BuriedEditor";
 			this.Load += new System.EventHandler(this.BuriedEditor_Load);
-			((System.ComponentModel.ISupportInitialize)(this.editorBindingSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.mainLayoutControl)).EndInit();
 			this.mainLayoutControl.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.mainLayoutControlGroup)).EndInit();

@@ -39,7 +39,6 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             resources.ApplyResources(this, "$this");
             this.Name = "DeadEditor";
-            ((System.ComponentModel.ISupportInitialize)(this.editorBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mainLayoutControl)).EndInit();
             this.mainLayoutControl.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.mainLayoutControlGroup)).EndInit();

@@ -131,7 +131,6 @@ namespace ParafiaEwid.pe.gui.editors
             this.layoutControlItem57 = new global::DevExpress.XtraLayout.LayoutControlItem();
             this.adnotacjeEsMemoEdit1 = new global::Core.es.controls.EsMemoEdit();
             this.barButtonItem1 = new global::DevExpress.XtraBars.BarButtonItem();
-            ((global::System.ComponentModel.ISupportInitialize)(this.editorBindingSource)).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.mainLayoutControl)).BeginInit();
             this.mainLayoutControl.SuspendLayout();
             ((global::System.ComponentModel.ISupportInitialize)(this.mainLayoutControlGroup)).BeginInit();

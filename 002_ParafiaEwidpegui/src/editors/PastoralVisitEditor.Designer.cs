@@ -64,7 +64,6 @@ namespace ParafiaEwid.pe.gui.editors
             this.imageCollection = new DevExpress.Utils.ImageCollection(this.components);
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.nazwaWyswietlanaLayoutControlItem = new DevExpress.XtraLayout.LayoutControlItem();
-            ((System.ComponentModel.ISupportInitialize)(this.editorBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.mainLayoutControl)).BeginInit();
             this.mainLayoutControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.mainLayoutControlGroup)).BeginInit();
@@ -362,7 +361,6 @@ namespace ParafiaEwid.pe.gui.editors
             this.Name = "PastoralVisitEditor";
             this.Load += new System.EventHandler(this.PastoralVisitEditor_Load);
             this.BeforeObjectSaved += new System.EventHandler(this.PastoralVisitEditor_BeforeObjectSaved);
-            ((System.ComponentModel.ISupportInitialize)(this.editorBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mainLayoutControl)).EndInit();
             this.mainLayoutControl.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.mainLayoutControlGroup)).EndInit();

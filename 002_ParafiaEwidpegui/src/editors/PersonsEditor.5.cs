@@ -223,7 +223,6 @@ namespace ParafiaEwid.pe.gui.editors
 		this.kartaMatkiEsLinkButton};
 			this.Name = "PersonsEditor";
 			this.Activated += new System.EventHandler(this.PersonsEditor_Activated);
-			((System.ComponentModel.ISupportInitialize)(this.editorBindingSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.mainLayoutControl)).EndInit();
 			((System.Windows.Forms.Control)this.mainLayoutControl).ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.mainLayoutControlGroup)).EndInit();

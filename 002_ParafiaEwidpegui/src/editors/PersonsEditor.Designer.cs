@@ -241,7 +241,6 @@ namespace ParafiaEwid.pe.gui.editors {
             this.kartaWspEsLinkButton = new Core.es.controls.EsLinkButton();
             this.kartaOjcaEsLinkButton = new Core.es.controls.EsLinkButton();
             this.kartaMatkiEsLinkButton = new Core.es.controls.EsLinkButton();
-            ((System.ComponentModel.ISupportInitialize)(this.editorBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.mainLayoutControl)).BeginInit();
             this.mainLayoutControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.mainLayoutControlGroup)).BeginInit();

@@ -156,7 +156,6 @@ namespace ParafiaEwid.pe.gui.editors
             // 
             resources.ApplyResources(this, "$this");
             this.Name = "PremaritalAnnounceEditor";
-            ((System.ComponentModel.ISupportInitialize)(this.editorBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mainLayoutControl)).EndInit();
             this.mainLayoutControl.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.mainLayoutControlGroup)).EndInit();

@@ -147,7 +147,6 @@ namespace ParafiaEwid.pe.gui.editors
       adres2NejEsAddressEdit = new Core.es.controls.EsAddressEdit();
       barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
       barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
-      ((System.ComponentModel.ISupportInitialize)editorBindingSource).BeginInit();
       ((System.ComponentModel.ISupportInitialize)mainLayoutControl).BeginInit();
       mainLayoutControl.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)mainLayoutControlGroup).BeginInit();

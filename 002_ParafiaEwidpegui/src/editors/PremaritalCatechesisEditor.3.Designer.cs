@@ -268,7 +268,6 @@ namespace ParafiaEwid.pe.gui.editors {
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.Name = "PremaritalCatechesisEditor";
 			this.Activated += new System.EventHandler(this.PremaritalCatechesisEditor_Activated);
-			((System.ComponentModel.ISupportInitialize)(this.editorBindingSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.mainLayoutControl)).EndInit();
 			this.mainLayoutControl.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.mainLayoutControlGroup)).EndInit();

@@ -147,7 +147,6 @@ namespace ParafiaEwid.pe.gui.editors
             this.emptySpaceItem5 = new DevExpress.XtraLayout.EmptySpaceItem();
             this.indKartyNejEsLinkButton = new Core.es.controls.EsLinkButton();
             this.narzeczonaLinkLayoutControl = new DevExpress.XtraLayout.LayoutControlItem();
-            ((System.ComponentModel.ISupportInitialize)(this.editorBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.mainLayoutControl)).BeginInit();
             this.mainLayoutControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.mainLayoutControlGroup)).BeginInit();

@@ -146,6 +146,7 @@ namespace ParafiaEwid.pe.gui.grids
             this.mainGridControl.EmbeddedNavigator.Buttons.PrevPage.Visible = false;
             this.mainGridControl.EmbeddedNavigator.TextLocation = ((DevExpress.XtraEditors.NavigatorButtonsTextLocation)(resources.GetObject("mainGridControl.EmbeddedNavigator.TextLocation")));
             this.mainGridControl.LayoutVersion = 1;
+            this.mainGridControl.DataBaseAutoConnect = true;
             this.mainGridControl.Parameters.AddRange(new FirebirdSql.Data.FirebirdClient.FbParameter[] { fbParameter1 });
             this.mainGridControl.QuickFilters.Add(this.quickFilterInfo1);
             this.mainGridControl.SelectQuery = new string[] {

@@ -81,6 +81,7 @@ namespace ParafiaEwid.pe.gui.grids
             quickFilterInfo1 = new QuickFilterInfo();
             quickFilterInfo1.DisplayName = "Wszystkie";
             mainGridControl.QuickFilters.Add(quickFilterInfo1);
+            mainGridControl.DataBaseAutoConnect = true;
             mainGridControl.SelectQuery = new string[] {
                 "select",
                 "T.Id,",

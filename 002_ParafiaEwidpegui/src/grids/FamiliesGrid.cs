@@ -103,6 +103,7 @@ namespace ParafiaEwid.pe.gui.grids
             quickFilterArchive.WhereClause = "T.Archiwum=1";
             mainGridControl.QuickFilters.Add(quickFilterFamilies);
             mainGridControl.QuickFilters.Add(quickFilterArchive);
+            mainGridControl.DataBaseAutoConnect = true;
             mainGridControl.SelectQuery = new string[] {
                 "select T.Id,",
                 "T.NazwiskoRodz,",

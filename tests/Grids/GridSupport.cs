@@ -1,0 +1,125 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Core.es;
+using Core.es.db.firebird;
+using Core.es.gui.template;
+using Core.es.api;
+using Core.es.main;
+using DevExpress.XtraGrid.Views.Grid;
+using FirebirdSql.Data.FirebirdClient;
+using Xunit;
+
+namespace Tests.Grids
+{
+    /// <summary>What the grid tests share: the program behind the licence with its main window,
+    /// records made by SQL, a grid opened as a ribbon button opens it, its rows and its editors.</summary>
+    static class GridSupport
+    {
+        /// <summary>Logged in behind the licence, the main window open as AppContext opens it after
+        /// log-in (the grids are its MDI children and report to it), the screen watched by Ui.
+        /// The main window reads the entry assembly's version: the tests must run in the test host's
+        /// own application domain (xunit.runner.json: appDomain denied), not one without an entry.</summary>
+        public static void Begin()
+        {
+            MakeAdminUntilStartDoes();
+            TestEnvironment.StartBehindLicence();
+            Ui.Reset();
+            if (Project.mainForm == null || Project.mainForm.IsDisposed)
+            {
+                Assert.True(System.Reflection.Assembly.GetEntryAssembly() != null, "no entry assembly: the main window can't show its version");
+                Project.mainForm = new ParafiaEwid.pe.gui.main.ProjectMainForm();
+                Project.mainForm.Show();
+                Ui.Pump();
+                Assert.False(Project.mainForm.IsDisposed, "the main window failed to open: " + string.Join(" | ", Ui.Messages));
+                Ui.Messages.Clear();
+            }
+        }
+
+        /// <summary>TEMPORARY (remove when TestEnvironment.StartBehindLicence makes the administrator
+        /// through the wizard's account page): the same rows that page writes.</summary>
+        static void MakeAdminUntilStartDoes()
+        {
+            TestEnvironment.Start();
+            if (Convert.ToInt32(FirebirdDBManager.ExecuteScalar("select count(*) from ECC$UZYTKOWNICY where LOGIN = 'admin'")) > 0)
+                return;
+            object profile = FirebirdDBManager.ExecuteScalar("select first 1 INDPROFIL from ECC$PROFILEROLE where INDROLA = 'core.roleprofiles' order by INDPROFIL");
+            object user = FirebirdDBManager.ExecuteScalar("insert into ECC$UZYTKOWNICY (ID, LOGIN, NAZWA, HASLO, AKTYWNE, USUNIETE) values (next value for GEN_ECC$UZYTKOWNICY, 'admin', 'admin', 'tajne', 1, 0) returning ID");
+            FirebirdDBManager.ExecuteScalar("insert into ECC$PROFILEUZYTKOWNICY (INDPROFIL, INDUZYTKOWNIK) values (" + profile + ", " + user + ")");
+        }
+
+        /// <summary>A record of the table with the given column values; returns its Id.</summary>
+        public static long Insert(string table, params (string column, object value)[] values)
+        {
+            string columns = string.Concat(values.Select(v => ", " + v.column));
+            string parameters = string.Concat(values.Select((v, i) => ", @p" + i));
+            using (var c = new FbConnection(TestEnvironment.ConnectionString))
+            {
+                c.Open();
+                var cmd = new FbCommand("insert into " + table + " (ID" + columns + ") values (next value for GEN_" + table + parameters + ") returning ID", c);
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, values[i].value);
+                return Convert.ToInt64(cmd.ExecuteScalar());
+            }
+        }
+
+        /// <summary>Opens the module as the main window's ribbon button does (its Hint is the type name).</summary>
+        public static GridTemplate Open(string typeName)
+        {
+            IModule module = ModuleFactory.ExecuteModule(typeName, null, null, false, new string[0]);
+            Assert.True(module != null, typeName + " did not open: " + string.Join(" | ", Ui.Messages));
+            Ui.Pump();
+            return (GridTemplate)module;
+        }
+
+        /// <summary>The grid shows the record; edit on its row opens the editor on it, insert opens
+        /// the same editor on a new record.</summary>
+        public static void CheckEditAndInsert(GridTemplate grid, GridView view, long id, string editorType, out EditorTemplate edit, out EditorTemplate insert)
+        {
+            insert = null;
+            int row = FindRow(view, id);
+            Assert.True(row >= 0, "record " + id + "  not among the " + view.RowCount + " rows; filter " + view.ActiveFilterString + " source " + (view.DataSource as System.Collections.IList)?.Count + " table " + ((System.Data.DataTable)grid.GetType().GetProperty("DataSetTable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(grid))?.Rows.Count + " " + string.Join(" | ", Ui.Messages));
+            view.FocusedRowHandle = row;
+            edit = OpenedEditor(grid, grid.UpdateRow);
+            Assert.Equal(editorType, edit.GetType().FullName);
+            Assert.Equal(EditorState.Edit, edit.EditorState);
+            Assert.Equal(id, Convert.ToInt64(edit.BindedObject.GetType().GetProperty("Id").GetValue(edit.BindedObject)));
+            insert = OpenedEditor(grid, grid.InsertRow);
+            Assert.Equal(editorType, insert.GetType().FullName);
+            Assert.Equal(EditorState.Insert, insert.EditorState);
+            Assert.NotEqual(id, Convert.ToInt64(insert.BindedObject.GetType().GetProperty("Id").GetValue(insert.BindedObject)));
+            Assert.Empty(Ui.Messages);
+        }
+
+        /// <summary>Handle of the row showing the record, or -1.</summary>
+        public static int FindRow(GridView view, long id)
+        {
+            for (int handle = 0; handle < view.RowCount; handle++)
+                if (Convert.ToInt64(view.GetRowCellValue(handle, "ID")) == id)
+                    return handle;
+            return -1;
+        }
+
+        /// <summary>The editor the action opened from the grid (a new window of the main window whose
+        /// parent module is the grid).</summary>
+        public static EditorTemplate OpenedEditor(IModule parent, Action action)
+        {
+            var before = Project.mainForm.MdiChildren.OfType<EditorTemplate>().ToList();
+            action();
+            Ui.Pump();
+            EditorTemplate editor = Project.mainForm.MdiChildren.OfType<EditorTemplate>().FirstOrDefault(f => !before.Contains(f) && f.ParentModule == parent);
+            Assert.True(editor != null, "no editor opened: " + string.Join(" | ", Ui.Messages) + " forms: " + string.Join(",", Project.mainForm.MdiChildren.Select(f => f.GetType().Name + (f is IModule m ? "<" + m.ParentModule : ""))));
+            return editor;
+        }
+
+        /// <summary>Closes the modules opened by a test without saving (the editor's changes are dropped).</summary>
+        public static void Close(params Form[] forms)
+        {
+            Ui.Answer = DialogResult.No;
+            foreach (Form f in forms.Where(f => f != null && !f.IsDisposed))
+                f.Close();
+            Ui.Pump();
+            Ui.Answer = DialogResult.OK;
+        }
+    }
+}

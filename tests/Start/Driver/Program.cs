@@ -1,0 +1,61 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Tests.Start
+{
+    /// <summary>
+    /// Starts the program (ParafiaEwid.exe's Main) in this process and does what a user does on a
+    /// fresh installation: answers each message box with OK and presses Next once on each page of
+    /// the first-configuration wizard; where Next is refused, it presses Cancel. Each page and
+    /// message is written to the output, one a line.
+    /// </summary>
+    static class StartDriver
+    {
+        static string page;
+        static bool pressed, refused;
+
+        [STAThread]
+        static void Main()
+        {
+            Console.SetOut(new System.IO.StreamWriter(Console.OpenStandardOutput()) { AutoFlush = true });
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => Answer();
+            timer.Start();
+            Assembly.Load("ParafiaEwid").EntryPoint.Invoke(null, new object[] { new string[0] });
+        }
+
+        static void Answer()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+            {
+                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (text != null)
+                {
+                    Console.WriteLine("message: " + ((string)text.GetValue(f)).Replace('\n', ' '));
+                    refused = pressed;
+                    f.DialogResult = DialogResult.OK;
+                    f.Close();
+                    return;
+                }
+                if (!(f is Core.es.gui.main.FirstConfigWizard)) continue;
+                var wizard = (DevExpress.XtraWizard.WizardControl)typeof(Core.es.gui.main.FirstConfigWizard)
+                    .GetField("wizardControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                if (wizard.SelectedPage.Name != page)
+                {
+                    page = wizard.SelectedPage.Name;
+                    Console.WriteLine("page: " + page);
+                    pressed = refused = false;
+                }
+                if (!pressed || refused)
+                {
+                    string button = refused ? "Anuluj" : "Dalej";
+                    pressed = true;
+                    refused = false;
+                    wizard.Controls.OfType<Button>().First(b => b.Text.StartsWith(button)).PerformClick();
+                }
+            }
+        }
+    }
+}
