@@ -27,10 +27,12 @@ namespace Tests.CoreLibrary
         public void LogInRefusesAWrongPasswordAndChecksRoles()
         {
             TestEnvironment.StartBehindLicence();
+            Func<int> failures = () => Convert.ToInt32(FirebirdDBManager.ExecuteScalar("select coalesce(iloscnieudanychlogowan, 0) from ecc$uzytkownicy where login='admin'"));
+            int before = failures();
 
             Assert.False(User.DoLogIn("admin", "zle"));
             Assert.False(User.Logged);
-            Assert.Equal(1, Convert.ToInt32(FirebirdDBManager.ExecuteScalar("select iloscnieudanychlogowan from ecc$uzytkownicy where login='admin'")));
+            Assert.Equal(before + 1, failures());
             Assert.False(User.DoLogIn("nikt", "tajne"));
 
             Assert.True(User.DoLogIn("admin", "tajne"));

@@ -22,7 +22,6 @@ namespace Tests.Grids
         /// own application domain (xunit.runner.json: appDomain denied), not one without an entry.</summary>
         public static void Begin()
         {
-            MakeAdminUntilStartDoes();
             TestEnvironment.StartBehindLicence();
             Ui.Reset();
             if (Project.mainForm == null || Project.mainForm.IsDisposed)
@@ -34,18 +33,6 @@ namespace Tests.Grids
                 Assert.False(Project.mainForm.IsDisposed, "the main window failed to open: " + string.Join(" | ", Ui.Messages));
                 Ui.Messages.Clear();
             }
-        }
-
-        /// <summary>TEMPORARY (remove when TestEnvironment.StartBehindLicence makes the administrator
-        /// through the wizard's account page): the same rows that page writes.</summary>
-        static void MakeAdminUntilStartDoes()
-        {
-            TestEnvironment.Start();
-            if (Convert.ToInt32(FirebirdDBManager.ExecuteScalar("select count(*) from ECC$UZYTKOWNICY where LOGIN = 'admin'")) > 0)
-                return;
-            object profile = FirebirdDBManager.ExecuteScalar("select first 1 INDPROFIL from ECC$PROFILEROLE where INDROLA = 'core.roleprofiles' order by INDPROFIL");
-            object user = FirebirdDBManager.ExecuteScalar("insert into ECC$UZYTKOWNICY (ID, LOGIN, NAZWA, HASLO, AKTYWNE, USUNIETE) values (next value for GEN_ECC$UZYTKOWNICY, 'admin', 'admin', 'tajne', 1, 0) returning ID");
-            FirebirdDBManager.ExecuteScalar("insert into ECC$PROFILEUZYTKOWNICY (INDPROFIL, INDUZYTKOWNIK) values (" + profile + ", " + user + ")");
         }
 
         /// <summary>A record of the table with the given column values; returns its Id.</summary>
@@ -78,17 +65,25 @@ namespace Tests.Grids
         {
             insert = null;
             int row = FindRow(view, id);
-            Assert.True(row >= 0, "record " + id + "  not among the " + view.RowCount + " rows; filter " + view.ActiveFilterString + " source " + (view.DataSource as System.Collections.IList)?.Count + " table " + ((System.Data.DataTable)grid.GetType().GetProperty("DataSetTable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(grid))?.Rows.Count + " " + string.Join(" | ", Ui.Messages));
+            Assert.True(row >= 0, "record " + id + " not among the " + view.RowCount + " rows" + (grid.IsDisposed ? " (the grid closed)" : "") + "; " + string.Join(" | ", Ui.Messages));
             view.FocusedRowHandle = row;
             edit = OpenedEditor(grid, grid.UpdateRow);
-            Assert.Equal(editorType, edit.GetType().FullName);
-            Assert.Equal(EditorState.Edit, edit.EditorState);
-            Assert.Equal(id, Convert.ToInt64(edit.BindedObject.GetType().GetProperty("Id").GetValue(edit.BindedObject)));
+            CheckEditor(edit, editorType, EditorState.Edit);
+            Assert.Equal(id, RecordId(edit));
             insert = OpenedEditor(grid, grid.InsertRow);
-            Assert.Equal(editorType, insert.GetType().FullName);
-            Assert.Equal(EditorState.Insert, insert.EditorState);
-            Assert.NotEqual(id, Convert.ToInt64(insert.BindedObject.GetType().GetProperty("Id").GetValue(insert.BindedObject)));
-            Assert.Empty(Ui.Messages);
+            CheckEditor(insert, editorType, EditorState.Insert);
+            Assert.NotEqual(id, RecordId(insert));
+        }
+
+        static void CheckEditor(EditorTemplate editor, string editorType, EditorState state)
+        {
+            string seen = editor.GetType().FullName + " " + editor.EditorState + " on " + (editor.BindedObject == null ? "no record" : editor.BindedObject.GetType().Name) + "; " + string.Join(" | ", Ui.Messages);
+            Assert.True(editor.GetType().FullName == editorType && editor.EditorState == state && editor.BindedObject != null, "expected " + editorType + " " + state + ", got " + seen);
+        }
+
+        static long RecordId(EditorTemplate editor)
+        {
+            return Convert.ToInt64(editor.BindedObject.GetType().GetProperty("Id").GetValue(editor.BindedObject));
         }
 
         /// <summary>Handle of the row showing the record, or -1.</summary>

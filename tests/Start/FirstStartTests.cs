@@ -41,7 +41,7 @@ namespace Tests.Start
         /// <summary>Runs the start to its end (Cancel on the licence page ends the program).</summary>
         static string[] Run(string home)
         {
-            var start = new ProcessStartInfo("mono", "--debug \"" + Path.Combine(Path.GetDirectoryName(typeof(FirstStartTests).Assembly.Location), "StartDriver.exe") + "\"")
+            var start = new ProcessStartInfo("mono", "--debug \"" + Path.Combine(Path.GetDirectoryName(new Uri(typeof(FirstStartTests).Assembly.CodeBase).LocalPath), "StartDriver.exe") + "\"")
             {
                 UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
             };

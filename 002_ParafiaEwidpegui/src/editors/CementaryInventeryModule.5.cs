@@ -198,7 +198,7 @@ namespace ParafiaEwid.pe.gui.editors
                 NPOI.SS.UserModel.ISheet sheet = hssfworkbook.GetSheet("kw_" + KWATERA);
 
                 // Reading starts at the third row; the first two are skipped as headers.
-                for (int j = 2; j < sheet.LastRowNum; j++)
+                for (int j = 2; j <= sheet.LastRowNum; j++)
                 {
 
                     string comp_Number = "";

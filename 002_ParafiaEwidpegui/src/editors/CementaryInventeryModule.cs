@@ -145,7 +145,7 @@ namespace ParafiaEwid.pe.gui.editors
 
         public void GetGravesFromDB()
         {
-            int rowcount = (int)FirebirdDBManager.ExecuteScalar("SELECT COUNT(*) from INWENTARYZACJAGROBY");
+            int rowcount = Convert.ToInt32(FirebirdDBManager.ExecuteScalar("SELECT COUNT(*) from INWENTARYZACJAGROBY"));
             // The start worker runs only when bw, bw_add, bw_start and bw_delete are all idle.
             // Otherwise the reload request is dropped, not queued.
             if (!bw.IsBusy && !bw_add.IsBusy && !bw_start.IsBusy && !bw_delete.IsBusy)

@@ -69,7 +69,8 @@ namespace ParafiaEwid.pe.gui.editors
         {
             KsiazkaKancelaryjna cbook = (KsiazkaKancelaryjna)BindedObject;
             ICriteria criteria = Session.CreateCriteria<KsiazkaKancOryginaly>();
-            criteria.Add(Restrictions.Eq("IndKsiazkaKancelaryjna", cbook));
+            // By the entry's Id: a new entry (not yet saved) has none of its scans stored.
+            criteria.Add(Restrictions.Eq("IndKsiazkaKancelaryjna.Id", cbook.Id));
             attList = criteria.List<KsiazkaKancOryginaly>();
 
             // Clamps an index past the end, e.g. 5 with 3 scans becomes 2. With no scans this

@@ -109,7 +109,7 @@ namespace ParafiaEwid.pe.gui.editors
                     var res = Core.es.db.firebird.FirebirdDBManager.ExecuteScalar("select count(*) from Koledy where Rok = @rok and IndRodzina = @indRodzina",
                                                                                   new FbParameter("@rok", Koleda.Rok),
                                                                                   new FbParameter("@indRodzina", Koleda.IndRodzina.Id));
-                    if ((int)res > 0)
+                    if (Convert.ToInt64(res) > 0)
                     {
                         Core.es.common.MessageBoxEx.ShowError(Properties.Resources.PVEIsExist + Environment.NewLine + Properties.Resources.PVEPleaseRepair, Koleda.Rok);
                         valid = false;

@@ -45,10 +45,37 @@ namespace DevExpress.XtraEditors
         private RepositoryItem properties;
         private object editValue;
         private string errorText = "";
-        private bool loaded, fromUser;
+        private bool loaded;
+        internal bool fromUser;
         protected int updatingDisplay;
 
-        public BaseEdit() { Size = new Size(100, 20); }
+        public BaseEdit()
+        {
+            Size = new Size(100, 20);
+            ParseBindingsToPropertyType(this);
+        }
+
+        /// <summary>
+        /// Mono's Binding hands an object property DBNull for an empty editor and a decimal to an int?
+        /// or double? property, both of which fail (and cancel leaving the editor): the value is given
+        /// the property's type here, as .NET's binding does. Data rows keep DBNull.
+        /// </summary>
+        internal static void ParseBindingsToPropertyType(Control c)
+        {
+            c.DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding) ((Binding)e.Element).Parse += ParseToPropertyType; };
+        }
+
+        private static void ParseToPropertyType(object sender, ConvertEventArgs e)
+        {
+            Binding b = (Binding)sender;
+            Type t = e.DesiredType;
+            if (t == null || t == typeof(object) || (b.BindingManagerBase != null && b.BindingManagerBase.Count > 0 && b.BindingManagerBase.Current is System.Data.DataRowView)) return;
+            Type u = Nullable.GetUnderlyingType(t) ?? t;
+            if (e.Value == null || e.Value is DBNull)
+                e.Value = !t.IsValueType || u != t ? null : Activator.CreateInstance(t);
+            else if (!u.IsInstanceOfType(e.Value) && e.Value is IConvertible && typeof(IConvertible).IsAssignableFrom(u) && !u.IsEnum)
+                e.Value = Convert.ChangeType(e.Value, u, System.Globalization.CultureInfo.CurrentCulture);
+        }
 
         public virtual string EditorTypeName { get { return "BaseEdit"; } }
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
@@ -717,7 +744,8 @@ namespace DevExpress.XtraEditors
         }
         protected override object ConvertEditValue(object value)
         {
-            if (value == null || value is DBNull) return Properties.AllowNullInput == DefaultBoolean.True ? null : (object)Clamp(0m);
+            // An empty value set by code (a bound record's null) stays empty; the user's clearing gives 0.
+            if (value == null || value is DBNull) return Properties.AllowNullInput == DefaultBoolean.True || !fromUser ? null : (object)Clamp(0m);
             try { return Clamp(Convert.ToDecimal(value, CultureInfo.CurrentCulture)); } catch (FormatException) { return EditValue; } catch (InvalidCastException) { return EditValue; }
         }
         private decimal Clamp(decimal v)

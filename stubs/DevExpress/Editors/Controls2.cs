@@ -152,6 +152,7 @@ namespace DevExpress.XtraEditors
     /// <summary>Button with a drop-down menu shown under it.</summary>
     public class DropDownButton : SimpleButton
     {
+        public DropDownButton() { BaseEdit.ParseBindingsToPropertyType(this); }
         public object DropDownControl { get; set; }
         public IDXMenuManager MenuManager { get; set; }
         protected override void OnClick(EventArgs e)

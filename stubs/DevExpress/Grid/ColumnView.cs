@@ -275,7 +275,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     .Concat(Columns.Where(c => c.GroupIndex < 0 && c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex)).ToList();
                 if (sortCols.Count > 0)
                 {
-                    var keys = rows.ToDictionary(r => r, r => sortCols.Select(c => ColumnValue(r, -1, c)).ToArray());
+                    // Unbound values are asked for with the row's handle in the unsorted order, which GetDataRow resolves.
+                    var keys = rows.Select((r, h) => new { r, h }).ToDictionary(p => p.r, p => sortCols.Select(c => ColumnValue(p.r, p.h, c)).ToArray());
                     var sorted = rows.OrderBy(r => r, Comparer<int>.Create((x, y) =>
                     {
                         for (int k = 0; k < sortCols.Count; k++)

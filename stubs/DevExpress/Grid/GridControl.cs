@@ -111,7 +111,7 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public DxCollection<BaseView> ViewCollection { get; } = new DxCollection<BaseView>();
+        public Repository.ViewRepositoryCollection ViewCollection { get; } = new Repository.ViewRepositoryCollection();
         public DxCollection<BaseView> Views { get { return ViewCollection; } }
         public XtraEditors.NavigatorBase EmbeddedNavigator { get; } = new XtraEditors.NavigatorBase();
         public GridLevelTree LevelTree { get; } = new GridLevelTree();

@@ -7,7 +7,7 @@ namespace Tests.Start
 {
     /// <summary>
     /// Starts the program (ParafiaEwid.exe's Main) in this process and does what a user does on a
-    /// fresh installation: answers each message box with OK and presses Next once on each page of
+    /// fresh installation: answers each message box with OK, closes other windows (writing their names) and presses Next once on each page of
     /// the first-configuration wizard; where Next is refused, it presses Cancel. Each page and
     /// message is written to the output, one a line.
     /// </summary>
@@ -39,7 +39,13 @@ namespace Tests.Start
                     f.Close();
                     return;
                 }
-                if (!(f is Core.es.gui.main.FirstConfigWizard)) continue;
+                if (!(f is Core.es.gui.main.FirstConfigWizard))
+                {
+                    // Any other window on the way (e.g. the error report) is written out and closed.
+                    Console.WriteLine("form: " + f.GetType().Name);
+                    f.Close();
+                    continue;
+                }
                 var wizard = (DevExpress.XtraWizard.WizardControl)typeof(Core.es.gui.main.FirstConfigWizard)
                     .GetField("wizardControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                 if (wizard.SelectedPage.Name != page)
@@ -53,7 +59,9 @@ namespace Tests.Start
                     string button = refused ? "Anuluj" : "Dalej";
                     pressed = true;
                     refused = false;
-                    wizard.Controls.OfType<Button>().First(b => b.Text.StartsWith(button)).PerformClick();
+                    // Pressed after this tick: the timer does not tick again while its handler runs.
+                    Button b = wizard.Controls.OfType<Button>().First(c => c.Text.StartsWith(button));
+                    f.BeginInvoke((Action)b.PerformClick);
                 }
             }
         }

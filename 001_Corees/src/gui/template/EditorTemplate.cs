@@ -443,7 +443,7 @@ namespace Core.es.gui.template
         public bool SaveChanges()
         {
             Validate();
-            WriteFocusedBindings();
+            WriteBindings(this);
             if (_EditorState == EditorState.Filter)
                 return ApplyFilter();
             if (_EditorState == EditorState.DefaultValues)
@@ -490,24 +490,24 @@ namespace Core.es.gui.template
         }
 
         /// <summary>
-        /// A toolbar click leaves the focus in the editor being typed in: its value is written to the
-        /// record here.
+        /// Values the editor shows but has not yet written to the record are written here: the field
+        /// a toolbar click leaves focused, and values set by code (copied surnames, stored number
+        /// formats), which are written otherwise only when their field is validated again.
         /// </summary>
-        private void WriteFocusedBindings()
+        private void WriteBindings(Control parent)
         {
-            Control focused = this;
-            while (focused != null)
+            foreach (Control c in parent.Controls)
             {
-                Control next = null;
-                foreach (Control child in focused.Controls)
-                    if (child.ContainsFocus) { next = child; break; }
-                if (next == null) break;
-                focused = next;
-            }
-            for (Control c = focused; c != null && c != this; c = c.Parent)
                 foreach (Binding binding in c.DataBindings)
-                    if (binding.DataSource == editorBindingSource)
+                    if (binding.DataSource == editorBindingSource && binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                    {
+                        // An empty field means null in the record (Mono's Binding would hand it DBNull).
+                        if (binding.DataSourceNullValue is DBNull)
+                            binding.DataSourceNullValue = null;
                         binding.WriteValue();
+                    }
+                WriteBindings(c);
+            }
         }
 
         /// <summary>
