@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Core.es.gui.template;
@@ -14,21 +13,10 @@ namespace Tests.Editors
         [Fact]
         public void BaptismCardIsSavedAndReadBack()
         {
-            Begin();
-            EditorTemplate editor = OpenInsert("BaptismEditor");
-            try
-            {
-                Set(editor, "nazwiskoEsTextEdit", "Wójcik");
-                Set(editor, "dataUrEsDateEdit", "20260101");
-                Set(editor, "dataChrztuEsDateEdit", "20260215");
-                Assert.True(SaveAndClose(editor), "not saved: " + Shown() + Dirty(editor));
-                long id = Id(editor);
-                Assert.Equal("Wójcik", Scalar("select NAZWISKO from CHRZTY where ID = @p0", id));
-                Assert.Equal("20260101", Scalar("select DATAUR from CHRZTY where ID = @p0", id));
-                Assert.Equal("20260215", Scalar("select DATACHRZTU from CHRZTY where ID = @p0", id));
-                Assert.Empty(Ui.Messages);
-            }
-            finally { Close(editor); }
+            SavedAndReadBack("BaptismEditor", "CHRZTY", null,
+                ("nazwiskoEsTextEdit", "NAZWISKO", "Wójcik"),
+                ("dataUrEsDateEdit", "DATAUR", "20260101"),
+                ("dataChrztuEsDateEdit", "DATACHRZTU", "20260215"));
         }
 
         /// <summary>A baptism date before the birth date is caught as the field is left, with the

@@ -1,5 +1,3 @@
-using System;
-using Core.es.gui.template;
 using Xunit;
 using static Tests.Editors.EditorHarness;
 
@@ -12,23 +10,11 @@ namespace Tests.Editors
         [Fact]
         public void BuriedPersonIsSavedAndReadBack()
         {
-            Begin();
-            EditorTemplate editor = OpenInsert("BuriedEditor");
-            try
-            {
-                Set(editor, "nazwiskoEsTextEdit", "Wiśniewski");
-                Set(editor, "dataSmEsDateEdit", "19990204");
-                Set(editor, "dataPochEsDateEdit", "19990208");
-                Set(editor, "miejsceEksEsTextEdit", "Kraków");
-                Assert.True(SaveAndClose(editor), "not saved: " + Shown() + Dirty(editor));
-                long id = Id(editor);
-                Assert.Equal("Wiśniewski", Scalar("select NAZWISKO from POCHOWANI where ID = @p0", id));
-                Assert.Equal("19990204", Scalar("select DATASM from POCHOWANI where ID = @p0", id));
-                Assert.Equal("19990208", Scalar("select DATAPOCHOWKU from POCHOWANI where ID = @p0", id));
-                Assert.Equal("Kraków", Scalar("select MIEJSCEPONOWNEGOPOCHOWKU from POCHOWANI where ID = @p0", id));
-                Assert.Empty(Ui.Messages);
-            }
-            finally { Close(editor); }
+            SavedAndReadBack("BuriedEditor", "POCHOWANI", null,
+                ("nazwiskoEsTextEdit", "NAZWISKO", "Wiśniewski"),
+                ("dataSmEsDateEdit", "DATASM", "19990204"),
+                ("dataPochEsDateEdit", "DATAPOCHOWKU", "19990208"),
+                ("miejsceEksEsTextEdit", "MIEJSCEPONOWNEGOPOCHOWKU", "Kraków"));
         }
     }
 }

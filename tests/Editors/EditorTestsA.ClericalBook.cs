@@ -13,22 +13,12 @@ namespace Tests.Editors
         [Fact]
         public void ClericalBookEntryIsSavedAndReadBack()
         {
-            Begin();
             const long type = 1; // "przychodząca", a row of the V_KszkKnclrjn_TypKorespondencji view
-            EditorTemplate editor = OpenInsert("ClericalBookEditor");
-            try
-            {
-                Set(editor, "esTextEdit2", "Prośba o odpis aktu chrztu");
-                Set(editor, "esLookUpEdit2", type);
-                Set(editor, "esDateEdit1", new DateTime(2026, 11, 30));
-                Assert.True(SaveAndClose(editor), "not saved: " + Shown() + Dirty(editor));
-                long id = Id(editor);
-                Assert.Equal("Prośba o odpis aktu chrztu", Scalar("select TEMATSPRAWY from KSIAZKAKANCELARYJNA where ID = @p0", id));
-                Assert.Equal(type, Convert.ToInt64(Scalar("select INDTYPKORESPONDENCJI from KSIAZKAKANCELARYJNA where ID = @p0", id)));
-                Assert.Equal(new DateTime(2026, 11, 30), Scalar("select DATA from KSIAZKAKANCELARYJNA where ID = @p0", id));
-                Assert.Empty(Ui.Messages);
-            }
-            finally { Close(editor); }
+            SavedAndReadBack("ClericalBookEditor", "KSIAZKAKANCELARYJNA",
+                id => Assert.Equal(type, Convert.ToInt64(Scalar("select INDTYPKORESPONDENCJI from KSIAZKAKANCELARYJNA where ID = @p0", id))),
+                ("esTextEdit2", "TEMATSPRAWY", "Prośba o odpis aktu chrztu"),
+                ("esLookUpEdit2", null, type),
+                ("esDateEdit1", "DATA", new DateTime(2026, 11, 30)));
         }
 
         /// <summary>A letter without its type is refused with the editor's message and not written.</summary>

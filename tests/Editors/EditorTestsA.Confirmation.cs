@@ -1,5 +1,4 @@
 using System;
-using Core.es.gui.template;
 using Xunit;
 using static Tests.Editors.EditorHarness;
 
@@ -11,22 +10,11 @@ namespace Tests.Editors
         [Fact]
         public void ConfirmationCardIsSavedAndReadBack()
         {
-            Begin();
-            EditorTemplate editor = OpenInsert("ConfirmationEditor");
-            try
-            {
-                Set(editor, "nazwiskoEsTextEdit", "Zielińska");
-                Set(editor, "dataUrEsDateEdit", "20100917");
-                Set(editor, "dataKomEsDateEdit", "20260524");
-                Assert.True(SaveAndClose(editor), "not saved: " + Shown() + Dirty(editor));
-                long id = Id(editor);
-                Assert.Equal("Zielińska", Scalar("select NAZWISKO from BIERZMOWANIA where ID = @p0", id));
-                Assert.Equal("20100917", Scalar("select DATAUR from BIERZMOWANIA where ID = @p0", id));
-                Assert.Equal("20260524", Scalar("select DATABIERZM from BIERZMOWANIA where ID = @p0", id));
-                Assert.Equal(DateTime.Today.Year, Convert.ToInt32(Scalar("select ROKMETRYKI from BIERZMOWANIA where ID = @p0", id)));
-                Assert.Empty(Ui.Messages);
-            }
-            finally { Close(editor); }
+            SavedAndReadBack("ConfirmationEditor", "BIERZMOWANIA",
+                id => Assert.Equal(DateTime.Today.Year, Convert.ToInt32(Scalar("select ROKMETRYKI from BIERZMOWANIA where ID = @p0", id))),
+                ("nazwiskoEsTextEdit", "NAZWISKO", "Zielińska"),
+                ("dataUrEsDateEdit", "DATAUR", "20100917"),
+                ("dataKomEsDateEdit", "DATABIERZM", "20260524"));
         }
     }
 }

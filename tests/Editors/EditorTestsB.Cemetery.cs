@@ -42,6 +42,20 @@ namespace Tests.Editors
             return folder + "\\inwentaryzacja\\arkusze\\cmentarz.xls";
         }
 
+        /// <summary>What the user does in the opened inventory: picks the cemetery in the module's
+        /// toolbar, then its import button with the file chosen in its file dialog.</summary>
+        static void Import(Form module, long cemetery, string file)
+        {
+            Assert.True(module != null, "the inventory did not open: " + Shown());
+            Ui.Pump();
+            var picker = (DevExpress.XtraBars.BarEditItem)module.GetType().GetField("barEditItem2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(module);
+            var items = ((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)picker.Edit).Items.Cast<object>();
+            picker.EditValue = items.Single(c => ((ParafiaEwid.pe.mapping.Cmentarze)c).Id == cemetery);
+            Ui.Pump();
+            module.GetType().GetMethod("GetDataFromXLS", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(module, new object[] { file });
+            Ui.Pump();
+        }
+
         /// <summary>The cemetery inventory imports a surveyed section: each grave row becomes an
         /// inventory grave of the chosen cemetery at its place and of its kind (a "Nagrobek" is
         /// category 2), with its buried people.</summary>
@@ -52,21 +66,14 @@ namespace Tests.Editors
             long cemetery = Insert("CMENTARZE", ("NAZWA", "Cmentarz parafialny w Testowie"), ("LICZBAPOZIOMOW", 2), ("POZIOM1", "Rząd"), ("POZIOM2", "Miejsce"));
             Insert("IMIONA", ("NAZWA", "Jan"));
             Insert("IMIONA", ("NAZWA", "Anna"));
+            // as the dictionary editor leaves it after adding names: its cache read again
+            Core.es.db.DictionaryRepository.RefreshDictionary("Imiona", null);
             string survey = MakeSurvey(
                 new[] { "03_12", "Kowalski Jan;Kowalska Anna", "1901;1905", "1970;1982", "Nagrobek", "52.2297", "21.0122" });
             var module = (Form)ModuleFactory.ExecuteModule(Inventory);
             try
             {
-                Assert.True(module != null, "the inventory did not open: " + Shown());
-                Ui.Pump();
-                // The cemetery picked in the module's toolbar.
-                var picker = (DevExpress.XtraBars.BarEditItem)module.GetType().GetField("barEditItem2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(module);
-                var items = ((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)picker.Edit).Items.Cast<object>();
-                picker.EditValue = items.Single(c => ((ParafiaEwid.pe.mapping.Cmentarze)c).Id == cemetery);
-                Ui.Pump();
-                // What the toolbar's import button does with the file chosen in its file dialog.
-                module.GetType().GetMethod("GetDataFromXLS", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(module, new object[] { survey });
-                Ui.Pump();
+                Import(module, cemetery, survey);
 
                 long grave = Convert.ToInt64(Scalar("select ID from INWENTARYZACJAGROBY where INDCMENTARZ = @p0", cemetery));
                 Assert.Equal("3", Scalar("select LOK1 from INWENTARYZACJAGROBY where ID = @p0", grave));
@@ -92,14 +99,7 @@ namespace Tests.Editors
             var module = (Form)ModuleFactory.ExecuteModule(Inventory);
             try
             {
-                Assert.True(module != null, "the inventory did not open: " + Shown());
-                Ui.Pump();
-                var picker = (DevExpress.XtraBars.BarEditItem)module.GetType().GetField("barEditItem2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(module);
-                var items = ((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)picker.Edit).Items.Cast<object>();
-                picker.EditValue = items.Single(c => ((ParafiaEwid.pe.mapping.Cmentarze)c).Id == cemetery);
-                Ui.Pump();
-                module.GetType().GetMethod("GetDataFromXLS", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(module, new object[] { missing });
-                Ui.Pump();
+                Import(module, cemetery, missing);
                 Assert.Equal(new[] { Res("CemInvMbErr") }, Ui.Messages);
                 Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from INWENTARYZACJAGROBY where INDCMENTARZ = @p0", cemetery)));
             }

@@ -11,7 +11,7 @@ namespace Tests.Editors
     {
         /// <summary>An employee typed into the staff editor is saved; marked as a priest the card
         /// keeps the priest picked, and unticking "is priest" drops that link when saved again.</summary>
-        [Fact(Skip = "Under Mono, BindingSource.ResetCurrentItem leaves the priest lookup showing the old priest, and the save writes it back over the cleared link")]
+        [Fact]
         public void EmployeeIsSavedAndUntickingPriestDropsTheLink()
         {
             Begin();

@@ -39,9 +39,9 @@ namespace Tests.Start
         static string[] Pages(string[] output) { return output.Where(l => l.StartsWith("page:")).ToArray(); }
 
         /// <summary>Runs the start to its end (Cancel on the licence page ends the program).</summary>
-        static string[] Run(string home)
+        internal static string[] Run(string home, string arguments = "")
         {
-            var start = new ProcessStartInfo("mono", "--debug \"" + Path.Combine(Path.GetDirectoryName(new Uri(typeof(FirstStartTests).Assembly.CodeBase).LocalPath), "StartDriver.exe") + "\"")
+            var start = new ProcessStartInfo("mono", "--debug \"" + Path.Combine(Path.GetDirectoryName(new Uri(typeof(FirstStartTests).Assembly.CodeBase).LocalPath), "StartDriver.exe") + "\" " + arguments)
             {
                 UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
             };

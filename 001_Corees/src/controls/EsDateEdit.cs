@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using Core.es.api;
 using Core.es.common;
 
 namespace Core.es.controls
@@ -13,33 +11,11 @@ namespace Core.es.controls
     /// edited as a date, an incomplete one is shown and typed as "__.__.1950".
     /// TestYear warns about a year outside 1800 .. next year when the control is left.
     /// </summary>
-    public class EsDateEdit : DateEdit, IEsControl
+    public class EsDateEdit : EsDevDateEdit
     {
-        private EditorState _ControlState = EditorState.Edit;
-        private bool _AlwaysReadOnly;
         private bool _UseExtDate;
         private bool _TestYear = true;
         private string _extValue;
-
-        [Browsable(false)]
-        public EditorState ControlState
-        {
-            get { return _ControlState; }
-            set
-            {
-                if (_ControlState == value) return;
-                _ControlState = value;
-                this.Properties.ReadOnly = AlwaysReadOnly || _ControlState == EditorState.Browse;
-            }
-        }
-
-        [Category(" + ES Properties + "), DefaultValue(false),
-        Description("Tryb tylko do odczytu niezależnie od stanu kontrolki.")]
-        public bool AlwaysReadOnly
-        {
-            get { return _AlwaysReadOnly; }
-            set { _AlwaysReadOnly = value; }
-        }
 
         [Category(" + ES Properties + "), DefaultValue(false),
         Description("Wartość jest datą rozszerzoną (rrrrmmdd, nieznane części jako spacje).")]

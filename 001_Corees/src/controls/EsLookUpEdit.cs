@@ -19,8 +19,7 @@ namespace Core.es.controls
     /// </summary>
     public class EsLookUpEdit : LookUpEdit, IEsControl, IUpperFirstChar, INotifyPropertyChanged
     {
-        private EditorState _ControlState = EditorState.Edit;
-        private bool _AlwaysReadOnly;
+        private readonly EsControlState _state = new EsControlState();
         private bool _UpperFirstChar;
         private string _LookUpName = "";
         private bool _ShowEditButton;
@@ -33,24 +32,10 @@ namespace Core.es.controls
         }
 
         [Browsable(false)]
-        public EditorState ControlState
-        {
-            get { return _ControlState; }
-            set
-            {
-                if (_ControlState == value) return;
-                _ControlState = value;
-                this.Properties.ReadOnly = AlwaysReadOnly || _ControlState == EditorState.Browse;
-            }
-        }
+        public EditorState ControlState { get { return _state.ControlState; } set { _state.Set(this, value); } }
 
-        [Category(" + ES Properties + "), DefaultValue(false),
-        Description("Tryb tylko do odczytu niezależnie od stanu kontrolki.")]
-        public bool AlwaysReadOnly
-        {
-            get { return _AlwaysReadOnly; }
-            set { _AlwaysReadOnly = value; }
-        }
+        [Category(" + ES Properties + "), DefaultValue(false), Description(EsControlState.AlwaysReadOnlyDescription)]
+        public bool AlwaysReadOnly { get { return _state.AlwaysReadOnly; } set { _state.AlwaysReadOnly = value; } }
 
         [Category(" + ES Properties + "), DefaultValue(false),
         Description("Automatycznie zamienia pierwszą literę ciągu na wileką")]

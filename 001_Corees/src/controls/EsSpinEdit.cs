@@ -9,27 +9,12 @@ namespace Core.es.controls
     /// </summary>
     public class EsSpinEdit : SpinEdit, IEsControl
     {
-        private EditorState _ControlState = EditorState.Edit;
-        private bool _AlwaysReadOnly;
+        private readonly EsControlState _state = new EsControlState();
 
         [Browsable(false)]
-        public EditorState ControlState
-        {
-            get { return _ControlState; }
-            set
-            {
-                if (_ControlState == value) return;
-                _ControlState = value;
-                this.Properties.ReadOnly = AlwaysReadOnly || _ControlState == EditorState.Browse;
-            }
-        }
+        public EditorState ControlState { get { return _state.ControlState; } set { _state.Set(this, value); } }
 
-        [Category(" + ES Properties + "), DefaultValue(false),
-        Description("Tryb tylko do odczytu niezależnie od stanu kontrolki.")]
-        public bool AlwaysReadOnly
-        {
-            get { return _AlwaysReadOnly; }
-            set { _AlwaysReadOnly = value; }
-        }
+        [Category(" + ES Properties + "), DefaultValue(false), Description(EsControlState.AlwaysReadOnlyDescription)]
+        public bool AlwaysReadOnly { get { return _state.AlwaysReadOnly; } set { _state.AlwaysReadOnly = value; } }
     }
 }

@@ -290,8 +290,8 @@ namespace ParafiaEwid.pe.gui.elements/* 11 */
 
         /// <summary>
         /// Runs the command through the application's own database manager rather than the finance
-        /// connection; the parameters are copied into an array because that call takes a plain
-        /// array.
+        /// connection; the parameters are copied (a parameter belongs to one collection) into an
+        /// array because that call takes a plain array.
         /// </summary>
         public static object ScalarPE(FbCommand command)
         {
@@ -299,7 +299,7 @@ namespace ParafiaEwid.pe.gui.elements/* 11 */
             FbParameter[] parameters = new FbParameter[fpc.Count];
             for (int i = 0; i < fpc.Count; i++)
             {
-                parameters[i] = fpc[i];
+                parameters[i] = (FbParameter)((ICloneable)fpc[i]).Clone();
             }
 
             return FirebirdDBManager.ExecuteScalar(command.CommandText, parameters);

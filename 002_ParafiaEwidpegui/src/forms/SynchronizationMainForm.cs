@@ -107,6 +107,7 @@ namespace ParafiaEwid.pe.gui.forms
 
         private void LoadEntries()
         {
+            new ParafiaEwid.pe.utils.EsAccountSynchronizer().Synchronize();
             using (ISession session = NHManager.OpenSession())
             {
                 entries = session.CreateCriteria(typeof(RachunkiSync))

@@ -152,7 +152,7 @@ namespace DevExpress.XtraBars.Ribbon
             foreach (var page in Pages.Where(p => p.Visible))
             {
                 var tab = new TabPage(page.Text ?? page.Name ?? "") { Tag = page };
-                var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
+                var strip = new ToolStrip { Dock = DockStyle.Fill, AutoSize = false, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
                 foreach (var group in page.Groups.Where(g => g.Visible))
                 {
                     if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());

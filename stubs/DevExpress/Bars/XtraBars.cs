@@ -374,6 +374,7 @@ namespace DevExpress.XtraBars
             ToolStrip s = mainMenu ? new MenuStrip() : new ToolStrip();
             s.GripStyle = ToolStripGripStyle.Hidden;
             s.Dock = System.Windows.Forms.DockStyle.None;
+            s.AutoSize = false;
             s.Text = Text;
             BarManager.FillStrip(s.Items, ItemLinks, mainMenu);
             Strip = s;

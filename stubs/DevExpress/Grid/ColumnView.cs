@@ -187,6 +187,8 @@ namespace DevExpress.XtraGrid.Views.Base
             list = dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
             if (list == null && dataSource is IEnumerable en && !(dataSource is string)) list = en.Cast<object>().ToList();
             props = ItemProperties(list);
+            // a view given no columns shows every field of its source
+            if (Columns.Count == 0) foreach (PropertyDescriptor pd in props) Columns.AddVisible(pd.Name);
             if (list is IBindingList bl) bl.ListChanged += List_ListChanged;
             selected.Clear();
             columnsDirty = true;

@@ -223,6 +223,8 @@ namespace DevExpress.XtraLayout
         {
             base.OnLayout(levent);
             if (arranging || updateCount > 0 || root == null || (root.Items.Count == 0)) return;
+            // the items give their controls their bounds: a control that resizes itself is not laid out again
+            if (levent.AffectedControl != this && levent.AffectedProperty == "Bounds") return;
             arranging = true;
             SuspendLayout();
             // Containers are placed before their items and each placed control is brought to the front,

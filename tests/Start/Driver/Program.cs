@@ -9,7 +9,8 @@ namespace Tests.Start
     /// Starts the program (ParafiaEwid.exe's Main) in this process and does what a user does on a
     /// fresh installation: answers each message box with OK, closes other windows (writing their names) and presses Next once on each page of
     /// the first-configuration wizard; where Next is refused, it presses Cancel. Each page and
-    /// message is written to the output, one a line.
+    /// message is written to the output, one a line. With "convert PORT DATABASE SERVER" it does what
+    /// the main window's converter button does with those values instead.
     /// </summary>
     static class StartDriver
     {
@@ -17,13 +18,16 @@ namespace Tests.Start
         static bool pressed, refused;
 
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
             Console.SetOut(new System.IO.StreamWriter(Console.OpenStandardOutput()) { AutoFlush = true });
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) => Answer();
             timer.Start();
-            Assembly.Load("ParafiaEwid").EntryPoint.Invoke(null, new object[] { new string[0] });
+            if (args.Length == 4 && args[0] == "convert")
+                Core.es.gui.main.FirstConfigWizard.RunProjectConverter(args[1], args[2], args[3]);
+            else
+                Assembly.Load("ParafiaEwid").EntryPoint.Invoke(null, new object[] { new string[0] });
         }
 
         static void Answer()

@@ -226,6 +226,7 @@ namespace Core.es.gui.main
         private void WelcomeHtmlForm_Load(object sender, EventArgs e)
         {
             this.xtraTabbedMdiManager1.FloatForms.Add(new DevExpress.XtraEditors.XtraForm());
+            ExecuteHtmlPanel();
         }
     }
 }

@@ -35,6 +35,9 @@ namespace Core.es.gui.template
         public EditorTemplate()
         {
             InitializeComponent();
+            // ResetCurrentItem shows the record's new values in the bound fields (Mono's CurrencyManager
+            // does this only for IEditableObject records).
+            editorBindingSource.ListChanged += (s, e) => { if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == editorBindingSource.Position) foreach (Binding b in editorBindingSource.CurrencyManager.Bindings) b.ReadValue(); };
             ApplyEditorState();
         }
 

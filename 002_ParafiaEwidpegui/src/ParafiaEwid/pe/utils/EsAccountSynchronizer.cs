@@ -20,7 +20,8 @@ namespace ParafiaEwid.pe.utils
         }
         /// <summary>
         /// Opens a stateless session, reads every mass intention inside one transaction and
-        /// commits; the loop body does nothing, so only the read happens.
+        /// gives each one not yet in RACHUNKISYNC its entry there, to be sent to the finance
+        /// database; an entry whose intention changed is updated and sent again.
         /// </summary>
         public void Synchronize()
         {
@@ -30,6 +31,14 @@ namespace ParafiaEwid.pe.utils
             IList<IntencjeMszalne> list = criteria.List<IntencjeMszalne>();            
             foreach (IntencjeMszalne item in list)
             {
+                rs = session.CreateCriteria(typeof(RachunkiSync)).Add(NHibernate.Criterion.Restrictions.Eq("Obiekt", item.ObjectName()))
+                    .Add(NHibernate.Criterion.Restrictions.Eq("Identyfikator", (int)item.Id)).UniqueResult<RachunkiSync>();
+                if (rs != null && item.Equals(rs) && rs.Kwota == item.Kwota) continue;
+                RachunkiSync entry = item.ToRachunkiSync();
+                entry.Obiekt = item.ObjectName();
+                item.Update(entry);
+                if (rs == null) session.Insert(entry);
+                else { entry.Id = rs.Id; session.Update(entry); }
             }                        
             // An exception before this line skips the commit and leaves the session open.
             session.Transaction.Commit();
