@@ -13,16 +13,19 @@ namespace Tests.Stubs
 {
     public class FinanceSyncTests
     {
-        [Fact]
-        public void IntentionReachesTheFinanceDatabase()
+        // An intention gets its entry from the program, a donation from the schema's trigger.
+        [Theory]
+        [InlineData("INTENCJEMSZALNE", "INTENCJA")]
+        [InlineData("OFIARODAWCY", "OFIARODAWCA")]
+        public void PaymentReachesTheFinanceDatabase(string book, string text)
         {
             TestEnvironment.StartBehindLicence();
             Ui.Reset();
-            string db = Path.Combine(TestEnvironment.NewFolder("finance"), "finanse.fdb");
+            string db = Path.Combine(TestEnvironment.NewFolder("finance-" + book), "finanse.fdb");
             var script = Process.Start("bash", $"\"{Path.Combine(WebStub.FindStubs(), "finance", "create-db.sh")}\" \"{db}\"");
             script.WaitForExit();
             Assert.Equal(0, script.ExitCode);
-            Grids.GridSupport.Insert("INTENCJEMSZALNE", ("DATA", DateTime.Today), ("INTENCJA", "Za parafian"), ("KWOTA", 123.45));
+            Grids.GridSupport.Insert(book, ("DATA", DateTime.Today), (text, "Za parafian"), ("KWOTA", 123.45));
 
             // As the main window's finance button opens it; the connection typed in, tested, the branch chosen.
             using (var form = new SynchronizationMainForm(null))
@@ -42,7 +45,7 @@ namespace Tests.Stubs
             using (var c = new FbConnection(new FbConnectionStringBuilder { DataSource = "localhost", Database = db, UserID = "SYSDBA", Password = "masterkey", Charset = "UTF8" }.ToString()))
             {
                 c.Open();
-                Assert.Equal(1L, new FbCommand("select count(*) from RACHUNKI where SYGNATURADOKUMENTU starting with 'PE3_INTENCJEMSZALNE_' and KWOTAWPISANA = 123.45", c).ExecuteScalar());
+                Assert.Equal(1L, new FbCommand("select count(*) from RACHUNKI where SYGNATURADOKUMENTU starting with 'PE3_" + book + "_' and KWOTAWPISANA = 123.45", c).ExecuteScalar());
             }
         }
 
