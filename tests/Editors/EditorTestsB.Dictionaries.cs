@@ -1,0 +1,43 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Core.es.main;
+using Xunit;
+using static Tests.Editors.EditorHarness;
+
+namespace Tests.Editors
+{
+    public partial class EditorTestsB
+    {
+        /// <summary>The dictionaries editor, opened as the main window's button opens it: a first
+        /// name picked in its dictionary, edited and saved reaches the database.</summary>
+        [Fact]
+        public void DictionaryEntryIsEditedInTheDictionariesEditor()
+        {
+            Begin();
+            long id = Insert("IMIONA", ("NAZWA", "Bonifacy"));
+            Core.es.db.DictionaryRepository.RefreshDictionary("Imiona", null);
+            var editor = (Form)ModuleFactory.ExecuteModule(TestEnvironment.ProjectType("LookUpEditorType").FullName);
+            try
+            {
+                Assert.True(editor != null, "the dictionaries editor did not open: " + Shown());
+                object Member(string name) => typeof(Core.es.gui.modules.LookUpEditor).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
+                var dictionaries = (DevExpress.XtraGrid.Views.Grid.GridView)Member("dictionaryGridView");
+                dictionaries.FocusedRowHandle = dictionaries.GetRowHandleByColumnValue("NAZWAOBIEKTU", "Imiona");
+                Ui.Pump();
+                var rows = (DevExpress.XtraGrid.Views.Grid.GridView)Member("rowsGridView");
+                rows.FocusedRowHandle = rows.GetRowHandleByColumnValue("ID", id);
+                Ui.Pump();
+                ((DevExpress.XtraBars.BarItem)Member("editButtonItem")).PerformClick();
+                editor.Controls.Find("Nazwa", true).Single().Text = "Bonawentura";
+                ((DevExpress.XtraEditors.SimpleButton)Member("saveButton")).PerformClick();
+                Ui.Pump();
+                Assert.Equal("Bonawentura", Scalar("select NAZWA from IMIONA where ID = @p0", id));
+                Assert.Equal("Bonawentury", Scalar("select NAZWADOPELNIACZ from IMIONA where ID = @p0", id));
+                Assert.Empty(Ui.Messages);
+            }
+            finally { Close(editor); }
+        }
+    }
+}
