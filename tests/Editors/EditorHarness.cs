@@ -181,10 +181,13 @@ namespace Tests.Editors
         /// <summary>A record of the table with the given column values, made by SQL; returns its Id.</summary>
         public static long Insert(string table, params (string column, object value)[] values)
         {
-            string columns = string.Concat(values.Select(v => ", " + v.column));
-            string parameters = string.Concat(values.Select((v, i) => ", @p" + i));
-            return Convert.ToInt64(Scalar("insert into " + table + " (ID" + columns + ") values (next value for GEN_" + table + parameters + ") returning ID",
-                values.Select(v => v.value).ToArray()));
+            return Grids.GridSupport.Insert(table, values);
+        }
+
+        /// <summary>The given column of the saved record.</summary>
+        public static object Column(string table, string column, long id)
+        {
+            return Scalar("select " + column + " from " + table + " where ID = @p0", id);
         }
 
         /// <summary>The messages shown so far, for assertion texts.</summary>

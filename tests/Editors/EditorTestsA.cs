@@ -27,7 +27,7 @@ namespace Tests.Editors
                 long id = Id(editor);
                 foreach (var f in fields)
                     if (f.column != null)
-                        Assert.Equal(f.value, Scalar("select " + f.column + " from " + table + " where ID = @p0", id));
+                        Assert.Equal(f.value, Column(table, f.column, id));
                 check?.Invoke(id);
                 Assert.Empty(Ui.Messages);
             }

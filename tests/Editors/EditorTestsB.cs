@@ -29,12 +29,6 @@ namespace Tests.Editors
             return new Dictionary<string, object> { { property, value } };
         }
 
-        /// <summary>The given column of the saved record.</summary>
-        static object Column(string table, string column, long id)
-        {
-            return Scalar("select " + column + " from " + table + " where ID = @p0", id);
-        }
-
         /// <summary>Brings up the tab page that holds the control, as a user clicks its tab before
         /// typing there (controls of a page never shown have no live bindings).</summary>
         static void ShowPageOf(EditorTemplate editor, string name)
@@ -61,14 +55,6 @@ namespace Tests.Editors
         {
             ShowPageOf(editor, name);
             return Set(editor, name, value);
-        }
-
-        /// <summary>A toolbar item of the editor clicked, as a user clicks it.</summary>
-        static void Click(EditorTemplate editor, string barItem)
-        {
-            var item = (DevExpress.XtraBars.BarItem)editor.GetType().GetField(barItem, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(editor);
-            item.PerformClick();
-            Ui.Pump();
         }
     }
 }
