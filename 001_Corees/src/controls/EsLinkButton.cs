@@ -70,7 +70,16 @@ namespace Core.es.controls
 
         [Category(" + ES Properties + "), DefaultValue(true),
         Description("Powiązanie bezpośrednie: EditValue jest powiązanym obiektem.")]
-        public bool LinkIsDirect { get; set; } = true;
+        public bool LinkIsDirect
+        {
+            get { return _LinkIsDirect; }
+            set
+            {
+                _LinkIsDirect = value;
+                KeepIdUnwritten();
+            }
+        }
+        private bool _LinkIsDirect = true;
 
         /// <summary>
         /// The linked record (direct link) or the edited record's Id (indirect link).
@@ -177,7 +186,15 @@ namespace Core.es.controls
             {
                 TraceEx.LogError("Nie można odczytać powiązanej karty.", ex);
             }
-            base.Text = referenced == null ? caption : caption + ": " + referenced;
+            string text = referenced == null ? null : referenced.ToString();
+            if (referenced != null && text == NHibernateUtil.GetClass(referenced).FullName)
+            {
+                // A register entry's class gives no text of its own (ToString is its class name): it
+                // is shown by its entry number and year.
+                IMetrics entry = referenced as IMetrics;
+                text = entry != null && entry.NrMetryki.HasValue ? entry.NrMetryki + "/" + entry.RokMetryki : null;
+            }
+            base.Text = string.IsNullOrEmpty(text) ? caption : caption.Length == 0 ? text : caption + ": " + text;
         }
 
         private void WriteBinding()
@@ -185,6 +202,35 @@ namespace Core.es.controls
             foreach (Binding binding in DataBindings)
                 if (binding.PropertyName == "EditValue")
                     binding.WriteValue();
+        }
+
+        /// <summary>
+        /// An indirect link's EditValue is the edited record's Id, only read: the button never writes
+        /// it back into the record.
+        /// </summary>
+        private void KeepIdUnwritten()
+        {
+            if (LinkIsDirect) return;
+            foreach (Binding binding in DataBindings)
+                if (binding.PropertyName == "EditValue")
+                    binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            KeepIdUnwritten();
+            base.OnBindingContextChanged(e);
+        }
+
+        /// <summary>
+        /// The editor's fields show the record again, after the located record's fields were copied into it.
+        /// </summary>
+        private void ReadBindings()
+        {
+            foreach (Binding binding in DataBindings)
+                if (binding.PropertyName == "EditValue" && binding.BindingManagerBase != null)
+                    foreach (Binding b in binding.BindingManagerBase.Bindings)
+                        b.ReadValue();
         }
 
         /// <summary>
@@ -204,6 +250,11 @@ namespace Core.es.controls
             {
                 EditValue = record;
                 WriteBinding();
+                // The edited record takes over the located record's fields, as a record inserted
+                // under its master does (EsGridContainer).
+                IDataTransferable target = ParentEditor == null ? null : ParentEditor.BindedObject as IDataTransferable;
+                if (target != null && !string.IsNullOrEmpty(NhFkFieldName))
+                    target.TransferFieldsFrom(NhFkFieldName, record);
             }
             else
             {
@@ -214,6 +265,7 @@ namespace Core.es.controls
                 OnPropertyChanged("EditValue");
             }
             if (AfterLocated != null) AfterLocated(this, new AfterLocatedEventArgs(record));
+            ReadBindings();
         }
 
         /// <summary>

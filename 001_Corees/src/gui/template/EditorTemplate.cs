@@ -132,12 +132,26 @@ namespace Core.es.gui.template
 
         /// <summary>
         /// Link buttons of the editor; they are switched off while filtering or setting default values.
+        /// Those the editor puts nowhere else are placed in the bottom panel, from the right.
         /// </summary>
         [Browsable(false)]
         public EsLinkButton[] LinkButtons
         {
             get { return _LinkButtons; }
-            set { _LinkButtons = value ?? new EsLinkButton[0]; }
+            set
+            {
+                _LinkButtons = value ?? new EsLinkButton[0];
+                foreach (EsLinkButton link in _LinkButtons)
+                    if (link != null && link.Parent == null)
+                    {
+                        link.Dock = DockStyle.Right;
+                        link.Width = TextRenderer.MeasureText(link.Text, link.Font).Width + (link.Image == null ? 0 : link.Image.Width) + 24;
+                        bottomPanel.Controls.Add(link);
+                        // Its bindings, added before it had a parent, are bound to the editor's
+                        // record here (Mono raises no BindingContextChanged for the new parent).
+                        link.BindingContext = BindingContext;
+                    }
+            }
         }
 
         #endregion

@@ -115,8 +115,7 @@ namespace ParafiaEwid.pe.utils
             cmd.Parameters.Add(new FbParameter("@indimie", idByFirstName));
             object count = cmd.ExecuteScalar();            
 
-            // The cast assumes the provider returns Count(*) as an int.
-            return ((int)count) > 0;
+            return Convert.ToInt64(count) > 0;
         }
 
         /// <summary>

@@ -1,0 +1,186 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Core.es.controls;
+using Core.es.gui.template;
+using Xunit;
+using static Tests.Editors.EditorHarness;
+
+namespace Tests.Editors
+{
+    /// <summary>
+    /// The editors' link buttons as a user works them: a record picked in the list the button (or
+    /// leaving the first name) opens is linked, its fields are copied into the edited record and shown,
+    /// and the record is saved with them.
+    /// </summary>
+    public class EditorTestsC
+    {
+        /// <summary>Answers the next lists opened with the record of that Id (OK), as a user picks it.</summary>
+        static void PickInList(long id)
+        {
+            Ui.OnDialog = f =>
+            {
+                if (f is LocateDialog)
+                {
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(LocateDialog)
+                        .GetField("mainGridView", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                    var filters = (DevExpress.XtraEditors.ComboBoxEdit)typeof(LocateDialog)
+                        .GetField("quickFilterComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                    int row = Grids.GridSupport.FindRow(view, id);
+                    // not in the list shown: the user tries the list's other filters
+                    for (int i = 0; row < 0 && i < filters.Properties.Items.Count; i++)
+                    {
+                        filters.EditValue = filters.Properties.Items[i];
+                        row = Grids.GridSupport.FindRow(view, id);
+                    }
+                    if (row >= 0)
+                    {
+                        view.FocusedRowHandle = row;
+                        f.DialogResult = DialogResult.OK;
+                        return;
+                    }
+                }
+                Ui.Messages.Add(f.GetType().Name + " left without a choice");
+                f.Close();
+            };
+        }
+
+        /// <summary>What the editor's field shows.</summary>
+        static object Shows(EditorTemplate editor, string name)
+        {
+            Control control = Find<Control>(editor, name);
+            return control.GetType().GetProperty("EditValue").GetValue(control, null);
+        }
+
+        /// <summary>Clicks the link button, which must be on the editor.</summary>
+        static void Click(EditorTemplate editor, string linkButton)
+        {
+            var button = Find<EsLinkButton>(editor, linkButton);
+            Assert.True(button.Visible && button.FindForm() == editor, linkButton + " is not on the editor");
+            button.PerformClick();
+            Ui.Pump();
+        }
+
+        /// <summary>Leaving the first name of a new baptism card with no birth date looks the person
+        /// up (Firebird's 64-bit count); the card picked is linked and its birth date taken over.</summary>
+        [Fact]
+        public void BaptismTakesOverThePersonPickedOnLeavingTheFirstName()
+        {
+            Begin();
+            long jan = Insert("IMIONA", ("NAZWA", "Janusz"));
+            Core.es.db.DictionaryRepository.RefreshDictionary("Imiona", null);
+            string born = DateTime.Today.AddMonths(-2).ToString("yyyyMMdd");
+            long person = Insert("OSOBY", ("NAZWISKO", "Nowicki"), ("INDIMIE", jan), ("DATAUR", born));
+            EditorTemplate editor = OpenInsert("BaptismEditor");
+            try
+            {
+                Set(editor, "nazwiskoEsTextEdit", "Nowicki");
+                PickInList(person);
+                Set(editor, "indImieEsLookUpEdit", jan);
+                Ui.OnDialog = null;
+                Assert.Equal(born, Shows(editor, "dataUrEsDateEdit"));
+                Assert.True(Save(editor), "not saved: " + Shown());
+                long id = Id(editor);
+                Assert.Equal(person, Convert.ToInt64(Column("CHRZTY", "INDKARTY", id)));
+                Assert.Equal(born, Column("CHRZTY", "DATAUR", id));
+                Assert.Empty(Ui.Messages);
+            }
+            finally { Ui.OnDialog = null; Close(editor); }
+        }
+
+        /// <summary>A baptism card picked through the first communion card's button gives it the
+        /// baptism date and register number, and the button shows the card by its entry number.</summary>
+        [Fact]
+        public void FirstCommunionTakesOverTheBaptismCardPicked()
+        {
+            Begin();
+            long zofia = Insert("IMIONA", ("NAZWA", "Zofia"));
+            Core.es.db.DictionaryRepository.RefreshDictionary("Imiona", null);
+            long baptism = Insert("CHRZTY", ("NAZWISKO", "Zielińska"), ("INDIMIE", zofia), ("DATACHRZTU", "20180506"), ("ROKMETRYKI", 2018), ("NRMETRYKI", 14));
+            EditorTemplate editor = OpenInsert("FirstCommunionEditor");
+            try
+            {
+                Set(editor, "nazwiskoEsTextEdit", "Zielińska");
+                Set(editor, "indImieEsLookUpEdit", zofia);
+                PickInList(baptism);
+                Click(editor, "indKartyChrztuEsLinkButton");
+                Ui.OnDialog = null;
+                Assert.True("20180506".Equals(Shows(editor, "dataChrztuEsDateEdit")), "not shown: " + Shown());
+                Assert.Equal("Karty chrztu: 14/2018", Find<Control>(editor, "indKartyChrztuEsLinkButton").Text);
+                Assert.True(Save(editor), "not saved: " + Shown());
+                long id = Id(editor);
+                Assert.Equal(baptism, Convert.ToInt64(Column("PIERWSZEKOMUNIE", "INDKARTYCHRZTU", id)));
+                Assert.Equal("20180506", Column("PIERWSZEKOMUNIE", "DATACHRZTU", id));
+                Assert.Equal(2018, Convert.ToInt32(Column("PIERWSZEKOMUNIE", "ROKMETRYKICHRZTU", id)));
+                Assert.Equal(14, Convert.ToInt32(Column("PIERWSZEKOMUNIE", "NRMETRYKICHRZTU", id)));
+                Assert.Empty(Ui.Messages);
+            }
+            finally { Ui.OnDialog = null; Close(editor); }
+        }
+
+        /// <summary>A new marriage entry takes the couple and the wedding date over from the banns
+        /// picked in the list it opens with, and shows the banns by their entry number.</summary>
+        [Fact]
+        public void MarriageTakesOverTheCoupleFromItsBanns()
+        {
+            Begin();
+            long banns = Insert("ZAPOWIEDZIPRZEDSLUBNE", ("NAZWISKONGO", "Kaczmarek"), ("NAZWISKONEJ", "Piotrowska"), ("DATASLUBU", "20250906"), ("NRMETRYKI", 3), ("ROKMETRYKI", 2025));
+            PickInList(banns);
+            EditorTemplate editor = OpenInsert("MatrimonyEditor");
+            try
+            {
+                Ui.Pump(500);
+                Ui.OnDialog = null;
+                Assert.Equal("Kaczmarek", Shows(editor, "nazwiskoNgoEsTextEdit"));
+                Assert.Equal("Piotrowska", Shows(editor, "nazwiskoNejEsTextEdit"));
+                Assert.Equal("3/2025", Find<Control>(editor, "indKartyZapowiedziEsLinkButton").Text);
+                Assert.True(Save(editor), "not saved: " + Shown());
+                long id = Id(editor);
+                Assert.Equal("Kaczmarek", Column("SLUBY", "NAZWISKONGO", id));
+                Assert.Equal("Piotrowska", Column("SLUBY", "NAZWISKONEJ", id));
+                Assert.Equal("20250906", Column("SLUBY", "DATASLUBU", id));
+                Assert.Empty(Ui.Messages);
+            }
+            finally { Ui.OnDialog = null; Close(editor); }
+        }
+
+        /// <summary>Banns saved with "Zapisz i zamknij" close at once: the marriage link button
+        /// (bound to the record's Id) writes nothing back, so nothing is left to save.</summary>
+        [Fact]
+        public void BannsCloseWhenSavedWithoutAskingAgain()
+        {
+            Begin();
+            EditorTemplate editor = OpenInsert("PremaritalAnnounceEditor");
+            try
+            {
+                Assert.True(SaveAndClose(editor), "not closed: " + Shown() + Dirty(editor));
+                Assert.Empty(Ui.Messages);
+                Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from ZAPOWIEDZIPRZEDSLUBNE where ID = @p0", Id(editor))));
+            }
+            finally { Close(editor); }
+        }
+
+        /// <summary>The buried person's grave is picked through the editor's "Lokalizacja" button and
+        /// saved with the record.</summary>
+        [Fact]
+        public void BuriedPersonIsSavedInTheGravePicked()
+        {
+            Begin();
+            long cemetery = Insert("CMENTARZE", ("NAZWA", "Cmentarz komunalny"), ("LICZBAPOZIOMOW", 1), ("POZIOM1", "Kwatera"));
+            long grave = Insert("GROBY", ("INDCMENTARZ", cemetery), ("LOK1", "C"));
+            EditorTemplate editor = OpenInsert("BuriedEditor");
+            try
+            {
+                Set(editor, "nazwiskoEsTextEdit", "Jankowski");
+                PickInList(grave);
+                Click(editor, "lokalizacjaEsLinkButton");
+                Ui.OnDialog = null;
+                Assert.True(Find<EsLinkButton>(editor, "lokalizacjaEsLinkButton").GetReferencedObject() != null, "no grave linked: " + Shown());
+                Assert.True(SaveAndClose(editor), "not saved: " + Shown() + Dirty(editor));
+                Assert.Equal(grave, Convert.ToInt64(Column("POCHOWANI", "INDGROBU", Id(editor))));
+                Assert.Empty(Ui.Messages);
+            }
+            finally { Ui.OnDialog = null; Close(editor); }
+        }
+    }
+}
