@@ -159,6 +159,7 @@ namespace Core.es.gui.template
             this.bottomPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.bottomPanel.Height = 26;
             this.bottomPanel.Name = "bottomPanel";
+            this.bottomPanel.Layout += new System.Windows.Forms.LayoutEventHandler(this.bottomPanel_Layout);
             // 
             // EditorTemplate
             // 

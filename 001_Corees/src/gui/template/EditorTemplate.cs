@@ -132,7 +132,7 @@ namespace Core.es.gui.template
 
         /// <summary>
         /// Link buttons of the editor; they are switched off while filtering or setting default values.
-        /// Those the editor puts nowhere else are placed in the bottom panel, from the right.
+        /// Those the editor puts nowhere else are placed in the bottom panel, after the archive box.
         /// </summary>
         [Browsable(false)]
         public EsLinkButton[] LinkButtons
@@ -144,14 +144,32 @@ namespace Core.es.gui.template
                 foreach (EsLinkButton link in _LinkButtons)
                     if (link != null && link.Parent == null)
                     {
-                        link.Dock = DockStyle.Right;
-                        link.Width = TextRenderer.MeasureText(link.Text, link.Font).Width + (link.Image == null ? 0 : link.Image.Width) + 24;
                         bottomPanel.Controls.Add(link);
                         // Its bindings, added before it had a parent, are bound to the editor's
                         // record here (Mono raises no BindingContextChanged for the new parent).
                         link.BindingContext = BindingContext;
+                        link.TextChanged += delegate { bottomPanel.PerformLayout(); };
                     }
+                bottomPanel.PerformLayout();
             }
+        }
+
+        /// <summary>
+        /// The link buttons of the bottom panel follow the archive box, each as wide as its text, in
+        /// as many rows as the panel's width needs.
+        /// </summary>
+        private void bottomPanel_Layout(object sender, LayoutEventArgs e)
+        {
+            int left = archiwalnaCheckEdit.Right + 6, x = left, y = 0;
+            foreach (Control link in bottomPanel.Controls)
+            {
+                if (!(link is EsLinkButton)) continue;
+                int width = TextRenderer.MeasureText(link.Text, link.Font).Width + 24 + (((EsLinkButton)link).Image == null ? 0 : ((EsLinkButton)link).Image.Width);
+                if (x > left && x + width > bottomPanel.ClientSize.Width) { x = left; y += 26; }
+                link.SetBounds(x, y, width, 26);
+                x += width;
+            }
+            bottomPanel.Height = y + 26;
         }
 
         #endregion
