@@ -243,6 +243,8 @@ namespace ParafiaEwid.pe.gui.editors
             this.esDataColumn75 = new EsDataColumn();
             this.esDataColumn76 = new EsDataColumn();
             this.esDataColumn77 = new EsDataColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.oplatyGridControl)).BeginInit();
             this.mainLayoutControl.SuspendLayout();
             this.SuspendLayout();
             this.editorBindingSource.DataSource = typeof(Groby);
@@ -768,6 +770,8 @@ namespace ParafiaEwid.pe.gui.editors
             this.esTextEdit2.Validated += this.GpsTextEdit_Validated;
             this.Text = "Cmentarz - Groby";
             this.Name = "GraveEditor";
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.oplatyGridControl)).EndInit();
             this.mainLayoutControl.ResumeLayout(false);
             this.ResumeLayout(false);
         }

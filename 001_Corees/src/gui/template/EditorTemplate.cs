@@ -457,7 +457,6 @@ namespace Core.es.gui.template
             editorBindingSource.EndEdit();
             if (!ValidateRecord())
                 return false;
-            CompleteAllActions();
             if (BeforeObjectSaved != null)
                 BeforeObjectSaved(this, EventArgs.Empty);
 
@@ -471,6 +470,8 @@ namespace Core.es.gui.template
                     Session.Save(record);
                 else
                     Session.SaveOrUpdate(record);
+                // The record is in the session (a new one with its Id) when it is completed.
+                CompleteAllActions();
                 Session.Transaction.Commit();
             }
             catch (ADOException ex)
@@ -486,6 +487,8 @@ namespace Core.es.gui.template
                 _EditorState = EditorState.Edit;
                 ApplyEditorState();
             }
+            // The fields show the record as saved (its new Id, what was completed while saving).
+            ReadBindings();
             if (ObjectSaved != null)
                 ObjectSaved(this, EventArgs.Empty);
             FormatCaptionText();
@@ -511,6 +514,12 @@ namespace Core.es.gui.template
                     }
                 WriteBindings(c);
             }
+        }
+
+        private void ReadBindings()
+        {
+            foreach (Binding binding in editorBindingSource.CurrencyManager.Bindings)
+                binding.ReadValue();
         }
 
         /// <summary>
@@ -731,6 +740,8 @@ namespace Core.es.gui.template
             if (barManager.Form == null)
                 barManager.Form = this;
             base.OnLoad(e);
+            // What the Load handlers put into the record (copied fields) is shown.
+            ReadBindings();
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
