@@ -405,6 +405,8 @@ namespace ParafiaEwid.pe.gui.wizards
 					((BaseTemplate)((form is FamiliesGrid) ? form : null)).RefreshDataSource();
 				}
 			}
+			// Enabled again first: Mono does not close a disabled form.
+			base.Enabled = true;
 			Close();
 		}
 

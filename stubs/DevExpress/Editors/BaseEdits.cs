@@ -112,13 +112,20 @@ namespace DevExpress.XtraEditors
             set
             {
                 value = ConvertEditValue(value);
-                if (Equals(editValue, value)) { if (!fromUser) UpdateDisplay(); return; }
-                var args = new ChangingEventArgs(editValue, value);
-                OnEditValueChanging(args);
-                if (args.Cancel) { if (fromUser) UpdateDisplay(); return; }
-                editValue = args.NewValue;
-                if (!fromUser) UpdateDisplay();
-                OnEditValueChanged();
+                // A value that a handler sets while the user types is shown (only the typed one is left as typed).
+                bool user = fromUser;
+                fromUser = false;
+                try
+                {
+                    if (Equals(editValue, value)) { if (!user) UpdateDisplay(); return; }
+                    var args = new ChangingEventArgs(editValue, value);
+                    OnEditValueChanging(args);
+                    if (args.Cancel) { if (user) UpdateDisplay(); return; }
+                    editValue = args.NewValue;
+                    if (!user) UpdateDisplay();
+                    OnEditValueChanged();
+                }
+                finally { fromUser = user; }
             }
         }
         protected virtual object ConvertEditValue(object value) { return value; }
