@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Core.es.gui.template;
+using Core.es.main;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 using static Tests.Editors.EditorHarness;
@@ -115,6 +116,34 @@ namespace Tests.Editors
                 Assert.Empty(Ui.Messages);
             }
             finally { Close(member, family); }
+        }
+
+        /// <summary>A husband's death entered on his card ("Żyje" cleared, the family status form
+        /// answered) is saved with the note about his wife, and "Zapisz i zamknij" closes the card
+        /// with no question left.</summary>
+        [Fact]
+        public void DeathOfASpouseIsSavedAndTheCardCloses()
+        {
+            Begin();
+            ((ParafiaEwid.pe.core.ProjectSettings)Core.es.Project.Settings).ChangeFamilyStatusExecutor = ParafiaEwid.pe.gui.forms.ChangeFamilyStatusForm.Execute;
+            long wife = Insert("OSOBY", ("NAZWISKO", "Pawlak"), ("INDPLEC", 2), ("ZYJE", 1), ("INDPOKREWIENSTWO", Insert("POKREWIENSTWA", ("NAZWA", "żona"), ("TYP", 1))));
+            long husband = Insert("OSOBY", ("NAZWISKO", "Pawlak"), ("INDPLEC", 1), ("ZYJE", 1), ("INDWSPOLMALZONKA", wife));
+            Scalar("update OSOBY set INDWSPOLMALZONKA = @p0 where ID = @p1", husband, wife);
+            Ui.OnDialog = f => { if (f is ParafiaEwid.pe.gui.forms.ChangeFamilyStatusForm) f.DialogResult = DialogResult.Cancel; };
+            var register = ModuleFactory.ExecuteModule("ParafiaEwid.pe.gui.grids.PersonsGrid", null, null);
+            Ui.Pump();
+            var editor = (EditorTemplate)ModuleFactory.ExecuteModule(Namespace + "PersonsEditor", register, (m, a) => ((EditorTemplate)m).ExecuteEdit(husband, null));
+            Ui.Pump();
+            try
+            {
+                Type(editor, "zyjeCheckEdit", false);
+                Assert.True(SaveAndClose(editor), "the card stayed open: " + Shown() + Dirty(editor));
+                Assert.DoesNotContain(Core.Properties.Resources.PromptBeforeClosing, Ui.Messages);
+                Assert.Equal(0, Convert.ToInt32(Column("OSOBY", "ZYJE", husband)));
+                Assert.Null(Column("OSOBY", "INDWSPOLMALZONKA", husband));
+                Assert.Contains(Res("Partner"), Convert.ToString(Column("OSOBY", "ADNOTACJE", husband)));
+            }
+            finally { Ui.OnDialog = null; Close(editor, register as Form); }
         }
     }
 }
