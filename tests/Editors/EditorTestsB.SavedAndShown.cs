@@ -126,14 +126,21 @@ namespace Tests.Editors
         {
             Begin();
             ((ParafiaEwid.pe.core.ProjectSettings)Core.es.Project.Settings).ChangeFamilyStatusExecutor = ParafiaEwid.pe.gui.forms.ChangeFamilyStatusForm.Execute;
-            long wife = Insert("OSOBY", ("NAZWISKO", "Pawlak"), ("INDPLEC", 2), ("ZYJE", 1), ("INDPOKREWIENSTWO", Insert("POKREWIENSTWA", ("NAZWA", "żona"), ("TYP", 1))));
-            long husband = Insert("OSOBY", ("NAZWISKO", "Pawlak"), ("INDPLEC", 1), ("ZYJE", 1), ("INDWSPOLMALZONKA", wife));
+            long wife = Insert("OSOBY", ("NAZWISKO", "Pawlak"), ("INDIMIE", Insert("IMIONA", ("NAZWA", "Teresa"))), ("INDPLEC", 2), ("ZYJE", 1),
+                ("INDPOKREWIENSTWO", Insert("POKREWIENSTWA", ("NAZWA", "żona"), ("TYP", 1))));
+            long husband = Insert("OSOBY", ("NAZWISKO", "Pawlak"), ("INDIMIE", Insert("IMIONA", ("NAZWA", "Henryk"))), ("INDPLEC", 1), ("ZYJE", 1), ("INDWSPOLMALZONKA", wife));
             Scalar("update OSOBY set INDWSPOLMALZONKA = @p0 where ID = @p1", husband, wife);
             Ui.OnDialog = f => { if (f is ParafiaEwid.pe.gui.forms.ChangeFamilyStatusForm) f.DialogResult = DialogResult.Cancel; };
             var register = ModuleFactory.ExecuteModule("ParafiaEwid.pe.gui.grids.PersonsGrid", null, null);
             Ui.Pump();
-            var editor = (EditorTemplate)ModuleFactory.ExecuteModule(Namespace + "PersonsEditor", register, (m, a) => ((EditorTemplate)m).ExecuteEdit(husband, null));
+            Exception failure = null;
+            var editor = (EditorTemplate)ModuleFactory.ExecuteModule(Namespace + "PersonsEditor", register, (m, a) =>
+            {
+                try { ((EditorTemplate)m).ExecuteEdit(husband, null); }
+                catch (Exception e) { failure = e; a.Cancel = true; }
+            });
             Ui.Pump();
+            Assert.True(editor != null && !editor.IsDisposed, "the person card did not open: " + (editor == null ? "null " : "closed ") + failure + Shown());
             try
             {
                 Type(editor, "zyjeCheckEdit", false);
