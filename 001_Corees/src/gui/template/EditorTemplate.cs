@@ -489,7 +489,6 @@ namespace Core.es.gui.template
             editorBindingSource.EndEdit();
             if (!ValidateRecord())
                 return false;
-            CompleteAllActions();
             if (BeforeObjectSaved != null)
                 BeforeObjectSaved(this, EventArgs.Empty);
 
@@ -503,6 +502,8 @@ namespace Core.es.gui.template
                     Session.Save(record);
                 else
                     Session.SaveOrUpdate(record);
+                // The record is in the session (a new one with its Id) when it is completed.
+                CompleteAllActions();
                 Session.Transaction.Commit();
             }
             catch (ADOException ex)
@@ -518,6 +519,8 @@ namespace Core.es.gui.template
                 _EditorState = EditorState.Edit;
                 ApplyEditorState();
             }
+            // The fields show the record as saved (its new Id, what was completed while saving).
+            ReadBindings();
             if (ObjectSaved != null)
                 ObjectSaved(this, EventArgs.Empty);
             FormatCaptionText();
@@ -543,6 +546,12 @@ namespace Core.es.gui.template
                     }
                 WriteBindings(c);
             }
+        }
+
+        private void ReadBindings()
+        {
+            foreach (Binding binding in editorBindingSource.CurrencyManager.Bindings)
+                binding.ReadValue();
         }
 
         /// <summary>
@@ -763,6 +772,8 @@ namespace Core.es.gui.template
             if (barManager.Form == null)
                 barManager.Form = this;
             base.OnLoad(e);
+            // What the Load handlers put into the record (copied fields) is shown.
+            ReadBindings();
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
