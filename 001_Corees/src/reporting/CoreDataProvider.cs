@@ -204,11 +204,10 @@ WHERE
             if (!anyFound)
                 return null;
 
-            // Drops the trailing ", " and the two-character Windows newline, four characters in
-            // all.
-            sb.Remove(sb.Length - 4, 4);
+            // Drops the trailing ", " and the newline appended after the last column.
+            sb.Remove(sb.Length - 2 - Environment.NewLine.Length, 2 + Environment.NewLine.Length);
             sb.AppendLine();
-            // The result has the form "SELECT\r\nA, \r\nB\r\nFROM T\r\n".
+            // The result has the form "SELECT\nA, \nB\nFROM T\n" (with the platform's newline).
             sb.AppendLine("FROM " + tableName);
 
             return sb.ToString();
