@@ -221,6 +221,7 @@ namespace Core.es.reporting
             // TempDir is joined without a separator, so it must end with one. Each printout gets
             // its own file, e.g. tmp-<guid>.rtf.
             string rtfFile = PathEx.TempDir + "tmp-" + Guid.NewGuid().ToString() + ".rtf";
+            bool written = false;
 
             if (!Directory.Exists(PathEx.TempDir))
                 Directory.CreateDirectory(PathEx.TempDir);
@@ -278,7 +279,7 @@ namespace Core.es.reporting
                                             // still opens after the warning.
                                             if (reportEngine.Warnings.Count > 0) MessageBoxEx.ShowWarning("W formularzu znaleziono błędy. Dane na wydruku mogą być niekompletne." + Environment.NewLine + String.Join(Environment.NewLine, reportEngine.Warnings.Distinct().ToArray()));
 
-                                            OpenReportInEditor(r, rtfFile, editor);
+                                            written = true;
                                         }
                                         catch (RtfReport.RtfReportException ex)
                                         {
@@ -289,6 +290,10 @@ namespace Core.es.reporting
                         }
                     }
                 }
+                // The report opens once the file is closed and the printout's transaction ended: the
+                // editor settings are read on the same connection, outside that transaction.
+                if (written)
+                    OpenReportInEditor(r, rtfFile, editor);
             }
             catch(Exception e)
             {
@@ -316,7 +321,11 @@ namespace Core.es.reporting
             {
                 if (Project.Settings.UseSystemEditor)
                 {
-                    Process.Start(path);
+                    // Mono opens no document itself: there it goes through xdg-open.
+                    if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        Process.Start("xdg-open", "\"" + path + "\"");
+                    else
+                        Process.Start(path);
                 }
                 else if (Project.Settings.UseCustomEditor)
                 {
