@@ -71,7 +71,8 @@ namespace DevExpress.XtraGrid.Columns
 
         public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Changed(true); } }
         public string Caption { get { return caption ?? ""; } set { caption = value; Changed(false); } }
-        public string GetCaption() { return string.IsNullOrEmpty(caption) ? fieldName : caption; }
+        /// <summary>With no caption of its own, a column of a DataTable is headed by that column's Caption.</summary>
+        public string GetCaption() { return string.IsNullOrEmpty(caption) ? ((View?.DataSource as System.Data.DataView)?.Table.Columns[fieldName]?.Caption ?? fieldName) : caption; }
         public int Width { get { return width; } set { width = value; Changed(false); } }
 
         public bool Visible

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress (DevExpress.XtraPrinting), written from the project's own calls.
 // A link's document is the visible rows of a grid (or a picture of any other control); the
-// printing system previews it and exports the rows as text, CSV, HTML (also for .xls), RTF or PDF.
+// printing system previews it and exports the rows as text, CSV, HTML, RTF, PDF or an XLS/XLSX
+// workbook (NPOI).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -49,10 +50,24 @@ namespace DevExpress.XtraPrinting
             File.WriteAllText(path, sb.Append("</table></body></html>").ToString(), Encoding.UTF8);
         }
 
-        /// <summary>Written as an HTML table, which spreadsheet programs open as a sheet.</summary>
-        public void ExportToXls(string path) { ExportToHtml(path); }
+        /// <summary>An Excel 97-2003 workbook (NPOI): one sheet, a row of text cells per row.</summary>
+        public void ExportToXls(string path) { ExportToWorkbook(new NPOI.HSSF.UserModel.HSSFWorkbook(), path); }
 
-        public void ExportToXlsx(string path) { throw new NotSupportedException("Eksport do formatu XLSX nie jest dostępny; wybierz XLS lub CSV."); }
+        /// <summary>An Excel 2007 workbook (NPOI), as ExportToXls.</summary>
+        public void ExportToXlsx(string path) { ExportToWorkbook(new NPOI.XSSF.UserModel.XSSFWorkbook(), path); }
+
+        private void ExportToWorkbook(NPOI.SS.UserModel.IWorkbook book, string path)
+        {
+            var sheet = book.CreateSheet("Arkusz1");
+            for (int i = 0; i < Rows.Count; i++)
+            {
+                var row = sheet.CreateRow(i);
+                for (int j = 0; j < Rows[i].Length; j++)
+                    row.CreateCell(j).SetCellValue(Rows[i][j] ?? "");
+            }
+            using (var s = File.Create(path))
+                book.Write(s);
+        }
 
         public void ExportToRtf(string path)
         {
