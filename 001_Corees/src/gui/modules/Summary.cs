@@ -715,9 +715,15 @@ namespace Core.es.gui.modules
         default:
           break;
       }
-      // The exported file is opened with the program registered for its extension.
+      // The exported file is opened with the program registered for its extension (under Mono,
+      // which opens no document itself, through xdg-open).
       Process openApp = new Process();
       openApp.StartInfo.FileName = filePath;
+      if (Environment.OSVersion.Platform == PlatformID.Unix)
+      {
+        openApp.StartInfo.FileName = "xdg-open";
+        openApp.StartInfo.Arguments = "\"" + filePath + "\"";
+      }
       openApp.Start();           
     }
   }
