@@ -1,0 +1,250 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Core.es;
+using Core.es.api;
+using Core.es.common;
+using Core.es.db.nhibernate;
+using Core.es.gui.modules;
+using Core.es.gui.template;
+using Core.es.main;
+using Core.es.mapping;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
+using NHibernate;
+using ParafiaEwid.pe.gui.grids;
+using Xunit;
+
+namespace Tests.Grids
+{
+    /// <summary>
+    /// Reports as a user reaches them: the print templates package shipped beside the program, a
+    /// person printed through its person card, the lists of "Wykazy" and the statistics of "Raporty
+    /// i statystyki" read from the data folder.
+    /// </summary>
+    public class ReportsTests
+    {
+        /// <summary>The package the build puts beside the program.</summary>
+        static string ShippedPackage
+        {
+            get { return Path.Combine(Path.GetDirectoryName(TestEnvironment.ProgramAssembly.Location), "formularze.esf"); }
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control d in All(child))
+                    yield return d;
+            }
+        }
+
+        // The program's log, as Program.Main registers it: what a failure shows.
+        static ReportsTests() { TraceEx.Register(); }
+
+        static string Seen()
+        {
+            string log = TraceEx.GetLogs();
+            return string.Join(" | ", Ui.Messages) + " LOG: " + log.Substring(Math.Max(0, log.Length - 3000));
+        }
+
+        /// <summary>As the installer does: the program's lists and statistics go into the data folder.</summary>
+        static void InstallDataFiles()
+        {
+            foreach (string f in Directory.GetFiles(Path.Combine(Path.GetDirectoryName(TestEnvironment.ProgramAssembly.Location), "Data"), "*.xml"))
+                File.Copy(f, PathEx.CommonDataPath + Path.GetFileName(f), true);
+        }
+
+        /// <summary>The visible columns' texts of each row the view shows.</summary>
+        static List<string[]> Shown(GridView view)
+        {
+            var columns = view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+            return Enumerable.Range(0, view.RowCount).Select(h => columns.Select(c => view.GetRowCellDisplayText(h, c)).ToArray()).ToList();
+        }
+
+        /// <summary>The package is imported through the program's import dialog on a fresh database:
+        /// the person card and the baptism certificate, each with its template file.</summary>
+        [Fact]
+        public void ShippedTemplatePackageIsImported()
+        {
+            GridSupport.Begin();
+            Assert.True(File.Exists(ShippedPackage), ShippedPackage + " is not beside the program");
+            ImportShippedPackage();
+            using (ISession session = NHManager.OpenSession())
+            {
+                var reports = session.CreateQuery("from Raporty r order by r.Tytul").List<Raporty>();
+                Assert.Equal(new[] { "Karta osoby:OSOBY", "Świadectwo chrztu:CHRZTY" }, reports.Select(r => r.Tytul + ":" + r.Obiekt.ToUpper()));
+                Assert.All(reports, r => Assert.True(r.IndPlik != null && r.IndPlik.Plik.Length > 0 && r.IndTyp.Id == 1, r.Tytul + " has no template file"));
+            }
+        }
+
+        /// <summary>As the import dialog's Import button does, with the shipped package chosen.</summary>
+        static void ImportShippedPackage()
+        {
+            using (var dialog = new ReportsImportDialog2())
+            {
+                dialog.Show();
+                All(dialog).OfType<TextBox>().First().Text = ShippedPackage;
+                All(dialog).OfType<Button>().First(b => b.Text.StartsWith("Wczytaj") || b.Text.StartsWith("Import")).PerformClick();
+                Ui.Pump();
+                string info = All(dialog).OfType<Label>().Select(l => l.Text).FirstOrDefault(t => t.StartsWith("Wczytano")) ?? Seen();
+                Assert.True(info == "Wczytano formularze wydruków: 2.", info);
+            }
+        }
+
+        /// <summary>A person printed from the persons register with the shipped person card: the RTF
+        /// editor shows the person's surname and PESEL, and the template gives no warnings.</summary>
+        [Fact]
+        public void PersonPrintedThroughPersonCardShowsSurnameAndPesel()
+        {
+            GridSupport.Begin();
+            ImportShippedPackage();
+            long name = GridSupport.Insert("IMIONA", ("NAZWA", "Tadeusz"));
+            long person = GridSupport.Insert("OSOBY", ("NAZWISKO", "Wydrukowany"), ("INDIMIE", name), ("PESEL", "85010112345"),
+                ("DATAUR", "19850101"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            var grid = GridSupport.Open(typeof(PersonsGrid).FullName);
+            int row = GridSupport.FindRow(grid.mainGridView, person);
+            bool systemEditor = Project.Settings.UseSystemEditor;
+            Project.Settings.UseSystemEditor = false;
+            string shown = null, listed = null;
+            Ui.OnDialog = f =>
+            {
+                if (f is PrintReportDialog)
+                {
+                    var list = All(f).OfType<ListBox>().First();
+                    listed = string.Join(",", list.Items.Cast<object>());
+                    list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Karta osoby");
+                    All(f).OfType<Button>().First(b => b.Text == "Drukuj").PerformClick();
+                }
+                else
+                {
+                    shown = All(f).OfType<DevExpress.XtraRichEdit.RichEditControl>().Select(r => r.Text).FirstOrDefault() ?? f.GetType().Name;
+                    f.Close();
+                }
+            };
+            try
+            {
+                // The print button's call, with the persons register's mapping class (the button finds
+                // it among the entry assembly's types, and a test host's entry is not the program).
+                PrintReportDialog.Execute(EsEditorAttribute.GetMappingClass(typeof(ParafiaEwid.pe.gui.editors.PersonsEditor)),
+                    new[] { person }, new[] { person }, new[] { row });
+                Ui.Pump();
+            }
+            finally
+            {
+                Ui.OnDialog = null;
+                Project.Settings.UseSystemEditor = systemEditor;
+                GridSupport.Close(grid);
+            }
+            Assert.Equal("Karta osoby", listed);
+            Assert.True(shown != null, "no RTF editor opened: " + Seen());
+            Assert.Contains("Nazwisko: Wydrukowany", shown);
+            Assert.Contains("Imię: Tadeusz", shown);
+            Assert.Contains("PESEL: 85010112345", shown);
+            Assert.True(Ui.Messages.Count == 0, Seen());
+        }
+
+        /// <summary>Wykazy lists the persons entered (its first list, all persons) in the columns the
+        /// list file names, and exports them to an xls file that NPOI reads back.</summary>
+        [Fact]
+        public void SummaryListsPersonsAndExportsThemToXls()
+        {
+            GridSupport.Begin();
+            GridSupport.Insert("OSOBY", ("NAZWISKO", "Wykazowa"), ("PESEL", "90020254321"), ("DATAUR", "19900202"));
+            GridSupport.Insert("OSOBY", ("NAZWISKO", "Wykazowy"), ("PESEL", "91030398765"), ("DATAUR", "19910303"));
+            InstallDataFiles();
+            var summary = (Summary)ModuleFactory.ExecuteModule(typeof(Summary).FullName, null, null, false, new string[0]);
+            string file = Path.Combine(TestEnvironment.NewFolder("summary"), "osoby.xls");
+            try
+            {
+                Ui.Pump();
+                Assert.True(Ui.Messages.Count == 0, Seen());
+                var lists = Field<GridView>(summary, "summaryGridView");
+                Assert.Equal("Wszystkie osoby", lists.GetFocusedRowCellValue("Name"));
+                Field<BarItem>(summary, "generateButtonItem").PerformClick();
+                Ui.Pump();
+                var listView = Field<GridView>(summary, "listGridView");
+                Assert.Equal(new[] { "Nazwisko", "Imię", "Data urodzenia", "PESEL" }, listView.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>()
+                    .Where(c => c.Visible).OrderBy(c => c.VisibleIndex).Select(c => c.GetCaption()));
+                var rows = Shown(listView);
+                Assert.Contains(new[] { "Wykazowa", "", DateEx.ExtDateToStr("19900202"), "90020254321" }, rows);
+                Assert.Contains(new[] { "Wykazowy", "", DateEx.ExtDateToStr("19910303"), "91030398765" }, rows);
+
+                Ui.OnDialog = f =>
+                {
+                    var name = All(f).FirstOrDefault(c => (c is ComboBox || c is TextBox) && c.Text.EndsWith(".xls"));
+                    if (name != null) name.Text = file;
+                    var save = All(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Zapisz");
+                    if (save == null) { Ui.Messages.Add(f.GetType().Name + ": " + string.Join(" | ", All(f).Select(c => c.GetType().Name + "=" + c.Text))); f.Close(); }
+                    else save.PerformClick();
+                };
+                // The export opens the file (xdg-open, which ends with $BROWSER here: no desktop).
+                Environment.SetEnvironmentVariable("BROWSER", "true");
+                Field<BarItem>(summary, "barButtonItemXls").PerformClick();
+                Ui.Pump(500);
+                Assert.True(Ui.Messages.Count == 0, Seen());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("BROWSER", null);
+                Ui.OnDialog = null;
+                GridSupport.Close(summary);
+            }
+            Assert.True(File.Exists(file), "no xls written");
+            using (var s = File.OpenRead(file))
+            {
+                var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(s).GetSheetAt(0);
+                var read = Enumerable.Range(0, sheet.LastRowNum + 1).Select(i => sheet.GetRow(i)).Select(r => Enumerable.Range(0, r.LastCellNum).Select(j => r.GetCell(j).StringCellValue).ToArray()).ToList();
+                Assert.Equal(new[] { "Nazwisko", "Imię", "Data urodzenia", "PESEL" }, read[0]);
+                Assert.Contains(new[] { "Wykazowa", "", DateEx.ExtDateToStr("19900202"), "90020254321" }, read);
+                Assert.Contains(new[] { "Wykazowy", "", DateEx.ExtDateToStr("19910303"), "91030398765" }, read);
+            }
+        }
+
+        /// <summary>"Osoby według płci" of Raporty i statystyki counts each person entered under their
+        /// sex.</summary>
+        [Fact]
+        public void StatisticCountsPersonsEnteredBySex()
+        {
+            GridSupport.Begin();
+            GridSupport.Insert("OSOBY", ("NAZWISKO", "Statystyczny"), ("INDPLEC", 1));
+            GridSupport.Insert("OSOBY", ("NAZWISKO", "Statystyczna"), ("INDPLEC", 2));
+            var expected = new Dictionary<string, int>();
+            using (var c = new FirebirdSql.Data.FirebirdClient.FbConnection(TestEnvironment.ConnectionString))
+            {
+                c.Open();
+                foreach (long sex in new long[] { 1, 2 })
+                    expected[sex == 1 ? "męska" : "żeńska"] = Convert.ToInt32(new FirebirdSql.Data.FirebirdClient.FbCommand("select count(*) from OSOBY where INDPLEC = " + sex, c).ExecuteScalar());
+            }
+            InstallDataFiles();
+            var statistics = (Statistics)ModuleFactory.ExecuteModule(typeof(Statistics).FullName, null, null, false, new string[0]);
+            try
+            {
+                Ui.Pump();
+                Assert.True(Ui.Messages.Count == 0, Seen());
+                var reports = Field<GridView>(statistics, "generalGridView");
+                int row = Enumerable.Range(0, reports.RowCount).First(h => (string)reports.GetRowCellValue(h, "Name") == "Osoby według płci");
+                reports.FocusedRowHandle = row;
+                Field<BarItem>(statistics, "generateButtonItem").PerformClick();
+                Ui.Pump();
+                Assert.True(Ui.Messages.Count == 0, Seen());
+                var series = Field<DevExpress.XtraCharts.ChartControl>(statistics, "chartControl").Series.Cast<DevExpress.XtraCharts.Series>().Single();
+                var points = ((DataTable)series.DataSource).Rows.Cast<DataRow>()
+                    .ToDictionary(r => (string)r[series.ArgumentDataMember], r => (int)r[series.ValueDataMembers[0]]);
+                Assert.Equal(expected["męska"], points["męska"]);
+                Assert.Equal(expected["żeńska"], points["żeńska"]);
+            }
+            finally { GridSupport.Close(statistics); }
+        }
+    }
+}
