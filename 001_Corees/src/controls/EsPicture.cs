@@ -460,10 +460,16 @@ namespace Core.es.controls
 
         #endregion
 
+        /// <summary>Raised with PropertyChanged for DbFile: Mono's bindings push a control's value
+        /// on its "DbFileChanged" event only, not on INotifyPropertyChanged.</summary>
+        public event EventHandler DbFileChanged;
+
         protected void OnPropertyChanged(string propertyName)
         {
             if (PropertyChanged != null)
                 PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            if (propertyName == "DbFile" && DbFileChanged != null)
+                DbFileChanged(this, EventArgs.Empty);
         }
 
         [Bindable(BindableSupport.Yes, BindingDirection.TwoWay)]

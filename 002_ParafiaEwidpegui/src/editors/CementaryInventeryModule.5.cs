@@ -145,14 +145,15 @@ namespace ParafiaEwid.pe.gui.editors
             int position = 0;
             int lastPosition = 0;
             List<int> pozPoz = new List<int>();
-            while ((lastPosition = filename.IndexOf("\\", position)) > -1)
+            while ((lastPosition = filename.IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }, position)) > -1)
             {
                 pozPoz.Add(lastPosition);
                 position = lastPosition + 1;
             }
             // Photo root is the workbook's grandparent folder, so filen needs at least two
-            // backslashes. For "C:\a\b\inv.xls" the backslashes sit at 2, 4 and 6, so the root is
-            // "C:\a" and section 01 photos are searched under "C:\a\kw_01\kw_01".
+            // separators (backslashes, or this platform's). For "C:\a\b\inv.xls" the backslashes
+            // sit at 2, 4 and 6, so the root is "C:\a" and section 01 photos are searched under
+            // "C:\a\kw_01\kw_01".
             string sciezkaZdjec = filename.Substring(0, pozPoz[pozPoz.Count - 2]);
             string[] jpgFilesPath = null;
             // Each code names both the sheet "kw_" + code and the photo folder; only these codes

@@ -154,6 +154,7 @@ namespace ParafiaEwid.pe.gui.grids
         /// <param name="cmentarz">Cmentarz dla którego ma byæ zdefiniowany</param>
         private static bool LetTheUserDefineCemeteryPlan(Cmentarze cmentarz)
         {
+            MainForm.HideWaitDialog();
             MessageBoxEx.ShowExclamation(Properties.Resources.UndefinedPlanOfCemetery);
             LookUpEditor.ExecuteEditor("Cmentarze", cmentarz.Id);
             using (NHibernate.IStatelessSession session = Core.es.db.nhibernate.NHManager.OpenStatelessSession())
@@ -300,7 +301,10 @@ namespace ParafiaEwid.pe.gui.grids
         {
             MainForm.ShowWaitDialog(Properties.Resources.CPlanŁadowanie);
             if (SelectedCemetery == null)
+            {
+                MainForm.HideWaitDialog();
                 return;
+            }
             string sql = "SELECT INDPLAN FROM CMENTARZE WHERE ID = @id";
             object fieldObject = FirebirdDBManager.ExecuteScalar(sql, new FbParameter[] { new FbParameter("@id", SelectedCemetery.Id) });
             // A null INDPLAN means no plan is stored. The user must define one before the plan
@@ -314,6 +318,7 @@ namespace ParafiaEwid.pe.gui.grids
                 cemeteryPlanForm.MdiParent = Project.mainForm;
                 cemeteryPlanForm.Show();
                 cemeteryPlanForm.Activate();
+                MainForm.HideWaitDialog();
             }
             catch (System.IO.FileNotFoundException)
             {
