@@ -1,0 +1,72 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Core.es.gui.template;
+using Xunit;
+using static Tests.Editors.EditorHarness;
+
+namespace Tests.Editors
+{
+    /// <summary>
+    /// Intention patterns in the intentions editor: "Zapisz wzorzec" keeps the intention's text as a
+    /// pattern, "Wstaw wzorzec" puts a pattern's text into an intention.
+    /// </summary>
+    public class IntentionPatternTests
+    {
+        static T Member<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        /// <summary>An intention's text saved as a pattern under a short name (typed in the
+        /// dictionary's window the editor opens) is inserted into a new intention by picking that
+        /// pattern in the patterns' dictionary.</summary>
+        [Fact]
+        public void IntentionSavedAsAPatternIsInsertedIntoAnotherIntention()
+        {
+            Begin();
+            string text = "O błogosławieństwo Boże i potrzebne łaski dla Jubilatów w 50. rocznicę ślubu";
+            EditorTemplate first = OpenInsert("IntentionsEditor"), second = null;
+            try
+            {
+                Form saving = null;
+                Ui.OnDialog = f =>
+                {
+                    saving = f;
+                    f.Controls.Find("Skrot", true).Single().Text = "Jubileusz małżeński";
+                    Member<DevExpress.XtraEditors.SimpleButton>(f, "saveButton").PerformClick();
+                };
+                Set(first, "intencjaEsMemoEdit", text);
+                Click(first, "zapiszWzorzecBarButton");
+                Assert.IsAssignableFrom<Core.es.gui.modules.LookUpEditor>(saving);
+                object pattern = Scalar("select ID from WZORCEINTENCJI where SKROT = 'Jubileusz małżeński'");
+                Assert.True(pattern != null, "no pattern saved: " + Shown());
+                Assert.Equal(text, Scalar("select TRESC from WZORCEINTENCJI where ID = @p0", pattern));
+                Assert.Equal(new[] { ProgramText("IntentionAddConfirmation") }, Ui.Messages);
+
+                second = OpenInsert("IntentionsEditor");
+                string dictionary = null;
+                Ui.OnDialog = f =>
+                {
+                    var dictionaries = Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "dictionaryGridView");
+                    dictionary = Convert.ToString(dictionaries.GetFocusedRowCellValue("NAZWAOBIEKTU"));
+                    var rows = Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "rowsGridView");
+                    rows.FocusedRowHandle = rows.GetRowHandleByColumnValue("ID", pattern);
+                    Ui.Pump(50);
+                    Member<DevExpress.XtraEditors.SimpleButton>(f, "saveSelectionButton").PerformClick();
+                };
+                Click(second, "wstawWzorzecBarButton");
+                Assert.Equal("WzorceIntencji", dictionary);
+                Assert.Equal(text, Find<Control>(second, "intencjaEsMemoEdit").Text);
+                Assert.Equal(new[] { ProgramText("IntentionAddConfirmation") }, Ui.Messages);
+            }
+            finally { Close(first, second); }
+        }
+    }
+}

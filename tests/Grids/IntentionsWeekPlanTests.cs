@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Core.es.controls;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using ParafiaEwid.pe.gui.grids;
+using ParafiaEwid.pe.gui.wizards;
+using Xunit;
+
+namespace Tests.Grids
+{
+    /// <summary>
+    /// The intentions register's "Nowy tydzień": the week plan wizard for the church chosen in the
+    /// register.
+    /// </summary>
+    public class IntentionsWeekPlanTests
+    {
+        static T Member<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        /// <summary>A week planned for the church chosen in the register, Sunday by the Sunday
+        /// mass order and the other days by the weekday one: the wizard is on that church, lists
+        /// the week's masses, and Finish writes them to the church's book.</summary>
+        [Fact]
+        public void WeekPlannedForAChurchHoldsThatWeeksMasses()
+        {
+            GridSupport.Begin();
+            long church = GridSupport.Insert("KOSCIOLYFILIALNE", ("NAZWASKROCONA", "Św. Józef"), ("NAZWA", "Kościół filialny pw. św. Józefa w Testowie"));
+            Core.es.db.DictionaryRepository.RefreshDictionary("KosciolyFilialne", null);
+            GridSupport.Insert("PORZADKIMSZY", ("NAZWA", "Niedziela w filii"), ("GODZINA", "8:00"));
+            GridSupport.Insert("PORZADKIMSZY", ("NAZWA", "Niedziela w filii"), ("GODZINA", "11:00"));
+            GridSupport.Insert("PORZADKIMSZY", ("NAZWA", "Dzień powszedni w filii"), ("GODZINA", "18:00"));
+            var intentions = (IntentionsGrid)GridSupport.Open(typeof(IntentionsGrid).FullName);
+            try
+            {
+                Member<BarEditItem>(intentions, "churchComboBox").EditValue = "Św. Józef";
+                Ui.Pump();
+
+                Form wizard = null;
+                object wizardsChurch = null;
+                DateTime sunday = default(DateTime);
+                var listed = new List<string>();
+                Ui.OnDialog = f =>
+                {
+                    wizard = f;
+                    Ui.OnDialog = null;
+                    CemeteryInventoryAndPlanTests.WithNestedDialog(() =>
+                    {
+                        wizardsChurch = Member<EsLookUpEdit>(f, "kosciolLookUpEdit").EditValue;
+                        var control = Member<DevExpress.XtraWizard.WizardControl>(f, "wizardControl1");
+                        Button next = control.Controls.OfType<Button>().First(b => b.Text.StartsWith("Dalej"));
+                        next.PerformClick();
+                        Member<ComboBoxEdit>(f, "comboNie").EditValue = "Niedziela w filii";
+                        foreach (string day in new[] { "comboPon", "comboWto", "comboSro", "comboCzw", "comboPia", "comboSob" })
+                            Member<ComboBoxEdit>(f, day).EditValue = "Dzień powszedni w filii";
+                        next.PerformClick();
+                        sunday = Member<DevExpress.XtraScheduler.DateNavigator>(f, "odNavigator").SelectionStart.Date;
+                        var review = Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridIntentionsList");
+                        for (int r = 0; r < review.RowCount; r++)
+                            listed.Add(Convert.ToDateTime(review.GetRowCellValue(r, "DATA")).ToString("yyyy-MM-dd") + " " + review.GetRowCellValue(r, "GODZINA"));
+                        control.Controls.OfType<Button>().First(b => b.Text == "Zakończ").PerformClick();
+                    }, d => d.Close());
+                    if (!f.IsDisposed && f.Visible) f.Close();
+                };
+                Member<BarItem>(intentions, "newWeekButtonItem").PerformClick();
+                Ui.Pump();
+
+                Assert.IsType<IntentionsWeekPlanWizard>(wizard);
+                Assert.Equal(church, Convert.ToInt64(wizardsChurch));
+                Assert.Equal(DayOfWeek.Sunday, sunday.DayOfWeek);
+                var expected = new[] { sunday.ToString("yyyy-MM-dd") + " 8:00", sunday.ToString("yyyy-MM-dd") + " 11:00" }
+                    .Concat(Enumerable.Range(1, 6).Select(d => sunday.AddDays(d).ToString("yyyy-MM-dd") + " 18:00")).OrderBy(s => s).ToArray();
+                Assert.Equal(expected, listed.OrderBy(s => s).ToArray());
+
+                var saved = new List<string>();
+                using (var c = new FirebirdSql.Data.FirebirdClient.FbConnection(TestEnvironment.ConnectionString))
+                {
+                    c.Open();
+                    var cmd = new FirebirdSql.Data.FirebirdClient.FbCommand("select DATA, GODZINA from INTENCJEMSZALNE where INDKOSCIOLA = @p0", c);
+                    cmd.Parameters.AddWithValue("@p0", church);
+                    using (var r = cmd.ExecuteReader())
+                        while (r.Read())
+                            saved.Add(r.GetDateTime(0).ToString("yyyy-MM-dd") + " " + r.GetString(1));
+                }
+                Assert.Equal(expected, saved.OrderBy(s => s).ToArray());
+                Assert.Equal(0, Convert.ToInt32(Tests.Editors.EditorHarness.Scalar("select count(*) from INTENCJEMSZALNE where INDKOSCIOLA is null and DATA is null")));
+                Assert.Empty(Ui.Messages);
+            }
+            finally { GridSupport.Close(intentions); }
+        }
+    }
+}
