@@ -36,14 +36,16 @@ namespace Tests.Editors
             try
             {
                 Form saving = null;
-                Ui.OnDialog = f =>
+                Exception failure = null;
+                Ui.OnDialog = Grids.CemeteryInventoryAndPlanTests.Safely(f =>
                 {
                     saving = f;
                     f.Controls.Find("Skrot", true).Single().Text = "Jubileusz małżeński";
                     Member<DevExpress.XtraEditors.SimpleButton>(f, "saveButton").PerformClick();
-                };
+                }, e => failure = e);
                 Set(first, "intencjaEsMemoEdit", text);
                 Click(first, "zapiszWzorzecBarButton");
+                Assert.Null(failure);
                 Assert.IsAssignableFrom<Core.es.gui.modules.LookUpEditor>(saving);
                 object pattern = Scalar("select ID from WZORCEINTENCJI where SKROT = 'Jubileusz małżeński'");
                 Assert.True(pattern != null, "no pattern saved: " + Shown());
@@ -52,7 +54,7 @@ namespace Tests.Editors
 
                 second = OpenInsert("IntentionsEditor");
                 string dictionary = null;
-                Ui.OnDialog = f =>
+                Ui.OnDialog = Grids.CemeteryInventoryAndPlanTests.Safely(f =>
                 {
                     var dictionaries = Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "dictionaryGridView");
                     dictionary = Convert.ToString(dictionaries.GetFocusedRowCellValue("NAZWAOBIEKTU"));
@@ -60,8 +62,9 @@ namespace Tests.Editors
                     rows.FocusedRowHandle = rows.GetRowHandleByColumnValue("ID", pattern);
                     Ui.Pump(50);
                     Member<DevExpress.XtraEditors.SimpleButton>(f, "saveSelectionButton").PerformClick();
-                };
+                }, e => failure = e);
                 Click(second, "wstawWzorzecBarButton");
+                Assert.Null(failure);
                 Assert.Equal("WzorceIntencji", dictionary);
                 Assert.Equal(text, Find<Control>(second, "intencjaEsMemoEdit").Text);
                 Assert.Equal(new[] { ProgramText("IntentionAddConfirmation") }, Ui.Messages);

@@ -50,6 +50,17 @@ namespace Tests.Grids
             ((Button)dialog.AcceptButton).PerformClick();
         }
 
+        /// <summary>The handler for Ui.OnDialog, made safe: what it throws is kept in failure (to be
+        /// asserted) and the window closed, so the Ui's timer goes on watching the screen.</summary>
+        internal static Action<Form> Safely(Action<Form> handle, Action<Exception> failure)
+        {
+            return f =>
+            {
+                try { handle(f); }
+                catch (Exception e) { failure(e); if (!f.IsDisposed) f.Close(); }
+            };
+        }
+
         /// <summary>Runs the action (which opens a modal window from within another one that the Ui
         /// is dealing with, so the Ui can't reach it) and lets handle deal with the new window;
         /// message boxes are answered with OK and kept in Ui.Messages.</summary>
@@ -136,13 +147,15 @@ namespace Tests.Grids
                 picker.EditValue = ((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)picker.Edit).Items.Cast<ParafiaEwid.pe.mapping.Cmentarze>().Single(c => c.Id == cemetery);
                 Ui.Pump();
                 // the file chosen; the buried person's first name, new to the dictionary, added
-                Ui.OnDialog = f =>
+                Exception failure = null;
+                Ui.OnDialog = Safely(f =>
                 {
                     if (f is Core.es.gui.modules.LookUpEditor) Member<DevExpress.XtraEditors.SimpleButton>(f, "saveButton").PerformClick();
                     else ChooseFile(f, file);
-                };
+                }, e => failure = e);
                 Member<BarItem>(module, "barLargeButtonItem14").PerformClick();
                 Ui.Pump();
+                Assert.Null(failure);
 
                 object grave = Scalar("select ID from INWENTARYZACJAGROBY where INDCMENTARZ = @p0 and LOK1 = '4' and LOK2 = '7'", cemetery);
                 Assert.True(grave != null, "no grave imported: " + string.Join(" | ", Ui.Messages));
@@ -178,9 +191,11 @@ namespace Tests.Grids
 
                 // Left without a plan: the dictionaries editor is closed as it opened.
                 Form dictionary = null;
-                Ui.OnDialog = f => { dictionary = f; Member<DevExpress.XtraEditors.SimpleButton>(f, "cancelSelectionButton").PerformClick(); };
+                Exception failure = null;
+                Ui.OnDialog = Safely(f => { dictionary = f; Member<DevExpress.XtraEditors.SimpleButton>(f, "cancelSelectionButton").PerformClick(); }, e => failure = e);
                 showPlan.PerformClick();
                 Ui.Pump();
+                Assert.Null(failure);
                 Assert.Equal(new[] { undefined }, Ui.Messages);
                 Assert.IsAssignableFrom<Core.es.gui.modules.LookUpEditor>(dictionary);
                 Assert.Empty(Project.mainForm.MdiChildren.OfType<CemeteryPlan>());
@@ -188,16 +203,17 @@ namespace Tests.Grids
 
                 // The plan picked in the cemetery's plan field, saved and chosen.
                 Ui.Messages.Clear();
-                Ui.OnDialog = f =>
+                Ui.OnDialog = Safely(f =>
                 {
                     Member<BarItem>(f, "editButtonItem").PerformClick();
                     var field = (EsPicture)f.Controls.Find("IndPlan", true).Single();
                     WithNestedDialog(() => field.OpenFile(), d => ChooseFile(d, plan));
                     Member<DevExpress.XtraEditors.SimpleButton>(f, "saveButton").PerformClick();
                     Member<DevExpress.XtraEditors.SimpleButton>(f, "saveSelectionButton").PerformClick();
-                };
+                }, e => failure = e);
                 showPlan.PerformClick();
                 Ui.Pump();
+                Assert.Null(failure);
                 Assert.Equal(new[] { undefined }, Ui.Messages);
                 Assert.True(Scalar("select INDPLAN from CMENTARZE where ID = @p0", cemetery) != null, "no plan saved: " + string.Join(" | ", Ui.Messages));
                 CemeteryPlan shown = Project.mainForm.MdiChildren.OfType<CemeteryPlan>().SingleOrDefault();

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Core.es.controls;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 using ParafiaEwid.pe.gui.grids;
 using ParafiaEwid.pe.gui.wizards;
 using Xunit;
@@ -42,14 +43,17 @@ namespace Tests.Grids
             var intentions = (IntentionsGrid)GridSupport.Open(typeof(IntentionsGrid).FullName);
             try
             {
-                Member<BarEditItem>(intentions, "churchComboBox").EditValue = "Św. Józef";
+                // the church picked in the register's list of churches
+                var churches = Member<BarEditItem>(intentions, "churchComboBox");
+                churches.EditValue = ((RepositoryItemComboBox)churches.Edit).Items.Cast<object>().Single();
                 Ui.Pump();
 
                 Form wizard = null;
                 object wizardsChurch = null;
                 DateTime sunday = default(DateTime);
                 var listed = new List<string>();
-                Ui.OnDialog = f =>
+                Exception failure = null;
+                Ui.OnDialog = CemeteryInventoryAndPlanTests.Safely(f =>
                 {
                     wizard = f;
                     Ui.OnDialog = null;
@@ -70,9 +74,10 @@ namespace Tests.Grids
                         control.Controls.OfType<Button>().First(b => b.Text == "Zakończ").PerformClick();
                     }, d => d.Close());
                     if (!f.IsDisposed && f.Visible) f.Close();
-                };
+                }, e => failure = e);
                 Member<BarItem>(intentions, "newWeekButtonItem").PerformClick();
                 Ui.Pump();
+                Assert.Null(failure);
 
                 Assert.IsType<IntentionsWeekPlanWizard>(wizard);
                 Assert.Equal(church, Convert.ToInt64(wizardsChurch));

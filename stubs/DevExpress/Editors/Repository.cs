@@ -186,7 +186,17 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
     {
         private object dataSource; private string displayMember = "", valueMember = "";
-        public object DataSource { get { return dataSource; } set { dataSource = value; OnDataChanged(); } }
+        /// <summary>A new source raises ListChanged (Reset), as its list is loaded.</summary>
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                bool changed = !ReferenceEquals(dataSource, value);
+                dataSource = value; OnDataChanged();
+                if (changed) ListChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
+            }
+        }
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnDataChanged(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnDataChanged(); } }
         public BestFitMode BestFitMode { get; set; }
