@@ -90,9 +90,24 @@ namespace Tests.Grids
             finally { timer.Stop(); timer.Dispose(); }
         }
 
+        /// <summary>A cemetery, as the dictionaries editor leaves it after adding one (its cache read
+        /// again).</summary>
         static long Cemetery(string name)
         {
-            return GridSupport.Insert("CMENTARZE", ("NAZWA", name), ("LICZBAPOZIOMOW", 2), ("POZIOM1", "Rząd"), ("POZIOM2", "Miejsce"));
+            long id = GridSupport.Insert("CMENTARZE", ("NAZWA", name), ("LICZBAPOZIOMOW", 2), ("POZIOM1", "Rząd"), ("POZIOM2", "Miejsce"));
+            Core.es.db.DictionaryRepository.RefreshDictionary("Cmentarze", null);
+            return id;
+        }
+
+        /// <summary>Removes the test's cemetery with its inventory, so that the other registers' tests
+        /// (which take the first cemetery) don't meet it.</summary>
+        static void Remove(long cemetery)
+        {
+            foreach (string table in new[] { "INWENTARYZACJAPOCHOWANI", "INWENTARYZACJAZDJECIA" })
+                Scalar("delete from " + table + " where INDGROBU in (select ID from INWENTARYZACJAGROBY where INDCMENTARZ = @p0)", cemetery);
+            Scalar("delete from INWENTARYZACJAGROBY where INDCMENTARZ = @p0", cemetery);
+            Scalar("delete from CMENTARZE where ID = @p0", cemetery);
+            Core.es.db.DictionaryRepository.RefreshDictionary("Cmentarze", null);
         }
 
         static CementaryInventeryModule OpenInventoryFromRibbon()
@@ -109,9 +124,9 @@ namespace Tests.Grids
         public void InventoryButtonOpensTheCemeteryInventory()
         {
             GridSupport.Begin();
-            Cemetery("Cmentarz komunalny");
-            CementaryInventeryModule module = OpenInventoryFromRibbon();
-            GridSupport.Close(module);
+            long cemetery = Cemetery("Cmentarz komunalny");
+            try { GridSupport.Close(OpenInventoryFromRibbon()); }
+            finally { Remove(cemetery); }
         }
 
         /// <summary>"Importuj wszystkie kwatery" with the survey chosen in the file dialog, which
@@ -166,7 +181,7 @@ namespace Tests.Grids
                 Assert.Contains(Enumerable.Range(0, view.RowCount), r => Convert.ToString(view.GetRowCellValue(r, "L1")) == "4" && Convert.ToString(view.GetRowCellValue(r, "L2")) == "7");
                 Assert.Empty(Ui.Messages);
             }
-            finally { GridSupport.Close(module); }
+            finally { GridSupport.Close(module); Remove(cemetery); }
         }
 
         /// <summary>"Pokaż plan" of a cemetery with no plan: the message, then the cemetery in the
@@ -232,6 +247,7 @@ namespace Tests.Grids
             finally
             {
                 GridSupport.Close(Project.mainForm.MdiChildren.OfType<CemeteryPlan>().Cast<Form>().Concat(new Form[] { graves, graves.ParentModule as Form }).ToArray());
+                Remove(cemetery);
             }
         }
 

@@ -100,7 +100,15 @@ namespace Tests.Grids
                 Assert.Equal(0, Convert.ToInt32(Tests.Editors.EditorHarness.Scalar("select count(*) from INTENCJEMSZALNE where INDKOSCIOLA is null and DATA is null")));
                 Assert.Empty(Ui.Messages);
             }
-            finally { GridSupport.Close(intentions); }
+            finally
+            {
+                // the church and its week removed: the register's other tests list intentions of no church
+                GridSupport.Close(intentions);
+                Tests.Editors.EditorHarness.Scalar("delete from INTENCJEMSZALNE where INDKOSCIOLA = @p0", church);
+                Tests.Editors.EditorHarness.Scalar("delete from PORZADKIMSZY where NAZWA in ('Niedziela w filii', 'Dzień powszedni w filii')");
+                Tests.Editors.EditorHarness.Scalar("delete from KOSCIOLYFILIALNE where ID = @p0", church);
+                Core.es.db.DictionaryRepository.RefreshDictionary("KosciolyFilialne", null);
+            }
         }
     }
 }
