@@ -493,11 +493,8 @@ from rdb$database
             }
             catch(Exception e)
             {
-                // This message is overwritten two lines later, so callers receive the stack trace
-                // text instead.
                 ret = Properties.Resources.DBErrorConnection;
                 TraceEx.Log(e.StackTrace);
-                ret =  e.StackTrace;
             }
 
             TraceEx.Log("SynchronizationManager.Test END");
