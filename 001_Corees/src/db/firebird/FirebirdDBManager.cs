@@ -127,6 +127,7 @@ namespace Core.es.db.firebird
                 ConnectionString = ClassExtensions.LoadFromFile(databaseInf);
             else
                 ConnectionString = Encryption.Rc4Decrypt(ClassExtensions.LoadFromFile(databaseInf));
+            _connectionStringLoaded = true;
         }
         /// <summary>
         /// Połącznie
