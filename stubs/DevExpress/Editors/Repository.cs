@@ -186,7 +186,17 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
     {
         private object dataSource; private string displayMember = "", valueMember = "";
-        public object DataSource { get { return dataSource; } set { dataSource = value; OnDataChanged(); } }
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                bool other = dataSource != value;
+                dataSource = value; OnDataChanged();
+                // Another data source is another list: its users are told, as of a change of the list.
+                if (other && GetList() != null) ListChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
+            }
+        }
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnDataChanged(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnDataChanged(); } }
         public BestFitMode BestFitMode { get; set; }
