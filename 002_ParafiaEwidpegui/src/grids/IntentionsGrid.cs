@@ -76,6 +76,7 @@ namespace ParafiaEwid.pe.gui.grids
         {
             DataView view = (DataView)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)lookUpEdit.Properties).DataSource;
 
+            churchRepositoryItem.Items.Clear();
             foreach (DataRow dr in view.Table.Rows)
             {
                 // Items are added in the lookup table's row order, taking column 1. That order is
