@@ -66,8 +66,11 @@ namespace DevExpress.XtraBars.Ribbon
         protected override void InsertItem(int index, RibbonPage item) { item.Ribbon = ribbon; base.InsertItem(index, item); }
     }
 
+    /// <summary>Contextual pages: shown as the ribbon's own pages, after them.</summary>
     public class RibbonPageCategory : Component
     {
+        internal RibbonControl Ribbon;
+        public RibbonPageCategory() { Pages.CollectionChanged += (s, e) => { foreach (var p in Pages) p.Ribbon = Ribbon; Ribbon?.Rebuild(); }; }
         public string Name { get; set; }
         public string Text { get; set; }
         public Color Color { get; set; }
@@ -103,6 +106,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             Pages = new RibbonPageCollection(this);
             Pages.CollectionChanged += (s, e) => Rebuild();
+            PageCategories.CollectionChanged += (s, e) => { foreach (var c in PageCategories) { c.Ribbon = this; foreach (var p in c.Pages) p.Ribbon = this; } Rebuild(); };
             Dock = DockStyle.Top;
             Height = 120;
             Controls.Add(tabs);
@@ -149,7 +153,7 @@ namespace DevExpress.XtraBars.Ribbon
             RibbonPage keep = selectedPage;
             foreach (TabPage t in tabs.TabPages) t.Dispose();
             tabs.TabPages.Clear();
-            foreach (var page in Pages.Where(p => p.Visible))
+            foreach (var page in Pages.Concat(PageCategories.SelectMany(c => c.Pages)).Where(p => p.Visible))
             {
                 var tab = new TabPage(page.Text ?? page.Name ?? "") { Tag = page };
                 var strip = new ToolStrip { Dock = DockStyle.Fill, AutoSize = false, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
