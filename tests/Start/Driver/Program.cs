@@ -7,7 +7,7 @@ namespace Tests.Start
 {
     /// <summary>
     /// Starts the program (ParafiaEwid.exe's Main) in this process and does what a user does on a
-    /// fresh installation: answers each message box with OK, closes other windows (writing their names) and presses Next once on each page of
+    /// fresh installation: answers each message box with OK (Yes when given "-uninstall", which it passes on to Main), closes other windows (writing their names) and presses Next once on each page of
     /// the first-configuration wizard; where Next is refused, it presses Cancel. Each page and
     /// message is written to the output, one a line. With "convert PORT DATABASE SERVER" it does what
     /// the main window's converter button does with those values instead.
@@ -16,6 +16,7 @@ namespace Tests.Start
     {
         static string page;
         static bool pressed, refused;
+        static DialogResult answer = DialogResult.OK;
 
         [STAThread]
         static void Main(string[] args)
@@ -24,10 +25,11 @@ namespace Tests.Start
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) => Answer();
             timer.Start();
+            if (args.Contains("-uninstall")) answer = DialogResult.Yes;
             if (args.Length == 4 && args[0] == "convert")
                 Core.es.gui.main.FirstConfigWizard.RunProjectConverter(args[1], args[2], args[3]);
             else
-                Assembly.Load("ParafiaEwid").EntryPoint.Invoke(null, new object[] { new string[0] });
+                Assembly.Load("ParafiaEwid").EntryPoint.Invoke(null, new object[] { args });
         }
 
         static void Answer()
@@ -39,7 +41,7 @@ namespace Tests.Start
                 {
                     Console.WriteLine("message: " + ((string)text.GetValue(f)).Replace('\n', ' '));
                     refused = pressed;
-                    f.DialogResult = DialogResult.OK;
+                    f.DialogResult = answer;
                     f.Close();
                     return;
                 }
