@@ -125,8 +125,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public event KeyEventHandler KeyDown;
         public event LayoutUpgadeEventHandler LayoutUpgrade;
 
-        public virtual void BeginInit() { UpdateCount++; }
-        public virtual void EndInit() { if (UpdateCount > 0) UpdateCount--; Refresh(); }
+        /// <summary>Between BeginInit and the end of EndInit: the focus moves without FocusedRowChanged.</summary>
+        protected bool Initializing;
+        public virtual void BeginInit() { Initializing = true; UpdateCount++; }
+        public virtual void EndInit() { if (UpdateCount > 0) UpdateCount--; Refresh(); Initializing = false; }
         public virtual void BeginUpdate() { UpdateCount++; }
         public virtual void EndUpdate() { if (UpdateCount > 0) UpdateCount--; Refresh(); }
         public virtual void Refresh() { }
@@ -184,6 +186,13 @@ namespace DevExpress.XtraGrid.Views.Base
         internal override void SetSource(object dataSource, string dataMember)
         {
             if (list is IBindingList old) old.ListChanged -= List_ListChanged;
+            // a DataSet given without a member shows its first table, once it has one
+            if (dataSource is DataSet ds && string.IsNullOrEmpty(dataMember))
+            {
+                ds.Tables.CollectionChanged -= DataSetTablesChanged;
+                if (ds.Tables.Count > 0) dataSource = ds.Tables[0];
+                else ds.Tables.CollectionChanged += DataSetTablesChanged;
+            }
             list = dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
             if (list == null && dataSource is IEnumerable en && !(dataSource is string)) list = en.Cast<object>().ToList();
             props = ItemProperties(list);
@@ -194,6 +203,11 @@ namespace DevExpress.XtraGrid.Views.Base
             columnsDirty = true;
             MarkDirty();
             EnsureRows();
+        }
+
+        private void DataSetTablesChanged(object sender, CollectionChangeEventArgs e)
+        {
+            if (GridControl?.DataSource is DataSet ds && ds.Tables == sender) SetSource(ds, GridControl.DataMember);
         }
 
         private static PropertyDescriptorCollection ItemProperties(IList list)
@@ -300,7 +314,7 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (focused < 0) focused = 0;
             else if (focused >= rows.Count) focused = rows.Count - 1;
             SyncGridRows();
-            if (prev != focused) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
+            if (prev != focused && !Initializing) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
             if (oldCount != rows.Count) RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
 

@@ -170,7 +170,7 @@ namespace Core.es.gui.modules
 			else if (!Regex.IsMatch(login, "^[A-Za-z_]+$"))
 				result = Properties.Resources.IncorrectLoginChar;
 
-			else if (((int) FirebirdDBManager.ExecuteScalar(
+			else if (Convert.ToInt32(FirebirdDBManager.ExecuteScalar(
 					string.Format("select count(*) from ecc$uzytkownicy where id <> {0} and login = @login and usuniete=0",
 					EditorUser.Id), new FbParameter("@login", login))) > 0)
 				result = Properties.Resources.UserLoginExists;
