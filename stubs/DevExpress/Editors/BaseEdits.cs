@@ -53,7 +53,12 @@ namespace DevExpress.XtraEditors
         {
             Size = new Size(100, 20);
             ParseBindingsToPropertyType(this);
+            // Mono's Binding writes the value it pushes into EditValue straight back to its source
+            // (EditValueChanged), where .NET's doesn't: its push, announced by its Format, sets the
+            // value with the binding's updates held.
+            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding b && b.PropertyName == "EditValue") b.Format += (o, a) => pushing = b; };
         }
+        private Binding pushing;
 
         /// <summary>
         /// Mono's Binding hands an object property DBNull for an empty editor and a decimal to an int?
@@ -111,15 +116,24 @@ namespace DevExpress.XtraEditors
             get { return editValue; }
             set
             {
-                value = ConvertEditValue(value);
-                if (Equals(editValue, value)) { if (!fromUser) UpdateDisplay(); return; }
-                var args = new ChangingEventArgs(editValue, value);
-                OnEditValueChanging(args);
-                if (args.Cancel) { if (fromUser) UpdateDisplay(); return; }
-                editValue = args.NewValue;
-                if (!fromUser) UpdateDisplay();
-                OnEditValueChanged();
+                Binding push = pushing;
+                pushing = null;
+                DataSourceUpdateMode mode = push?.DataSourceUpdateMode ?? DataSourceUpdateMode.Never;
+                if (push != null) push.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                try { SetEditValue(value); }
+                finally { if (push != null) push.DataSourceUpdateMode = mode; }
             }
+        }
+        private void SetEditValue(object value)
+        {
+            value = ConvertEditValue(value);
+            if (Equals(editValue, value)) { if (!fromUser) UpdateDisplay(); return; }
+            var args = new ChangingEventArgs(editValue, value);
+            OnEditValueChanging(args);
+            if (args.Cancel) { if (fromUser) UpdateDisplay(); return; }
+            editValue = args.NewValue;
+            if (!fromUser) UpdateDisplay();
+            OnEditValueChanged();
         }
         protected virtual object ConvertEditValue(object value) { return value; }
 
