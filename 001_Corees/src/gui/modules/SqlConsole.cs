@@ -61,42 +61,43 @@ namespace Core.es.gui.modules
 
       sqlLogMemo.Text = "";
 
-      // The whole editor text is split into statements by FbScript; each parsed statement runs
-      // separately below, in script order.
-      var scrpt = new FbScript(queryEdit.Text);
-      scrpt.Parse();
-      var needAdmin = false;
-      foreach (var command in scrpt.Results)
-      {
-        string scommand = command.Text;
-
-        // A statement that starts with one of these keywords (case-insensitive, after trimming)
-        // makes the whole script require the password; other statements do not trigger the prompt.
-        if (scommand.Trim().StartsWith("insert", true, Application.CurrentCulture) ||
-             scommand.Trim().StartsWith("update", true, Application.CurrentCulture) ||
-             scommand.Trim().StartsWith("delete", true, Application.CurrentCulture) ||
-             scommand.Trim().StartsWith("drop", true, Application.CurrentCulture) ||
-             scommand.Trim().StartsWith("alter", true, Application.CurrentCulture)) needAdmin = true;
-      }
-
-      if (needAdmin)
-      {
-        var need = OptionPane.ShowInputPasswordDialog(Resources.SqlConsoleNeedPassword, out string pas);
-        // Cancelling the dialog or entering a non-matching password aborts before any transaction
-        // is opened, so nothing is executed.
-        if (need == DialogResult.Cancel || pas != User.GetWytrych())
-        {
-          MessageBoxEx.ShowInformation(Resources.OperationCancelled);
-          return;
-        }
-      }
-
       // All statements share one transaction: it commits only after every statement has run, and
-      // an FbException in any of them rolls back the earlier ones too.
+      // an FbException in any of them rolls back the earlier ones too. A statement the script
+      // parser can't classify (ArgumentException) is reported in the log the same way.
       using (FbTransaction transakcja = FirebirdDBManager.Connection.BeginTransaction())
       {
         try
         {
+          // The whole editor text is split into statements by FbScript; each parsed statement runs
+          // separately below, in script order.
+          var scrpt = new FbScript(queryEdit.Text);
+          scrpt.Parse();
+          var needAdmin = false;
+          foreach (var command in scrpt.Results)
+          {
+            string scommand = command.Text;
+
+            // A statement that starts with one of these keywords (case-insensitive, after trimming)
+            // makes the whole script require the password; other statements do not trigger the prompt.
+            if (scommand.Trim().StartsWith("insert", true, Application.CurrentCulture) ||
+                 scommand.Trim().StartsWith("update", true, Application.CurrentCulture) ||
+                 scommand.Trim().StartsWith("delete", true, Application.CurrentCulture) ||
+                 scommand.Trim().StartsWith("drop", true, Application.CurrentCulture) ||
+                 scommand.Trim().StartsWith("alter", true, Application.CurrentCulture)) needAdmin = true;
+          }
+
+          if (needAdmin)
+          {
+            var need = OptionPane.ShowInputPasswordDialog(Resources.SqlConsoleNeedPassword, out string pas);
+            // Cancelling the dialog or entering a non-matching password aborts before any statement
+            // runs, so nothing is executed.
+            if (need == DialogResult.Cancel || pas != User.GetWytrych())
+            {
+              MessageBoxEx.ShowInformation(Resources.OperationCancelled);
+              return;
+            }
+          }
+
           using (var command = new FbCommand("", FirebirdDBManager.Connection, transakcja))
           {
             foreach (var scommand in scrpt.Results)
@@ -120,7 +121,7 @@ namespace Core.es.gui.modules
           sqlLogMemo.Text += Resources.SQLExecutedSuccessfully;
           transakcja.Commit();
         }
-        catch (FbException ex)
+        catch (Exception ex) when (ex is FbException || ex is ArgumentException)
         {
           sqlLogMemo.ForeColor = System.Drawing.Color.Red;
           sqlLogMemo.Text += ex.Message;
