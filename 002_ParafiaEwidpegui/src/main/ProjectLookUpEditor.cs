@@ -143,6 +143,10 @@ namespace ParafiaEwid.pe.gui.main
         private void parishNameEdit_LostFocus(object sender, EventArgs e)
         {
             Parafie parish = EditedObject as Parafie;
+            // While the dictionary is being chosen (or has no entries) the binding source holds
+            // the type, not a parish.
+            if (parish == null)
+                return;
 
             parishFullName = ParseParishFullName(parish);
             if (parishFullName != null)
