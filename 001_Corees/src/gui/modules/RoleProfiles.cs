@@ -527,7 +527,7 @@ namespace Core.es.gui.modules
             // selects the column nazwa$pl. coalesce falls back to the base column when that
             // translation is null.
             String lang = Project.Settings.CurrentLanguage.Substring(0, 2);
-            GridQuery = "select id, coalesce(nazwa$" + lang + ", nazwa) from ecc$profile";
+            GridQuery = "select id, coalesce(nazwa$" + lang + ", nazwa) as nazwa from ecc$profile";
             // Single quotes in the application id are doubled because the id is placed inside a
             // SQL literal. Profiles belonging to 'CORE' are listed alongside those of the current
             // application.
