@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Core.es.common;
+using Core.es.main;
+using Xunit;
+using static Tests.Editors.EditorHarness;
+
+namespace Tests.Editors
+{
+    /// <summary>
+    /// The administration modules of Core as the main window's ribbon opens them behind the
+    /// licence: users, the dictionaries, the SQL console and the parish address book.
+    /// </summary>
+    public class AdministrationTests
+    {
+        static object Member(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        static Form OpenModule(string typeName)
+        {
+            var module = (Form)ModuleFactory.ExecuteModule(typeName, null, null, false, new string[0]);
+            Assert.True(module != null && !module.IsDisposed, typeName + " did not open: " + Shown());
+            Ui.Pump();
+            return module;
+        }
+
+        /// <summary>Answers the program's input boxes (OptionPane) in turn with the given texts.</summary>
+        static void Answer(params string[] answers)
+        {
+            var queue = new Queue<string>(answers);
+            Ui.OnDialog = f =>
+            {
+                ((Control)Member(f, "answerTextEdit")).Text = queue.Count > 0 ? queue.Dequeue() : "";
+                ((DevExpress.XtraEditors.SimpleButton)Member(f, "acceptButton")).PerformClick();
+            };
+        }
+
+        static void Press(Form module, string button)
+        {
+            object b = Member(module, button);
+            b.GetType().GetMethod("PerformClick", Type.EmptyTypes).Invoke(b, null);
+            Ui.Pump();
+        }
+
+        /// <summary>A user added in "Użytkownicy" logs in with the empty password it is given, sets a
+        /// password of its own there (the module opens on its own account) and logs in with that.</summary>
+        [Fact]
+        public void UserAddedInUsersLogsIn()
+        {
+            Begin();
+            Form users = OpenModule("Core.es.gui.modules.Users");
+            try
+            {
+                Answer("kasia");
+                Press(users, "addButton");
+                Press(users, "saveButton");
+                Assert.True(Convert.ToInt32(Scalar("select count(*) from ECC$UZYTKOWNICY where LOGIN = 'kasia' and AKTYWNE = 1")) == 1, "the user was not saved: " + Shown());
+                users.Close();
+                Assert.True(User.DoLogIn("kasia", ""), "the new user can't log in with an empty password");
+
+                users = OpenModule("Core.es.gui.modules.Users");
+                Answer("", "nowe", "nowe");
+                Press(users, "editButton");
+                Press(users, "resetUserPasswordButton");
+                Press(users, "saveButton");
+                Assert.True(users.IsDisposed, "the own account's editor did not close on saving: " + Shown());
+                Assert.True(User.DoLogIn("kasia", "nowe"), "the user can't log in with its own password: " + Shown());
+            }
+            finally
+            {
+                Close(users);
+                User.DoLogIn("admin", "tajne");
+            }
+        }
+
+        /// <summary>"Dodaj" in the first names' dictionary: a name typed and saved is in the database.</summary>
+        [Fact]
+        public void FirstNameIsAddedInTheDictionariesEditor()
+        {
+            Begin();
+            Form editor = OpenModule(TestEnvironment.ProjectType("LookUpEditorType").FullName);
+            try
+            {
+                var dictionaries = (DevExpress.XtraGrid.Views.Grid.GridView)Member(editor, "dictionaryGridView");
+                dictionaries.FocusedRowHandle = dictionaries.GetRowHandleByColumnValue("NAZWAOBIEKTU", "Imiona");
+                Ui.Pump();
+                Press(editor, "addButtonItem");
+                editor.Controls.Find("Nazwa", true).Single().Text = "Hiacynta";
+                Press(editor, "saveButton");
+                Assert.Equal("Hiacynty", Scalar("select NAZWADOPELNIACZ from IMIONA where NAZWA = 'Hiacynta'"));
+                Assert.Empty(Ui.Messages);
+            }
+            finally { Close(editor); }
+        }
+
+        /// <summary>The parishes' dictionary: a parish taken from the address book by its button is
+        /// added with the book's address.</summary>
+        [Fact]
+        public void ParishFromTheAddressBookIsAddedInTheDictionariesEditor()
+        {
+            Begin();
+            File.Copy(Path.Combine(Path.GetDirectoryName(TestEnvironment.ProgramAssembly.Location), "parish.db"), PathEx.CommonDataPath + "parish.db", true);
+            Form editor = OpenModule(TestEnvironment.ProjectType("LookUpEditorType").FullName);
+            try
+            {
+                var dictionaries = (DevExpress.XtraGrid.Views.Grid.GridView)Member(editor, "dictionaryGridView");
+                dictionaries.FocusedRowHandle = dictionaries.GetRowHandleByColumnValue("NAZWAOBIEKTU", "Parafie");
+                Ui.Pump();
+                Assert.False(editor.IsDisposed, "the dictionaries editor closed: " + Shown());
+                Press(editor, "addButtonItem");
+                Ui.OnDialog = book =>
+                {
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)Member(book, "gridView");
+                    view.FocusedRowHandle = view.GetRowHandleByColumnValue("Name", "Parafia pw. św. Klemensa");
+                    Press(book, "okButton");
+                };
+                Press(editor, "insertParishAddressButton");
+                Press(editor, "saveButton");
+                Assert.Equal("ul. Kościelna 1", Scalar("select ADRES1 from PARAFIE where NAZWA = 'Parafia pw. św. Klemensa'"));
+                Assert.Empty(Ui.Messages);
+            }
+            finally { Close(editor); }
+        }
+
+        /// <summary>A statement the script parser can't read is reported in red in the console's log
+        /// (and, as every error the console logs, offered to the error report).</summary>
+        [Fact]
+        public void SqlConsoleLogsAStatementItCantRead()
+        {
+            Begin();
+            Form console = OpenModule("Core.es.gui.modules.SqlConsole");
+            try
+            {
+                ((Control)Member(console, "queryEdit")).Text = "selec login frm ecc$uzytkownicy";
+                Press(console, "executeButton");
+                var log = (Control)Member(console, "sqlLogMemo");
+                Assert.True(log.Text.Contains("selec login frm ecc$uzytkownicy") && log.ForeColor == System.Drawing.Color.Red, "log: '" + log.Text + "'; " + Shown());
+            }
+            finally { Close(console); }
+        }
+
+        /// <summary>The parish address book lists the parishes of the shipped parish.db, put into the
+        /// data folder as the installer puts it.</summary>
+        [Fact]
+        public void ParishAddressBookListsTheShippedParishes()
+        {
+            Begin();
+            File.Copy(Path.Combine(Path.GetDirectoryName(TestEnvironment.ProgramAssembly.Location), "parish.db"), PathEx.CommonDataPath + "parish.db", true);
+            Form book = OpenModule("Core.es.gui.modules.ParishAddressBook");
+            try
+            {
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)Member(book, "gridView");
+                Assert.True(view.VisibleColumns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Any(c => c.FieldName == "Name"), "columns shown: " + string.Join(", ", view.VisibleColumns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Select(c => c.FieldName)) + "; " + view.RowCount + " rows; " + Shown());
+                var names = Enumerable.Range(0, view.RowCount).Select(h => Convert.ToString(view.GetRowCellDisplayText(h, "Name"))).ToList();
+                Assert.Contains("Parafia pw. św. Floriana", names);
+                Assert.Contains("Parafia pw. Przemienienia Pańskiego", names);
+                Assert.Empty(Ui.Messages);
+            }
+            finally { Close(book); }
+        }
+    }
+}
