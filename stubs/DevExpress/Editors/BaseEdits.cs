@@ -53,7 +53,12 @@ namespace DevExpress.XtraEditors
         {
             Size = new Size(100, 20);
             ParseBindingsToPropertyType(this);
+            // Mono's Binding writes the value it pushes into EditValue straight back to its source
+            // (EditValueChanged), where .NET's doesn't: its push, announced by its Format, sets the
+            // value with the binding's updates held.
+            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding b && b.PropertyName == "EditValue") b.Format += (o, a) => pushing = b; };
         }
+        private Binding pushing;
 
         /// <summary>
         /// Mono's Binding hands an object property DBNull for an empty editor and a decimal to an int?
@@ -111,22 +116,31 @@ namespace DevExpress.XtraEditors
             get { return editValue; }
             set
             {
-                value = ConvertEditValue(value);
-                // A value that a handler sets while the user types is shown (only the typed one is left as typed).
-                bool user = fromUser;
-                fromUser = false;
-                try
-                {
-                    if (Equals(editValue, value)) { if (!user) UpdateDisplay(); return; }
-                    var args = new ChangingEventArgs(editValue, value);
-                    OnEditValueChanging(args);
-                    if (args.Cancel) { if (user) UpdateDisplay(); return; }
-                    editValue = args.NewValue;
-                    if (!user) UpdateDisplay();
-                    OnEditValueChanged();
-                }
-                finally { fromUser = user; }
+                Binding push = pushing;
+                pushing = null;
+                DataSourceUpdateMode mode = push?.DataSourceUpdateMode ?? DataSourceUpdateMode.Never;
+                if (push != null) push.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                try { SetEditValue(value); }
+                finally { if (push != null) push.DataSourceUpdateMode = mode; }
             }
+        }
+        private void SetEditValue(object value)
+        {
+            value = ConvertEditValue(value);
+            // A value that a handler sets while the user types is shown (only the typed one is left as typed).
+            bool user = fromUser;
+            fromUser = false;
+            try
+            {
+                if (Equals(editValue, value)) { if (!user) UpdateDisplay(); return; }
+                var args = new ChangingEventArgs(editValue, value);
+                OnEditValueChanging(args);
+                if (args.Cancel) { if (user) UpdateDisplay(); return; }
+                editValue = args.NewValue;
+                if (!user) UpdateDisplay();
+                OnEditValueChanged();
+            }
+            finally { fromUser = user; }
         }
         protected virtual object ConvertEditValue(object value) { return value; }
 
