@@ -1,7 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Core.es.api;
 using Core.es.common;
+using Core.es.gui.template;
 
 namespace Core.es.controls
 {
@@ -16,6 +18,30 @@ namespace Core.es.controls
         private bool _UseExtDate;
         private bool _TestYear = true;
         private string _extValue;
+
+        public EsDateEdit()
+        {
+            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding) ((Binding)e.Element).Parse += KeepEmptyValue; };
+        }
+
+        /// <summary>
+        /// An empty extended date is "". Mono's binding writes it on every leave (.NET only after a
+        /// change): a record that holds an empty date keeps it as it is (null stays null), a cleared
+        /// date is null, and a new record is given "", as the editors read it (Trim()).
+        /// </summary>
+        private void KeepEmptyValue(object sender, ConvertEventArgs e)
+        {
+            Binding b = (Binding)sender;
+            if (!UseExtDate || !"".Equals(e.Value) || IsNewRecord || b.BindingManagerBase == null || b.BindingManagerBase.Count == 0) return;
+            PropertyDescriptor pd = b.BindingManagerBase.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
+            object current = pd == null ? null : pd.GetValue(b.BindingManagerBase.Current);
+            e.Value = current.IsNullOrEmptyStringOrDbNull() ? current : null;
+        }
+
+        private bool IsNewRecord
+        {
+            get { EditorTemplate editor = FindForm() as EditorTemplate; return editor != null && editor.EditorState == EditorState.Insert; }
+        }
 
         [Category(" + ES Properties + "), DefaultValue(false),
         Description("Wartość jest datą rozszerzoną (rrrrmmdd, nieznane części jako spacje).")]
@@ -34,12 +60,12 @@ namespace Core.es.controls
         }
 
         /// <summary>
-        /// With UseExtDate: the extended date string (null when empty); otherwise the DateTime value.
+        /// With UseExtDate: the extended date string ("" when empty); otherwise the DateTime value.
         /// </summary>
         [Bindable(true)]
         public override object EditValue
         {
-            get { return UseExtDate ? (object)ExtValue : base.EditValue; }
+            get { return UseExtDate ? (object)(ExtValue ?? "") : base.EditValue; }
             set
             {
                 if (!UseExtDate)
@@ -52,6 +78,10 @@ namespace Core.es.controls
                     ext = DateEx.DateToExtDate((DateTime)value);
                 if (ext != null && ext.Trim().Length == 0)
                     ext = null;
+                // A new record is given the empty value as the binding shows it its own.
+                if (ext == null && IsNewRecord)
+                    foreach (Binding b in DataBindings)
+                        if (b.PropertyName == "EditValue" && b.BindingManagerBase != null && b.BindingManagerBase.Count > 0) b.WriteValue();
                 if (Equals(ExtValue, ext == null ? null : ext.PadRight(8)))
                     return;
                 _extValue = ext;
