@@ -78,24 +78,28 @@ namespace Core.es.controls
                     ext = DateEx.DateToExtDate((DateTime)value);
                 if (ext != null && ext.Trim().Length == 0)
                     ext = null;
+                if (!Equals(ExtValue, ext == null ? null : ext.PadRight(8)))
+                    SetExtValue(ext);
                 // A new record is given the empty value as the binding shows it its own.
                 if (ext == null && IsNewRecord)
                     foreach (Binding b in DataBindings)
                         if (b.PropertyName == "EditValue" && b.BindingManagerBase != null && b.BindingManagerBase.Count > 0) b.WriteValue();
-                if (Equals(ExtValue, ext == null ? null : ext.PadRight(8)))
-                    return;
-                _extValue = ext;
-                // The base keeps the complete date (or null); its change event notifies the bindings,
-                // which read the extended value back through this property.
-                object date = IsComplete(ext) ? (object)DateEx.ExtDateToDate(ext) : null;
-                if (Equals(base.EditValue, date))
-                {
-                    OnEditValueChanged();
-                    UpdateDisplay();
-                }
-                else
-                    base.EditValue = date;
             }
+        }
+
+        private void SetExtValue(string ext)
+        {
+            _extValue = ext;
+            // The base keeps the complete date (or null); its change event notifies the bindings,
+            // which read the extended value back through this property.
+            object date = IsComplete(ext) ? (object)DateEx.ExtDateToDate(ext) : null;
+            if (Equals(base.EditValue, date))
+            {
+                OnEditValueChanged();
+                UpdateDisplay();
+            }
+            else
+                base.EditValue = date;
         }
 
         /// <summary>
