@@ -331,6 +331,8 @@ namespace Core.es.controls
             this.descriptionViewColumn.OptionsColumn.ReadOnly = true;
             this.descriptionViewColumn.OptionsColumn.ShowCaption = false;
             this.descriptionViewColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.descriptionViewColumn.Visible = true;
+            this.descriptionViewColumn.VisibleIndex = 0;
             // 
             // descriptionViewField
             // 
