@@ -86,6 +86,18 @@ namespace Tests.Grids
             return Convert.ToInt64(editor.BindedObject.GetType().GetProperty("Id").GetValue(editor.BindedObject));
         }
 
+        /// <summary>The grid's table shows the text in one of its columns on the record's row (what
+        /// a user reads, not only what the view holds).</summary>
+        public static void AssertShown(GridView view, long id, string text)
+        {
+            Ui.Pump();
+            int row = FindRow(view, id);
+            var table = view.GridControl.Controls.OfType<DataGridView>().Single();
+            var shown = row < 0 || row >= table.RowCount ? new string[0] : table.Columns.Cast<DataGridViewColumn>()
+                .Where(c => c.Visible && c.Width > 0).Select(c => Convert.ToString(table[c.Index, row].FormattedValue)).ToArray();
+            Assert.True(shown.Contains(text), "record " + id + " (row " + row + ") shows [" + string.Join("|", shown) + "], not " + text);
+        }
+
         /// <summary>Handle of the row showing the record, or -1.</summary>
         public static int FindRow(GridView view, long id)
         {

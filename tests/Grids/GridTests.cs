@@ -18,37 +18,42 @@ namespace Tests.Grids
     {
         const string Editors = "ParafiaEwid.pe.gui.editors.";
 
-        /// <summary>The grids that list one table and open one editor on it. values: the columns
-        /// the record needs to pass the grid's first quick filter ("today" is today's date).</summary>
+        /// <summary>The grids that list one table, show the record's text in a column and open one
+        /// editor on it. values: the columns the record needs to pass the grid's first quick filter
+        /// ("today" is today's date) and, last, the text the grid shows.</summary>
         [Theory]
-        [InlineData(nameof(BaptismsGrid), "CHRZTY", "BaptismEditor", "")]
-        [InlineData(nameof(ConfirmationsGrid), "BIERZMOWANIA", "ConfirmationEditor", "")]
-        [InlineData(nameof(FirstCommunionsGrid), "PIERWSZEKOMUNIE", "FirstCommunionEditor", "")]
-        [InlineData(nameof(FamiliesGrid), "RODZINY", "FamiliesEditor", "")]
-        [InlineData(nameof(PersonsGrid), "OSOBY", "PersonsEditor", "NALEZYDOPARAFII=1,ZYJE=1")]
-        [InlineData(nameof(PastoralGroupsMembersGrid), "CZLONKOWIEGRUP", "PastoralGroupMemberEditor", "")]
-        [InlineData(nameof(PremaritalAnnouncementsGrid), "ZAPOWIEDZIPRZEDSLUBNE", "PremaritalAnnounceEditor", "")]
-        [InlineData(nameof(MatrimoniesGrid), "SLUBY", "MatrimonyEditor", "")]
-        [InlineData(nameof(InfirmsGrid), "CHORZY", "InfirmEditor", "")]
-        [InlineData(nameof(DeadsGrid), "ZMARLI", "DeadEditor", "")]
-        [InlineData(nameof(ConversionsGrid), "WSTAPWYSTAP", "CoversionEditor", "")]
-        [InlineData(nameof(BuriedsGrid), "POCHOWANI", "BuriedEditor", "")]
-        [InlineData(nameof(ClericalBookTree), "KSIAZKAKANCELARYJNA", "ClericalBookEditor", "")]
-        [InlineData(nameof(PremaritalCatechesisGrid), "KATECHEZY", "PremaritalCatechesisEditor", "")]
-        [InlineData(nameof(HrAndPayrollGrid), "KADRY", "HrAndPayrollEditor", "")]
-        [InlineData(nameof(InventoryGrid), "INWENTARZ", "InventoryEditor", "")]
-        [InlineData(nameof(DonationsGrid), "OFIARODAWCY", "DonationEditor", "")]
-        [InlineData(nameof(FinancialAidGrid), "POMOCMATERIALNA", "FinancialAidEditor", "")]
-        [InlineData(nameof(EventsGrid), "WYDARZENIA", "EventsEditor", "DATAROZPOCZECIA=today")]
-        [InlineData(nameof(IntentionsGrid), "INTENCJEMSZALNE", "IntentionsEditor", "DATA=today")]
+        [InlineData(nameof(BaptismsGrid), "CHRZTY", "BaptismEditor", "NAZWISKO=Kowalski")]
+        [InlineData(nameof(ConfirmationsGrid), "BIERZMOWANIA", "ConfirmationEditor", "NAZWISKO=Kowalski")]
+        [InlineData(nameof(FirstCommunionsGrid), "PIERWSZEKOMUNIE", "FirstCommunionEditor", "NAZWISKO=Kowalski")]
+        [InlineData(nameof(FamiliesGrid), "RODZINY", "FamiliesEditor", "NAZWISKORODZ=Kowalscy")]
+        [InlineData(nameof(PersonsGrid), "OSOBY", "PersonsEditor", "NALEZYDOPARAFII=1,ZYJE=1,NAZWISKO=Kowalski")]
+        [InlineData(nameof(PastoralGroupsMembersGrid), "CZLONKOWIEGRUP", "PastoralGroupMemberEditor", "NAZWISKO=Kowalski")]
+        [InlineData(nameof(PremaritalAnnouncementsGrid), "ZAPOWIEDZIPRZEDSLUBNE", "PremaritalAnnounceEditor", "NAZWISKONGO=Kowalski")]
+        [InlineData(nameof(MatrimoniesGrid), "SLUBY", "MatrimonyEditor", "NAZWISKONGO=Kowalski")]
+        [InlineData(nameof(InfirmsGrid), "CHORZY", "InfirmEditor", "NAZWISKO=Kowalski")]
+        [InlineData(nameof(DeadsGrid), "ZMARLI", "DeadEditor", "NAZWISKO=Kowalski")]
+        [InlineData(nameof(ConversionsGrid), "WSTAPWYSTAP", "CoversionEditor", "NAZWISKO=Kowalski")]
+        [InlineData(nameof(BuriedsGrid), "POCHOWANI", "BuriedEditor", "NAZWISKO=Kowalski")]
+        [InlineData(nameof(ClericalBookTree), "KSIAZKAKANCELARYJNA", "ClericalBookEditor", "TEMATSPRAWY=Remont")]
+        [InlineData(nameof(PremaritalCatechesisGrid), "KATECHEZY", "PremaritalCatechesisEditor", "NAZWISKONGO=Kowalski")]
+        [InlineData(nameof(HrAndPayrollGrid), "KADRY", "HrAndPayrollEditor", "NAZWISKO=Kowalski")]
+        [InlineData(nameof(InventoryGrid), "INWENTARZ", "InventoryEditor", "NAZWA=Kielich")]
+        [InlineData(nameof(DonationsGrid), "OFIARODAWCY", "DonationEditor", "OFIARODAWCA=Kowalski")]
+        [InlineData(nameof(FinancialAidGrid), "POMOCMATERIALNA", "FinancialAidEditor", "OBDAROWANY=Kowalski")]
+        [InlineData(nameof(EventsGrid), "WYDARZENIA", "EventsEditor", "DATAROZPOCZECIA=today,WYDARZENIE=Odpust")]
+        [InlineData(nameof(IntentionsGrid), "INTENCJEMSZALNE", "IntentionsEditor", "DATA=today,ZAMAWIAJACY=Kowalski")]
         public void GridShowsRecordAndOpensItsEditorOnItAndOnANewOne(string grid, string table, string editor, string values)
         {
             GridSupport.Begin();
-            long id = GridSupport.Insert(table, values.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)
-                .Select(v => v.Split('=')).Select(v => (v[0], v[1] == "today" ? (object)DateTime.Today : v[1])).ToArray());
+            var columns = values.Split(',').Select(v => v.Split('=')).ToArray();
+            long id = GridSupport.Insert(table, columns.Select(v => (v[0], v[1] == "today" ? (object)DateTime.Today : v[1])).ToArray());
             GridTemplate module = GridSupport.Open(typeof(BaptismsGrid).Namespace + "." + grid);
             EditorTemplate edit = null, insert = null;
-            try { GridSupport.CheckEditAndInsert(module, module.mainGridView, id, Editors + editor, out edit, out insert); }
+            try
+            {
+                GridSupport.AssertShown(module.mainGridView, id, columns.Last()[1]);
+                GridSupport.CheckEditAndInsert(module, module.mainGridView, id, Editors + editor, out edit, out insert);
+            }
             finally { GridSupport.Close(edit, insert, module); }
         }
 
@@ -72,6 +77,7 @@ namespace Tests.Grids
                 graves.mainGridView.FocusedRowHandle = GridSupport.FindRow(graves.mainGridView, grave);
                 Ui.Pump();
                 Assert.True(GridSupport.FindRow(graves.additionalGridView, buried) >= 0, "the buried person is not listed under the grave");
+                GridSupport.AssertShown(graves.additionalGridView, buried, "Nowak");
             }
             finally { GridSupport.Close(edit, insert, graves, graves.ParentModule as Form); }
         }
@@ -88,6 +94,7 @@ namespace Tests.Grids
             try
             {
                 Assert.IsType<PastoralGroupsMembersGrid>(groups.ParentModule);
+                GridSupport.AssertShown(groups.mainGridView, group, "Schola");
                 GridSupport.CheckEditAndInsert(groups, groups.mainGridView, group, Editors + "PastoralGroupsEditor", out edit, out insert);
             }
             finally { GridSupport.Close(edit, insert, groups, groups.ParentModule as Form); }
@@ -106,6 +113,7 @@ namespace Tests.Grids
             EditorTemplate edit = null, insert = null;
             try
             {
+                GridSupport.AssertShown(announcements.mainGridView, announcement, "Ogłoszenia duszpasterskie");
                 GridSupport.CheckEditAndInsert(announcements, announcements.mainGridView, announcement, Editors + "AnnouncementEditor", out edit, out insert);
                 Assert.IsType<AnnounceCreateWizard>(wizard);
             }
