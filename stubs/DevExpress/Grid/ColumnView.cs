@@ -418,7 +418,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 var pd = props.Find(column.FieldName, true);
                 if (pd != null && !pd.IsReadOnly) pd.SetValue(item, ConvertTo(value, pd.PropertyType));
             }
-            if (Grid != null && rowHandle < Grid.RowCount) Grid.InvalidateRow(rowHandle); // the table has no rows yet while it shows no columns
+            if (Grid != null && rowHandle < Grid.RowCount) Grid.InvalidateRow(rowHandle);
         }
         public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Col(fieldName), value); }
         public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
