@@ -212,11 +212,6 @@ namespace ParafiaEwid.pe.gui.forms
             gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
                 gridView1});
             // 
-            // pORZADKIMSZYBindingSource
-            // 
-            pORZADKIMSZYBindingSource.DataMember = "PORZADKIMSZY";
-            pORZADKIMSZYBindingSource.DataSource = dataSetPorzadkiMszySwietychBindingSource;
-            // 
             // dataSetPorzadkiMszySwietychBindingSource
             // 
             dataSetPorzadkiMszySwietychBindingSource.DataSource = dataSetPorzadkiMszySwietych;
@@ -260,11 +255,6 @@ namespace ParafiaEwid.pe.gui.forms
             repositoryItemGridLookUpEdit1.Name = "repositoryItemGridLookUpEdit1";
             repositoryItemGridLookUpEdit1.ValueMember = "ID";
             repositoryItemGridLookUpEdit1.View = repositoryItemGridLookUpEdit1View;
-            // 
-            // dUCHOWNIBindingSource
-            // 
-            dUCHOWNIBindingSource.DataMember = "DUCHOWNI";
-            dUCHOWNIBindingSource.DataSource = dataSetOdprawiaBindingSource;
             // 
             // dataSetOdprawiaBindingSource
             // 
@@ -487,6 +477,13 @@ namespace ParafiaEwid.pe.gui.forms
             ((System.ComponentModel.ISupportInitialize)(dUCHOWNIBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(dataSetOdprawiaBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(dataSetOdprawia)).EndInit();
+            // The binding sources that read a table of a data set are joined once the data sets
+            // and their binding sources are initialised: Mono's BindingSource finds the member
+            // only in a source that already holds its data.
+            pORZADKIMSZYBindingSource.DataMember = "PORZADKIMSZY";
+            pORZADKIMSZYBindingSource.DataSource = dataSetPorzadkiMszySwietychBindingSource;
+            dUCHOWNIBindingSource.DataMember = "DUCHOWNI";
+            dUCHOWNIBindingSource.DataSource = dataSetOdprawiaBindingSource;
             ((System.ComponentModel.ISupportInitialize)(repositoryItemGridLookUpEdit1View)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(repositoryItemComboBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(layoutControlGroup1)).EndInit();
