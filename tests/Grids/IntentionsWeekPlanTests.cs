@@ -52,6 +52,8 @@ namespace Tests.Grids
                 object wizardsChurch = null;
                 DateTime sunday = default(DateTime);
                 var listed = new List<string>();
+                var shown = new List<string>();
+                string[] headers = null;
                 Exception failure = null;
                 Ui.OnDialog = CemeteryInventoryAndPlanTests.Safely(f =>
                 {
@@ -71,6 +73,12 @@ namespace Tests.Grids
                         var review = Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridIntentionsList");
                         for (int r = 0; r < review.RowCount; r++)
                             listed.Add(Convert.ToDateTime(review.GetRowCellValue(r, "DATA")).ToString("yyyy-MM-dd") + " " + review.GetRowCellValue(r, "GODZINA"));
+                        // what the review page shows: the hours in its visible columns
+                        var table = review.GridControl.Controls.OfType<DataGridView>().Single();
+                        var columns = table.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
+                        headers = columns.Select(c => c.HeaderText).ToArray();
+                        for (int r = 0; r < table.RowCount; r++)
+                            shown.Add(string.Join(" ", columns.Select(c => Convert.ToString(table[c.Index, r].FormattedValue))));
                         control.Controls.OfType<Button>().First(b => b.Text == "Zakończ").PerformClick();
                     }, d => d.Close());
                     if (!f.IsDisposed && f.Visible) f.Close();
@@ -85,6 +93,9 @@ namespace Tests.Grids
                 var expected = new[] { sunday.ToString("yyyy-MM-dd") + " 8:00", sunday.ToString("yyyy-MM-dd") + " 11:00" }
                     .Concat(Enumerable.Range(1, 6).Select(d => sunday.AddDays(d).ToString("yyyy-MM-dd") + " 18:00")).OrderBy(s => s).ToArray();
                 Assert.Equal(expected, listed.OrderBy(s => s).ToArray());
+                Assert.Contains("Godzina", headers);
+                Func<string, int> rowsAt = hour => shown.Count(s => s.Split(' ').Contains(hour));
+                Assert.Equal(new[] { 1, 1, 6 }, new[] { rowsAt("8:00"), rowsAt("11:00"), rowsAt("18:00") });
 
                 var saved = new List<string>();
                 using (var c = new FirebirdSql.Data.FirebirdClient.FbConnection(TestEnvironment.ConnectionString))
