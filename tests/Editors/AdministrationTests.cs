@@ -169,5 +169,64 @@ namespace Tests.Editors
             }
             finally { Close(book); }
         }
+
+        /// <summary>A profile made in "Profile uprawnień" that allows only the baptisms' book, given in
+        /// "Użytkownicy" to a new user: the main window opened after that user logs in hides the
+        /// ribbon buttons of the other modules, and the book refuses an insert with its message.</summary>
+        [Fact]
+        public void ProfileGivenToAUserHidesTheModulesItDoesNotAllow()
+        {
+            Grids.GridSupport.Begin();
+            var adminMain = Core.es.Project.mainForm;
+            Form main = null;
+            Form profiles = OpenModule("Core.es.gui.modules.RoleProfiles");
+            try
+            {
+                Answer("Tylko chrzty");
+                Press(profiles, "addButton");
+                ((DevExpress.XtraEditors.RadioGroup)Member(profiles, "showRadioGroup")).SelectedIndex = 2;
+                var roles = (DevExpress.XtraGrid.Views.Grid.GridView)Member(profiles, "gridView1");
+                Assert.Equal(new[] { "Grupa", "Opis", "Aktywne" }, roles.VisibleColumns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Select(c => c.FieldName));
+                roles.SetRowCellValue(roles.GetRowHandleByColumnValue("Nazwa", "pe3.baptisms"), "Aktywne", true);
+                Press(profiles, "saveButton");
+                Assert.Equal("pe3.baptisms", Convert.ToString(Scalar("select list(r.INDROLA) from ECC$PROFILEROLE r join ECC$PROFILE p on p.ID = r.INDPROFIL where p.NAZWA = 'Tylko chrzty'")));
+                profiles.Close();
+
+                Form users = OpenModule("Core.es.gui.modules.Users");
+                Answer("ola");
+                Press(users, "addButton");
+                var list = (DevExpress.XtraEditors.CheckedListBoxControl)Member(users, "userProfiles");
+                list.SetItemChecked(list.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().ToList().FindIndex(p => p.Description == "Tylko chrzty"), true);
+                Press(users, "saveButton");
+                Assert.True("Tylko chrzty" == Convert.ToString(Scalar("select list(p.NAZWA) from ECC$PROFILEUZYTKOWNICY pu join ECC$PROFILE p on p.ID = pu.INDPROFIL join ECC$UZYTKOWNICY u on u.ID = pu.INDUZYTKOWNIK where u.LOGIN = 'ola'")), "the profile was not given: " + Shown());
+                users.Close();
+
+                Assert.True(User.DoLogIn("ola", ""), "the user can't log in");
+                Core.es.Project.mainForm = (Core.es.gui.main.MainForm)Activator.CreateInstance(TestEnvironment.ProjectType("MainFormType"));
+                main = Core.es.Project.mainForm;
+                main.Show();
+                Ui.Pump();
+                var ribbon = (DevExpress.XtraBars.Ribbon.RibbonControl)Member(main, "ribbonControl");
+                Func<string, DevExpress.XtraBars.BarItem> button = hint => ribbon.Items.Cast<DevExpress.XtraBars.BarItem>().Single(b => b.Hint == hint);
+                Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Always, button("ParafiaEwid.pe.gui.grids.BaptismsGrid").Visibility);
+                foreach (string hidden in new[] { "ParafiaEwid.pe.gui.grids.DeadsGrid", "Core.es.gui.modules.SqlConsole", "Core.es.gui.modules.RoleProfiles" })
+                    Assert.True(button(hidden).Visibility == DevExpress.XtraBars.BarItemVisibility.Never, hidden + " is shown");
+
+                button("ParafiaEwid.pe.gui.grids.BaptismsGrid").PerformClick();
+                Ui.Pump();
+                var book = main.MdiChildren.OfType<Core.es.gui.template.GridTemplate>().Single();
+                book.InsertRow();
+                Ui.Pump();
+                Assert.Equal(new[] { "Nie masz uprawnień do tej operacji." }, Ui.Messages);
+                Assert.Empty(main.MdiChildren.OfType<Core.es.gui.template.EditorTemplate>());
+            }
+            finally
+            {
+                Close(profiles);
+                Close(main);
+                Core.es.Project.mainForm = adminMain;
+                User.DoLogIn("admin", "tajne");
+            }
+        }
     }
 }

@@ -167,7 +167,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
         public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
         public object DataSource { get { return list; } }
-        public string ActiveFilterString { get { return filterString; } set { filterString = value ?? ""; MarkDirty(); } }
+        /// <summary>Setting it replaces the whole filter, the columns' filters too (RoleProfiles' "all" after "active only").</summary>
+        public string ActiveFilterString
+        {
+            get { return filterString; }
+            set { filterString = value ?? ""; foreach (var c in Columns.Where(c => c.FilterInfo.FilterString != "")) c.ClearFilter(); MarkDirty(); }
+        }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
@@ -260,7 +265,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (list == null || listIndex < 0 || listIndex >= list.Count) return null;
             object item = list[listIndex];
-            if (col.UnboundType != UnboundColumnType.Bound)
+            if (IsUnbound(col))
             {
                 var e = new CustomColumnDataEventArgs(col, listIndex, handle, item, true, null);
                 CustomUnboundColumnData?.Invoke(this, e);
@@ -268,6 +273,10 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             return FieldValue(item, col.FieldName);
         }
+
+        /// <summary>An unbound column with no CustomUnboundColumnData handler shows and edits its field of
+        /// the data source, when it has one (RoleProfiles' Aktywne).</summary>
+        private bool IsUnbound(GridColumn col) { return col.UnboundType != UnboundColumnType.Bound && CustomUnboundColumnData != null; }
 
         private bool Matches(object a, object b)
         {
@@ -420,7 +429,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsValidRowHandle(rowHandle) || column == null) return;
             int index = rows[rowHandle];
             object item = list[index];
-            if (column.UnboundType != UnboundColumnType.Bound)
+            if (IsUnbound(column))
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, index, rowHandle, item, false, value));
             else if (item is DataRowView drv)
             {

@@ -490,5 +490,6 @@ namespace DevExpress.XtraLayout
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); BeginInvoke((Action)RequestLayout); }
         protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); if (Visible) RequestLayout(); }
+        protected override void OnResize(EventArgs e) { base.OnResize(e); RequestLayout(); }
     }
 }
