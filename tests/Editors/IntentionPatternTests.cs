@@ -14,16 +14,6 @@ namespace Tests.Editors
     /// </summary>
     public class IntentionPatternTests
     {
-        static T Member<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
         /// <summary>An intention's text saved as a pattern under a short name (typed in the
         /// dictionary's window the editor opens) is inserted into a new intention by picking that
         /// pattern in the patterns' dictionary.</summary>
@@ -41,7 +31,7 @@ namespace Tests.Editors
                 {
                     saving = f;
                     f.Controls.Find("Skrot", true).Single().Text = "Jubileusz małżeński";
-                    Member<DevExpress.XtraEditors.SimpleButton>(f, "saveButton").PerformClick();
+                    Tests.Grids.GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(f, "saveButton").PerformClick();
                 }, e => failure = e);
                 Set(first, "intencjaEsMemoEdit", text);
                 Click(first, "zapiszWzorzecBarButton");
@@ -56,12 +46,12 @@ namespace Tests.Editors
                 string dictionary = null;
                 Ui.OnDialog = Grids.CemeteryInventoryAndPlanTests.Safely(f =>
                 {
-                    var dictionaries = Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "dictionaryGridView");
+                    var dictionaries = Tests.Grids.GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "dictionaryGridView");
                     dictionary = Convert.ToString(dictionaries.GetFocusedRowCellValue("NAZWAOBIEKTU"));
-                    var rows = Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "rowsGridView");
+                    var rows = Tests.Grids.GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "rowsGridView");
                     rows.FocusedRowHandle = rows.GetRowHandleByColumnValue("ID", pattern);
                     Ui.Pump(50);
-                    Member<DevExpress.XtraEditors.SimpleButton>(f, "saveSelectionButton").PerformClick();
+                    Tests.Grids.GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(f, "saveSelectionButton").PerformClick();
                 }, e => failure = e);
                 Click(second, "wstawWzorzecBarButton");
                 Assert.Null(failure);

@@ -23,16 +23,6 @@ namespace Tests.Grids
     /// </summary>
     public class CemeteryInventoryAndPlanTests
     {
-        static T Member<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
         static IEnumerable<Control> All(Control c)
         {
             foreach (Control child in c.Controls)
@@ -112,7 +102,7 @@ namespace Tests.Grids
 
         static CementaryInventeryModule OpenInventoryFromRibbon()
         {
-            Member<BarItem>(Project.mainForm, "cementaryCreatorBtn").PerformClick();
+            GridSupport.Member<BarItem>(Project.mainForm, "cementaryCreatorBtn").PerformClick();
             Ui.Pump();
             CementaryInventeryModule module = Project.mainForm.MdiChildren.OfType<CementaryInventeryModule>().FirstOrDefault();
             Assert.True(module != null && module.Visible, "the inventory did not open: " + string.Join(" | ", Ui.Messages));
@@ -158,17 +148,17 @@ namespace Tests.Grids
             CementaryInventeryModule module = OpenInventoryFromRibbon();
             try
             {
-                var picker = Member<BarEditItem>(module, "barEditItem2");
+                var picker = GridSupport.Member<BarEditItem>(module, "barEditItem2");
                 picker.EditValue = ((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)picker.Edit).Items.Cast<ParafiaEwid.pe.mapping.Cmentarze>().Single(c => c.Id == cemetery);
                 Ui.Pump();
                 // the file chosen; the buried person's first name, new to the dictionary, added
                 Exception failure = null;
                 Ui.OnDialog = Safely(f =>
                 {
-                    if (f is Core.es.gui.modules.LookUpEditor) Member<DevExpress.XtraEditors.SimpleButton>(f, "saveButton").PerformClick();
+                    if (f is Core.es.gui.modules.LookUpEditor) GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(f, "saveButton").PerformClick();
                     else ChooseFile(f, file);
                 }, e => failure = e);
-                Member<BarItem>(module, "barLargeButtonItem14").PerformClick();
+                GridSupport.Member<BarItem>(module, "barLargeButtonItem14").PerformClick();
                 Ui.Pump();
                 Assert.Null(failure);
 
@@ -176,7 +166,7 @@ namespace Tests.Grids
                 Assert.True(grave != null, "no grave imported: " + string.Join(" | ", Ui.Messages));
                 Assert.Equal("Wiśniewski", Scalar("select NAZWISKO from INWENTARYZACJAPOCHOWANI where INDGROBU = @p0", grave));
                 Assert.EndsWith("04_07.jpg", Convert.ToString(Scalar("select ZDJECIE from INWENTARYZACJAZDJECIA where INDGROBU = @p0", grave)));
-                var view = Member<DevExpress.XtraGrid.Views.Grid.GridView>(module, "gridView1");
+                var view = GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(module, "gridView1");
                 Assert.True(view.Columns["L1"].Visible && view.Columns["L2"].Visible, "the grave's place is not shown");
                 Assert.Contains(Enumerable.Range(0, view.RowCount), r => Convert.ToString(view.GetRowCellValue(r, "L1")) == "4" && Convert.ToString(view.GetRowCellValue(r, "L2")) == "7");
                 Assert.Empty(Ui.Messages);
@@ -197,17 +187,17 @@ namespace Tests.Grids
             var graves = (GravesGrid)GridSupport.Open(typeof(GravesGrid).FullName);
             try
             {
-                var cemeteries = Member<BarEditItem>(graves, "quickFilterBarCombo");
+                var cemeteries = GridSupport.Member<BarEditItem>(graves, "quickFilterBarCombo");
                 cemeteries.EditValue = ((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)cemeteries.Edit).Items.Cast<Core.es.components.QuickFilterInfo>()
                     .Single(q => ((ParafiaEwid.pe.mapping.Cmentarze)q.Tag).Id == cemetery);
                 Ui.Pump();
-                BarItem showPlan = Member<BarItem>(graves, "showPlanButton");
+                BarItem showPlan = GridSupport.Member<BarItem>(graves, "showPlanButton");
                 string undefined = new System.Resources.ResourceManager("ParafiaEwid.Properties.Resources", TestEnvironment.ProgramAssembly).GetString("UndefinedPlanOfCemetery");
 
                 // Left without a plan: the dictionaries editor is closed as it opened.
                 Form dictionary = null;
                 Exception failure = null;
-                Ui.OnDialog = Safely(f => { dictionary = f; Member<DevExpress.XtraEditors.SimpleButton>(f, "cancelSelectionButton").PerformClick(); }, e => failure = e);
+                Ui.OnDialog = Safely(f => { dictionary = f; GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(f, "cancelSelectionButton").PerformClick(); }, e => failure = e);
                 showPlan.PerformClick();
                 Ui.Pump();
                 Assert.Null(failure);
@@ -220,11 +210,11 @@ namespace Tests.Grids
                 Ui.Messages.Clear();
                 Ui.OnDialog = Safely(f =>
                 {
-                    Member<BarItem>(f, "editButtonItem").PerformClick();
+                    GridSupport.Member<BarItem>(f, "editButtonItem").PerformClick();
                     var field = (EsPicture)f.Controls.Find("IndPlan", true).Single();
                     WithNestedDialog(() => field.OpenFile(), d => ChooseFile(d, plan));
-                    Member<DevExpress.XtraEditors.SimpleButton>(f, "saveButton").PerformClick();
-                    Member<DevExpress.XtraEditors.SimpleButton>(f, "saveSelectionButton").PerformClick();
+                    GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(f, "saveButton").PerformClick();
+                    GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(f, "saveSelectionButton").PerformClick();
                 }, e => failure = e);
                 showPlan.PerformClick();
                 Ui.Pump();

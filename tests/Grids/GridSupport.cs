@@ -16,6 +16,17 @@ namespace Tests.Grids
     /// records made by SQL, a grid opened as a ribbon button opens it, its rows and its editors.</summary>
     static class GridSupport
     {
+        /// <summary>A form's or control's field (a designer member), declared in its class or a base.</summary>
+        public static T Member<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
         /// <summary>Logged in behind the licence, the main window open as AppContext opens it after
         /// log-in (the grids are its MDI children and report to it), the screen watched by Ui.
         /// The main window reads the entry assembly's version: the tests must run in the test host's

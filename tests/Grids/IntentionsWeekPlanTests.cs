@@ -18,16 +18,6 @@ namespace Tests.Grids
     /// </summary>
     public class IntentionsWeekPlanTests
     {
-        static T Member<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
         /// <summary>A week planned for the church chosen in the register, Sunday by the Sunday
         /// mass order and the other days by the weekday one: the wizard is on that church, lists
         /// the week's masses, and Finish writes them to the church's book.</summary>
@@ -44,7 +34,7 @@ namespace Tests.Grids
             try
             {
                 // the church picked in the register's list of churches
-                var churches = Member<BarEditItem>(intentions, "churchComboBox");
+                var churches = GridSupport.Member<BarEditItem>(intentions, "churchComboBox");
                 churches.EditValue = ((RepositoryItemComboBox)churches.Edit).Items.Cast<object>().Single();
                 Ui.Pump();
 
@@ -61,16 +51,16 @@ namespace Tests.Grids
                     Ui.OnDialog = null;
                     CemeteryInventoryAndPlanTests.WithNestedDialog(() =>
                     {
-                        wizardsChurch = Member<EsLookUpEdit>(f, "kosciolLookUpEdit").EditValue;
-                        var control = Member<DevExpress.XtraWizard.WizardControl>(f, "wizardControl1");
+                        wizardsChurch = GridSupport.Member<EsLookUpEdit>(f, "kosciolLookUpEdit").EditValue;
+                        var control = GridSupport.Member<DevExpress.XtraWizard.WizardControl>(f, "wizardControl1");
                         Button next = control.Controls.OfType<Button>().First(b => b.Text.StartsWith("Dalej"));
                         next.PerformClick();
-                        Member<ComboBoxEdit>(f, "comboNie").EditValue = "Niedziela w filii";
+                        GridSupport.Member<ComboBoxEdit>(f, "comboNie").EditValue = "Niedziela w filii";
                         foreach (string day in new[] { "comboPon", "comboWto", "comboSro", "comboCzw", "comboPia", "comboSob" })
-                            Member<ComboBoxEdit>(f, day).EditValue = "Dzień powszedni w filii";
+                            GridSupport.Member<ComboBoxEdit>(f, day).EditValue = "Dzień powszedni w filii";
                         next.PerformClick();
-                        sunday = Member<DevExpress.XtraScheduler.DateNavigator>(f, "odNavigator").SelectionStart.Date;
-                        var review = Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridIntentionsList");
+                        sunday = GridSupport.Member<DevExpress.XtraScheduler.DateNavigator>(f, "odNavigator").SelectionStart.Date;
+                        var review = GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridIntentionsList");
                         for (int r = 0; r < review.RowCount; r++)
                             listed.Add(Convert.ToDateTime(review.GetRowCellValue(r, "DATA")).ToString("yyyy-MM-dd") + " " + review.GetRowCellValue(r, "GODZINA"));
                         // what the review page shows: the hours in its visible columns
@@ -83,7 +73,7 @@ namespace Tests.Grids
                     }, d => d.Close());
                     if (!f.IsDisposed && f.Visible) f.Close();
                 }, e => failure = e);
-                Member<BarItem>(intentions, "newWeekButtonItem").PerformClick();
+                GridSupport.Member<BarItem>(intentions, "newWeekButtonItem").PerformClick();
                 Ui.Pump();
                 Assert.Null(failure);
 

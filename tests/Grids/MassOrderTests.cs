@@ -14,16 +14,6 @@ namespace Tests.Grids
     /// <summary>The intentions register's mass orders list their masses.</summary>
     public class MassOrderTests
     {
-        static T Member<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
         /// <summary>"Porządek mszy" of the intentions register: the chosen order's masses stand in
         /// the grid's hour column, and its buttons say what they do.</summary>
         [Fact]
@@ -42,17 +32,17 @@ namespace Tests.Grids
                 {
                     orders = f;
                     Ui.OnDialog = null;
-                    Member<ComboBoxEdit>(f, "comboBoxEdit1").EditValue = "Adwentowy";
+                    GridSupport.Member<ComboBoxEdit>(f, "comboBoxEdit1").EditValue = "Adwentowy";
                     Ui.Pump();
-                    var table = Member<DevExpress.XtraGrid.GridControl>(f, "gridControl1").Controls.OfType<DataGridView>().Single();
+                    var table = GridSupport.Member<DevExpress.XtraGrid.GridControl>(f, "gridControl1").Controls.OfType<DataGridView>().Single();
                     headers = table.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText).ToArray();
                     int hour = Array.IndexOf(headers, "Godzina");
                     for (int r = 0; hour >= 0 && r < table.RowCount; r++)
                         hours.Add(Convert.ToString(table[table.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ElementAt(hour).Index, r].FormattedValue));
-                    buttons = new[] { "simpleButton2", "simpleButton3", "simpleButton4", "simpleButton5" }.Select(b => Member<SimpleButton>(f, b).Text).ToArray();
+                    buttons = new[] { "simpleButton2", "simpleButton3", "simpleButton4", "simpleButton5" }.Select(b => GridSupport.Member<SimpleButton>(f, b).Text).ToArray();
                     f.Close();
                 };
-                Member<BarItem>(intentions, "orderButtonItem").PerformClick();
+                GridSupport.Member<BarItem>(intentions, "orderButtonItem").PerformClick();
                 Ui.Pump();
             }
             finally { GridSupport.Close(orders, intentions); }

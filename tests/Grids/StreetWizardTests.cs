@@ -11,11 +11,6 @@ namespace Tests.Grids
     /// <summary>The families register's street wizard, as its toolbar button opens it.</summary>
     public class StreetWizardTests
     {
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
         /// <summary>Types the text into the editor's box, then leaves it, as a user does.</summary>
         static void Type(Control edit, string text)
         {
@@ -39,17 +34,17 @@ namespace Tests.Grids
                 if (wizard != null) return;
                 wizard = f;
                 f.FormClosing += (s, e) => closed |= !e.Cancel;
-                var control = Field<DevExpress.XtraWizard.WizardControl>(f, "wizardControl1");
-                Field<Core.es.controls.EsLookUpEdit>(f, "streetLookUpEdit").EditValue = street;
-                Field<Core.es.controls.EsLookUpEdit>(f, "cityLookUpEdit").EditValue = town;
+                var control = GridSupport.Member<DevExpress.XtraWizard.WizardControl>(f, "wizardControl1");
+                GridSupport.Member<Core.es.controls.EsLookUpEdit>(f, "streetLookUpEdit").EditValue = street;
+                GridSupport.Member<Core.es.controls.EsLookUpEdit>(f, "cityLookUpEdit").EditValue = town;
                 control.GoNext();
                 Ui.Pump();
-                Type(Field<Control>(f, "numberingStep"), "1");
+                Type(GridSupport.Member<Control>(f, "numberingStep"), "1");
                 // "Od nr" above "Do nr" is pulled back to it, and shows the number it keeps.
-                Type(Field<Control>(f, "fromNr"), "1");
-                fromShown = Field<Control>(f, "fromNr").Text;
-                Type(Field<Control>(f, "toNr"), "3");
-                Type(Field<Control>(f, "fromNr"), "1");
+                Type(GridSupport.Member<Control>(f, "fromNr"), "1");
+                fromShown = GridSupport.Member<Control>(f, "fromNr").Text;
+                Type(GridSupport.Member<Control>(f, "toNr"), "3");
+                Type(GridSupport.Member<Control>(f, "fromNr"), "1");
                 control.GoNext();
                 Ui.Pump();
                 typeof(DevExpress.XtraWizard.WizardControl).GetMethod("Finish", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, null);
@@ -65,7 +60,7 @@ namespace Tests.Grids
             GridTemplate families = GridSupport.Open(typeof(FamiliesGrid).FullName);
             try
             {
-                Field<DevExpress.XtraBars.BarItem>(families, "streetFamiliesButtonItem").PerformClick();
+                GridSupport.Member<DevExpress.XtraBars.BarItem>(families, "streetFamiliesButtonItem").PerformClick();
                 Ui.Pump();
                 Assert.True(wizard != null, "the wizard did not open: " + string.Join(" | ", Ui.Messages));
                 Assert.Equal("0", fromShown);
