@@ -171,6 +171,12 @@ namespace Tests.Grids
                 Assert.True(Ui.Messages.Count == 0, Seen());
                 var lists = Field<GridView>(summary, "summaryGridView");
                 Assert.Equal("Wszystkie osoby", lists.GetFocusedRowCellValue("Name"));
+                // the list pane shows the list's name whole, in a column within its width
+                var table = lists.GridControl.Controls.OfType<DataGridView>().Single();
+                var nameCell = table.Rows[lists.FocusedRowHandle].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => table.Columns[c.ColumnIndex].Visible && Convert.ToString(c.FormattedValue) == "Wszystkie osoby");
+                Assert.True(nameCell != null, "the list pane shows no name: [" + string.Join("|", table.Rows[lists.FocusedRowHandle].Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue)) + "]");
+                Assert.True(table.GetCellDisplayRectangle(nameCell.ColumnIndex, nameCell.RowIndex, true).Width >= TextRenderer.MeasureText("Wszystkie osoby", table.Font).Width,
+                    "the list's name is cut off in a pane " + table.Width + " wide");
                 Field<BarItem>(summary, "generateButtonItem").PerformClick();
                 Ui.Pump();
                 var listView = Field<GridView>(summary, "listGridView");

@@ -72,6 +72,24 @@ namespace DevExpress.XtraBars.Docking
             }
         }
 
+        // A panel docked at a side takes the width it is given only as far as its form leaves the
+        // fill-docked controls their minimum width, as DockManager keeps them in view; it widens
+        // again with the form.
+        private int wantedWidth = -1;
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if ((specified & BoundsSpecified.Width) != 0) wantedWidth = width;
+            if (Parent != null && (base.Dock == DockStyle.Left || base.Dock == DockStyle.Right))
+            {
+                int room = Parent.ClientSize.Width;
+                foreach (Control c in Parent.Controls) if (c.Dock == DockStyle.Fill) room = Math.Min(room, Parent.ClientSize.Width - c.MinimumSize.Width);
+                int fit = Math.Max(0, Math.Min(wantedWidth < 0 ? width : wantedWidth, room));
+                if (base.Dock == DockStyle.Right) x += width - fit;
+                width = fit;
+            }
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
         public new void Hide() { Visibility = DockVisibility.Hidden; }
         public new void Show() { Visibility = DockVisibility.Visible; }
     }
