@@ -223,17 +223,6 @@ namespace Core.es.controls
         }
 
         /// <summary>
-        /// The editor's fields show the record again, after the located record's fields were copied into it.
-        /// </summary>
-        private void ReadBindings()
-        {
-            foreach (Binding binding in DataBindings)
-                if (binding.PropertyName == "EditValue" && binding.BindingManagerBase != null)
-                    foreach (Binding b in binding.BindingManagerBase.Bindings)
-                        b.ReadValue();
-        }
-
-        /// <summary>
         /// Asks the LocateExecuted handler for a record and links it.
         /// </summary>
         public void Locate()
@@ -265,7 +254,8 @@ namespace Core.es.controls
                 OnPropertyChanged("EditValue");
             }
             if (AfterLocated != null) AfterLocated(this, new AfterLocatedEventArgs(record));
-            ReadBindings();
+            // the editor's fields show the record with the located record's fields copied into it
+            if (ParentEditor != null) ParentEditor.ReadBindings();
         }
 
         /// <summary>

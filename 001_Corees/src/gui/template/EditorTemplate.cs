@@ -548,7 +548,8 @@ namespace Core.es.gui.template
             }
         }
 
-        private void ReadBindings()
+        /// <summary>The fields show the record again (after code changed it).</summary>
+        internal void ReadBindings()
         {
             foreach (Binding binding in editorBindingSource.CurrencyManager.Bindings)
                 binding.ReadValue();
