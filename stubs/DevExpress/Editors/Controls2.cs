@@ -197,7 +197,7 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { } public void EndInit() { }
         private const int SplitterWidth = 5;
-        private int splitterPosition = 100;
+        private int splitterPosition = 100, lastTotal;
         private bool horizontal = true, dragging;
         private SplitPanelVisibility visibility;
 
@@ -225,6 +225,9 @@ namespace DevExpress.XtraEditors
             if (visibility == SplitPanelVisibility.Panel1) { Panel1.Bounds = r; return; }
             if (visibility == SplitPanelVisibility.Panel2) { Panel2.Bounds = r; return; }
             int total = horizontal ? r.Width : r.Height;
+            // With no fixed panel both panels keep their share when the container is resized.
+            if (FixedPanel == SplitFixedPanel.None && lastTotal > 0 && total > 0 && total != lastTotal) splitterPosition = splitterPosition * total / lastTotal;
+            if (total > 0) lastTotal = total;
             int pos = splitterPosition;
             if (FixedPanel == SplitFixedPanel.Panel2) pos = total - splitterPosition - SplitterWidth;
             pos = Math.Max(Math.Min(Panel1.MinSize, total), Math.Min(pos, total - SplitterWidth - Panel2.MinSize));
