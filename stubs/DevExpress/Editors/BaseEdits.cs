@@ -776,7 +776,8 @@ namespace DevExpress.XtraEditors
             if (p.MaxValue > p.MinValue) v = Math.Max(p.MinValue, Math.Min(p.MaxValue, v));
             return v;
         }
-        private static readonly EditorButton up = new EditorButton(ButtonPredefines.SpinUp), down = new EditorButton(ButtonPredefines.SpinDown);
+        // The two spin buttons take about the width of one button, as DevExpress stacks them.
+        private static readonly EditorButton up = new EditorButton(ButtonPredefines.SpinUp) { Width = 11 }, down = new EditorButton(ButtonPredefines.SpinDown) { Width = 11 };
         protected override IEnumerable<EditorButton> VisibleButtons() { yield return down; yield return up; }
         protected override void OnClickButton(EditorButtonObjectInfoArgs buttonInfo)
         {

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -184,6 +185,7 @@ namespace DevExpress.XtraLayout
         private readonly Dictionary<BaseLayoutItem, GroupFrame> frames = new Dictionary<BaseLayoutItem, GroupFrame>();
         private bool arranging;
         private int captionWidth;
+        private TextAlignModeGroup textMode;
         private int updateCount;
 
         public LayoutControl() { root = new LayoutControlGroup { Name = "Root", TextVisible = false, GroupBordersVisible = false }; root.Owner = this; SetStyle(ControlStyles.ResizeRedraw, true); }
@@ -236,6 +238,7 @@ namespace DevExpress.XtraLayout
                 var usedTabs = new HashSet<TabbedGroup>();
                 var r = ClientRectangle;
                 root.Owner = this;
+                textMode = TextAlignModeGroup.UseParentOptions;
                 ArrangeGroupContent(root, ContentRect(root, r, true), shown, usedCaptions, usedTabs);
                 foreach (var i in AllItems())
                 {
@@ -270,9 +273,11 @@ namespace DevExpress.XtraLayout
 
         private void ArrangeGroupContent(LayoutGroup g, Rectangle content, HashSet<Control> shown, HashSet<BaseLayoutItem> usedCaptions, HashSet<TabbedGroup> usedTabs)
         {
-            // Left captions of a group's items share one width, so their editors line up.
+            // Left captions of a group's items share one width, so their editors line up; with AutoSize
+            // (the group's own or inherited) each caption takes its text's width.
+            var mode = g.OptionsItemText.TextAlignMode == TextAlignModeGroup.UseParentOptions ? textMode : g.OptionsItemText.TextAlignMode;
             captionWidth = 0;
-            if (g.OptionsItemText.TextAlignMode != TextAlignModeGroup.CustomSize)
+            if (mode != TextAlignModeGroup.CustomSize && mode != TextAlignModeGroup.AutoSize)
                 foreach (var i in g.Items)
                     if (!i.IsHidden && HasLeftCaption(i)) captionWidth = Math.Max(captionWidth, Math.Max(i.TextSize.Width, TextRenderer.MeasureText(i.Text, Font).Width));
             int groupCaptionWidth = captionWidth;
@@ -292,6 +297,7 @@ namespace DevExpress.XtraLayout
                     if (i.IsHidden) continue;
                     int h = i.Size.Height > 0 ? i.Size.Height : (i is LayoutControlItem ci && ci.Control != null ? ci.Control.Height + 10 : 30);
                     captionWidth = groupCaptionWidth;
+                    textMode = mode;
                     ArrangeItem(i, new Rectangle(content.X, content.Y + y, content.Width, h), shown, usedCaptions, usedTabs);
                     y += h;
                 }
@@ -303,13 +309,25 @@ namespace DevExpress.XtraLayout
             if (sx <= 0) sx = 1;
             if (sy <= 0) sy = 1;
             int extra = designH > 0 && content.Height > designH ? content.Height - designH : 0;
+            // In a group narrower than designed, items that may not shrink (MinSize) keep their width and
+            // the others share the rest.
+            var spans = new List<int[]>();
+            if (content.Width < designW)
+                foreach (var i in g.Items.Where(i => !i.IsHidden && i.Size.Width > 0 && i.MinSize.Width >= i.Size.Width).OrderBy(i => i.Location.X))
+                    if (spans.Count > 0 && i.Location.X <= spans[spans.Count - 1][1]) spans[spans.Count - 1][1] = Math.Max(spans[spans.Count - 1][1], i.Location.X + i.Size.Width);
+                    else spans.Add(new[] { i.Location.X, i.Location.X + i.Size.Width });
+            Func<int, int> fixedTo = x => spans.Sum(f => Math.Max(0, Math.Min(f[1], x) - f[0]));
+            double k = designW > fixedTo(designW) ? (double)(content.Width - fixedTo(designW)) / (designW - fixedTo(designW)) : 0;
+            if (k <= 0) { spans.Clear(); k = sx; }
+            Func<int, int> mapX = x => content.X + (int)Math.Round(fixedTo(x) + (x - fixedTo(x)) * k);
             foreach (var i in g.Items)
             {
                 if (i.IsHidden) continue;
-                int x1 = content.X + (int)Math.Round(i.Location.X * sx), x2 = content.X + (int)Math.Round((i.Location.X + i.Size.Width) * sx);
+                int x1 = mapX(i.Location.X), x2 = mapX(i.Location.X + i.Size.Width);
                 int y1 = content.Y + (int)Math.Round(i.Location.Y * sy), y2 = content.Y + (int)Math.Round((i.Location.Y + i.Size.Height) * sy);
                 if (extra > 0 && i.Location.Y + i.Size.Height == designH && Stretches(i)) y2 += extra;
                 captionWidth = groupCaptionWidth;
+                textMode = mode;
                 ArrangeItem(i, Rectangle.FromLTRB(x1, y1, x2, y2), shown, usedCaptions, usedTabs);
             }
         }
@@ -347,7 +365,7 @@ namespace DevExpress.XtraLayout
                 usedCaptions.Add(item);
                 Size ts = item.TextSize;
                 Size measured = TextRenderer.MeasureText(item.Text, label.Font);
-                int tw = Math.Max(ts.Width, measured.Width), th = Math.Max(ts.Height, measured.Height);
+                int tw = textMode == TextAlignModeGroup.AutoSize ? measured.Width : Math.Max(ts.Width, measured.Width), th = Math.Max(ts.Height, measured.Height);
                 if (item is SimpleLabelItem) label.Bounds = inner;
                 else if (item.TextLocation == Locations.Top)
                 {
