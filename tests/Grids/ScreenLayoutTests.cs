@@ -1,0 +1,122 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Core.es;
+using Core.es.controls;
+using Core.es.gui.modules;
+using Core.es.gui.template;
+using Core.es.main;
+using ParafiaEwid.pe.gui.grids;
+using Xunit;
+
+namespace Tests.Grids
+{
+    /// <summary>Screens laid out as their DevExpress controls lay them out: the events list beside
+    /// the calendar, the buttons over a card's grid, the house number of a family card, the year of
+    /// a pastoral visit, the document of a printout.</summary>
+    public class ScreenLayoutTests
+    {
+        /// <summary>The events register's list keeps its half of the screen when the register is made
+        /// larger, and shows the event.</summary>
+        [Fact]
+        public void EventsListKeepsItsHalfBesideTheCalendar()
+        {
+            GridSupport.Begin();
+            long id = GridSupport.Insert("WYDARZENIA", ("DATAROZPOCZECIA", DateTime.Today), ("WYDARZENIE", "Odpust"));
+            GridTemplate events = GridSupport.Open(typeof(EventsGrid).FullName);
+            try
+            {
+                events.Size = new System.Drawing.Size(1000, 700);
+                Ui.Pump();
+                var split = GridSupport.Member<DevExpress.XtraEditors.SplitContainerControl>(events, "splitContainer");
+                Assert.True(events.mainGridControl.Height > split.Height / 3, "the list is " + events.mainGridControl.Height + " of " + split.Height + " px high");
+                GridSupport.AssertShown(events.mainGridView, id, "Odpust");
+            }
+            finally { GridSupport.Close(events); }
+        }
+
+        /// <summary>A family card opened from the register: the members' buttons stand in a row above
+        /// the members' grid, which shows the member; the house number shows its text.
+        /// A pastoral visit added on it shows its year.</summary>
+        [Fact]
+        public void FamilyCardShowsItsHouseNumberAndMembersAndTheVisitItsYear()
+        {
+            GridSupport.Begin();
+            long town = GridSupport.Insert("MIEJSCOWOSCI", ("NAZWA", "Zamość"));
+            long family = GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Malinowscy"), ("INDMIEJSCOWOSC", town), ("NR", "15".PadLeft(10)));
+            long member = GridSupport.Insert("OSOBY", ("NAZWISKO", "Malinowski"), ("INDRODZINY", family), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            var families = GridSupport.Open(typeof(FamiliesGrid).FullName);
+            EditorTemplate card = null, visit = null;
+            try
+            {
+                families.mainGridView.FocusedRowHandle = GridSupport.FindRow(families.mainGridView, family);
+                card = GridSupport.OpenedEditor(families, families.UpdateRow);
+                var members = GridSupport.Member<EsGridContainer>(card, "familyMembersGridContainer");
+                foreach (var button in new[] { "editButton", "insertButton", "deleteButton" }.Select(b => GridSupport.Member<Control>(members, b)))
+                    Assert.True(button.Bottom <= members.Grid.Top, button.Text + " ends at " + button.Bottom + ", the grid starts at " + members.Grid.Top);
+                GridSupport.AssertShown((DevExpress.XtraGrid.Views.Grid.GridView)members.Grid.MainView, member, "Malinowski");
+                AssertReadable(card, "nrTextEdit", "15");
+                visit = Tests.Editors.EditorHarness.OpenInsert("PastoralVisitEditor", new System.Collections.Generic.Dictionary<string, object> { { "IndRodzina", card.BindedObject } });
+                AssertReadable(visit, "rokSpinEdit", DateTime.Today.Year.ToString());
+            }
+            finally { GridSupport.Close(visit, card, families); }
+        }
+
+        /// <summary>The editor's field shows the text whole in its text box, over no caption.</summary>
+        static void AssertReadable(Form editor, string name, string text)
+        {
+            var field = editor.Controls.Find(name, true).Single();
+            var box = field.Controls.OfType<TextBox>().Single();
+            Assert.Empty(field.Parent.Controls.OfType<Label>().Where(l => l.Visible && l.Bounds.IntersectsWith(field.Bounds)).Select(l => l.Text));
+            Assert.Equal(text, box.Text);
+            int needed = TextRenderer.MeasureText(text, box.Font, System.Drawing.Size.Empty, TextFormatFlags.NoPadding).Width;
+            Assert.True(box.ClientSize.Width >= needed, name + " shows " + box.ClientSize.Width + " px of the " + needed + " px of \"" + text + "\"");
+        }
+
+        /// <summary>A person printed with the shipped person card: the RTF editor's document fills its
+        /// window below the ribbon.</summary>
+        [Fact]
+        public void PrintoutFillsTheRtfEditorWindow()
+        {
+            GridSupport.Begin();
+            ReportsTests.ImportShippedPackage();
+            long person = GridSupport.Insert("OSOBY", ("NAZWISKO", "Wydrukowany"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            bool systemEditor = Project.Settings.UseSystemEditor;
+            Project.Settings.UseSystemEditor = false;
+            System.Drawing.Rectangle shown = System.Drawing.Rectangle.Empty, client = shown;
+            string text = null;
+            Ui.OnDialog = f =>
+            {
+                if (f is PrintReportDialog)
+                {
+                    var list = All(f).OfType<ListBox>().First();
+                    list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Karta osoby");
+                    All(f).OfType<Button>().First(b => b.Text == "Drukuj").PerformClick();
+                    return;
+                }
+                var document = All(f).OfType<DevExpress.XtraRichEdit.RichEditControl>().First();
+                shown = f.RectangleToClient(document.RectangleToScreen(document.ClientRectangle));
+                client = f.ClientRectangle;
+                text = document.Text;
+                f.Close();
+            };
+            try
+            {
+                PrintReportDialog.Execute(EsEditorAttribute.GetMappingClass(typeof(ParafiaEwid.pe.gui.editors.PersonsEditor)), new[] { person }, new[] { person }, new[] { 0 });
+                Ui.Pump();
+            }
+            finally { Ui.OnDialog = null; Project.Settings.UseSystemEditor = systemEditor; }
+            Assert.Contains("Nazwisko: Wydrukowany", text);
+            Assert.True(shown.Width == client.Width && shown.Bottom == client.Bottom && shown.Height > client.Height / 2, "the document stands at " + shown + " in " + client);
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control d in All(child)) yield return d;
+            }
+        }
+    }
+}
