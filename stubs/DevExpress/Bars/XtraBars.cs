@@ -233,7 +233,7 @@ namespace DevExpress.XtraBars
             if (ComboItems != null)
             {
                 var c = new ToolStripComboBox { DropDownStyle = ComboBoxStyle.DropDownList, AutoSize = false, Width = Width };
-                c.DropDown += (s, e) => { object cur = editValue; syncing = true; Fill(c); c.SelectedIndex = c.Items.IndexOf(cur); syncing = false; };
+                c.DropDown += (s, e) => { object cur = editValue; syncing = true; Fill(c); c.SelectedIndex = cur == null ? -1 : c.Items.IndexOf(cur); syncing = false; };
                 c.SelectedIndexChanged += (s, e) => { if (!syncing && c.SelectedIndex >= 0) EditValue = c.SelectedItem; };
                 v = c;
             }

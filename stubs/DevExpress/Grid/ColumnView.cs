@@ -265,6 +265,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (list == null || listIndex < 0 || listIndex >= list.Count) return null;
             object item = list[listIndex];
+            if (!string.IsNullOrEmpty(col.UnboundExpression)) return Evaluate(col.UnboundExpression.Trim(), item);
             if (IsUnbound(col))
             {
                 var e = new CustomColumnDataEventArgs(col, listIndex, handle, item, true, null);
@@ -272,6 +273,27 @@ namespace DevExpress.XtraGrid.Views.Base
                 return e.Value;
             }
             return FieldValue(item, col.FieldName);
+        }
+
+        /// <summary>An unbound column's expression in the forms the project writes: [Field], 'text',
+        /// GetYear(x) and Concat(x, ...).</summary>
+        private object Evaluate(string expr, object item)
+        {
+            if (expr.StartsWith("[")) return FieldValue(item, expr.Trim('[', ']'));
+            if (expr.StartsWith("'")) return expr.Substring(1, expr.Length - 2).Replace("''", "'");
+            int open = expr.IndexOf('('), start = open + 1, depth = 0;
+            bool quoted = false;
+            var args = new List<object>();
+            for (int i = start; i < expr.Length; i++)
+            {
+                char ch = expr[i];
+                if (ch == '\'') quoted = !quoted;
+                else if (!quoted && ch == '(') depth++;
+                else if (!quoted && ch == ')') depth--;
+                if (!quoted && (depth < 0 || depth == 0 && ch == ',')) { args.Add(Evaluate(expr.Substring(start, i - start).Trim(), item)); start = i + 1; }
+            }
+            if (expr.StartsWith("GetYear(")) return args[0] is DateTime d ? d.Year : (object)null;
+            return expr.StartsWith("Concat(") ? string.Concat(args) : null;
         }
 
         /// <summary>An unbound column with no CustomUnboundColumnData handler shows and edits its field of
@@ -358,7 +380,7 @@ namespace DevExpress.XtraGrid.Views.Base
             try
             {
                 DataTable table; var map = new Dictionary<DataRow, int>();
-                if (list[0] is DataRowView first)
+                if (list[0] is DataRowView first && Columns.All(c => string.IsNullOrEmpty(c.UnboundExpression) || first.Row.Table.Columns.Contains(c.FieldName)))
                 {
                     table = first.Row.Table;
                     for (int i = 0; i < list.Count; i++) map[((DataRowView)list[i]).Row] = i;

@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Core.es.gui.template;
+using Core.es;
+using Core.es.main;
+using ParafiaEwid.pe.gui.grids;
+using Xunit;
+
+namespace Tests.Grids
+{
+    /// <summary>The registers' year column and year box, the report templates' register, the start
+    /// page's footer, as a user sees them.</summary>
+    public class YearColumnTemplatesAndFooterTests
+    {
+        static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control d in All(child))
+                    yield return d;
+            }
+        }
+
+        /// <summary>The year picked in the register's year box lists only that year's records: the
+        /// filter tests the hidden "Rok" column, which holds the record's year (an announcement's
+        /// from/to years).</summary>
+        [Theory]
+        [InlineData(nameof(DonationsGrid), "OFIARODAWCY", "DATA", null, "{0}")]
+        [InlineData(nameof(FinancialAidGrid), "POMOCMATERIALNA", "DATA", null, "{0}")]
+        [InlineData(nameof(AnnouncementsGrid), "OGLOSZENIA", "ODDNIA", "DODNIA", "{0}/{0}")]
+        public void YearPickedInTheYearBoxListsOnlyThatYearsRecords(string grid, string table, string from, string to, string shown)
+        {
+            GridSupport.Begin();
+            Func<int, long> insert = year => GridSupport.Insert(table, new[] { (from, (object)new DateTime(year, 5, 1)), (to ?? from, new DateTime(year, 5, 1)) }.Distinct().ToArray());
+            long older = insert(2024), newer = insert(2025);
+            GridTemplate module = GridSupport.Open(typeof(DonationsGrid).Namespace + "." + grid);
+            try
+            {
+                // the year box (its list filled as it drops down), picked as a user picks
+                var years = All(module).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripComboBox>()).First(c => { c.ComboBox.DroppedDown = true; c.ComboBox.DroppedDown = c.Items.Contains("2025"); return c.ComboBox.DroppedDown; });
+                years.SelectedItem = "2025";
+                years.ComboBox.DroppedDown = false;
+                GridSupport.AssertShown(module.mainGridView, newer, "01-05-2025");
+                Assert.True(GridSupport.FindRow(module.mainGridView, older) < 0, "the 2024 record is still listed");
+                Assert.Equal(string.Format(shown, 2025), module.mainGridView.GetRowCellDisplayText(GridSupport.FindRow(module.mainGridView, newer), "Rok"));
+            }
+            finally { GridSupport.Close(module); }
+        }
+    }
+}
