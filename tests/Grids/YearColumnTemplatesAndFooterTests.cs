@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Core.es.gui.modules;
 using Core.es.gui.template;
 using Core.es;
 using Core.es.main;
@@ -48,6 +49,35 @@ namespace Tests.Grids
                 Assert.Equal(string.Format(shown, 2025), module.mainGridView.GetRowCellDisplayText(GridSupport.FindRow(module.mainGridView, newer), "Rok"));
             }
             finally { GridSupport.Close(module); }
+        }
+
+        /// <summary>Report templates: the shipped (producer's) templates are ticked in "Raport
+        /// producenta"; a template edited from the register is saved by "Zapisz i zamknij", which
+        /// closes its editor, and the register shows the new title.</summary>
+        [Fact]
+        public void EditedTemplateIsSavedAndClosedAndProducersTemplatesAreTicked()
+        {
+            GridSupport.Begin();
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            foreach (string t in new[] { "A", "B", "C", "D" })
+                Editors.EditorHarness.Scalar("insert into RAPORTY (ID, TYTUL, OBIEKT, INDTYP, RAPORTPRODUCENTA) values (gen_uuid(), @p0, 'Osoby', 1, 1)", "Szablon " + t + tag);
+            var grid = GridSupport.Open(typeof(ReportsGrid).FullName);
+            var table = grid.mainGridControl.Controls.OfType<DataGridView>().Single();
+            Func<string, int> row = title => Enumerable.Range(0, table.RowCount).Where(r => Convert.ToString(table[0, r].FormattedValue) == title + tag).DefaultIfEmpty(-1).First();
+            EditorTemplate editor = null;
+            try
+            {
+                grid.mainGridView.FocusedRowHandle = row("Szablon C");
+                editor = GridSupport.OpenedEditor(grid, grid.UpdateRow);
+                var title = GridSupport.Member<DevExpress.XtraEditors.TextEdit>(editor, "tytulTextEdit");
+                title.EditValue = "Szablon E" + tag;
+                Editors.EditorHarness.Leave(title);
+                Assert.True(Editors.EditorHarness.SaveAndClose(editor), "the editor stayed open: " + string.Join(" | ", Ui.Messages));
+                Ui.Pump();
+                Assert.True(row("Szablon E") >= 0 && row("Szablon C") < 0, "the register doesn't show the new title");
+                Assert.Equal(true, table[table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Raport producenta").Index, row("Szablon A")].FormattedValue);
+            }
+            finally { GridSupport.Close(editor, grid); }
         }
     }
 }

@@ -675,7 +675,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     Grid.CurrentCell = Grid[col, focused];
                 }
             }
-            catch (InvalidOperationException) { }
+            // Mono's table sets the cell, then throws scrolling to it while it shows no whole row
+            catch (Exception ex) when (ex is InvalidOperationException || ex is ArgumentOutOfRangeException) { }
             finally { syncing = was; }
         }
 
@@ -698,7 +699,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var col = ColumnAt(e.ColumnIndex);
             if (col == null || e.RowIndex >= rows.Count) return;
             object v = ColumnValue(rows[e.RowIndex], e.RowIndex, col);
-            if (Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) e.Value = v is bool b ? b : (object)false;
+            if (Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) e.Value = v is bool b ? b : col.ColumnEdit is XtraEditors.Repository.RepositoryItemCheckEdit ce && XtraEditors.Controls.ImageComboBoxItemCollection.ValueEquals(v, ce.ValueChecked);
             else e.Value = DisplayText(rows[e.RowIndex], e.RowIndex, col, v);
         }
 
