@@ -77,7 +77,11 @@ namespace Tests.Grids
                 Assert.True(row("Szablon E") >= 0 && row("Szablon C") < 0, "the register doesn't show the new title");
                 Assert.Equal(true, table[table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Raport producenta").Index, row("Szablon A")].FormattedValue);
             }
-            finally { GridSupport.Close(editor, grid); }
+            finally
+            {
+                GridSupport.Close(editor, grid);
+                Editors.EditorHarness.Scalar("delete from RAPORTY where TYTUL like @p0", "Szablon _" + tag);
+            }
         }
     }
 }
