@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Core.es.gui.main;
 using Core.es.gui.modules;
 using Core.es.gui.template;
 using Core.es;
@@ -82,6 +83,28 @@ namespace Tests.Grids
                 GridSupport.Close(editor, grid);
                 Editors.EditorHarness.Scalar("delete from RAPORTY where TYTUL like @p0", "Szablon _" + tag);
             }
+        }
+
+        /// <summary>The start page's footer shows "Jalrozo Software" in bold, not its HTML tags:
+        /// its text ends where the plain and the bold parts end.</summary>
+        [Fact]
+        public void StartPageFooterShowsItsBoldTextWithoutTags()
+        {
+            GridSupport.Begin();
+            var start = (WelcomeHtmlForm)ModuleFactory.ExecuteModule((TestEnvironment.ProjectType("WelcomeFormType") ?? typeof(WelcomeHtmlForm)).FullName, null, null, false, new string[] { "Start" });
+            try
+            {
+                Ui.Pump();
+                var footer = start.footerLabelControl;
+                var shown = new System.Drawing.Bitmap(footer.Width, footer.Height);
+                footer.DrawToBitmap(shown, new System.Drawing.Rectangle(System.Drawing.Point.Empty, footer.Size));
+                int right = Enumerable.Range(0, shown.Width).Last(x => Enumerable.Range(0, shown.Height).Any(y => shown.GetPixel(x, y).GetBrightness() > 0.97));
+                Func<string, int> width = text => TextRenderer.MeasureText(text, footer.Font, System.Drawing.Size.Empty, TextFormatFlags.NoPadding).Width;
+                int plain = width(footer.Text.Replace("<b>", "").Replace("</b>", "")), tagged = width(footer.Text);
+                // the bold part is wider than plain text, the tags would be wider still
+                Assert.True(plain + 8 < right && right < tagged - 40, "the footer's text ends at " + right + ": plain " + plain + ", with its tags " + tagged);
+            }
+            finally { GridSupport.Close(start); }
         }
     }
 }

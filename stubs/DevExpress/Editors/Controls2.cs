@@ -79,6 +79,25 @@ namespace DevExpress.XtraEditors
             var s = TextRenderer.MeasureText(Text ?? "", Font, Size.Empty, Flags() & ~TextFormatFlags.WordBreak);
             return new Size(s.Width + 2, Math.Max(s.Height, Font.Height) + 2);
         }
+        /// <summary>The text with the tags the project writes (&lt;b&gt;...&lt;/b&gt;): its runs drawn one after another, the tagged ones bold.</summary>
+        private void DrawHtml(Graphics g, Color fore)
+        {
+            var r = ClientRectangle;
+            bool bold = false;
+            // a run is as wide as GDI measures it, trailing spaces counted (Mono's TextRenderer leaves them out)
+            using (var measure = new StringFormat(StringFormat.GenericTypographic) { FormatFlags = StringFormatFlags.MeasureTrailingSpaces })
+                foreach (string run in System.Text.RegularExpressions.Regex.Split(Text ?? "", "(</?b>)", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                {
+                    string tag = run.ToLowerInvariant();
+                    if (tag == "<b>" || tag == "</b>") { bold = tag == "<b>"; continue; }
+                    using (var font = new Font(Font, bold ? FontStyle.Bold : Font.Style))
+                    {
+                        TextRenderer.DrawText(g, run, font, r, fore, Flags() | TextFormatFlags.NoPadding);
+                        int w = (int)Math.Round(g.MeasureString(run, font, PointF.Empty, measure).Width);
+                        r.X += w; r.Width -= w;
+                    }
+                }
+        }
         private void AdjustSize() { if (AutoSize && autoSizeMode != LabelAutoSizeMode.None && !(Parent is XtraLayout.LayoutControl)) Size = GetPreferredSize(Size.Empty); }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); AdjustSize(); Invalidate(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); AdjustSize(); Invalidate(); }
@@ -87,7 +106,8 @@ namespace DevExpress.XtraEditors
             base.OnPaint(e);
             if (!Appearance.BackColor.IsEmpty) using (var b = new SolidBrush(Appearance.BackColor)) e.Graphics.FillRectangle(b, ClientRectangle);
             Color fore = Enabled ? (Appearance.ForeColor.IsEmpty ? ForeColor : Appearance.ForeColor) : SystemColors.GrayText;
-            TextRenderer.DrawText(e.Graphics, Text ?? "", Font, ClientRectangle, fore, Flags());
+            if (AllowHtmlString) DrawHtml(e.Graphics, fore);
+            else TextRenderer.DrawText(e.Graphics, Text ?? "", Font, ClientRectangle, fore, Flags());
             if (LineVisible) { int y = LineLocation == LineLocation.Top ? 0 : Height - 1; e.Graphics.DrawLine(SystemPens.ControlDark, 0, y, Width, y); }
         }
     }
