@@ -38,10 +38,13 @@ int MAPISendMail(void *session, void *hwnd, MapiMessage *m, int flags, int reser
         fprintf(f, "To: %s <%s>\n", m->recips[i].name ? m->recips[i].name : "", m->recips[i].address ? m->recips[i].address : "");
     fprintf(f, "Subject: %s\n", m->subject ? m->subject : "");
     for (int i = 0; i < m->fileCount; i++) {
-        char copy[4096];
+        char copy[4096], from[2048];
         snprintf(copy, sizeof copy, "%s.%d-%s", path, i + 1, m->files[i].name ? m->files[i].name : "plik");
-        copy_file(m->files[i].path, copy);
-        fprintf(f, "Attachment: %s (%s)\n", m->files[i].path, copy);
+        /* The program hands Windows paths, as to the DLL this stands in for: read as native ones. */
+        snprintf(from, sizeof from, "%s", m->files[i].path);
+        for (char *c = from; *c; c++) if (*c == '\\') *c = '/';
+        copy_file(from, copy);
+        fprintf(f, "Attachment: %s (%s)\n", from, copy);
     }
     fprintf(f, "\n%s\n", m->noteText ? m->noteText : "");
     fclose(f);

@@ -89,7 +89,7 @@ namespace Tests.Grids
         }
 
         /// <summary>As the import dialog's Import button does, with the shipped package chosen.</summary>
-        static void ImportShippedPackage()
+        internal static void ImportShippedPackage()
         {
             using (var dialog = new ReportsImportDialog2())
             {

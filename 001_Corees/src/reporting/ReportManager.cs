@@ -321,9 +321,9 @@ namespace Core.es.reporting
             {
                 if (Project.Settings.UseSystemEditor)
                 {
-                    // Mono opens no document itself: there it goes through xdg-open.
+                    // Mono opens no document itself: there it goes through xdg-open, given the native path.
                     if (Environment.OSVersion.Platform == PlatformID.Unix)
-                        Process.Start("xdg-open", "\"" + path + "\"");
+                        Process.Start("xdg-open", "\"" + path.Replace('\\', '/') + "\"");
                     else
                         Process.Start(path);
                 }

@@ -1,0 +1,79 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Core.es;
+using Core.es.common;
+using Core.es.gui.main;
+using Core.es.gui.template;
+using Core.es.main;
+using ParafiaEwid.pe.gui.grids;
+using Xunit;
+
+namespace Tests.Grids
+{
+    /// <summary>Files handed to programs outside Mono: the printout to xdg-open, the error report's
+    /// log to the mail stand-in.</summary>
+    public class OutsideProgramPathsTests
+    {
+        static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        }
+
+        /// <summary>Printed with the default setting (the system's editor), the person card reaches
+        /// xdg-open (here one that keeps the file it is given) as a file that exists.</summary>
+        [Fact]
+        public void PrintoutOpenedInTheSystemEditorReachesXdgOpen()
+        {
+            GridSupport.Begin();
+            ReportsTests.ImportShippedPackage();
+            long person = GridSupport.Insert("OSOBY", ("NAZWISKO", "Drukowany"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            string bin = TestEnvironment.NewFolder("xdg"), opened = Path.Combine(bin, "opened.rtf"), path = Environment.GetEnvironmentVariable("PATH");
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\ncp \"$1\" " + opened + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+            var grid = GridSupport.Open(typeof(PersonsGrid).FullName);
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            Ui.OnDialog = f =>
+            {
+                var list = All(f).OfType<ListBox>().First();
+                list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Karta osoby");
+                All(f).OfType<Button>().First(b => b.Text == "Drukuj").PerformClick();
+            };
+            try
+            {
+                Assert.True(Project.Settings.UseSystemEditor);
+                PrintReportDialog.Execute(EsEditorAttribute.GetMappingClass(typeof(ParafiaEwid.pe.gui.editors.PersonsEditor)),
+                    new[] { person }, new[] { person }, new[] { GridSupport.FindRow(grid.mainGridView, person) });
+                for (int i = 0; i < 50 && !File.Exists(opened); i++) Ui.Pump(100);
+            }
+            finally { Environment.SetEnvironmentVariable("PATH", path); Ui.OnDialog = null; GridSupport.Close(grid); }
+            Assert.True(File.Exists(opened), "xdg-open got no file: " + string.Join(" | ", Ui.Messages));
+            Assert.Contains("Nazwisko: Drukowany", File.ReadAllText(opened));
+        }
+
+        /// <summary>The error report sent with its log attached (Pomoc's "Zgłoś błąd" window): the
+        /// mail stand-in's outbox gets the message and a copy of the log.</summary>
+        [Fact]
+        public void ErrorReportsLogReachesTheOutbox()
+        {
+            GridSupport.Begin();
+            string outbox = TestEnvironment.NewFolder("outbox-log");
+            Environment.SetEnvironmentVariable("MAPI_OUTBOX", outbox);
+            bool attach = false;
+            Ui.OnDialog = f =>
+            {
+                attach = GridSupport.Member<CheckBox>(f, "attachLogCheckBox").Checked;
+                GridSupport.Member<TextBox>(f, "descriptionTextBox").Text = "Wydruk się nie otwiera";
+                GridSupport.Member<Button>(f, "sendButton").PerformClick();
+            };
+            try { ContactWizard.ShowExceptionLog(); }
+            finally { Ui.OnDialog = null; }
+            Assert.True(attach);
+            string message = Directory.GetFiles(outbox, "*.txt").Single(f => Path.GetFileName(f).Split('.').Length == 2);
+            string copy = Directory.GetFiles(outbox).Single(f => f != message);
+            Assert.StartsWith("Dziennik programu", File.ReadAllText(copy));
+            Assert.Contains("Attachment: " + PathEx.TempDir.Replace('\\', '/') + "log.txt", File.ReadAllText(message));
+        }
+    }
+}
