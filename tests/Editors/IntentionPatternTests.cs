@@ -34,6 +34,7 @@ namespace Tests.Editors
                     Tests.Grids.GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(f, "saveButton").PerformClick();
                 }, e => failure = e);
                 Set(first, "intencjaEsMemoEdit", text);
+                Ui.Answer = DialogResult.Yes;
                 Click(first, "zapiszWzorzecBarButton");
                 Assert.Null(failure);
                 Assert.IsAssignableFrom<Core.es.gui.modules.LookUpEditor>(saving);

@@ -61,7 +61,8 @@ namespace ParafiaEwid.pe.gui.editors
         {
             // Add pattern of intention to WzorceIntencji table
             string pattern = intencjaEsMemoEdit.Text;
-            MessageBoxEx.ShowQuestion(Resources.IntentionAddConfirmation);
+            if (MessageBoxEx.ShowQuestion(Resources.IntentionAddConfirmation) != DialogResult.Yes)
+                return;
 
             if (pattern != null)
             {
