@@ -1,0 +1,81 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraWizard;
+using ParafiaEwid.pe.gui.grids;
+using Xunit;
+
+namespace Tests.Grids
+{
+    /// <summary>The families register's wizards, as its toolbar buttons open them.</summary>
+    public class FamiliesWizardsTests
+    {
+        /// <summary>Runs the wizard the register's button opens; step is given the wizard's form
+        /// and its wizard control.</summary>
+        static void RunWizard(string button, Action<Form, WizardControl> step)
+        {
+            Exception failure = null;
+            Ui.OnDialog = CemeteryInventoryAndPlanTests.Safely(f =>
+            {
+                step(f, GridSupport.Member<WizardControl>(f, "wizardControl1"));
+                f.Close();
+            }, e => failure = e);
+            var families = GridSupport.Open(typeof(FamiliesGrid).FullName);
+            try
+            {
+                GridSupport.Member<DevExpress.XtraBars.BarItem>(families, button).PerformClick();
+                Ui.Pump();
+            }
+            finally { Ui.OnDialog = null; GridSupport.Close(families); }
+            Assert.True(failure == null, failure + " " + string.Join(" | ", Ui.Messages));
+        }
+
+        /// <summary>Step 1 of the family card wizard: the label at the family's surname box and the
+        /// one above the members read what they stand by (not "Bierzmowanie:" and "I Komunia:").</summary>
+        [Fact]
+        public void CreateWizardsStep1LabelsNameTheirFields()
+        {
+            GridSupport.Begin();
+            string surnameLabel = null, texts = null;
+            RunWizard("createFamilyButtonItem", (f, wizard) =>
+            {
+                var surname = GridSupport.Member<Control>(f, "surnameTextEdit");
+                surname.Text = "Kowalscy";
+                Editors.EditorHarness.Leave(surname);
+                GridSupport.Member<Core.es.controls.EsLookUpEdit>(f, "statusLookUpEdit").EditValue = 1L;
+                wizard.GoNext();
+                Ui.Pump();
+                var box = GridSupport.Member<Control>(f, "familySurnameTextEdit");
+                surnameLabel = box.Parent.Controls.Cast<Control>().Single(c => c is Label || c is DevExpress.XtraEditors.LabelControl
+                    ? c.Visible && c.Right < box.Left && Math.Abs(c.Top - box.Top) < 8 : false).Text + " " + box.Text;
+                texts = string.Join("|", box.Parent.Controls.Cast<Control>().Where(c => c is Label || c is DevExpress.XtraEditors.LabelControl).Select(c => c.Text));
+            });
+            Assert.Equal("Nazwisko rodziny: Kowalscy", surnameLabel);
+            Assert.Equal("Nazwisko rodziny:|Rodzina status:|Członkowie rodziny:", texts);
+        }
+
+        /// <summary>The street wizard's numbering step shows 1 as it opens, and "Dalej" with it goes on
+        /// to the last page.</summary>
+        [Fact]
+        public void StreetWizardsNumberingStepStartsAtOne()
+        {
+            GridSupport.Begin();
+            long town = GridSupport.Insert("MIEJSCOWOSCI", ("NAZWA", "Zamość"));
+            long street = GridSupport.Insert("ULICE", ("NAZWA", "Lubelska"));
+            string shown = null;
+            RunWizard("streetFamiliesButtonItem", (f, wizard) =>
+            {
+                GridSupport.Member<Core.es.controls.EsLookUpEdit>(f, "streetLookUpEdit").EditValue = street;
+                GridSupport.Member<Core.es.controls.EsLookUpEdit>(f, "cityLookUpEdit").EditValue = town;
+                wizard.GoNext();
+                Ui.Pump();
+                shown = GridSupport.Member<Control>(f, "numberingStep").Text;
+                wizard.GoNext();
+                Ui.Pump();
+                shown += " " + wizard.SelectedPage.Name;
+            });
+            Assert.Equal("1 completionWizardPage1", shown);
+            Assert.Empty(Ui.Messages);
+        }
+    }
+}
