@@ -95,6 +95,7 @@ namespace Tests.Editors
             try
             {
                 Set(editor, "intencjaEsMemoEdit", text);
+                Ui.Answer = System.Windows.Forms.DialogResult.Yes;
                 Click(editor, "zapiszWzorzecBarButton");
                 Assert.Contains(Res("IntentionExists"), Ui.Messages);
                 Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from WZORCEINTENCJI where TRESC = @p0", text)));
