@@ -13,7 +13,7 @@ namespace Tests.Editors
     /// leaving the first name) opens is linked, its fields are copied into the edited record and shown,
     /// and the record is saved with them.
     /// </summary>
-    public class EditorTestsC
+    public partial class EditorTestsC
     {
         /// <summary>Answers the next lists opened with the record of that Id (OK), as a user picks it.</summary>
         static void PickInList(long id)

@@ -290,7 +290,9 @@ namespace ParafiaEwid.pe.gui.editors
         
         /// <summary>
         /// Under Mono a binding path two properties deep ("IndGrobu.IndCmentarz.Nazwa") fails as it
-        /// is added, so the cemetery's fields bind to IndGrobu and are read from it in Format.
+        /// is added, so the cemetery's fields bind to IndGrobu and are read from it in Format. Nothing
+        /// to show (no grave, or a level the cemetery lacks) is given as "": Mono's Binding shows the
+        /// grave itself ("B/7") for a null.
         /// </summary>
         private Binding GraveCemeteryBinding(string controlProperty, Converter<Cmentarze, object> field)
         {
@@ -298,7 +300,7 @@ namespace ParafiaEwid.pe.gui.editors
             binding.Format += delegate(object sender, ConvertEventArgs e)
             {
                 Groby grave = e.Value as Groby;
-                e.Value = grave == null || grave.IndCmentarz == null ? null : field(grave.IndCmentarz);
+                e.Value = (grave == null || grave.IndCmentarz == null ? null : field(grave.IndCmentarz)) ?? "";
             };
             return binding;
         }

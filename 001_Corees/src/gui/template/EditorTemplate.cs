@@ -551,8 +551,25 @@ namespace Core.es.gui.template
         /// <summary>The fields show the record again (after code changed it).</summary>
         internal void ReadBindings()
         {
+            ReadNestedBindings(this);
             foreach (Binding binding in editorBindingSource.CurrencyManager.Bindings)
                 binding.ReadValue();
+        }
+
+        /// <summary>
+        /// A field bound to a nested path ("IndGrobu.Lok1") reads it through a related binding source,
+        /// which Mono makes without connecting it to the editor's: it keeps the list it was made with
+        /// until EndInit reads it again (and shows it).
+        /// </summary>
+        private void ReadNestedBindings(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                foreach (Binding binding in c.DataBindings)
+                    if (binding.DataSource == editorBindingSource && binding.BindingMemberInfo.BindingPath.Length > 0 && binding.BindingManagerBase != null)
+                        ((ISupportInitialize)((CurrencyManager)binding.BindingManagerBase).List).EndInit();
+                ReadNestedBindings(c);
+            }
         }
 
         /// <summary>
