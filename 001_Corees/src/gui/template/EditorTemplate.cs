@@ -477,7 +477,11 @@ namespace Core.es.gui.template
         /// </summary>
         public bool SaveChanges()
         {
-            Validate();
+            // Mono's Validate does nothing: ValidateChildren runs the fields' Validating and Validated
+            // before the commit, as Mono's closing of the form runs them after it. Twice, since a
+            // field's copy into the record re-reads the fields another field copied into.
+            ValidateChildren();
+            ValidateChildren();
             WriteBindings(this);
             if (_EditorState == EditorState.Filter)
                 return ApplyFilter();

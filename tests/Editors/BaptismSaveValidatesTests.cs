@@ -1,0 +1,36 @@
+using System.Windows.Forms;
+using Core.es.gui.template;
+using Xunit;
+using static Tests.Editors.EditorHarness;
+
+namespace Tests.Editors
+{
+    public partial class EditorTestsC
+    {
+        /// <summary>A person with a mother's maiden name picked through the baptism card's link
+        /// button: "Zapisz i zamknij" validates the fields before it commits, so the grandparents'
+        /// surnames copied from the maiden name are saved and the card closes without asking.</summary>
+        [Fact]
+        public void BaptismSavesTheGrandparentsCopiedFromThePersonPicked()
+        {
+            Begin();
+            long person = Insert("OSOBY", ("NAZWISKO", "Nowak"), ("NAZWISKORODM", "Kowalska"));
+            EditorTemplate editor = OpenInsert("BaptismEditor");
+            try
+            {
+                Set(editor, "nazwiskoEsTextEdit", "Nowak");
+                // the link button is on the first page
+                Grids.GridSupport.Member<DevExpress.XtraLayout.TabbedControlGroup>(editor, "tabbedControlGroup1").SelectedTabPageIndex = 0;
+                PickInList(person);
+                Click(editor, "indKartyEsLinkButton");
+                Ui.OnDialog = null;
+                Assert.True(SaveAndClose(editor), "not closed: " + Shown() + Dirty(editor));
+                Assert.Empty(Ui.Messages);
+                editor = OpenEdit("BaptismEditor", Id(editor));
+                Assert.Equal("Kowalski", Find<Control>(editor, "nazwiskoDziadkaMEsTextEdit").Text);
+                Assert.Equal("Kowalska", Find<Control>(editor, "nazwiskoBabkiMEsTextEdit").Text);
+            }
+            finally { Ui.OnDialog = null; Close(editor); }
+        }
+    }
+}
