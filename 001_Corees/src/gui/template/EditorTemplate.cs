@@ -477,7 +477,11 @@ namespace Core.es.gui.template
         /// </summary>
         public bool SaveChanges()
         {
-            Validate();
+            // Mono's Validate does nothing: ValidateChildren runs the fields' Validating and Validated
+            // before the commit, as Mono's closing of the form runs them after it. Twice, since a
+            // field's copy into the record re-reads the fields another field copied into.
+            ValidateChildren();
+            ValidateChildren();
             WriteBindings(this);
             if (_EditorState == EditorState.Filter)
                 return ApplyFilter();
@@ -551,8 +555,25 @@ namespace Core.es.gui.template
         /// <summary>The fields show the record again (after code changed it).</summary>
         internal void ReadBindings()
         {
+            ReadNestedBindings(this);
             foreach (Binding binding in editorBindingSource.CurrencyManager.Bindings)
                 binding.ReadValue();
+        }
+
+        /// <summary>
+        /// A field bound to a nested path ("IndGrobu.Lok1") reads it through a related binding source,
+        /// which Mono makes without connecting it to the editor's: it keeps the list it was made with
+        /// until EndInit reads it again (and shows it).
+        /// </summary>
+        private void ReadNestedBindings(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                foreach (Binding binding in c.DataBindings)
+                    if (binding.DataSource == editorBindingSource && binding.BindingMemberInfo.BindingPath.Length > 0 && binding.BindingManagerBase != null)
+                        ((ISupportInitialize)((CurrencyManager)binding.BindingManagerBase).List).EndInit();
+                ReadNestedBindings(c);
+            }
         }
 
         /// <summary>
