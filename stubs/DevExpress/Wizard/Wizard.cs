@@ -254,6 +254,9 @@ namespace DevExpress.XtraWizard
             if (IsHandleCreated) BeginInvoke((Action)PerformLayout);
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); BeginInvoke((Action)PerformLayout); }
+        // The wizard opens on its first page: the page event is raised for it (no page before it) once the
+        // form is shown, when its bindings have read their values.
+        protected override void OnCreateControl() { base.OnCreateControl(); BeginInvoke((Action)(() => SelectedPageChanged?.Invoke(this, new WizardPageChangedEventArgs(null, selected, Direction.Forward)))); }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
