@@ -31,25 +31,35 @@ namespace Tests.Grids
         }
 
         /// <summary>Step 1 of the family card wizard: the label at the family's surname box and the
-        /// one above the members read what they stand by (not "Bierzmowanie:" and "I Komunia:").</summary>
+        /// one above the members read what they stand by (not "Bierzmowanie:" and "I Komunia:"); the status box
+        /// shows the default status, then the one picked, which the family is saved with.</summary>
         [Fact]
         public void CreateWizardsStep1LabelsNameTheirFields()
         {
             GridSupport.Begin();
-            string surnameLabel = null, texts = null;
+            string surnameLabel = null, texts = null, status = null;
             RunWizard("createFamilyButtonItem", (f, wizard) =>
             {
                 var surname = GridSupport.Member<Control>(f, "surnameTextEdit");
                 surname.Text = "Kowalscy";
                 Editors.EditorHarness.Leave(surname);
-                GridSupport.Member<Core.es.controls.EsLookUpEdit>(f, "statusLookUpEdit").EditValue = 1L;
                 wizard.GoNext();
                 Ui.Pump();
+                status = GridSupport.Member<Control>(f, "familyStatusTextEdit").Text;
+                wizard.GoBack();
+                GridSupport.Member<Core.es.controls.EsLookUpEdit>(f, "statusLookUpEdit").EditValue = 5L;
+                wizard.GoNext();
+                Ui.Pump();
+                status += "|" + GridSupport.Member<Control>(f, "familyStatusTextEdit").Text;
                 var box = GridSupport.Member<Control>(f, "familySurnameTextEdit");
                 surnameLabel = box.Parent.Controls.Cast<Control>().Single(c => c is Label || c is DevExpress.XtraEditors.LabelControl
                     ? c.Visible && c.Right < box.Left && Math.Abs(c.Top - box.Top) < 8 : false).Text + " " + box.Text;
                 texts = string.Join("|", box.Parent.Controls.Cast<Control>().Where(c => c is Label || c is DevExpress.XtraEditors.LabelControl).Select(c => c.Text));
+                wizard.GoNext();
+                GridSupport.Member<Button>(wizard, "finishButton").PerformClick();
             });
+            Assert.Equal("pełna (ojciec i matka)|osoba samotna", status);
+            Assert.Equal(5L, Editors.EditorHarness.Scalar("select INDSTATUSRODZ from RODZINY where NAZWISKORODZ = 'Kowalscy'"));
             Assert.Equal("Nazwisko rodziny: Kowalscy", surnameLabel);
             Assert.Equal("Nazwisko rodziny:|Rodzina status:|Członkowie rodziny:", texts);
         }

@@ -441,6 +441,9 @@ namespace ParafiaEwid.pe.gui.wizards
                 // Rebuilt on entry so the combos reflect the surname as it stands now, even if
                 // Surname_Leave did not fire.
                 EvaluatePossibleSurnames();
+                // The status box reads "IndStatusRodz.Nazwa" through a related binding source, which
+                // Mono makes without connecting it to rodzinyBindingSource: EndInit reads the status again.
+                ((ISupportInitialize)((CurrencyManager)familyStatusTextEdit.DataBindings[0].BindingManagerBase).List).EndInit();
             }
 
         }
