@@ -6,7 +6,9 @@ namespace Core.es.common
     /// <summary>
     /// Numer domu i mieszkania. W bazie (format "E") zapisany jako dwa pola po 10 znaków wyrównane
     /// do prawej (numer domu, numer mieszkania), tak aby numery sortowały się liczbowo; wyświetlany
-    /// (format "D", domyślny) jako "dom/mieszkanie".
+    /// (format "D", domyślny) jako "dom/mieszkanie". Adres w postaci "ulica&amp;numer" (kolumna Adres
+    /// rejestrów) wyświetlany jest jako ulica i numer "dom/mieszkanie"; adres wpisany w całości (np. Adres
+    /// chorych), nie zaczynający się spacją jak pole bazy, wyświetlany jest bez zmian.
     /// </summary>
     public class DwellingNumberFormater : CustomFormatter
     {
@@ -15,6 +17,9 @@ namespace Core.es.common
         public override string Format(string format, object arg, IFormatProvider formatProvider)
         {
             string s = arg == null || arg == DBNull.Value ? "" : arg.ToString();
+            int amp = s.IndexOf('&');
+            if (amp >= 0)
+                return (s.Substring(0, amp) + " " + Format(format, s.Substring(amp + 1), formatProvider)).Trim();
             string house, flat;
             Split(s, out house, out flat);
             if (format == "E")
@@ -42,7 +47,7 @@ namespace Core.es.common
                 house = s.Substring(0, slash).Trim();
                 flat = s.Substring(slash + 1).Trim();
             }
-            else if (s.Length > PartLength)
+            else if (s.Length > PartLength && s[0] == ' ')
             {
                 house = s.Substring(0, PartLength).Trim();
                 flat = s.Substring(PartLength).Trim();
