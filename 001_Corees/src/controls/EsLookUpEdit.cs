@@ -17,6 +17,7 @@ namespace Core.es.controls
     /// mapped record for that ID, loaded in the session of the form the control sits on, which is what
     /// editors bind to the record's Ind* properties.
     /// </summary>
+    [DefaultBindingProperty("LookUpObject")]
     public class EsLookUpEdit : LookUpEdit, IEsControl, IUpperFirstChar, INotifyPropertyChanged
     {
         private readonly EsControlState _state = new EsControlState();
