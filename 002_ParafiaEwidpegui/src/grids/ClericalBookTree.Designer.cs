@@ -96,7 +96,7 @@ namespace ParafiaEwid.pe.gui.grids
             // A letter that starts its case has no IndInit: the case starts with the letter itself.
             object init = Core.es.db.firebird.FirebirdDBManager.ExecuteScalar("select IndInit from KsiazkaKancelaryjna where Id = @id",
                 new FirebirdSql.Data.FirebirdClient.FbParameter("@id", letter["ID"]));
-            string[] properties = { "IndPoprzedniej", "IndInit", "IndDoKogo", "TematSprawy" };
+            string[] properties = { "IndPoprzedniej", "IndInit", "IndOdKogo", "TematSprawy" };
             object[] values = { letter["ID"], init == null || init is DBNull ? letter["ID"] : init, letter["INDODKOGO"], letter["TEMATSPRAWY"] };
             for (int i = 0; i < properties.Length; i++)
                 if (!(values[i] is DBNull))
