@@ -654,6 +654,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
             }
             catch (InvalidOperationException) { }
+            catch (ArgumentOutOfRangeException) { } // Mono sets the cell, then fails to scroll it into a table that shows no rows
             finally { syncing = was; }
         }
 
