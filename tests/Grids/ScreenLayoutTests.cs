@@ -36,13 +36,15 @@ namespace Tests.Grids
         }
 
         /// <summary>A family card opened from the register: the members' buttons stand in a row above
-        /// the members' grid, which shows the member; the house number shows its text.
+        /// the members' grid, which shows the member; the house number shows its text; the card opens at
+        /// the size its layout was designed for, its town box holding the town.
         /// A pastoral visit added on it shows its year.</summary>
         [Fact]
         public void FamilyCardShowsItsHouseNumberAndMembersAndTheVisitItsYear()
         {
             GridSupport.Begin();
             long town = GridSupport.Insert("MIEJSCOWOSCI", ("NAZWA", "Zamość"));
+            Core.es.db.DictionaryRepository.RefreshDictionary("Miejscowosci", null);
             long family = GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Malinowscy"), ("INDMIEJSCOWOSC", town), ("NR", "15".PadLeft(10)));
             long member = GridSupport.Insert("OSOBY", ("NAZWISKO", "Malinowski"), ("INDRODZINY", family), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
             var families = GridSupport.Open(typeof(FamiliesGrid).FullName);
@@ -56,6 +58,8 @@ namespace Tests.Grids
                     Assert.True(button.Bottom <= members.Grid.Top, button.Text + " ends at " + button.Bottom + ", the grid starts at " + members.Grid.Top);
                 GridSupport.AssertShown((DevExpress.XtraGrid.Views.Grid.GridView)members.Grid.MainView, member, "Malinowski");
                 AssertReadable(card, "nrTextEdit", "15");
+                Assert.Equal(new System.Drawing.Size(1016, 573), GridSupport.Member<Control>(card, "mainLayoutControl").Size);
+                Assert.Equal("Zamość", card.Controls.Find("indMiejscowoscEsLookUpEdit", true).Single().Controls.OfType<TextBox>().Single().Text);
                 visit = Tests.Editors.EditorHarness.OpenInsert("PastoralVisitEditor", new System.Collections.Generic.Dictionary<string, object> { { "IndRodzina", card.BindedObject } });
                 AssertReadable(visit, "rokSpinEdit", DateTime.Today.Year.ToString());
             }
