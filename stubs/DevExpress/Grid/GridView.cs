@@ -189,6 +189,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             grid.RowHeadersVisible = OptionsView.ShowIndicator;
             grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            grid.ScrollBars = OptionsView.ColumnAutoWidth ? ScrollBars.Vertical : ScrollBars.Both; // filled columns fit the width; Mono rounds their widths a pixel or two over it, and a horizontal bar toggled by that repaints forever
             grid.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
             if (RowHeight > 0) grid.RowTemplate.Height = RowHeight;
         }
