@@ -59,7 +59,7 @@ namespace Tests.Grids
                 GridSupport.Member<Button>(wizard, "finishButton").PerformClick();
             });
             Assert.Equal("pełna (ojciec i matka)|osoba samotna", status);
-            Assert.Equal(5L, Editors.EditorHarness.Scalar("select INDSTATUSRODZ from RODZINY where NAZWISKORODZ = 'Kowalscy'"));
+            Assert.Equal(5L, Editors.EditorHarness.Scalar("select first 1 INDSTATUSRODZ from RODZINY where NAZWISKORODZ = 'Kowalscy' order by ID desc"));
             Assert.Equal("Nazwisko rodziny: Kowalscy", surnameLabel);
             Assert.Equal("Nazwisko rodziny:|Rodzina status:|Członkowie rodziny:", texts);
         }
