@@ -40,6 +40,7 @@ namespace Tests.Grids
                 Assert.True(System.Reflection.Assembly.GetEntryAssembly() != null, "no entry assembly: the main window can't show its version");
                 Project.mainForm = new ParafiaEwid.pe.gui.main.ProjectMainForm();
                 Project.mainForm.Show();
+                Project.mainForm.Bounds = Screen.PrimaryScreen.WorkingArea; // maximised, with no window manager
                 Ui.Pump();
                 Assert.False(Project.mainForm.IsDisposed, "the main window failed to open: " + string.Join(" | ", Ui.Messages));
                 Ui.Messages.Clear();

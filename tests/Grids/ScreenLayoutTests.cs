@@ -36,8 +36,8 @@ namespace Tests.Grids
         }
 
         /// <summary>A family card opened from the register: the members' buttons stand in a row above
-        /// the members' grid, which shows the member; the house number shows its text; the card opens at
-        /// the size its layout was designed for, its town box holding the town.
+        /// the members' grid, which shows the member; the house number and the town show their text
+        /// whole (the card fills the main window, as its tab page does).
         /// A pastoral visit added on it shows its year.</summary>
         [Fact]
         public void FamilyCardShowsItsHouseNumberAndMembersAndTheVisitItsYear()
@@ -58,8 +58,7 @@ namespace Tests.Grids
                     Assert.True(button.Bottom <= members.Grid.Top, button.Text + " ends at " + button.Bottom + ", the grid starts at " + members.Grid.Top);
                 GridSupport.AssertShown((DevExpress.XtraGrid.Views.Grid.GridView)members.Grid.MainView, member, "Malinowski");
                 AssertReadable(card, "nrTextEdit", "15");
-                Assert.Equal(new System.Drawing.Size(1016, 573), GridSupport.Member<Control>(card, "mainLayoutControl").Size);
-                Assert.Equal("Zamość", card.Controls.Find("indMiejscowoscEsLookUpEdit", true).Single().Controls.OfType<TextBox>().Single().Text);
+                AssertReadable(card, "indMiejscowoscEsLookUpEdit", "Zamość");
                 visit = Tests.Editors.EditorHarness.OpenInsert("PastoralVisitEditor", new System.Collections.Generic.Dictionary<string, object> { { "IndRodzina", card.BindedObject } });
                 AssertReadable(visit, "rokSpinEdit", DateTime.Today.Year.ToString());
             }

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress (DevExpress.XtraTabbedMdi), written from the project's own calls.
-// The tabbed MDI manager keeps its settings; MDI children stay ordinary MDI windows.
+// The tabbed MDI manager keeps its settings and shows each MDI child as its page would: filling the
+// main window's client area (tabs are not drawn).
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -10,7 +11,25 @@ namespace DevExpress.XtraTabbedMdi
     {
         public XtraTabbedMdiManager() { }
         public XtraTabbedMdiManager(IContainer container) { container?.Add(this); }
-        public Form MdiParent { get; set; }
+        private Form mdiParent;
+
+        public Form MdiParent
+        {
+            get { return mdiParent; }
+            set
+            {
+                if (mdiParent != null) mdiParent.MdiChildActivate -= ShowAsPage;
+                mdiParent = value;
+                if (mdiParent != null) mdiParent.MdiChildActivate += ShowAsPage;
+            }
+        }
+
+        private void ShowAsPage(object sender, System.EventArgs e)
+        {
+            Form child = mdiParent.ActiveMdiChild;
+            if (child != null && child.WindowState == FormWindowState.Normal)
+                child.WindowState = FormWindowState.Maximized;
+        }
         public XtraTab.ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public XtraTab.TabPageImagePosition PageImagePosition { get; set; }
         public DxCollection<Form> FloatForms { get; } = new DxCollection<Form>();
