@@ -16,8 +16,8 @@ namespace Tests.Grids
     /// a pastoral visit, the document of a printout.</summary>
     public class ScreenLayoutTests
     {
-        /// <summary>The events register's list keeps its half of the screen when the register is made
-        /// larger, and shows the event.</summary>
+        /// <summary>The events register fills the main window, as its tab page does, its list keeps its
+        /// half of the screen, and shows the event.</summary>
         [Fact]
         public void EventsListKeepsItsHalfBesideTheCalendar()
         {
@@ -26,8 +26,8 @@ namespace Tests.Grids
             GridTemplate events = GridSupport.Open(typeof(EventsGrid).FullName);
             try
             {
-                events.Size = new System.Drawing.Size(1000, 700);
-                Ui.Pump();
+                var pages = Project.mainForm.Controls.OfType<MdiClient>().Single();
+                Assert.True(events.Width >= pages.ClientSize.Width, "the register is " + events.Width + " of " + pages.ClientSize.Width + " px wide");
                 var split = GridSupport.Member<DevExpress.XtraEditors.SplitContainerControl>(events, "splitContainer");
                 Assert.True(events.mainGridControl.Height > split.Height / 3, "the list is " + events.mainGridControl.Height + " of " + split.Height + " px high");
                 GridSupport.AssertShown(events.mainGridView, id, "Odpust");

@@ -24,12 +24,18 @@ namespace DevExpress.XtraTabbedMdi
             }
         }
 
+        // Mono keeps the size of a child maximised while it is being shown: it is maximised once shown.
         private void ShowAsPage(object sender, System.EventArgs e)
         {
             Form child = mdiParent.ActiveMdiChild;
-            if (child != null && child.WindowState == FormWindowState.Normal)
-                child.WindowState = FormWindowState.Maximized;
+            if (child != null)
+                mdiParent.BeginInvoke((MethodInvoker)delegate
+                {
+                    if (!child.IsDisposed && child.WindowState == FormWindowState.Normal)
+                        child.WindowState = FormWindowState.Maximized;
+                });
         }
+
         public XtraTab.ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public XtraTab.TabPageImagePosition PageImagePosition { get; set; }
         public DxCollection<Form> FloatForms { get; } = new DxCollection<Form>();
