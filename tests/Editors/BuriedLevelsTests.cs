@@ -8,7 +8,8 @@ namespace Tests.Editors
 {
     public partial class EditorTestsC
     {
-        /// <summary>The buried person's card shows the levels of the grave picked (bound to
+        /// <summary>The buried person's grave is picked through the editor's "Lokalizacja" button and
+        /// saved with the record. The card shows the levels of the grave picked (bound to
         /// "IndGrobu.Lok1", "IndGrobu.Lok2") under the cemetery's level names, when picked and when
         /// reopened; the labels of the levels the cemetery lacks stay empty.</summary>
         [Fact]
@@ -24,8 +25,11 @@ namespace Tests.Editors
                 PickInList(grave);
                 Click(editor, "lokalizacjaEsLinkButton");
                 Ui.OnDialog = null;
+                Assert.True(Find<Core.es.controls.EsLinkButton>(editor, "lokalizacjaEsLinkButton").GetReferencedObject() != null, "no grave linked: " + Shown());
                 AssertLevelsShown(editor);
                 Assert.True(SaveAndClose(editor), "not saved: " + Shown() + Dirty(editor));
+                Assert.Equal(grave, System.Convert.ToInt64(Column("POCHOWANI", "INDGROBU", Id(editor))));
+                Assert.Empty(Ui.Messages);
                 editor = OpenEdit("BuriedEditor", Id(editor));
                 AssertLevelsShown(editor);
             }

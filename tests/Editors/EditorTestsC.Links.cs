@@ -159,28 +159,5 @@ namespace Tests.Editors
             }
             finally { Close(editor); }
         }
-
-        /// <summary>The buried person's grave is picked through the editor's "Lokalizacja" button and
-        /// saved with the record.</summary>
-        [Fact]
-        public void BuriedPersonIsSavedInTheGravePicked()
-        {
-            Begin();
-            long cemetery = Insert("CMENTARZE", ("NAZWA", "Cmentarz komunalny"), ("LICZBAPOZIOMOW", 1), ("POZIOM1", "Kwatera"));
-            long grave = Insert("GROBY", ("INDCMENTARZ", cemetery), ("LOK1", "C"));
-            EditorTemplate editor = OpenInsert("BuriedEditor");
-            try
-            {
-                Set(editor, "nazwiskoEsTextEdit", "Jankowski");
-                PickInList(grave);
-                Click(editor, "lokalizacjaEsLinkButton");
-                Ui.OnDialog = null;
-                Assert.True(Find<EsLinkButton>(editor, "lokalizacjaEsLinkButton").GetReferencedObject() != null, "no grave linked: " + Shown());
-                Assert.True(SaveAndClose(editor), "not saved: " + Shown() + Dirty(editor));
-                Assert.Equal(grave, Convert.ToInt64(Column("POCHOWANI", "INDGROBU", Id(editor))));
-                Assert.Empty(Ui.Messages);
-            }
-            finally { Ui.OnDialog = null; Close(editor); }
-        }
     }
 }
