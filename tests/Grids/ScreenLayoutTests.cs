@@ -76,6 +76,36 @@ namespace Tests.Grids
             Assert.True(box.ClientSize.Width >= needed, name + " shows " + box.ClientSize.Width + " px of the " + needed + " px of \"" + text + "\"");
         }
 
+        /// <summary>The persons register, its 7th person clicked, edited with Edytuj, saved and closed:
+        /// the register shows its rows from the first (a scroll bar where they don't all fit) and its
+        /// navigation buttons go as far as the focused row allows.</summary>
+        [Fact]
+        public void PersonsRegisterShowsItsRowsFromTheFirstAfterACardIsSaved()
+        {
+            GridSupport.Begin();
+            long[] persons = Enumerable.Range(1, 8).Select(i => GridSupport.Insert("OSOBY", ("NAZWISKO", "Przewijany" + i), ("NALEZYDOPARAFII", 1), ("ZYJE", 1))).ToArray();
+            var register = GridSupport.Open(typeof(PersonsGrid).FullName);
+            try
+            {
+                var view = register.mainGridView;
+                var table = view.GridControl.Controls.OfType<DataGridView>().Single();
+                var cell = table.GetCellDisplayRectangle(0, GridSupport.FindRow(view, persons[6]), false);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+                foreach (string method in new[] { "OnMouseDown", "OnMouseUp" })
+                    typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(table, new object[] { click });
+                var card = GridSupport.OpenedEditor(register, () => GridSupport.Member<DevExpress.XtraBars.BarItem>(register, "editBarButton").PerformClick());
+                Assert.True(Tests.Editors.EditorHarness.SaveAndClose(card), "the card stayed open: " + string.Join(" | ", Ui.Messages));
+                Ui.Pump();
+                int focused = view.FocusedRowHandle, shown = table.DisplayedRowCount(false);
+                Assert.Equal(persons[6], Convert.ToInt64(view.GetRowCellValue(focused, "ID")));
+                Assert.True(table.GetRowDisplayRectangle(0, true).Top == table.ColumnHeadersHeight, "the first row is scrolled out of sight, the focused row is " + focused);
+                Assert.True(shown == table.RowCount || table.Controls.OfType<VScrollBar>().Single().Visible, shown + " of " + table.RowCount + " rows shown, no scroll bar");
+                foreach (var (button, enabled) in new[] { ("firstBarButton", focused > 0), ("prevBarButton", focused > 0), ("nextBarButton", focused < view.RowCount - 1), ("lastBarButton", focused < view.RowCount - 1) })
+                    Assert.True(GridSupport.Member<DevExpress.XtraBars.BarItem>(register, button).Enabled == enabled, button + " is " + (enabled ? "greyed" : "enabled") + " on row " + focused);
+            }
+            finally { GridSupport.Close(register); }
+        }
+
         /// <summary>A person printed with the shipped person card: the RTF editor's document fills its
         /// window below the ribbon.</summary>
         [Fact]

@@ -25,14 +25,19 @@ namespace DevExpress.XtraTabbedMdi
         }
 
         // Mono keeps the size of a child maximised while it is being shown: it is maximised once shown.
+        // Mono keeps one child maximised and restores the others to their designed size; the pages
+        // behind the shown one keep its size, as tab pages do.
         private void ShowAsPage(object sender, System.EventArgs e)
         {
             Form child = mdiParent.ActiveMdiChild;
             if (child != null)
                 mdiParent.BeginInvoke((MethodInvoker)delegate
                 {
-                    if (!child.IsDisposed && child.WindowState == FormWindowState.Normal)
+                    if (child.IsDisposed) return;
+                    if (child.WindowState == FormWindowState.Normal)
                         child.WindowState = FormWindowState.Maximized;
+                    foreach (Form page in mdiParent.MdiChildren)
+                        if (page != child && page.WindowState == FormWindowState.Normal) page.ClientSize = child.ClientSize;
                 });
         }
 
