@@ -226,20 +226,21 @@ namespace DevExpress.XtraBars
             return host;
         }
 
-        /// <summary>The editor part placed after the caption label.</summary>
-        internal ToolStripItem CreateEditor()
+        /// <summary>The editor part placed after the caption label, as wide as its link is designed (else the item's width).</summary>
+        internal ToolStripItem CreateEditor(BarItemLink link)
         {
             ToolStripItem v;
+            int width = link.Width > 0 ? link.Width : Width;
             if (ComboItems != null)
             {
-                var c = new ToolStripComboBox { DropDownStyle = ComboBoxStyle.DropDownList, AutoSize = false, Width = Width };
+                var c = new ToolStripComboBox { DropDownStyle = ComboBoxStyle.DropDownList, AutoSize = false, Width = width };
                 c.DropDown += (s, e) => { object cur = editValue; syncing = true; Fill(c); c.SelectedIndex = cur == null ? -1 : c.Items.IndexOf(cur); syncing = false; };
                 c.SelectedIndexChanged += (s, e) => { if (!syncing && c.SelectedIndex >= 0) EditValue = c.SelectedItem; };
                 v = c;
             }
             else
             {
-                var t = new ToolStripTextBox { Width = Width };
+                var t = new ToolStripTextBox { Width = width };
                 t.TextChanged += (s, e) => { if (!syncing) { editValue = t.Text; EditValueChanged?.Invoke(this, EventArgs.Empty); } };
                 v = t;
             }
@@ -485,7 +486,7 @@ namespace DevExpress.XtraBars
                 if (link.BeginGroup && target.Count > 0) target.Add(new ToolStripSeparator());
                 var item = link.Item;
                 target.Add(item.CreateView(menu, link));
-                if (item is BarEditItem edit) target.Add(edit.CreateEditor());
+                if (item is BarEditItem edit) target.Add(edit.CreateEditor(link));
             }
         }
         internal static void FillMenu(ToolStripItemCollection target, IEnumerable<BarItemLink> links) { FillStrip(target, links, true); }
