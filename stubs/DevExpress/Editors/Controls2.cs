@@ -200,6 +200,8 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new BorderStyles BorderStyle { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        /// <summary>The appearance's back colour where it is used (the panel's children show it too).</summary>
+        public override Color BackColor { get { return Appearance.Options.UseBackColor ? Appearance.BackColor : base.BackColor; } set { base.BackColor = value; } }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
