@@ -157,6 +157,8 @@ namespace DevExpress.XtraBars.Ribbon
             {
                 var tab = new TabPage(page.Text ?? page.Name ?? "") { Tag = page };
                 var strip = new ToolStrip { Dock = DockStyle.Fill, AutoSize = false, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
+                // as the page widens, Mono brings links back from the overflow but leaves them where its menu showed them; a second layout places them
+                strip.VisibleChanged += (s, e) => strip.PerformLayout();
                 foreach (var group in page.Groups.Where(g => g.Visible))
                 {
                     if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
