@@ -8,6 +8,7 @@ using Core.es.gui.template;
 using Core.es.main;
 using ParafiaEwid.pe.gui.grids;
 using Xunit;
+using static Tests.Editors.EditorHarness;
 
 namespace Tests.Grids
 {
@@ -35,10 +36,9 @@ namespace Tests.Grids
             finally { GridSupport.Close(events); }
         }
 
-        /// <summary>A family card opened from the register: the members' buttons stand in a row above
-        /// the members' grid, which shows the member; the house number and the town show their text
-        /// whole (the card fills the main window, as its tab page does).
-        /// A pastoral visit added on it shows its year.</summary>
+        /// <summary>A family card opened from the register: the members' grid shows the member; the
+        /// house number and the town show their text whole (the card fills the main window, as its
+        /// tab page does). A pastoral visit added on it shows its year.</summary>
         [Fact]
         public void FamilyCardShowsItsHouseNumberAndMembersAndTheVisitItsYear()
         {
@@ -54,8 +54,6 @@ namespace Tests.Grids
                 families.mainGridView.FocusedRowHandle = GridSupport.FindRow(families.mainGridView, family);
                 card = GridSupport.OpenedEditor(families, families.UpdateRow);
                 var members = GridSupport.Member<EsGridContainer>(card, "familyMembersGridContainer");
-                foreach (var button in new[] { "editButton", "insertButton", "deleteButton" }.Select(b => GridSupport.Member<Control>(members, b)))
-                    Assert.True(button.Bottom <= members.Grid.Top, button.Text + " ends at " + button.Bottom + ", the grid starts at " + members.Grid.Top);
                 GridSupport.AssertShown((DevExpress.XtraGrid.Views.Grid.GridView)members.Grid.MainView, member, "Malinowski");
                 AssertReadable(card, "nrTextEdit", "15");
                 AssertReadable(card, "indMiejscowoscEsLookUpEdit", "Zamość");
@@ -63,6 +61,63 @@ namespace Tests.Grids
                 AssertReadable(visit, "rokSpinEdit", DateTime.Today.Year.ToString());
             }
             finally { GridSupport.Close(visit, card, families); }
+        }
+
+        /// <summary>A family card opened from the register: the members' buttons stand in a row above
+        /// the members' grid, side by side, each with its caption; clicked, they set the family's
+        /// heads, join a person without a family, detach one and make a new family of one.</summary>
+        [Fact]
+        public void FamilyCardsMemberButtonsStandAboveTheGridAndDoTheirWork()
+        {
+            GridSupport.Begin();
+            long family = GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Malinowscy"), ("INDSTATUSRODZ", 1L));
+            long father = GridSupport.Insert("OSOBY", ("NAZWISKO", "Malinowski"), ("INDRODZINY", family), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            long mother = GridSupport.Insert("OSOBY", ("NAZWISKO", "Malinowska"), ("INDRODZINY", family), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            long lodger = GridSupport.Insert("OSOBY", ("NAZWISKO", "Lokator"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            var families = GridSupport.Open(typeof(FamiliesGrid).FullName);
+            EditorTemplate card = null;
+            try
+            {
+                families.mainGridView.FocusedRowHandle = GridSupport.FindRow(families.mainGridView, family);
+                card = GridSupport.OpenedEditor(families, families.UpdateRow);
+                var members = GridSupport.Member<EsGridContainer>(card, "familyMembersGridContainer");
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)members.Grid.MainView;
+                var buttons = new[] { "editButton", "insertButton", "deleteButton" }.Select(b => GridSupport.Member<Control>(members, b))
+                    .Concat(new[] { "Join", "Unjoin", "CreateFamily", "ImportantPerson1", "ImportantPerson2" }.Select(b => GridSupport.Member<Control>(card, "familyMembers" + b + "Button"))).ToList();
+                Assert.Equal("Edytuj|Wstaw|Usuń|Dołącz|Odłącz|Utwórz rodzinę|Głowa rodziny|Współmałżonek", string.Join("|", buttons.Select(b => b.Text)));
+                foreach (var button in buttons)
+                    Assert.True(button.Visible && button.Bottom <= members.Grid.Top && button.Right <= members.Width && !buttons.Any(b => b != button && b.Bounds.IntersectsWith(button.Bounds)),
+                        button.Text + " stands at " + button.Bounds + ", the grid at " + members.Grid.Bounds);
+
+                Action<string, long> click = (button, person) =>
+                {
+                    view.FocusedRowHandle = GridSupport.FindRow(view, person);
+                    GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(card, "familyMembers" + button + "Button").PerformClick();
+                    Ui.Pump();
+                };
+                Ui.Answer = DialogResult.Yes;
+                click("ImportantPerson1", father);
+                click("ImportantPerson2", mother);
+                Assert.Equal(new object[] { father, mother }, new[] { Column("RODZINY", "INDKARTAGLOWNA1", family), Column("RODZINY", "INDKARTAGLOWNA2", family) });
+                Ui.OnDialog = f =>
+                {
+                    var locator = GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "mainGridView");
+                    locator.FocusedRowHandle = GridSupport.FindRow(locator, lodger);
+                    f.DialogResult = DialogResult.OK;
+                };
+                click("Join", father);
+                Ui.OnDialog = null;
+                Assert.Equal(family, Column("OSOBY", "INDRODZINY", lodger));
+                GridSupport.AssertShown(view, lodger, "Lokator");
+                click("Unjoin", lodger);
+                Assert.True(Column("OSOBY", "INDRODZINY", lodger) == null && GridSupport.FindRow(view, lodger) < 0, "Lokator not detached");
+                click("CreateFamily", mother);
+                var made = Column("OSOBY", "INDRODZINY", mother);
+                Assert.True(made != null && (long)made != family && GridSupport.FindRow(view, mother) < 0, "no new family for Malinowska");
+                Assert.Equal(new object[] { mother, family }, new[] { Column("RODZINY", "INDKARTAGLOWNA1", (long)made), Column("OSOBY", "INDPOPRZRODZ", mother) });
+                Assert.All(Ui.Messages, m => Assert.StartsWith("Czy ", m));
+            }
+            finally { Ui.OnDialog = null; GridSupport.Close(card, families); }
         }
 
         /// <summary>The editor's field shows the text whole in its text box, over no caption.</summary>
