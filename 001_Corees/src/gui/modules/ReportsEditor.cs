@@ -161,13 +161,13 @@ namespace Core.es.gui.modules
             AddItem("", this.ukryteCheckEdit, 264, 24).TextVisible = false;
             this.loadTemplateButton.Text = "Wczytaj szablon RTF...";
             this.loadTemplateButton.Click += new EventHandler(this.loadTemplateButton_Click);
-            AddItem("", this.loadTemplateButton, 288, 26).TextVisible = false;
+            AddItem("", this.loadTemplateButton, 288, 34).TextVisible = false;
             this.editTemplateButton.Text = "Edytuj szablon";
             this.editTemplateButton.Click += new EventHandler(this.editTemplateButton_Click);
-            AddItem("", this.editTemplateButton, 314, 26).TextVisible = false;
+            AddItem("", this.editTemplateButton, 322, 34).TextVisible = false;
             this.saveTemplateButton.Text = "Zapisz szablon do pliku...";
             this.saveTemplateButton.Click += new EventHandler(this.saveTemplateButton_Click);
-            AddItem("", this.saveTemplateButton, 340, 26).TextVisible = false;
+            AddItem("", this.saveTemplateButton, 356, 34).TextVisible = false;
             Bind(this.tytulTextEdit, "EditValue", "Tytul");
             Bind(this.obiektTextEdit, "EditValue", "Obiekt");
             Bind(this.formatTextEdit, "EditValue", "Format");
