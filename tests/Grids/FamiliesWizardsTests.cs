@@ -61,7 +61,7 @@ namespace Tests.Grids
             Assert.Equal("pełna (ojciec i matka)|osoba samotna", status);
             Assert.Equal(5L, Editors.EditorHarness.Scalar("select first 1 INDSTATUSRODZ from RODZINY where NAZWISKORODZ = 'Kowalscy' order by ID desc"));
             Assert.Equal("Nazwisko rodziny: Kowalscy", surnameLabel);
-            Assert.Equal("Nazwisko rodziny:|Rodzina status:|Członkowie rodziny:", texts);
+            Assert.Equal("Nazwisko rodziny:|Status rodziny:|Członkowie rodziny:", texts);
         }
 
         /// <summary>The street wizard's numbering step shows 1 as it opens, and "Dalej" with it goes on
