@@ -120,17 +120,25 @@ namespace Tests.Editors
 
         /// <summary>A husband's death entered on his card ("Żyje" cleared, the family status form
         /// answered) is saved with the note about his wife, and "Zapisz i zamknij" closes the card
-        /// with no question left.</summary>
+        /// with no question left. Their family has no status (as the card, "Utwórz rodzinę" and the
+        /// street wizard save one): the form opens on him and his family all the same.</summary>
         [Fact]
         public void DeathOfASpouseIsSavedAndTheCardCloses()
         {
             Begin();
             ((ParafiaEwid.pe.core.ProjectSettings)Core.es.Project.Settings).ChangeFamilyStatusExecutor = ParafiaEwid.pe.gui.forms.ChangeFamilyStatusForm.Execute;
-            long wife = Insert("OSOBY", ("NAZWISKO", "Pawlak"), ("INDIMIE", Insert("IMIONA", ("NAZWA", "Teresa"))), ("INDPLEC", 2), ("ZYJE", 1),
+            long family = Insert("RODZINY", ("NAZWISKORODZ", "Pawlakowie"));
+            long wife = Insert("OSOBY", ("NAZWISKO", "Pawlak"), ("INDIMIE", Insert("IMIONA", ("NAZWA", "Teresa"))), ("INDPLEC", 2), ("ZYJE", 1), ("INDRODZINY", family),
                 ("INDPOKREWIENSTWO", Insert("POKREWIENSTWA", ("NAZWA", "żona"), ("TYP", 1))));
-            long husband = Insert("OSOBY", ("NAZWISKO", "Pawlak"), ("INDIMIE", Insert("IMIONA", ("NAZWA", "Henryk"))), ("INDPLEC", 1), ("ZYJE", 1), ("INDWSPOLMALZONKA", wife));
+            long husband = Insert("OSOBY", ("NAZWISKO", "Pawlak"), ("INDIMIE", Insert("IMIONA", ("NAZWA", "Henryk"))), ("INDPLEC", 1), ("ZYJE", 1), ("INDWSPOLMALZONKA", wife), ("INDRODZINY", family));
             Scalar("update OSOBY set INDWSPOLMALZONKA = @p0 where ID = @p1", husband, wife);
-            Ui.OnDialog = f => { if (f is ParafiaEwid.pe.gui.forms.ChangeFamilyStatusForm) f.DialogResult = DialogResult.Cancel; };
+            string opened = null;
+            Ui.OnDialog = f =>
+            {
+                if (!(f is ParafiaEwid.pe.gui.forms.ChangeFamilyStatusForm)) return;
+                opened = f.Controls.Find("personNameSurnameLabel", true).Single().Text + (f.Controls.Find("familyGroupControl", true).Single().Enabled ? ", rodzina" : "");
+                f.DialogResult = DialogResult.Cancel;
+            };
             var register = ModuleFactory.ExecuteModule("ParafiaEwid.pe.gui.grids.PersonsGrid", null, null);
             Ui.Pump();
             Exception failure = null;
@@ -146,6 +154,7 @@ namespace Tests.Editors
                 Type(editor, "zyjeCheckEdit", false);
                 Assert.True(SaveAndClose(editor), "the card stayed open: " + Shown() + Dirty(editor));
                 Assert.DoesNotContain(Core.Properties.Resources.PromptBeforeClosing, Ui.Messages);
+                Assert.Equal("Henryk Pawlak, rodzina", opened);
                 Assert.Equal(0, Convert.ToInt32(Column("OSOBY", "ZYJE", husband)));
                 Assert.Null(Column("OSOBY", "INDWSPOLMALZONKA", husband));
                 Assert.Contains(Res("Partner"), Convert.ToString(Column("OSOBY", "ADNOTACJE", husband)));

@@ -39,7 +39,7 @@ namespace ParafiaEwid.pe.gui.forms
             {
                 familyMembersGrid.Parameters.AddOrReplace("@id", bindedPerson.IndRodziny.Id);
                 familyGroupControl.Refresh();
-                oldfamilyStatusLabel.Text = bindedPerson.IndRodziny.IndStatusRodz.Nazwa;
+                oldfamilyStatusLabel.Text = bindedPerson.IndRodziny.IndStatusRodz?.Nazwa;
             }
 
             // Obsluga zwiazku ze wspolmalzonkiem
