@@ -121,15 +121,15 @@ namespace Tests.Editors
         /// <summary>A husband's death entered on his card ("Żyje" cleared, the family status form
         /// answered) is saved with the note about his wife, and "Zapisz i zamknij" closes the card
         /// with no question left. Their family has no status (as the card, "Utwórz rodzinę" and the
-        /// street wizard save one): the form opens on him and his family all the same.</summary>
+        /// street wizard save one) and his wife no relationship (as a marriage card links any two persons):
+        /// the form opens on him and his family all the same.</summary>
         [Fact]
         public void DeathOfASpouseIsSavedAndTheCardCloses()
         {
             Begin();
             ((ParafiaEwid.pe.core.ProjectSettings)Core.es.Project.Settings).ChangeFamilyStatusExecutor = ParafiaEwid.pe.gui.forms.ChangeFamilyStatusForm.Execute;
             long family = Insert("RODZINY", ("NAZWISKORODZ", "Pawlakowie"));
-            long wife = Insert("OSOBY", ("NAZWISKO", "Pawlak"), ("INDIMIE", Insert("IMIONA", ("NAZWA", "Teresa"))), ("INDPLEC", 2), ("ZYJE", 1), ("INDRODZINY", family),
-                ("INDPOKREWIENSTWO", Insert("POKREWIENSTWA", ("NAZWA", "żona"), ("TYP", 1))));
+            long wife = Insert("OSOBY", ("NAZWISKO", "Pawlak"), ("INDIMIE", Insert("IMIONA", ("NAZWA", "Teresa"))), ("INDPLEC", 2), ("ZYJE", 1), ("INDRODZINY", family));
             long husband = Insert("OSOBY", ("NAZWISKO", "Pawlak"), ("INDIMIE", Insert("IMIONA", ("NAZWA", "Henryk"))), ("INDPLEC", 1), ("ZYJE", 1), ("INDWSPOLMALZONKA", wife), ("INDRODZINY", family));
             Scalar("update OSOBY set INDWSPOLMALZONKA = @p0 where ID = @p1", husband, wife);
             string opened = null;

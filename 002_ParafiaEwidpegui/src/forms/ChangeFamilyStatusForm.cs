@@ -48,7 +48,7 @@ namespace ParafiaEwid.pe.gui.forms
             {
                 sposeGroupControl.Text += ": " + bindedPerson.IndWspolmalzonka.NameSurname;
                 sposeNameSurnameLabel.Text = bindedPerson.IndWspolmalzonka.NameSurname;
-                oldRelationshipLabel.Text = bindedPerson.IndWspolmalzonka.IndPokrewienstwo.Nazwa;
+                oldRelationshipLabel.Text = bindedPerson.IndWspolmalzonka.IndPokrewienstwo?.Nazwa;
 
                 // Wypelnianie adnotacji                
                 UpdateAnnotations(bindedPerson.IndWspolmalzonka, changedPerson.NameSurname);
