@@ -65,6 +65,41 @@ namespace Tests.Grids
             finally { GridSupport.Close(visit, card, families); }
         }
 
+        /// <summary>A grave card (of no cemetery, so the graves register's tests meet none of its rows):
+        /// on its "Pochowani" and "Opłaty" pages the grid's Edytuj, Wstaw and Usuń stand side by side
+        /// above the grid, which shows its row.</summary>
+        [Fact]
+        public void GraveCardShowsTheButtonsOfItsGridsSideBySide()
+        {
+            GridSupport.Begin();
+            long grave = GridSupport.Insert("GROBY", ("LOK1", "A1"));
+            long buried = GridSupport.Insert("POCHOWANI", ("INDGROBU", grave), ("NAZWISKO", "Nowak"));
+            long fee = GridSupport.Insert("GROBYOPLATY", ("INDGROBU", grave), ("DATA", DateTime.Today), ("WPLACAJACY", "Jan Kowalski"));
+            var card = Tests.Editors.EditorHarness.OpenEdit("GraveEditor", grave);
+            try
+            {
+                foreach (var (page, name, id, text) in new[] { ("Pochowani", "idEsGridContainer", buried, "Nowak"), ("Opłaty", "oplatyEsGridContainer", fee, "Jan Kowalski") })
+                {
+                    ShowPage(card, page);
+                    var container = GridSupport.Member<EsGridContainer>(card, name);
+                    var buttons = new[] { "editButton", "insertButton", "deleteButton" }.Select(b => GridSupport.Member<Control>(container, b)).ToList();
+                    for (int b = 0; b < buttons.Count; b++)
+                        Assert.True(buttons[b].Visible && buttons[b].Bottom <= container.Grid.Top && buttons[b].Right <= container.Width && (b == 0 || buttons[b - 1].Right <= buttons[b].Left),
+                            page + ": " + string.Join(", ", buttons.Select(x => x.Text + " at " + x.Bounds)) + ", the grid at " + container.Grid.Bounds);
+                    GridSupport.AssertShown((DevExpress.XtraGrid.Views.Grid.GridView)container.Grid.MainView, id, text);
+                }
+            }
+            finally { GridSupport.Close(card); }
+        }
+
+        /// <summary>Shows the editor's page as a click on its tab does.</summary>
+        static void ShowPage(Form editor, string page)
+        {
+            var tabs = All(editor).OfType<TabControl>().First(t => t.TabPages.Cast<TabPage>().Any(p => p.Text == page));
+            tabs.SelectedIndex = tabs.TabPages.Cast<TabPage>().ToList().FindIndex(p => p.Text == page);
+            Ui.Pump();
+        }
+
         /// <summary>The editor's field shows the text whole in its text box, over no caption.</summary>
         static void AssertReadable(Form editor, string name, string text)
         {
