@@ -92,6 +92,30 @@ namespace Tests.Grids
             finally { GridSupport.Close(card); }
         }
 
+        /// <summary>A banns card opened from its register, page "Narzeczeni": the bride's birth date and
+        /// birthplace and the couple's towns show their text whole.</summary>
+        [Fact]
+        public void BannsCardShowsTheBridesBirthAndTheTownsWhole()
+        {
+            GridSupport.Begin();
+            long town = GridSupport.Insert("MIEJSCOWOSCI", ("NAZWA", "Szczebrzeszyn"));
+            Core.es.db.DictionaryRepository.RefreshDictionary("Miejscowosci", null);
+            long banns = GridSupport.Insert("ZAPOWIEDZIPRZEDSLUBNE", ("NAZWISKONGO", "Nowak"), ("NAZWISKONEJ", "Kowalska"), ("DATAURNEJ", "19991231"),
+                ("INDMIEJSCEURNEJ", town), ("INDMIEJSCOWOSCNEJ", town), ("INDMIEJSCOWOSCNGO", town));
+            var register = GridSupport.Open(typeof(PremaritalAnnouncementsGrid).FullName);
+            EditorTemplate card = null;
+            try
+            {
+                register.mainGridView.FocusedRowHandle = GridSupport.FindRow(register.mainGridView, banns);
+                card = GridSupport.OpenedEditor(register, register.UpdateRow);
+                ShowPage(card, "Narzeczeni");
+                AssertReadable(card, "dataUrNejEsDateEdit", Core.es.common.DateEx.ExtDateToStr("19991231"));
+                foreach (var name in new[] { "indMiejsceUrNejEsLookUpEdit", "indMiejscowoscNejEsLookUpEdit", "indMiejscowoscNgoEsLookUpEdit" })
+                    AssertReadable(card, name, "Szczebrzeszyn");
+            }
+            finally { GridSupport.Close(card, register); }
+        }
+
         /// <summary>Shows the editor's page as a click on its tab does.</summary>
         static void ShowPage(Form editor, string page)
         {

@@ -274,7 +274,7 @@ namespace DevExpress.XtraLayout
         private void ArrangeGroupContent(LayoutGroup g, Rectangle content, HashSet<Control> shown, HashSet<BaseLayoutItem> usedCaptions, HashSet<TabbedGroup> usedTabs)
         {
             // Left captions of a group's items share one width, so their editors line up; with AutoSize
-            // (the group's own or inherited) each caption takes its text's width.
+            // (the group's own or inherited) each caption takes its text's width, with CustomSize its TextSize.
             var mode = g.OptionsItemText.TextAlignMode == TextAlignModeGroup.UseParentOptions ? textMode : g.OptionsItemText.TextAlignMode;
             captionWidth = 0;
             if (mode != TextAlignModeGroup.CustomSize && mode != TextAlignModeGroup.AutoSize)
@@ -365,7 +365,7 @@ namespace DevExpress.XtraLayout
                 usedCaptions.Add(item);
                 Size ts = item.TextSize;
                 Size measured = TextRenderer.MeasureText(item.Text, label.Font);
-                int tw = textMode == TextAlignModeGroup.AutoSize ? measured.Width : Math.Max(ts.Width, measured.Width), th = Math.Max(ts.Height, measured.Height);
+                int tw = textMode == TextAlignModeGroup.AutoSize ? measured.Width : textMode == TextAlignModeGroup.CustomSize ? ts.Width : Math.Max(ts.Width, measured.Width), th = Math.Max(ts.Height, measured.Height);
                 if (item is SimpleLabelItem) label.Bounds = inner;
                 else if (item.TextLocation == Locations.Top)
                 {
