@@ -12,8 +12,8 @@ using Xunit;
 namespace Tests.Grids
 {
     /// <summary>Screens laid out as their DevExpress controls lay them out: the events list beside
-    /// the calendar, the buttons over a card's grid, the house number of a family card, the year of
-    /// a pastoral visit, the document of a printout.</summary>
+    /// the calendar, the buttons over a card's grid, the fields of maximised cards, the year of a
+    /// pastoral visit, the document of a printout.</summary>
     public class ScreenLayoutTests
     {
         /// <summary>The events register fills the main window, as its tab page does, its list keeps its
@@ -36,16 +36,18 @@ namespace Tests.Grids
         }
 
         /// <summary>A family card opened from the register: the members' buttons stand in a row above
-        /// the members' grid, which shows the member; the house number and the town show their text
-        /// whole (the card fills the main window, as its tab page does).
+        /// the members' grid, which shows the member; the house number, the town and the postal code
+        /// show their text whole (the card fills the main window, as its tab page does).
         /// A pastoral visit added on it shows its year.</summary>
         [Fact]
         public void FamilyCardShowsItsHouseNumberAndMembersAndTheVisitItsYear()
         {
             GridSupport.Begin();
             long town = GridSupport.Insert("MIEJSCOWOSCI", ("NAZWA", "Zamość"));
+            long code = GridSupport.Insert("KODYPOCZTOWE", ("NAZWA", "22-400"));
             Core.es.db.DictionaryRepository.RefreshDictionary("Miejscowosci", null);
-            long family = GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Malinowscy"), ("INDMIEJSCOWOSC", town), ("NR", "15".PadLeft(10)));
+            Core.es.db.DictionaryRepository.RefreshDictionary("KodyPocztowe", null);
+            long family = GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Malinowscy"), ("INDMIEJSCOWOSC", town), ("NR", "15".PadLeft(10)), ("INDKODPOCZT", code));
             long member = GridSupport.Insert("OSOBY", ("NAZWISKO", "Malinowski"), ("INDRODZINY", family), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
             var families = GridSupport.Open(typeof(FamiliesGrid).FullName);
             EditorTemplate card = null, visit = null;
@@ -59,6 +61,7 @@ namespace Tests.Grids
                 GridSupport.AssertShown((DevExpress.XtraGrid.Views.Grid.GridView)members.Grid.MainView, member, "Malinowski");
                 AssertReadable(card, "nrTextEdit", "15");
                 AssertReadable(card, "indMiejscowoscEsLookUpEdit", "Zamość");
+                AssertReadable(card, "indKodPocztEsLookUpEdit", "22-400");
                 visit = Tests.Editors.EditorHarness.OpenInsert("PastoralVisitEditor", new System.Collections.Generic.Dictionary<string, object> { { "IndRodzina", card.BindedObject } });
                 AssertReadable(visit, "rokSpinEdit", DateTime.Today.Year.ToString());
             }
@@ -116,6 +119,25 @@ namespace Tests.Grids
             finally { GridSupport.Close(card, register); }
         }
 
+        /// <summary>The events editor opened from its register fills the main window and shows the
+        /// announcement's text whole in the "Treść" group on its right.</summary>
+        [Fact]
+        public void EventsEditorShowsItsTextWholeOnTheRight()
+        {
+            GridSupport.Begin();
+            long id = GridSupport.Insert("WYDARZENIA", ("DATAROZPOCZECIA", DateTime.Today), ("DATAZAKONCZENIA", DateTime.Today.AddHours(2)),
+                ("WYDARZENIE", "Odpust"), ("OGLOSZENIE", "W niedzielę odpust parafialny."));
+            var events = GridSupport.Open(typeof(EventsGrid).FullName);
+            EditorTemplate editor = null;
+            try
+            {
+                events.mainGridView.FocusedRowHandle = GridSupport.FindRow(events.mainGridView, id);
+                editor = GridSupport.OpenedEditor(events, events.UpdateRow);
+                AssertReadable(editor, "trescRightEsMemoEdit", "W niedzielę odpust parafialny.");
+            }
+            finally { GridSupport.Close(editor, events); }
+        }
+
         /// <summary>Shows the editor's page as a click on its tab does.</summary>
         static void ShowPage(Form editor, string page)
         {
@@ -124,7 +146,8 @@ namespace Tests.Grids
             Ui.Pump();
         }
 
-        /// <summary>The editor's field shows the text whole in its text box, over no caption.</summary>
+        /// <summary>The editor's field shows the text whole in its text box (as far as the field shows
+        /// the box, left of the field's buttons), over no caption.</summary>
         static void AssertReadable(Form editor, string name, string text)
         {
             var field = editor.Controls.Find(name, true).Single();
@@ -132,7 +155,9 @@ namespace Tests.Grids
             Assert.Empty(field.Parent.Controls.OfType<Label>().Where(l => l.Visible && l.Bounds.IntersectsWith(field.Bounds)).Select(l => l.Text));
             Assert.Equal(text, box.Text);
             int needed = TextRenderer.MeasureText(text, box.Font, System.Drawing.Size.Empty, TextFormatFlags.NoPadding).Width;
-            Assert.True(box.ClientSize.Width >= needed, name + " shows " + box.ClientSize.Width + " px of the " + needed + " px of \"" + text + "\"");
+            int right = field.Controls.Cast<Control>().Where(c => c != box && c.Visible && c.Left > box.Left).Select(c => c.Left).Concat(new[] { box.Right, field.ClientSize.Width }).Min();
+            int shown = right - box.Left - (box.Width - box.ClientSize.Width);
+            Assert.True(shown >= needed, name + " shows " + shown + " px of the " + needed + " px of \"" + text + "\"");
         }
 
         /// <summary>A person printed with the shipped person card: the RTF editor's document fills its

@@ -320,16 +320,75 @@ namespace DevExpress.XtraLayout
             double k = designW > fixedTo(designW) ? (double)(content.Width - fixedTo(designW)) / (designW - fixedTo(designW)) : 0;
             if (k <= 0) { spans.Clear(); k = sx; }
             Func<int, int> mapX = x => content.X + (int)Math.Round(fixedTo(x) + (x - fixedTo(x)) * k);
+            var wide = new Dictionary<BaseLayoutItem, double[]>();
+            if (content.Width >= designW)
+                ShareWidth(g.Items.ToList(), 0, designW, content.X, content.Right, wide, i => mode == TextAlignModeGroup.AutoSize
+                    ? TextRenderer.MeasureText(i.Text, CaptionFor(i).Font).Width : mode == TextAlignModeGroup.CustomSize ? i.TextSize.Width : groupCaptionWidth);
             foreach (var i in g.Items)
             {
                 if (i.IsHidden) continue;
-                int x1 = mapX(i.Location.X), x2 = mapX(i.Location.X + i.Size.Width);
+                int x1 = wide.Count > 0 ? (int)Math.Round(wide[i][0]) : mapX(i.Location.X), x2 = wide.Count > 0 ? (int)Math.Round(wide[i][1]) : mapX(i.Location.X + i.Size.Width);
                 int y1 = content.Y + (int)Math.Round(i.Location.Y * sy), y2 = content.Y + (int)Math.Round((i.Location.Y + i.Size.Height) * sy);
                 if (extra > 0 && i.Location.Y + i.Size.Height == designH && Stretches(i)) y2 += extra;
                 captionWidth = groupCaptionWidth;
                 textMode = mode;
                 ArrangeItem(i, Rectangle.FromLTRB(x1, y1, x2, y2), shown, usedCaptions, usedTabs);
             }
+        }
+
+        // A group wider than designed: its rows (items one under another) each take the whole width, and
+        // the items side by side in a row share the width beyond their design widths equally, as DevExpress
+        // shares it; a hidden item's room goes to the others, and an item with a left caption first gets a
+        // box at least as wide as the caption.
+        private void ShareWidth(List<BaseLayoutItem> items, int d0, int d1, double n0, double n1, Dictionary<BaseLayoutItem, double[]> at, Func<BaseLayoutItem, int> caption)
+        {
+            var rows = Cut(items, i => i.Location.Y, i => i.Location.Y + i.Size.Height);
+            if (rows.Count > 1) { foreach (var row in rows) ShareWidth(row, d0, d1, n0, n1, at, caption); return; }
+            var cells = Cut(items, i => i.Location.X, i => i.Location.X + i.Size.Width);
+            if (cells.Count == 1)
+            {
+                foreach (var i in items.Where(i => !i.IsHidden))
+                    at[i] = new[] { n0 + (i.Location.X - d0) * (n1 - n0) / Math.Max(1, d1 - d0), n0 + (i.Location.X + i.Size.Width - d0) * (n1 - n0) / Math.Max(1, d1 - d0) };
+                return;
+            }
+            // A cell's room runs from the end of the one before it (the last one's to the end of the row).
+            var ends = cells.Select((c, k) => k == cells.Count - 1 ? d1 : c.Max(i => i.Location.X + i.Size.Width)).ToArray();
+            var starts = ends.Select((e, k) => k == 0 ? d0 : ends[k - 1]).ToArray();
+            var room = cells.Select((c, k) => c.All(i => i.IsHidden) ? 0 : (double)ends[k] - starts[k]).ToArray();
+            var wants = cells.Select((c, k) => room[k] == 0 ? 0 : Math.Max(room[k], Need(c, caption))).ToArray();
+            if (wants.Sum() > n1 - n0) wants = room;
+            double share = (n1 - n0 - wants.Sum()) / Math.Max(1, room.Count(r => r > 0)), x = n0;
+            for (int c = 0; c < cells.Count; c++)
+            {
+                double w = room[c] == 0 ? 0 : wants[c] + share;
+                ShareWidth(cells[c], starts[c], ends[c], x, x + w, at, caption);
+                x += w;
+            }
+        }
+
+        // The width the items need for their left captions and boxes as wide: summed along a row, the
+        // largest of the rows.
+        private static double Need(List<BaseLayoutItem> items, Func<BaseLayoutItem, int> caption)
+        {
+            var rows = Cut(items, i => i.Location.Y, i => i.Location.Y + i.Size.Height);
+            if (rows.Count > 1) return rows.Max(r => Need(r, caption));
+            var cells = Cut(items, i => i.Location.X, i => i.Location.X + i.Size.Width);
+            if (cells.Count > 1) return cells.Where(c => !c.All(i => i.IsHidden)).Sum(c => Math.Max(Need(c, caption), c.Max(i => i.Location.X + i.Size.Width) - c.Min(i => i.Location.X)));
+            return items.Count == 1 && !items[0].IsHidden && HasLeftCaption(items[0]) ? items[0].Padding.Width + 2 * caption(items[0]) + 5 : 0;
+        }
+
+        // The items split where no item straddles a line across them (from start to end in one direction).
+        private static List<List<BaseLayoutItem>> Cut(List<BaseLayoutItem> items, Func<BaseLayoutItem, int> start, Func<BaseLayoutItem, int> end)
+        {
+            var parts = new List<List<BaseLayoutItem>>();
+            int reach = int.MinValue;
+            foreach (var i in items.OrderBy(start))
+            {
+                if (start(i) >= reach) parts.Add(new List<BaseLayoutItem>());
+                parts[parts.Count - 1].Add(i);
+                reach = Math.Max(reach, end(i));
+            }
+            return parts;
         }
 
         private static bool Stretches(BaseLayoutItem i)
