@@ -8,6 +8,7 @@ using Core.es.gui.template;
 using Core.es.main;
 using ParafiaEwid.pe.gui.grids;
 using Xunit;
+using static Tests.Editors.EditorHarness;
 
 namespace Tests.Grids
 {
@@ -35,10 +36,9 @@ namespace Tests.Grids
             finally { GridSupport.Close(events); }
         }
 
-        /// <summary>A family card opened from the register: the members' buttons stand in a row above
-        /// the members' grid, which shows the member; the house number, the town and the postal code
-        /// show their text whole (the card fills the main window, as its tab page does).
-        /// A pastoral visit added on it shows its year.</summary>
+        /// <summary>A family card opened from the register: the members' grid shows the member; the
+        /// house number, the town and the postal code show their text whole (the card fills the main
+        /// window, as its tab page does). A pastoral visit added on it shows its year.</summary>
         [Fact]
         public void FamilyCardShowsItsHouseNumberAndMembersAndTheVisitItsYear()
         {
@@ -56,8 +56,6 @@ namespace Tests.Grids
                 families.mainGridView.FocusedRowHandle = GridSupport.FindRow(families.mainGridView, family);
                 card = GridSupport.OpenedEditor(families, families.UpdateRow);
                 var members = GridSupport.Member<EsGridContainer>(card, "familyMembersGridContainer");
-                foreach (var button in new[] { "editButton", "insertButton", "deleteButton" }.Select(b => GridSupport.Member<Control>(members, b)))
-                    Assert.True(button.Bottom <= members.Grid.Top, button.Text + " ends at " + button.Bottom + ", the grid starts at " + members.Grid.Top);
                 GridSupport.AssertShown((DevExpress.XtraGrid.Views.Grid.GridView)members.Grid.MainView, member, "Malinowski");
                 AssertReadable(card, "nrTextEdit", "15");
                 AssertReadable(card, "indMiejscowoscEsLookUpEdit", "Zamość");
@@ -138,6 +136,63 @@ namespace Tests.Grids
             finally { GridSupport.Close(editor, events); }
         }
 
+        /// <summary>A family card opened from the register: the members' buttons stand in a row above
+        /// the members' grid, side by side, each with its caption; clicked, they set the family's
+        /// heads, join a person without a family, detach one and make a new family of one.</summary>
+        [Fact]
+        public void FamilyCardsMemberButtonsStandAboveTheGridAndDoTheirWork()
+        {
+            GridSupport.Begin();
+            long family = GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Malinowscy"), ("INDSTATUSRODZ", 1L));
+            long father = GridSupport.Insert("OSOBY", ("NAZWISKO", "Malinowski"), ("INDRODZINY", family), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            long mother = GridSupport.Insert("OSOBY", ("NAZWISKO", "Malinowska"), ("INDRODZINY", family), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            long lodger = GridSupport.Insert("OSOBY", ("NAZWISKO", "Lokator"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            var families = GridSupport.Open(typeof(FamiliesGrid).FullName);
+            EditorTemplate card = null;
+            try
+            {
+                families.mainGridView.FocusedRowHandle = GridSupport.FindRow(families.mainGridView, family);
+                card = GridSupport.OpenedEditor(families, families.UpdateRow);
+                var members = GridSupport.Member<EsGridContainer>(card, "familyMembersGridContainer");
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)members.Grid.MainView;
+                var buttons = new[] { "editButton", "insertButton", "deleteButton" }.Select(b => GridSupport.Member<Control>(members, b))
+                    .Concat(new[] { "Join", "Unjoin", "CreateFamily", "ImportantPerson1", "ImportantPerson2" }.Select(b => GridSupport.Member<Control>(card, "familyMembers" + b + "Button"))).ToList();
+                Assert.Equal("Edytuj|Wstaw|Usuń|Dołącz|Odłącz|Utwórz rodzinę|Głowa rodziny|Współmałżonek", string.Join("|", buttons.Select(b => b.Text)));
+                foreach (var button in buttons)
+                    Assert.True(button.Visible && button.Bottom <= members.Grid.Top && button.Right <= members.Width && !buttons.Any(b => b != button && b.Bounds.IntersectsWith(button.Bounds)),
+                        button.Text + " stands at " + button.Bounds + ", the grid at " + members.Grid.Bounds);
+
+                Action<string, long> click = (button, person) =>
+                {
+                    view.FocusedRowHandle = GridSupport.FindRow(view, person);
+                    GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(card, "familyMembers" + button + "Button").PerformClick();
+                    Ui.Pump();
+                };
+                Ui.Answer = DialogResult.Yes;
+                click("ImportantPerson1", father);
+                click("ImportantPerson2", mother);
+                Assert.Equal(new object[] { father, mother }, new[] { Column("RODZINY", "INDKARTAGLOWNA1", family), Column("RODZINY", "INDKARTAGLOWNA2", family) });
+                Ui.OnDialog = f =>
+                {
+                    var locator = GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "mainGridView");
+                    locator.FocusedRowHandle = GridSupport.FindRow(locator, lodger);
+                    f.DialogResult = DialogResult.OK;
+                };
+                click("Join", father);
+                Ui.OnDialog = null;
+                Assert.Equal(family, Column("OSOBY", "INDRODZINY", lodger));
+                GridSupport.AssertShown(view, lodger, "Lokator");
+                click("Unjoin", lodger);
+                Assert.True(Column("OSOBY", "INDRODZINY", lodger) == null && GridSupport.FindRow(view, lodger) < 0, "Lokator not detached");
+                click("CreateFamily", mother);
+                var made = Column("OSOBY", "INDRODZINY", mother);
+                Assert.True(made != null && (long)made != family && GridSupport.FindRow(view, mother) < 0, "no new family for Malinowska");
+                Assert.Equal(new object[] { mother, family }, new[] { Column("RODZINY", "INDKARTAGLOWNA1", (long)made), Column("OSOBY", "INDPOPRZRODZ", mother) });
+                Assert.All(Ui.Messages, m => Assert.StartsWith("Czy ", m));
+            }
+            finally { Ui.OnDialog = null; GridSupport.Close(card, families); }
+        }
+
         /// <summary>Shows the editor's page as a click on its tab does.</summary>
         static void ShowPage(Form editor, string page)
         {
@@ -158,6 +213,36 @@ namespace Tests.Grids
             int right = field.Controls.Cast<Control>().Where(c => c != box && c.Visible && c.Left > box.Left).Select(c => c.Left).Concat(new[] { box.Right, field.ClientSize.Width }).Min();
             int shown = right - box.Left - (box.Width - box.ClientSize.Width);
             Assert.True(shown >= needed, name + " shows " + shown + " px of the " + needed + " px of \"" + text + "\"");
+        }
+
+        /// <summary>The persons register, its 7th person clicked, edited with Edytuj, saved and closed:
+        /// the register shows its rows from the first (a scroll bar where they don't all fit) and its
+        /// navigation buttons go as far as the focused row allows.</summary>
+        [Fact]
+        public void PersonsRegisterShowsItsRowsFromTheFirstAfterACardIsSaved()
+        {
+            GridSupport.Begin();
+            long[] persons = Enumerable.Range(1, 8).Select(i => GridSupport.Insert("OSOBY", ("NAZWISKO", "Przewijany" + i), ("NALEZYDOPARAFII", 1), ("ZYJE", 1))).ToArray();
+            var register = GridSupport.Open(typeof(PersonsGrid).FullName);
+            try
+            {
+                var view = register.mainGridView;
+                var table = view.GridControl.Controls.OfType<DataGridView>().Single();
+                var cell = table.GetCellDisplayRectangle(0, GridSupport.FindRow(view, persons[6]), false);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+                foreach (string method in new[] { "OnMouseDown", "OnMouseUp" })
+                    typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(table, new object[] { click });
+                var card = GridSupport.OpenedEditor(register, () => GridSupport.Member<DevExpress.XtraBars.BarItem>(register, "editBarButton").PerformClick());
+                Assert.True(Tests.Editors.EditorHarness.SaveAndClose(card), "the card stayed open: " + string.Join(" | ", Ui.Messages));
+                Ui.Pump();
+                int focused = view.FocusedRowHandle, shown = table.DisplayedRowCount(false);
+                Assert.Equal(persons[6], Convert.ToInt64(view.GetRowCellValue(focused, "ID")));
+                Assert.True(table.GetRowDisplayRectangle(0, true).Top == table.ColumnHeadersHeight, "the first row is scrolled out of sight, the focused row is " + focused);
+                Assert.True(shown == table.RowCount || table.Controls.OfType<VScrollBar>().Single().Visible, shown + " of " + table.RowCount + " rows shown, no scroll bar");
+                foreach (var (button, enabled) in new[] { ("firstBarButton", focused > 0), ("prevBarButton", focused > 0), ("nextBarButton", focused < view.RowCount - 1), ("lastBarButton", focused < view.RowCount - 1) })
+                    Assert.True(GridSupport.Member<DevExpress.XtraBars.BarItem>(register, button).Enabled == enabled, button + " is " + (enabled ? "greyed" : "enabled") + " on row " + focused);
+            }
+            finally { GridSupport.Close(register); }
         }
 
         /// <summary>A person printed with the shipped person card: the RTF editor's document fills its
