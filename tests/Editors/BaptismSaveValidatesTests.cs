@@ -32,5 +32,31 @@ namespace Tests.Editors
             }
             finally { Ui.OnDialog = null; Close(editor); }
         }
+
+        /// <summary>The same card saved with "Zastosuj" closes without asking: one validation before
+        /// the commit copied the child's surname to the parents (the godparents' ages, cleared as the
+        /// card opened, read back empty and re-read no fields).</summary>
+        [Fact]
+        public void BaptismAppliedClosesWithoutAsking()
+        {
+            Begin();
+            long person = Insert("OSOBY", ("NAZWISKO", "Nowak"), ("NAZWISKORODM", "Kowalska"));
+            EditorTemplate editor = OpenInsert("BaptismEditor");
+            try
+            {
+                Set(editor, "nazwiskoEsTextEdit", "Nowak");
+                Grids.GridSupport.Member<DevExpress.XtraLayout.TabbedControlGroup>(editor, "tabbedControlGroup1").SelectedTabPageIndex = 0;
+                PickInList(person);
+                Click(editor, "indKartyEsLinkButton");
+                Ui.OnDialog = null;
+                Assert.True(Save(editor), "not saved: " + Shown());
+                Assert.Equal("Nowak", Column("CHRZTY", "NAZWISKOO", Id(editor)));
+                editor.Close();
+                Ui.Pump();
+                Assert.True(editor.IsDisposed, "not closed: " + Shown() + Dirty(editor));
+                Assert.Empty(Ui.Messages);
+            }
+            finally { Ui.OnDialog = null; Close(editor); }
+        }
     }
 }

@@ -758,6 +758,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
 
         public SpinEdit() { base.EditValue = 0m; }
+        // Text cleared by code empties the spin (its callers read "" back).
+        public override string Text { get { return base.Text; } set { if (string.IsNullOrEmpty(value)) EditValue = null; else base.Text = value; } }
         public decimal Value
         {
             get { return EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue); }

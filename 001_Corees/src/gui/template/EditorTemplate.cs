@@ -29,6 +29,7 @@ namespace Core.es.gui.template
         private ISession _Session;
         private EsGridControl _ParentGrid;
         private object _OldValues;
+        private bool _Validated;
         private EsLinkButton[] _LinkButtons = new EsLinkButton[0];
         private readonly Dictionary<DevExpress.XtraEditors.BaseEdit, bool> designReadOnly = new Dictionary<DevExpress.XtraEditors.BaseEdit, bool>();
 
@@ -478,9 +479,7 @@ namespace Core.es.gui.template
         public bool SaveChanges()
         {
             // Mono's Validate does nothing: ValidateChildren runs the fields' Validating and Validated
-            // before the commit, as Mono's closing of the form runs them after it. Twice, since a
-            // field's copy into the record re-reads the fields another field copied into.
-            ValidateChildren();
+            // before the commit, as Mono's closing of the form runs them after it.
             ValidateChildren();
             WriteBindings(this);
             if (_EditorState == EditorState.Filter)
@@ -750,7 +749,17 @@ namespace Core.es.gui.template
         private void saveBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (SaveChanges())
+            {
+                _Validated = true;
                 Close();
+            }
+        }
+
+        /// <summary>Mono's closing of the form validates the fields: not again after the save that
+        /// closes the editor, nor again in the save that the closing asks for.</summary>
+        public override bool ValidateChildren()
+        {
+            return _Validated || base.ValidateChildren();
         }
 
         private void applyBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
@@ -800,7 +809,10 @@ namespace Core.es.gui.template
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing && !ConfirmPendingChanges())
+            _Validated = true;
+            bool confirmed = e.CloseReason != CloseReason.UserClosing || ConfirmPendingChanges();
+            _Validated = false;
+            if (!confirmed)
             {
                 e.Cancel = true;
                 return;
