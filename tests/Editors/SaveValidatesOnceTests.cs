@@ -41,7 +41,7 @@ namespace Tests.Editors
         public void MarriageSearchesEachPersonAtMostOncePerSave()
         {
             Begin();
-            long jan = Insert("IMIONA", ("NAZWA", "Jan")), anna = Insert("IMIONA", ("NAZWA", "Anna"));
+            long jan = Insert("IMIONA", ("NAZWA", "Ildefons")), anna = Insert("IMIONA", ("NAZWA", "Scholastyka"));
             Core.es.db.DictionaryRepository.RefreshDictionary("Imiona", null);
             Insert("OSOBY", ("NAZWISKO", "Nowak"), ("INDIMIE", jan));
             Insert("OSOBY", ("NAZWISKO", "Kowalska"), ("INDIMIE", anna));
