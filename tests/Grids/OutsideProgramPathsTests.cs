@@ -21,6 +21,18 @@ namespace Tests.Grids
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
         }
 
+        /// <summary>Puts first on the PATH an xdg-open that copies the file it is given to `opened`;
+        /// returns the PATH to put back.</summary>
+        internal static string XdgOpenKeeping(string folder, out string opened)
+        {
+            string bin = TestEnvironment.NewFolder(folder), path = Environment.GetEnvironmentVariable("PATH");
+            opened = Path.Combine(bin, "opened");
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\ncp \"$1\" " + opened + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            return path;
+        }
+
         /// <summary>Printed with the default setting (the system's editor), the person card reaches
         /// xdg-open (here one that keeps the file it is given) as a file that exists.</summary>
         [Fact]
@@ -29,11 +41,8 @@ namespace Tests.Grids
             GridSupport.Begin();
             ReportsTests.ImportShippedPackage();
             long person = GridSupport.Insert("OSOBY", ("NAZWISKO", "Drukowany"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
-            string bin = TestEnvironment.NewFolder("xdg"), opened = Path.Combine(bin, "opened.rtf"), path = Environment.GetEnvironmentVariable("PATH");
-            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\ncp \"$1\" " + opened + "\n");
-            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
             var grid = GridSupport.Open(typeof(PersonsGrid).FullName);
-            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            string path = XdgOpenKeeping("xdg", out string opened);
             Ui.OnDialog = f =>
             {
                 var list = All(f).OfType<ListBox>().First();

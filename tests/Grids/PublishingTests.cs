@@ -13,8 +13,9 @@ namespace Tests.Grids
     /// <summary>"Publikuj" on a register writes what its grid shows to a file.</summary>
     public class PublishingTests
     {
-        /// <summary>The persons register's Publikuj button, CSV chosen in the wizard: the file holds
-        /// the columns' captions and each person's row.</summary>
+        /// <summary>The persons register's Publikuj button, CSV chosen in the wizard with "Otwórz plik
+        /// po zapisaniu": the file holds the columns' captions and each person's row, and is handed to
+        /// xdg-open with no error.</summary>
         [Fact]
         public void PersonsGridPublishesItsPersonsToCsv()
         {
@@ -23,22 +24,28 @@ namespace Tests.Grids
             GridSupport.Insert("OSOBY", ("NALEZYDOPARAFII", 1), ("ZYJE", 1), ("NAZWISKO", "Zielińska"), ("PESEL", "85020254321"));
             string path = Path.Combine(Path.GetTempPath(), "pe-publish-" + Guid.NewGuid().ToString("N") + ".csv");
             Form wizard = null;
+            bool clicked = false;
             Ui.OnDialog = f =>
             {
+                if (clicked) { f.Close(); return; } // left open: closed as a user would
+                if (wizard == f) return;
                 wizard = f;
                 f.Controls.OfType<ComboBox>().Single().SelectedIndex = 2; // CSV (*.csv)
                 f.Controls.OfType<TextBox>().Single().Text = path;
-                f.Controls.OfType<CheckBox>().Single().Checked = false;
-                f.Controls.OfType<Button>().Single(b => b.Text == "Publikuj").PerformClick();
-                if (f.Visible) f.Close();
+                f.Controls.OfType<CheckBox>().Single().Checked = true;
+                // clicked after the handler returns, so that a message it shows is answered
+                f.BeginInvoke((Action)(() => { clicked = true; f.Controls.OfType<Button>().Single(b => b.Text == "Publikuj").PerformClick(); }));
             };
             GridTemplate persons = GridSupport.Open(typeof(PersonsGrid).FullName);
+            string paths = OutsideProgramPathsTests.XdgOpenKeeping("xdg-publish", out string opened);
             try
             {
                 var publish = (DevExpress.XtraBars.BarItem)typeof(BaseTemplate).GetField("publishRibbonButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(persons);
                 publish.PerformClick();
-                Ui.Pump();
+                for (int i = 0; i < 50 && !File.Exists(opened); i++) Ui.Pump(100);
                 Assert.IsType<PublishingWizard>(wizard);
+                Assert.Empty(Ui.Messages);
+                Assert.Equal(File.ReadAllText(path), File.ReadAllText(opened));
                 Assert.True(File.Exists(path), "no file written; " + string.Join(" | ", Ui.Messages));
                 string[] lines = File.ReadAllLines(path);
                 Assert.Contains("Nazwisko", lines[0]);
@@ -48,6 +55,7 @@ namespace Tests.Grids
             }
             finally
             {
+                Environment.SetEnvironmentVariable("PATH", paths);
                 GridSupport.Close(persons);
                 File.Delete(path);
             }

@@ -308,6 +308,18 @@ namespace Core.es.reporting
             TraceEx.Log("PrintReportThreadMethod END");
         }
 
+        /// <summary>
+        /// Opens the document in the system's program for it. Mono opens no document itself: there it
+        /// goes through xdg-open, given the native path.
+        /// </summary>
+        internal static void OpenDocument(string path)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + path.Replace('\\', '/') + "\"");
+            else
+                Process.Start(path);
+        }
+
         private static void OpenReportInEditor(Raporty raport, string path, string editor)
         {
             // With the POM signature or on this machine (name compared case-insensitively), the
@@ -321,11 +333,7 @@ namespace Core.es.reporting
             {
                 if (Project.Settings.UseSystemEditor)
                 {
-                    // Mono opens no document itself: there it goes through xdg-open, given the native path.
-                    if (Environment.OSVersion.Platform == PlatformID.Unix)
-                        Process.Start("xdg-open", "\"" + path.Replace('\\', '/') + "\"");
-                    else
-                        Process.Start(path);
+                    OpenDocument(path);
                 }
                 else if (Project.Settings.UseCustomEditor)
                 {

@@ -124,7 +124,7 @@ namespace Core.es.gui.wizards
                 TraceEx.Log(ex.ToString());
             }
             string path = CreateDocument(addresses);
-            Process.Start(path);
+            reporting.ReportManager.OpenDocument(path);
             DialogResult = DialogResult.OK;
         }
 

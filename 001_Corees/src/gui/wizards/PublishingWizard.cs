@@ -81,7 +81,7 @@ namespace Core.es.gui.wizards
                     case "pdf": printingSystem.ExportToPdf(path); break;
                 }
                 if (openCheckBox.Checked)
-                    Process.Start(path);
+                    reporting.ReportManager.OpenDocument(path);
                 DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
