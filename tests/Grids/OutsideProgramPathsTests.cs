@@ -33,6 +33,43 @@ namespace Tests.Grids
             return path;
         }
 
+        /// <summary>The persons register's "Adres", a list of all cards made: the document reaches
+        /// xdg-open, and each address shows its name, street and post line once.</summary>
+        [Fact]
+        public void AddressListReachesXdgOpenWithEachAddressOnce()
+        {
+            GridSupport.Begin();
+            long family = GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Adresowani"), ("INDMIEJSCOWOSC", GridSupport.Insert("MIEJSCOWOSCI", ("NAZWA", "Listowo"))),
+                ("INDPOCZTA", GridSupport.Insert("MIEJSCOWOSCI", ("NAZWA", "Pocztowo"))), ("INDULICA", GridSupport.Insert("ULICE", ("PRZEDROSTEK", "ul."), ("NAZWA", "Kopertowa"))),
+                ("INDKODPOCZT", GridSupport.Insert("KODYPOCZTOWE", ("NAZWA", "11-222"))), ("NR", "7"));
+            GridSupport.Insert("OSOBY", ("NAZWISKO", "Adresowany"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1), ("INDRODZINY", family));
+            var grid = GridSupport.Open(typeof(PersonsGrid).FullName);
+            string path = XdgOpenKeeping("xdg-address", out string opened);
+            Form wizard = null;
+            bool clicked = false;
+            Ui.OnDialog = f =>
+            {
+                if (clicked) { f.Close(); return; } // left open: closed as a user would
+                if (wizard == f) return;
+                wizard = f;
+                All(f).OfType<RadioButton>().First(b => b.Text == "Wszystkie karty").Checked = true;
+                All(f).OfType<ComboBox>().First().SelectedIndex = 2; // Lista adresów
+                // clicked after the handler returns, so that a message it shows is answered
+                f.BeginInvoke((Action)(() => { clicked = true; All(f).OfType<Button>().First(b => b.Text == "Utwórz").PerformClick(); }));
+            };
+            try
+            {
+                grid.addressRibbonButton.PerformClick();
+                for (int i = 0; i < 50 && !File.Exists(opened); i++) Ui.Pump(100);
+            }
+            finally { Environment.SetEnvironmentVariable("PATH", path); Ui.OnDialog = null; GridSupport.Close(grid); }
+            Assert.True(File.Exists(opened), "xdg-open got no file: " + string.Join(" | ", Ui.Messages));
+            string document = File.ReadAllText(opened);
+            foreach (string part in new[] { "Adresowany", "Kopertowa 7", "11-222 Pocztowo" })
+                Assert.True(document.Split(new[] { part }, StringSplitOptions.None).Length == 2, part + " not once in " + document);
+            Assert.Empty(Ui.Messages);
+        }
+
         /// <summary>Printed with the default setting (the system's editor), the person card reaches
         /// xdg-open (here one that keeps the file it is given) as a file that exists.</summary>
         [Fact]

@@ -65,7 +65,7 @@ namespace Core.es.gui.wizards
             List<string> lines = new List<string>();
             string salutation = string.IsNullOrEmpty(address.Salutation) ? salutationTextBox.Text.Trim() : address.Salutation;
             lines.Add((salutation + " " + address.Name).Trim());
-            foreach (string line in new string[] { address.Street, address.Address, address.Post, address.Country })
+            foreach (string line in new string[] { address.Street, address.Post, address.Country })
                 if (!string.IsNullOrEmpty(line) && line.Trim() != "") lines.Add(line.Trim());
             return Rtf(string.Join("\n", lines.ToArray()));
         }
