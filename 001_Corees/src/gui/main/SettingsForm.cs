@@ -32,6 +32,8 @@ namespace Core.es.gui.main
             using (SettingsForm form = (SettingsForm)Activator.CreateInstance(type))
             {
                 form.settingsCardLayout.SelectedCardIndex = page;
+                // The wait box shown by the menu closes as the settings open (as ModuleFactory's for a module).
+                MainForm.HideWaitDialog();
                 form.ShowDialog(Project.mainForm);
             }
         }
