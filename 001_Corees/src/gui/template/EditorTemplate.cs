@@ -479,7 +479,7 @@ namespace Core.es.gui.template
         public bool SaveChanges()
         {
             // Mono's Validate does nothing: ValidateChildren runs the fields' Validating and Validated
-            // before the commit, as Mono's closing of the form runs them after it.
+            // before the commit, once (the closing that follows the save runs them no more).
             ValidateChildren();
             WriteBindings(this);
             if (_EditorState == EditorState.Filter)
