@@ -268,7 +268,15 @@ namespace DevExpress.XtraLayout
         private static bool HasLeftCaption(BaseLayoutItem i)
         {
             return i is LayoutControlItem ci && !(i is SimpleLabelItem) && ci.TextVisible && ci.ContentVisible && !string.IsNullOrEmpty(i.Text)
-                && (i.TextLocation == Locations.Default || i.TextLocation == Locations.Left);
+                && Where(i) == Locations.Left;
+        }
+
+        // Where a caption stands: at its Default location, on top in an item as high as an item of its group
+        // with its caption on top (the banns card's bride beside the groom), else on the left.
+        private static Locations Where(BaseLayoutItem i)
+        {
+            if (i.TextLocation != Locations.Default) return i.TextLocation;
+            return i.Parent != null && i.Parent.Items.Any(x => x.TextLocation == Locations.Top && x.TextVisible && x.Size.Height <= i.Size.Height) ? Locations.Top : Locations.Left;
         }
 
         private void ArrangeGroupContent(LayoutGroup g, Rectangle content, HashSet<Control> shown, HashSet<BaseLayoutItem> usedCaptions, HashSet<TabbedGroup> usedTabs)
@@ -426,7 +434,7 @@ namespace DevExpress.XtraLayout
                 Size measured = TextRenderer.MeasureText(item.Text, label.Font);
                 int tw = textMode == TextAlignModeGroup.AutoSize ? measured.Width : textMode == TextAlignModeGroup.CustomSize ? ts.Width : Math.Max(ts.Width, measured.Width), th = Math.Max(ts.Height, measured.Height);
                 if (item is SimpleLabelItem) label.Bounds = inner;
-                else if (item.TextLocation == Locations.Top)
+                else if (Where(item) == Locations.Top)
                 {
                     label.Bounds = new Rectangle(inner.X, inner.Y, inner.Width, th);
                     int d = Math.Min(item.TextToControlDistance, 3);
@@ -514,7 +522,7 @@ namespace DevExpress.XtraLayout
                 captions[item] = l;
                 Controls.Add(l);
             }
-            if (item.TextLocation == Locations.Top || item.TextLocation == Locations.Bottom) l.TextAlign = ContentAlignment.BottomLeft;
+            if (Where(item) == Locations.Top || item.TextLocation == Locations.Bottom) l.TextAlign = ContentAlignment.BottomLeft;
             return l;
         }
 
