@@ -8,7 +8,7 @@ namespace Tests.Editors
 {
     public partial class EditorTestsC
     {
-        /// <summary>The buried person's grave is picked through the editor's "Lokalizacja" button and
+        /// <summary>The buried person's grave is picked through the editor's "Karta grobu" button and
         /// saved with the record. The card shows the levels of the grave picked (bound to
         /// "IndGrobu.Lok1", "IndGrobu.Lok2") under the cemetery's level names, when picked and when
         /// reopened; the labels of the levels the cemetery lacks stay empty.</summary>

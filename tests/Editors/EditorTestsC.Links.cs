@@ -106,7 +106,7 @@ namespace Tests.Editors
                 Click(editor, "indKartyChrztuEsLinkButton");
                 Ui.OnDialog = null;
                 Assert.True("20180506".Equals(Shows(editor, "dataChrztuEsDateEdit")), "not shown: " + Shown());
-                Assert.Equal("Karty chrztu: 14/2018", Find<Control>(editor, "indKartyChrztuEsLinkButton").Text);
+                Assert.Equal("Karta chrztu: 14/2018", Find<Control>(editor, "indKartyChrztuEsLinkButton").Text);
                 Assert.True(Save(editor), "not saved: " + Shown());
                 long id = Id(editor);
                 Assert.Equal(baptism, Convert.ToInt64(Column("PIERWSZEKOMUNIE", "INDKARTYCHRZTU", id)));
