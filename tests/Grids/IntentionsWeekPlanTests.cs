@@ -18,9 +18,10 @@ namespace Tests.Grids
     /// </summary>
     public class IntentionsWeekPlanTests
     {
-        /// <summary>A week planned for the church chosen in the register, Sunday by the Sunday
-        /// mass order and the other days by the weekday one: the wizard is on that church, lists
-        /// the week's masses, and Finish writes them to the church's book.</summary>
+        /// <summary>A week picked in the calendar (a day of the next month clicked) planned for the church
+        /// chosen in the register, Sunday by the Sunday mass order and the other days by the weekday one:
+        /// the wizard is on that church, lists the picked week's masses, and Finish writes them to the
+        /// church's book.</summary>
         [Fact]
         public void WeekPlannedForAChurchHoldsThatWeeksMasses()
         {
@@ -40,7 +41,7 @@ namespace Tests.Grids
 
                 Form wizard = null;
                 object wizardsChurch = null;
-                DateTime sunday = default(DateTime);
+                DateTime sunday = default(DateTime), shownFirst = default(DateTime);
                 var listed = new List<string>();
                 var shown = new List<string>();
                 string[] headers = null;
@@ -52,6 +53,13 @@ namespace Tests.Grids
                     CemeteryInventoryAndPlanTests.WithNestedDialog(() =>
                     {
                         wizardsChurch = GridSupport.Member<EsLookUpEdit>(f, "kosciolLookUpEdit").EditValue;
+                        // the arrow to the next month clicked, then a day of its fourth week (the calendar's rows:
+                        // the month, the days of the week, six weeks)
+                        var calendar = GridSupport.Member<DevExpress.XtraScheduler.DateNavigator>(f, "odNavigator");
+                        shownFirst = calendar.SelectionStart;
+                        foreach (var (column, row) in new[] { (6, 0), (3, 5) })
+                            typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                                .Invoke(calendar, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (2 * column + 1) * calendar.Width / 14, (2 * row + 1) * calendar.Height / 16, 0) });
                         var control = GridSupport.Member<DevExpress.XtraWizard.WizardControl>(f, "wizardControl1");
                         Button next = control.Controls.OfType<Button>().First(b => b.Text.StartsWith("Dalej"));
                         next.PerformClick();
@@ -80,6 +88,7 @@ namespace Tests.Grids
                 Assert.IsType<IntentionsWeekPlanWizard>(wizard);
                 Assert.Equal(church, Convert.ToInt64(wizardsChurch));
                 Assert.Equal(DayOfWeek.Sunday, sunday.DayOfWeek);
+                Assert.True(sunday >= shownFirst.AddDays(7), "the week of " + sunday.ToString("d") + " planned, the calendar showed " + shownFirst.ToString("d"));
                 var expected = new[] { sunday.ToString("yyyy-MM-dd") + " 8:00", sunday.ToString("yyyy-MM-dd") + " 11:00" }
                     .Concat(Enumerable.Range(1, 6).Select(d => sunday.AddDays(d).ToString("yyyy-MM-dd") + " 18:00")).OrderBy(s => s).ToArray();
                 Assert.Equal(expected, listed.OrderBy(s => s).ToArray());

@@ -535,54 +535,75 @@ namespace DevExpress.XtraScheduler
         }
     }
 
-    /// <summary>Month calendar; Selection holds the selected days.</summary>
+    /// <summary>Month calendar drawn to its size (Mono's MonthCalendar draws no days in some fonts): the
+    /// month between arrows to the months before and after, the days of the week and six weeks of days.
+    /// Selection holds the selected days, marked; a day clicked is picked.</summary>
     public class DateNavigator : Control, ISupportInitialize
     {
-        private readonly MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 42 };
-        private bool syncing, settingInCode;
+        private DateTime date, month;
         public DateNavigator()
         {
-            Controls.Add(calendar);
-            Size = calendar.Size;
-            Selection.CollectionChanged += (s, e) => ShowSelection();
-            calendar.DateChanged += (s, e) =>
-            {
-                if (syncing) return;
-                syncing = true;
-                try
-                {
-                    Selection.Clear();
-                    for (DateTime d = e.Start.Date; d <= e.End.Date; d = d.AddDays(1)) Selection.Add(d);
-                }
-                finally { syncing = false; }
-                if (SchedulerControl != null) SchedulerControl.Start = e.Start;
-                // Raised for the user's choice only, not for a date set in code.
-                if (!settingInCode) EditDateModified?.Invoke(this, EventArgs.Empty);
-            };
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
+            BackColor = SystemColors.Window;
+            Size = new Size(180, 150);
+            Selection.CollectionChanged += (s, e) => Invalidate();
+            Pick(DateTime.Today, false);
         }
         public DatesCollection Selection { get; } = new DatesCollection();
-        public DateTime DateTime
-        {
-            get { return calendar.SelectionStart; }
-            set { settingInCode = true; try { calendar.SetDate(value); } finally { settingInCode = false; } }
-        }
-        public DateTime SelectionStart { get { return Selection.Count > 0 ? Selection.Min() : calendar.SelectionStart.Date; } }
-        public DateTime SelectionEnd { get { return Selection.Count > 0 ? Selection.Max().AddDays(1) : calendar.SelectionEnd.Date.AddDays(1); } }
+        public DateTime DateTime { get { return date; } set { Pick(value, false); } }
+        public DateTime SelectionStart { get { return Selection.Count > 0 ? Selection.Min() : date; } }
+        public DateTime SelectionEnd { get { return (Selection.Count > 0 ? Selection.Max() : date).AddDays(1); } }
         public object HotDate { get; set; }
         public bool Multiselect { get; set; } = true;
-        public bool ShowTodayButton { get { return calendar.ShowToday; } set { calendar.ShowToday = value; } }
+        public bool ShowTodayButton { get; set; }
         public SchedulerControl SchedulerControl { get; set; }
         public event EventHandler EditDateModified;
         public void BeginInit() { }
         public void EndInit() { }
 
-        private void ShowSelection()
+        // The day becomes the selection and the scheduler's start; EditDateModified is raised for the
+        // user's choice only, not for a date set in code.
+        private void Pick(DateTime day, bool byUser)
         {
-            if (syncing || Selection.Count == 0) return;
-            syncing = true;
-            try { calendar.SetSelectionRange(Selection.Min(), Selection.Max()); }
-            catch (ArgumentException) { }
-            finally { syncing = false; }
+            date = day.Date;
+            month = new DateTime(date.Year, date.Month, 1);
+            Selection.Clear();
+            Selection.Add(date);
+            if (SchedulerControl != null) SchedulerControl.Start = date;
+            if (byUser) EditDateModified?.Invoke(this, EventArgs.Empty);
+        }
+
+        // Eight rows (the month, the days of the week, six weeks) of seven cells fill the control.
+        private Size Cell { get { return new Size(Math.Max(1, ClientSize.Width / 7), Math.Max(1, ClientSize.Height / 8)); } }
+        private DateTime FirstShown { get { return month.AddDays(-(((int)month.DayOfWeek - (int)CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek + 7) % 7)); } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Size c = Cell;
+            var centre = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter;
+            using (var bold = new Font(Font, FontStyle.Bold))
+                TextRenderer.DrawText(e.Graphics, month.ToString("MMMM yyyy"), bold, new Rectangle(0, 0, c.Width * 7, c.Height), ForeColor, centre);
+            TextRenderer.DrawText(e.Graphics, "\u25C4", Font, new Rectangle(0, 0, c.Width, c.Height), ForeColor, centre);
+            TextRenderer.DrawText(e.Graphics, "\u25BA", Font, new Rectangle(6 * c.Width, 0, c.Width, c.Height), ForeColor, centre);
+            for (int i = 0; i < 49; i++)
+            {
+                DateTime day = FirstShown.AddDays(i - 7);
+                var r = new Rectangle(i % 7 * c.Width, (i / 7 + 1) * c.Height, c.Width, c.Height);
+                bool selected = i >= 7 && Selection.Contains(day);
+                if (selected) e.Graphics.FillRectangle(SystemBrushes.Highlight, r);
+                string text = i < 7 ? CultureInfo.CurrentCulture.DateTimeFormat.AbbreviatedDayNames[(int)day.DayOfWeek] : day.Day.ToString();
+                TextRenderer.DrawText(e.Graphics, text, Font, r, selected ? SystemColors.HighlightText : i >= 7 && day.Month == month.Month ? ForeColor : SystemColors.GrayText, centre);
+            }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            Size c = Cell;
+            int row = e.Y / c.Height, column = e.X / c.Width;
+            if (row == 0 && (column == 0 || column == 6)) { month = month.AddMonths(column == 0 ? -1 : 1); Invalidate(); }
+            else if (row >= 2 && row < 8 && column < 7) Pick(FirstShown.AddDays((row - 2) * 7 + column), true);
         }
     }
 }
