@@ -154,6 +154,84 @@ namespace Tests.Grids
             Assert.True(Ui.Messages.Count == 0, Seen());
         }
 
+        /// <summary>A print form added in Formularze wydruków, its template typed in the program's RTF
+        /// editor ("Edytuj szablon") with a field and a table of rows: the family printed through it
+        /// shows its surname and a row for each of its members.</summary>
+        [Fact]
+        public void TemplateWrittenInTheEditorPrintsTheFamilyAndItsMembers()
+        {
+            GridSupport.Begin();
+            long family = GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Szablonowscy"));
+            GridSupport.Insert("OSOBY", ("NAZWISKO", "Szablonowa"), ("PESEL", "70010112345"), ("INDRODZINY", family), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            GridSupport.Insert("OSOBY", ("NAZWISKO", "Szablonowy"), ("PESEL", "71020254321"), ("INDRODZINY", family), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            var forms = GridSupport.Open(typeof(ReportsGrid).FullName);
+            try
+            {
+                EditorTemplate form = GridSupport.OpenedEditor(forms, forms.InsertRow);
+                foreach (var field in new[] { ("tytulTextEdit", (object)"Członkowie rodziny"), ("obiektTextEdit", "Rodziny"), ("typImageComboBoxEdit", 1L) })
+                {
+                    var edit = Field<DevExpress.XtraEditors.BaseEdit>(form, field.Item1);
+                    edit.EditValue = field.Item2;
+                    Tests.Editors.EditorHarness.Leave(edit);
+                }
+                // The template typed, then "Zapisz" (which closes the editor of a new template). Mono
+                // raises the editor's closing as the save sets its result, before the save marks the
+                // document saved, so the editor asks whether to save it: answered No (it is saved).
+                bool typed = false;
+                Ui.Answer = DialogResult.No;
+                Ui.OnDialog = f =>
+                {
+                    if (typed) return;
+                    typed = true;
+                    All(f).OfType<DevExpress.XtraRichEdit.RichEditControl>().Single().Text =
+                        "Członkowie rodziny\nRodzina: [Rodziny.NazwiskoRodz]\n[Skanuj;Tabela=Osoby]\n<[Osoby.Nazwisko] [Osoby.Pesel]>\n[Koniec]\n";
+                    f.BeginInvoke((Action)(() => Field<BarItem>(f, "barButtonItemSave").PerformClick()));
+                };
+                Field<DevExpress.XtraEditors.SimpleButton>(form, "editTemplateButton").PerformClick();
+                Ui.Pump();
+                Ui.Answer = DialogResult.OK;
+                Ui.Messages.Clear();
+                Assert.True(Tests.Editors.EditorHarness.SaveAndClose(form), "the print form was not saved: " + Seen());
+            }
+            finally { Ui.OnDialog = null; Ui.Answer = DialogResult.OK; GridSupport.Close(forms); }
+
+            bool systemEditor = Project.Settings.UseSystemEditor;
+            Project.Settings.UseSystemEditor = false;
+            string shown = null;
+            Ui.OnDialog = f =>
+            {
+                if (f is PrintReportDialog)
+                {
+                    var list = All(f).OfType<ListBox>().First();
+                    list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Członkowie rodziny");
+                    All(f).OfType<Button>().First(b => b.Text == "Drukuj").PerformClick();
+                    return;
+                }
+                shown = All(f).OfType<DevExpress.XtraRichEdit.RichEditControl>().Select(r => r.Text).FirstOrDefault() ?? f.GetType().Name;
+                f.Close();
+            };
+            try
+            {
+                PrintReportDialog.Execute(EsEditorAttribute.GetMappingClass(typeof(ParafiaEwid.pe.gui.editors.FamiliesEditor)),
+                    new[] { family }, new[] { family }, new[] { 0 });
+                Ui.Pump();
+            }
+            finally
+            {
+                Ui.OnDialog = null;
+                Project.Settings.UseSystemEditor = systemEditor;
+                // the form removed: the shipped package's test finds only the package's forms
+                object file = Tests.Editors.EditorHarness.Scalar("select INDPLIK from RAPORTY where TYTUL = @p0", "Członkowie rodziny");
+                Tests.Editors.EditorHarness.Scalar("delete from RAPORTY where TYTUL = @p0", "Członkowie rodziny");
+                Tests.Editors.EditorHarness.Scalar("delete from ECC$PLIKI where ID = @p0", file);
+            }
+            Assert.True(shown != null, "no printout opened: " + Seen());
+            Assert.Contains("Rodzina: Szablonowscy", shown);
+            Assert.Contains("<Szablonowa 70010112345>\n", shown);
+            Assert.Contains("<Szablonowy 71020254321>\n", shown);
+            Assert.True(Ui.Messages.Count == 0, Seen());
+        }
+
         /// <summary>Wykazy lists the persons entered (its first list, all persons) in the columns the
         /// list file names, and exports them to an xls file that NPOI reads back.</summary>
         [Fact]

@@ -31,8 +31,9 @@ namespace DevExpress.XtraRichEdit
     }
 
     /// <summary>
-    /// Writes the box's text as RTF run by run (font, size, style, colour, paragraph alignment), with
-    /// every letter outside ASCII as a \u escape, so Polish letters survive saving and loading.
+    /// Writes the box's text as RTF run by run (font, size, style, colour), each paragraph opened with
+    /// \pard and its alignment, with every letter outside ASCII as a \u escape, so Polish letters
+    /// survive saving and loading.
     /// </summary>
     internal static class RtfWriter
     {
@@ -42,7 +43,7 @@ namespace DevExpress.XtraRichEdit
             int selStart = box.SelectionStart, selLength = box.SelectionLength;
             var fonts = new List<string>(); var colors = new List<Color>();
             var body = new StringBuilder();
-            Font last = null; Color lastColor = Color.Empty; HorizontalAlignment? lastAlign = null;
+            Font last = null; Color lastColor = Color.Empty;
             bool paragraphStart = true;
             for (int i = 0; i < text.Length; i++)
             {
@@ -51,7 +52,7 @@ namespace DevExpress.XtraRichEdit
                 if (paragraphStart)
                 {
                     var a = box.SelectionAlignment;
-                    if (a != lastAlign) { body.Append(a == HorizontalAlignment.Center ? @"\qc " : a == HorizontalAlignment.Right ? @"\qr " : @"\ql "); lastAlign = a; }
+                    body.Append(a == HorizontalAlignment.Center ? @"\pard\qc " : a == HorizontalAlignment.Right ? @"\pard\qr " : @"\pard\ql ");
                     paragraphStart = false;
                 }
                 if (last == null || !f.Equals(last) || c != lastColor)
