@@ -13,7 +13,7 @@ namespace Tests.Grids
 {
     /// <summary>Screens laid out as their DevExpress controls lay them out: the events list beside
     /// the calendar, the buttons over a card's grid, the house number of a family card, the year of
-    /// a pastoral visit, the document of a printout.</summary>
+    /// a pastoral visit, the document of a printout, the buttons of the toolbars.</summary>
     public class ScreenLayoutTests
     {
         /// <summary>The events register fills the main window, as its tab page does, its list keeps its
@@ -111,6 +111,52 @@ namespace Tests.Grids
             finally { Ui.OnDialog = null; Project.Settings.UseSystemEditor = systemEditor; }
             Assert.Contains("Nazwisko: Wydrukowany", text);
             Assert.True(shown.Width == client.Width && shown.Bottom == client.Bottom && shown.Height > client.Height / 2, "the document stands at " + shown + " in " + client);
+        }
+
+        /// <summary>Profile uprawnień: "Dodaj" of the profiles' toolbar shows whole and, clicked, asks
+        /// the new profile's name and opens it with its Zapisz.</summary>
+        [Fact]
+        public void RoleProfilesToolbarShowsDodajWhichOpensANewProfile()
+        {
+            GridSupport.Begin();
+            var profiles = (Form)ModuleFactory.ExecuteModule("Core.es.gui.modules.RoleProfiles", null, null, false, new string[0]);
+            string asked = null;
+            try
+            {
+                Ui.Pump();
+                var add = ToolbarButton(GridSupport.Member<Control>(profiles, "gridToolBarControl"), "Dodaj");
+                AssertShownWhole(add.Owner, add.Bounds, "Dodaj");
+                Ui.OnDialog = f =>
+                {
+                    asked = string.Join(" ", All(f).OfType<DevExpress.XtraEditors.LabelControl>().Select(l => l.Text));
+                    GridSupport.Member<Control>(f, "answerTextEdit").Text = "Kancelaria";
+                    GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(f, "acceptButton").PerformClick();
+                };
+                add.PerformClick();
+                Ui.Pump();
+                var save = GridSupport.Member<Control>(profiles, "saveButton");
+                AssertShownWhole(save, save.ClientRectangle, "Zapisz");
+                GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(profiles, "cancelButton").PerformClick();
+            }
+            finally { Ui.OnDialog = null; GridSupport.Close(profiles); }
+            Assert.Contains("nazwę nowego profilu", asked);
+        }
+
+        /// <summary>The toolbar button with that caption (of the bar the stand-in shows in the dock).</summary>
+        static ToolStripItem ToolbarButton(Control dock, string caption)
+        {
+            return dock.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Text == caption);
+        }
+
+        /// <summary>The rectangle (in the control's client coordinates) is shown whole: it lies within
+        /// the control and each of its containers, all visible.</summary>
+        static void AssertShownWhole(Control c, System.Drawing.Rectangle r, string what)
+        {
+            var shown = c.RectangleToScreen(r);
+            Assert.True(r.Width > 0 && r.Height > 0, what + " is " + r.Size);
+            for (Control p = c; p != null; p = p.Parent)
+                Assert.True(p.Visible && p.RectangleToScreen(p.ClientRectangle).Contains(shown),
+                    what + " at " + shown + " is cut off by " + p.GetType().Name + " " + p.Name + " at " + p.RectangleToScreen(p.ClientRectangle) + (p.Visible ? "" : " (hidden)"));
         }
 
         static System.Collections.Generic.IEnumerable<Control> All(Control c)
