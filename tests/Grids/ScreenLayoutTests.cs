@@ -13,7 +13,8 @@ namespace Tests.Grids
 {
     /// <summary>Screens laid out as their DevExpress controls lay them out: the events list beside
     /// the calendar, the buttons over a card's grid, the house number of a family card, the year of
-    /// a pastoral visit, the document of a printout, the buttons of the toolbars.</summary>
+    /// a pastoral visit, the document of a printout, a dictionary's fields beside its list, the
+    /// buttons of the toolbars.</summary>
     public class ScreenLayoutTests
     {
         /// <summary>The events register fills the main window, as its tab page does, its list keeps its
@@ -111,6 +112,37 @@ namespace Tests.Grids
             finally { Ui.OnDialog = null; Project.Settings.UseSystemEditor = systemEditor; }
             Assert.Contains("Nazwisko: Wydrukowany", text);
             Assert.True(shown.Width == client.Width && shown.Bottom == client.Bottom && shown.Height > client.Height / 2, "the document stands at " + shown + " in " + client);
+        }
+
+        /// <summary>Słowniki, filling the main window: "Dodaj" of the rows' toolbar shows whole and,
+        /// clicked, opens a new parish, whose fields, Zapisz and "Wstaw parafia adres" stand whole
+        /// beside the list.</summary>
+        [Fact]
+        public void DictionaryShowsItsFieldsBesideTheListAndItsToolbarAdds()
+        {
+            GridSupport.Begin();
+            var editor = (Form)ModuleFactory.ExecuteModule(TestEnvironment.ProjectType("LookUpEditorType").FullName, null, null, false, new string[0]);
+            try
+            {
+                Ui.Pump();
+                var dictionaries = GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(editor, "dictionaryGridView");
+                dictionaries.FocusedRowHandle = dictionaries.GetRowHandleByColumnValue("NAZWAOBIEKTU", "Parafie");
+                Ui.Pump();
+                var add = ToolbarButton(GridSupport.Member<Control>(editor, "standaloneBarDockControl"), "Dodaj");
+                AssertShownWhole(add.Owner, add.Bounds, "Dodaj");
+                add.PerformClick();
+                Ui.Pump();
+                Assert.EndsWith("nowy wpis", GridSupport.Member<Control>(editor, "editGroupPanel").Text);
+                var list = GridSupport.Member<Control>(editor, "rowsGridControl");
+                int listRight = list.RectangleToScreen(list.ClientRectangle).Right;
+                foreach (string name in new[] { "NazwaSkrocona", "Nazwa", "IndMiejscowosc", "Proboszcz", "saveButton", "insertParishAddressButton" })
+                {
+                    var field = editor.Controls.Find(name, true).Single();
+                    AssertShownWhole(field, field.ClientRectangle, name);
+                    Assert.True(field.RectangleToScreen(field.ClientRectangle).Left >= listRight, name + " stands over the list, which ends at " + listRight);
+                }
+            }
+            finally { GridSupport.Close(editor); }
         }
 
         /// <summary>Profile uprawnień: "Dodaj" of the profiles' toolbar shows whole and, clicked, asks

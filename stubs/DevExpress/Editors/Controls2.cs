@@ -245,9 +245,11 @@ namespace DevExpress.XtraEditors
             if (visibility == SplitPanelVisibility.Panel1) { Panel1.Bounds = r; return; }
             if (visibility == SplitPanelVisibility.Panel2) { Panel2.Bounds = r; return; }
             int total = horizontal ? r.Width : r.Height;
-            // With no fixed panel both panels keep their share when the container is resized.
-            if (FixedPanel == SplitFixedPanel.None && lastTotal > 0 && total > 0 && total != lastTotal) splitterPosition = splitterPosition * total / lastTotal;
-            if (total > 0) lastTotal = total;
+            // With no fixed panel both panels keep their share when the container is resized; a size too
+            // small for both panels (the 1 px window Mono makes as the handle is created) sets no share.
+            bool fits = total >= Panel1.MinSize + Panel2.MinSize + SplitterWidth;
+            if (FixedPanel == SplitFixedPanel.None && lastTotal > 0 && fits && total != lastTotal) splitterPosition = splitterPosition * total / lastTotal;
+            if (fits) lastTotal = total;
             int pos = splitterPosition;
             if (FixedPanel == SplitFixedPanel.Panel2) pos = total - splitterPosition - SplitterWidth;
             pos = Math.Max(Math.Min(Panel1.MinSize, total), Math.Min(pos, total - SplitterWidth - Panel2.MinSize));
