@@ -174,6 +174,48 @@ namespace Tests.Grids
             Assert.Contains("nazwę nowego profilu", asked);
         }
 
+        /// <summary>Inwentaryzacja cmentarza: each button of its toolbar stands whole on the bar or in
+        /// the bar's overflow, and "Ustawienia zdjęć", clicked where it stands, opens the photo
+        /// settings.</summary>
+        [Fact]
+        public void InventoryToolbarButtonsAreAllReachable()
+        {
+            GridSupport.Begin();
+            long cemetery = GridSupport.Insert("CMENTARZE", ("NAZWA", "Cmentarz na Górce"), ("LICZBAPOZIOMOW", 2), ("POZIOM1", "Rząd"), ("POZIOM2", "Miejsce"));
+            Core.es.db.DictionaryRepository.RefreshDictionary("Cmentarze", null);
+            GridSupport.Member<DevExpress.XtraBars.BarItem>(Project.mainForm, "cementaryCreatorBtn").PerformClick();
+            Ui.Pump();
+            var module = Project.mainForm.MdiChildren.OfType<ParafiaEwid.pe.gui.editors.CementaryInventeryModule>().Single();
+            string opened = null;
+            try
+            {
+                var captions = GridSupport.Member<DevExpress.XtraBars.Bar>(module, "bar3").ItemLinks.Select(l => l.Caption).ToList();
+                var strip = module.Controls.OfType<DevExpress.XtraBars.BarDockControl>().SelectMany(d => d.Controls.OfType<ToolStrip>()).Single();
+                foreach (string caption in captions)
+                {
+                    var button = strip.Items.Cast<ToolStripItem>().Single(i => i.Text == caption);
+                    if (button.Placement == ToolStripItemPlacement.Overflow)
+                        AssertShownWhole(strip, strip.OverflowButton.Bounds, "the overflow of " + caption);
+                    else
+                        AssertShownWhole(strip, button.Bounds, caption);
+                }
+                var settings = strip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Ustawienia zdjęć");
+                if (settings.Placement == ToolStripItemPlacement.Overflow)
+                    strip.OverflowButton.ShowDropDown();
+                Ui.OnDialog = f => { opened = f.GetType().Name; f.Close(); };
+                settings.PerformClick();
+                Ui.Pump();
+            }
+            finally
+            {
+                Ui.OnDialog = null;
+                GridSupport.Close(module);
+                Tests.Editors.EditorHarness.Scalar("delete from CMENTARZE where ID = @p0", cemetery);
+                Core.es.db.DictionaryRepository.RefreshDictionary("Cmentarze", null);
+            }
+            Assert.Equal("ImgSettingsWizard", opened);
+        }
+
         /// <summary>The toolbar button with that caption (of the bar the stand-in shows in the dock).</summary>
         static ToolStripItem ToolbarButton(Control dock, string caption)
         {

@@ -398,7 +398,7 @@ namespace DevExpress.XtraBars
                 if (!c.Visible) continue;
                 var size = c.GetPreferredSize(Size.Empty);
                 if (vertical) { c.Bounds = new Rectangle(pos, 0, size.Width, Math.Max(Height, size.Height)); pos += size.Width; }
-                else { c.Bounds = new Rectangle(0, pos, Math.Max(Width, size.Width), size.Height); pos += size.Height; }
+                else { c.Bounds = new Rectangle(0, pos, Width, size.Height); pos += size.Height; }
             }
             if (vertical) Width = pos; else Height = pos;
         }
