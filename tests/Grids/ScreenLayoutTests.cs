@@ -8,12 +8,13 @@ using Core.es.gui.template;
 using Core.es.main;
 using ParafiaEwid.pe.gui.grids;
 using Xunit;
+using static Tests.Editors.EditorHarness;
 
 namespace Tests.Grids
 {
     /// <summary>Screens laid out as their DevExpress controls lay them out: the events list beside
-    /// the calendar, the buttons over a card's grid, the house number of a family card, the year of
-    /// a pastoral visit, the document of a printout, a dictionary's fields beside its list, the
+    /// the calendar, the buttons over a card's grid, the fields of maximised cards, the year of a
+    /// pastoral visit, the document of a printout, a dictionary's fields beside its list, the
     /// buttons of the toolbars.</summary>
     public class ScreenLayoutTests
     {
@@ -36,17 +37,18 @@ namespace Tests.Grids
             finally { GridSupport.Close(events); }
         }
 
-        /// <summary>A family card opened from the register: the members' buttons stand in a row above
-        /// the members' grid, which shows the member; the house number and the town show their text
-        /// whole (the card fills the main window, as its tab page does).
-        /// A pastoral visit added on it shows its year.</summary>
+        /// <summary>A family card opened from the register: the members' grid shows the member; the
+        /// house number, the town and the postal code show their text whole (the card fills the main
+        /// window, as its tab page does). A pastoral visit added on it shows its year.</summary>
         [Fact]
         public void FamilyCardShowsItsHouseNumberAndMembersAndTheVisitItsYear()
         {
             GridSupport.Begin();
             long town = GridSupport.Insert("MIEJSCOWOSCI", ("NAZWA", "Zamość"));
+            long code = GridSupport.Insert("KODYPOCZTOWE", ("NAZWA", "22-400"));
             Core.es.db.DictionaryRepository.RefreshDictionary("Miejscowosci", null);
-            long family = GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Malinowscy"), ("INDMIEJSCOWOSC", town), ("NR", "15".PadLeft(10)));
+            Core.es.db.DictionaryRepository.RefreshDictionary("KodyPocztowe", null);
+            long family = GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Malinowscy"), ("INDMIEJSCOWOSC", town), ("NR", "15".PadLeft(10)), ("INDKODPOCZT", code));
             long member = GridSupport.Insert("OSOBY", ("NAZWISKO", "Malinowski"), ("INDRODZINY", family), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
             var families = GridSupport.Open(typeof(FamiliesGrid).FullName);
             EditorTemplate card = null, visit = null;
@@ -55,18 +57,153 @@ namespace Tests.Grids
                 families.mainGridView.FocusedRowHandle = GridSupport.FindRow(families.mainGridView, family);
                 card = GridSupport.OpenedEditor(families, families.UpdateRow);
                 var members = GridSupport.Member<EsGridContainer>(card, "familyMembersGridContainer");
-                foreach (var button in new[] { "editButton", "insertButton", "deleteButton" }.Select(b => GridSupport.Member<Control>(members, b)))
-                    Assert.True(button.Bottom <= members.Grid.Top, button.Text + " ends at " + button.Bottom + ", the grid starts at " + members.Grid.Top);
                 GridSupport.AssertShown((DevExpress.XtraGrid.Views.Grid.GridView)members.Grid.MainView, member, "Malinowski");
                 AssertReadable(card, "nrTextEdit", "15");
                 AssertReadable(card, "indMiejscowoscEsLookUpEdit", "Zamość");
+                AssertReadable(card, "indKodPocztEsLookUpEdit", "22-400");
                 visit = Tests.Editors.EditorHarness.OpenInsert("PastoralVisitEditor", new System.Collections.Generic.Dictionary<string, object> { { "IndRodzina", card.BindedObject } });
                 AssertReadable(visit, "rokSpinEdit", DateTime.Today.Year.ToString());
             }
             finally { GridSupport.Close(visit, card, families); }
         }
 
-        /// <summary>The editor's field shows the text whole in its text box, over no caption.</summary>
+        /// <summary>A grave card (of no cemetery, so the graves register's tests meet none of its rows):
+        /// on its "Pochowani" and "Opłaty" pages the grid's Edytuj, Wstaw and Usuń stand side by side
+        /// above the grid, which shows its row.</summary>
+        [Fact]
+        public void GraveCardShowsTheButtonsOfItsGridsSideBySide()
+        {
+            GridSupport.Begin();
+            long grave = GridSupport.Insert("GROBY", ("LOK1", "A1"));
+            long buried = GridSupport.Insert("POCHOWANI", ("INDGROBU", grave), ("NAZWISKO", "Nowak"));
+            long fee = GridSupport.Insert("GROBYOPLATY", ("INDGROBU", grave), ("DATA", DateTime.Today), ("WPLACAJACY", "Jan Kowalski"));
+            var card = Tests.Editors.EditorHarness.OpenEdit("GraveEditor", grave);
+            try
+            {
+                foreach (var (page, name, id, text) in new[] { ("Pochowani", "idEsGridContainer", buried, "Nowak"), ("Opłaty", "oplatyEsGridContainer", fee, "Jan Kowalski") })
+                {
+                    ShowPage(card, page);
+                    var container = GridSupport.Member<EsGridContainer>(card, name);
+                    var buttons = new[] { "editButton", "insertButton", "deleteButton" }.Select(b => GridSupport.Member<Control>(container, b)).ToList();
+                    for (int b = 0; b < buttons.Count; b++)
+                        Assert.True(buttons[b].Visible && buttons[b].Bottom <= container.Grid.Top && buttons[b].Right <= container.Width && (b == 0 || buttons[b - 1].Right <= buttons[b].Left),
+                            page + ": " + string.Join(", ", buttons.Select(x => x.Text + " at " + x.Bounds)) + ", the grid at " + container.Grid.Bounds);
+                    GridSupport.AssertShown((DevExpress.XtraGrid.Views.Grid.GridView)container.Grid.MainView, id, text);
+                }
+            }
+            finally { GridSupport.Close(card); }
+        }
+
+        /// <summary>A banns card opened from its register, page "Narzeczeni": the bride's birth date and
+        /// birthplace and the couple's towns show their text whole.</summary>
+        [Fact]
+        public void BannsCardShowsTheBridesBirthAndTheTownsWhole()
+        {
+            GridSupport.Begin();
+            long town = GridSupport.Insert("MIEJSCOWOSCI", ("NAZWA", "Szczebrzeszyn"));
+            Core.es.db.DictionaryRepository.RefreshDictionary("Miejscowosci", null);
+            long banns = GridSupport.Insert("ZAPOWIEDZIPRZEDSLUBNE", ("NAZWISKONGO", "Nowak"), ("NAZWISKONEJ", "Kowalska"), ("DATAURNEJ", "19991231"),
+                ("INDMIEJSCEURNEJ", town), ("INDMIEJSCOWOSCNEJ", town), ("INDMIEJSCOWOSCNGO", town));
+            var register = GridSupport.Open(typeof(PremaritalAnnouncementsGrid).FullName);
+            EditorTemplate card = null;
+            try
+            {
+                register.mainGridView.FocusedRowHandle = GridSupport.FindRow(register.mainGridView, banns);
+                card = GridSupport.OpenedEditor(register, register.UpdateRow);
+                ShowPage(card, "Narzeczeni");
+                AssertReadable(card, "dataUrNejEsDateEdit", Core.es.common.DateEx.ExtDateToStr("19991231"));
+                foreach (var name in new[] { "indMiejsceUrNejEsLookUpEdit", "indMiejscowoscNejEsLookUpEdit", "indMiejscowoscNgoEsLookUpEdit" })
+                    AssertReadable(card, name, "Szczebrzeszyn");
+            }
+            finally { GridSupport.Close(card, register); }
+        }
+
+        /// <summary>The events editor opened from its register fills the main window and shows the
+        /// announcement's text whole in the "Treść" group on its right.</summary>
+        [Fact]
+        public void EventsEditorShowsItsTextWholeOnTheRight()
+        {
+            GridSupport.Begin();
+            long id = GridSupport.Insert("WYDARZENIA", ("DATAROZPOCZECIA", DateTime.Today), ("DATAZAKONCZENIA", DateTime.Today.AddHours(2)),
+                ("WYDARZENIE", "Odpust"), ("OGLOSZENIE", "W niedzielę odpust parafialny."));
+            var events = GridSupport.Open(typeof(EventsGrid).FullName);
+            EditorTemplate editor = null;
+            try
+            {
+                events.mainGridView.FocusedRowHandle = GridSupport.FindRow(events.mainGridView, id);
+                editor = GridSupport.OpenedEditor(events, events.UpdateRow);
+                AssertReadable(editor, "trescRightEsMemoEdit", "W niedzielę odpust parafialny.");
+            }
+            finally { GridSupport.Close(editor, events); }
+        }
+
+        /// <summary>A family card opened from the register: the members' buttons stand in a row above
+        /// the members' grid, side by side, each with its caption; clicked, they set the family's
+        /// heads, join a person without a family, detach one and make a new family of one.</summary>
+        [Fact]
+        public void FamilyCardsMemberButtonsStandAboveTheGridAndDoTheirWork()
+        {
+            GridSupport.Begin();
+            long family = GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Malinowscy"), ("INDSTATUSRODZ", 1L));
+            long father = GridSupport.Insert("OSOBY", ("NAZWISKO", "Malinowski"), ("INDRODZINY", family), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            long mother = GridSupport.Insert("OSOBY", ("NAZWISKO", "Malinowska"), ("INDRODZINY", family), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            long lodger = GridSupport.Insert("OSOBY", ("NAZWISKO", "Lokator"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            var families = GridSupport.Open(typeof(FamiliesGrid).FullName);
+            EditorTemplate card = null;
+            try
+            {
+                families.mainGridView.FocusedRowHandle = GridSupport.FindRow(families.mainGridView, family);
+                card = GridSupport.OpenedEditor(families, families.UpdateRow);
+                var members = GridSupport.Member<EsGridContainer>(card, "familyMembersGridContainer");
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)members.Grid.MainView;
+                var buttons = new[] { "editButton", "insertButton", "deleteButton" }.Select(b => GridSupport.Member<Control>(members, b))
+                    .Concat(new[] { "Join", "Unjoin", "CreateFamily", "ImportantPerson1", "ImportantPerson2" }.Select(b => GridSupport.Member<Control>(card, "familyMembers" + b + "Button"))).ToList();
+                Assert.Equal("Edytuj|Wstaw|Usuń|Dołącz|Odłącz|Utwórz rodzinę|Głowa rodziny|Współmałżonek", string.Join("|", buttons.Select(b => b.Text)));
+                foreach (var button in buttons)
+                    Assert.True(button.Visible && button.Bottom <= members.Grid.Top && button.Right <= members.Width && !buttons.Any(b => b != button && b.Bounds.IntersectsWith(button.Bounds)),
+                        button.Text + " stands at " + button.Bounds + ", the grid at " + members.Grid.Bounds);
+
+                Action<string, long> click = (button, person) =>
+                {
+                    view.FocusedRowHandle = GridSupport.FindRow(view, person);
+                    GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(card, "familyMembers" + button + "Button").PerformClick();
+                    Ui.Pump();
+                };
+                Ui.Answer = DialogResult.Yes;
+                click("ImportantPerson1", father);
+                click("ImportantPerson2", mother);
+                Assert.Equal(new object[] { father, mother }, new[] { Column("RODZINY", "INDKARTAGLOWNA1", family), Column("RODZINY", "INDKARTAGLOWNA2", family) });
+                Ui.OnDialog = f =>
+                {
+                    var locator = GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "mainGridView");
+                    locator.FocusedRowHandle = GridSupport.FindRow(locator, lodger);
+                    f.DialogResult = DialogResult.OK;
+                };
+                click("Join", father);
+                Ui.OnDialog = null;
+                Assert.Equal(family, Column("OSOBY", "INDRODZINY", lodger));
+                GridSupport.AssertShown(view, lodger, "Lokator");
+                click("Unjoin", lodger);
+                Assert.True(Column("OSOBY", "INDRODZINY", lodger) == null && GridSupport.FindRow(view, lodger) < 0, "Lokator not detached");
+                click("CreateFamily", mother);
+                var made = Column("OSOBY", "INDRODZINY", mother);
+                Assert.True(made != null && (long)made != family && GridSupport.FindRow(view, mother) < 0, "no new family for Malinowska");
+                Assert.Equal(new object[] { mother, family }, new[] { Column("RODZINY", "INDKARTAGLOWNA1", (long)made), Column("OSOBY", "INDPOPRZRODZ", mother) });
+                Assert.All(Ui.Messages, m => Assert.StartsWith("Czy ", m));
+            }
+            finally { Ui.OnDialog = null; GridSupport.Close(card, families); }
+        }
+
+        /// <summary>Shows the editor's page as a click on its tab does.</summary>
+        static void ShowPage(Form editor, string page)
+        {
+            var tabs = All(editor).OfType<TabControl>().First(t => t.TabPages.Cast<TabPage>().Any(p => p.Text == page));
+            tabs.SelectedIndex = tabs.TabPages.Cast<TabPage>().ToList().FindIndex(p => p.Text == page);
+            Ui.Pump();
+        }
+
+        /// <summary>The editor's field shows the text whole in its text box (as far as the field shows
+        /// the box, left of the field's buttons), over no caption.</summary>
         static void AssertReadable(Form editor, string name, string text)
         {
             var field = editor.Controls.Find(name, true).Single();
@@ -74,7 +211,39 @@ namespace Tests.Grids
             Assert.Empty(field.Parent.Controls.OfType<Label>().Where(l => l.Visible && l.Bounds.IntersectsWith(field.Bounds)).Select(l => l.Text));
             Assert.Equal(text, box.Text);
             int needed = TextRenderer.MeasureText(text, box.Font, System.Drawing.Size.Empty, TextFormatFlags.NoPadding).Width;
-            Assert.True(box.ClientSize.Width >= needed, name + " shows " + box.ClientSize.Width + " px of the " + needed + " px of \"" + text + "\"");
+            int right = field.Controls.Cast<Control>().Where(c => c != box && c.Visible && c.Left > box.Left).Select(c => c.Left).Concat(new[] { box.Right, field.ClientSize.Width }).Min();
+            int shown = right - box.Left - (box.Width - box.ClientSize.Width);
+            Assert.True(shown >= needed, name + " shows " + shown + " px of the " + needed + " px of \"" + text + "\"");
+        }
+
+        /// <summary>The persons register, its 7th person clicked, edited with Edytuj, saved and closed:
+        /// the register shows its rows from the first (a scroll bar where they don't all fit) and its
+        /// navigation buttons go as far as the focused row allows.</summary>
+        [Fact]
+        public void PersonsRegisterShowsItsRowsFromTheFirstAfterACardIsSaved()
+        {
+            GridSupport.Begin();
+            long[] persons = Enumerable.Range(1, 8).Select(i => GridSupport.Insert("OSOBY", ("NAZWISKO", "Przewijany" + i), ("NALEZYDOPARAFII", 1), ("ZYJE", 1))).ToArray();
+            var register = GridSupport.Open(typeof(PersonsGrid).FullName);
+            try
+            {
+                var view = register.mainGridView;
+                var table = view.GridControl.Controls.OfType<DataGridView>().Single();
+                var cell = table.GetCellDisplayRectangle(0, GridSupport.FindRow(view, persons[6]), false);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+                foreach (string method in new[] { "OnMouseDown", "OnMouseUp" })
+                    typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(table, new object[] { click });
+                var card = GridSupport.OpenedEditor(register, () => GridSupport.Member<DevExpress.XtraBars.BarItem>(register, "editBarButton").PerformClick());
+                Assert.True(Tests.Editors.EditorHarness.SaveAndClose(card), "the card stayed open: " + string.Join(" | ", Ui.Messages));
+                Ui.Pump();
+                int focused = view.FocusedRowHandle, shown = table.DisplayedRowCount(false);
+                Assert.Equal(persons[6], Convert.ToInt64(view.GetRowCellValue(focused, "ID")));
+                Assert.True(table.GetRowDisplayRectangle(0, true).Top == table.ColumnHeadersHeight, "the first row is scrolled out of sight, the focused row is " + focused);
+                Assert.True(shown == table.RowCount || table.Controls.OfType<VScrollBar>().Single().Visible, shown + " of " + table.RowCount + " rows shown, no scroll bar");
+                foreach (var (button, enabled) in new[] { ("firstBarButton", focused > 0), ("prevBarButton", focused > 0), ("nextBarButton", focused < view.RowCount - 1), ("lastBarButton", focused < view.RowCount - 1) })
+                    Assert.True(GridSupport.Member<DevExpress.XtraBars.BarItem>(register, button).Enabled == enabled, button + " is " + (enabled ? "greyed" : "enabled") + " on row " + focused);
+            }
+            finally { GridSupport.Close(register); }
         }
 
         /// <summary>A person printed with the shipped person card: the RTF editor's document fills its

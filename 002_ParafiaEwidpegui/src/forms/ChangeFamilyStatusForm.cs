@@ -39,7 +39,7 @@ namespace ParafiaEwid.pe.gui.forms
             {
                 familyMembersGrid.Parameters.AddOrReplace("@id", bindedPerson.IndRodziny.Id);
                 familyGroupControl.Refresh();
-                oldfamilyStatusLabel.Text = bindedPerson.IndRodziny.IndStatusRodz.Nazwa;
+                oldfamilyStatusLabel.Text = bindedPerson.IndRodziny.IndStatusRodz?.Nazwa;
             }
 
             // Obsluga zwiazku ze wspolmalzonkiem
@@ -48,7 +48,7 @@ namespace ParafiaEwid.pe.gui.forms
             {
                 sposeGroupControl.Text += ": " + bindedPerson.IndWspolmalzonka.NameSurname;
                 sposeNameSurnameLabel.Text = bindedPerson.IndWspolmalzonka.NameSurname;
-                oldRelationshipLabel.Text = bindedPerson.IndWspolmalzonka.IndPokrewienstwo.Nazwa;
+                oldRelationshipLabel.Text = bindedPerson.IndWspolmalzonka.IndPokrewienstwo?.Nazwa;
 
                 // Wypelnianie adnotacji                
                 UpdateAnnotations(bindedPerson.IndWspolmalzonka, changedPerson.NameSurname);
