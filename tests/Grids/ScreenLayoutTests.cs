@@ -14,7 +14,8 @@ namespace Tests.Grids
 {
     /// <summary>Screens laid out as their DevExpress controls lay them out: the events list beside
     /// the calendar, the buttons over a card's grid, the fields of maximised cards, the year of a
-    /// pastoral visit, the document of a printout.</summary>
+    /// pastoral visit, the document of a printout, a dictionary's fields beside its list, the
+    /// buttons of the toolbars.</summary>
     public class ScreenLayoutTests
     {
         /// <summary>The events register fills the main window, as its tab page does, its list keeps its
@@ -280,6 +281,125 @@ namespace Tests.Grids
             finally { Ui.OnDialog = null; Project.Settings.UseSystemEditor = systemEditor; }
             Assert.Contains("Nazwisko: Wydrukowany", text);
             Assert.True(shown.Width == client.Width && shown.Bottom == client.Bottom && shown.Height > client.Height / 2, "the document stands at " + shown + " in " + client);
+        }
+
+        /// <summary>Słowniki, filling the main window: "Dodaj" of the rows' toolbar shows whole and,
+        /// clicked, opens a new parish, whose fields, Zapisz and "Wstaw parafia adres" stand whole
+        /// beside the list.</summary>
+        [Fact]
+        public void DictionaryShowsItsFieldsBesideTheListAndItsToolbarAdds()
+        {
+            GridSupport.Begin();
+            var editor = (Form)ModuleFactory.ExecuteModule(TestEnvironment.ProjectType("LookUpEditorType").FullName, null, null, false, new string[0]);
+            try
+            {
+                Ui.Pump();
+                var dictionaries = GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(editor, "dictionaryGridView");
+                dictionaries.FocusedRowHandle = dictionaries.GetRowHandleByColumnValue("NAZWAOBIEKTU", "Parafie");
+                Ui.Pump();
+                var add = ToolbarButton(GridSupport.Member<Control>(editor, "standaloneBarDockControl"), "Dodaj");
+                AssertShownWhole(add.Owner, add.Bounds, "Dodaj");
+                add.PerformClick();
+                Ui.Pump();
+                Assert.EndsWith("nowy wpis", GridSupport.Member<Control>(editor, "editGroupPanel").Text);
+                var list = GridSupport.Member<Control>(editor, "rowsGridControl");
+                int listRight = list.RectangleToScreen(list.ClientRectangle).Right;
+                foreach (string name in new[] { "NazwaSkrocona", "Nazwa", "IndMiejscowosc", "Proboszcz", "saveButton", "insertParishAddressButton" })
+                {
+                    var field = editor.Controls.Find(name, true).Single();
+                    AssertShownWhole(field, field.ClientRectangle, name);
+                    Assert.True(field.RectangleToScreen(field.ClientRectangle).Left >= listRight, name + " stands over the list, which ends at " + listRight);
+                }
+            }
+            finally { GridSupport.Close(editor); }
+        }
+
+        /// <summary>Profile uprawnień: "Dodaj" of the profiles' toolbar shows whole and, clicked, asks
+        /// the new profile's name and opens it with its Zapisz.</summary>
+        [Fact]
+        public void RoleProfilesToolbarShowsDodajWhichOpensANewProfile()
+        {
+            GridSupport.Begin();
+            var profiles = (Form)ModuleFactory.ExecuteModule("Core.es.gui.modules.RoleProfiles", null, null, false, new string[0]);
+            string asked = null;
+            try
+            {
+                Ui.Pump();
+                var add = ToolbarButton(GridSupport.Member<Control>(profiles, "gridToolBarControl"), "Dodaj");
+                AssertShownWhole(add.Owner, add.Bounds, "Dodaj");
+                Ui.OnDialog = f =>
+                {
+                    asked = string.Join(" ", All(f).OfType<DevExpress.XtraEditors.LabelControl>().Select(l => l.Text));
+                    GridSupport.Member<Control>(f, "answerTextEdit").Text = "Kancelaria";
+                    GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(f, "acceptButton").PerformClick();
+                };
+                add.PerformClick();
+                Ui.Pump();
+                var save = GridSupport.Member<Control>(profiles, "saveButton");
+                AssertShownWhole(save, save.ClientRectangle, "Zapisz");
+                GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(profiles, "cancelButton").PerformClick();
+            }
+            finally { Ui.OnDialog = null; GridSupport.Close(profiles); }
+            Assert.Contains("nazwę nowego profilu", asked);
+        }
+
+        /// <summary>Inwentaryzacja cmentarza: each button of its toolbar stands whole on the bar or in
+        /// the bar's overflow, and "Ustawienia zdjęć", clicked where it stands, opens the photo
+        /// settings.</summary>
+        [Fact]
+        public void InventoryToolbarButtonsAreAllReachable()
+        {
+            GridSupport.Begin();
+            long cemetery = GridSupport.Insert("CMENTARZE", ("NAZWA", "Cmentarz na Górce"), ("LICZBAPOZIOMOW", 2), ("POZIOM1", "Rząd"), ("POZIOM2", "Miejsce"));
+            Core.es.db.DictionaryRepository.RefreshDictionary("Cmentarze", null);
+            GridSupport.Member<DevExpress.XtraBars.BarItem>(Project.mainForm, "cementaryCreatorBtn").PerformClick();
+            Ui.Pump();
+            var module = Project.mainForm.MdiChildren.OfType<ParafiaEwid.pe.gui.editors.CementaryInventeryModule>().Single();
+            string opened = null;
+            try
+            {
+                var captions = GridSupport.Member<DevExpress.XtraBars.Bar>(module, "bar3").ItemLinks.Select(l => l.Caption).ToList();
+                var strip = module.Controls.OfType<DevExpress.XtraBars.BarDockControl>().SelectMany(d => d.Controls.OfType<ToolStrip>()).Single();
+                foreach (string caption in captions)
+                {
+                    var button = strip.Items.Cast<ToolStripItem>().Single(i => i.Text == caption);
+                    if (button.Placement == ToolStripItemPlacement.Overflow)
+                        AssertShownWhole(strip, strip.OverflowButton.Bounds, "the overflow of " + caption);
+                    else
+                        AssertShownWhole(strip, button.Bounds, caption);
+                }
+                var settings = strip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Ustawienia zdjęć");
+                if (settings.Placement == ToolStripItemPlacement.Overflow)
+                    strip.OverflowButton.ShowDropDown();
+                Ui.OnDialog = f => { opened = f.GetType().Name; f.Close(); };
+                settings.PerformClick();
+                Ui.Pump();
+            }
+            finally
+            {
+                Ui.OnDialog = null;
+                GridSupport.Close(module);
+                Tests.Editors.EditorHarness.Scalar("delete from CMENTARZE where ID = @p0", cemetery);
+                Core.es.db.DictionaryRepository.RefreshDictionary("Cmentarze", null);
+            }
+            Assert.Equal("ImgSettingsWizard", opened);
+        }
+
+        /// <summary>The toolbar button with that caption (of the bar the stand-in shows in the dock).</summary>
+        static ToolStripItem ToolbarButton(Control dock, string caption)
+        {
+            return dock.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Text == caption);
+        }
+
+        /// <summary>The rectangle (in the control's client coordinates) is shown whole: it lies within
+        /// the control and each of its containers, all visible.</summary>
+        static void AssertShownWhole(Control c, System.Drawing.Rectangle r, string what)
+        {
+            var shown = c.RectangleToScreen(r);
+            Assert.True(r.Width > 0 && r.Height > 0, what + " is " + r.Size);
+            for (Control p = c; p != null; p = p.Parent)
+                Assert.True(p.Visible && p.RectangleToScreen(p.ClientRectangle).Contains(shown),
+                    what + " at " + shown + " is cut off by " + p.GetType().Name + " " + p.Name + " at " + p.RectangleToScreen(p.ClientRectangle) + (p.Visible ? "" : " (hidden)"));
         }
 
         static System.Collections.Generic.IEnumerable<Control> All(Control c)
