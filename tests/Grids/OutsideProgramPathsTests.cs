@@ -1,19 +1,26 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Core.es;
 using Core.es.common;
+using Core.es.controls;
+using Core.es.db.nhibernate;
 using Core.es.gui.main;
 using Core.es.gui.template;
 using Core.es.main;
+using Core.es.mapping;
+using NHibernate;
 using ParafiaEwid.pe.gui.grids;
+using ParafiaEwid.pe.mapping;
 using Xunit;
 
 namespace Tests.Grids
 {
-    /// <summary>Files handed to programs outside Mono: the printout to xdg-open, the error report's
-    /// log to the mail stand-in.</summary>
+    /// <summary>Files handed to programs outside Mono: the printout and a card's photo to xdg-open,
+    /// the error report's log to the mail stand-in.</summary>
     public class OutsideProgramPathsTests
     {
         static System.Collections.Generic.IEnumerable<Control> All(Control c)
@@ -120,6 +127,45 @@ namespace Tests.Grids
             string copy = Directory.GetFiles(outbox).Single(f => f != message);
             Assert.StartsWith("Dziennik programu", File.ReadAllText(copy));
             Assert.Contains("Attachment: " + PathEx.TempDir.Replace('\\', '/') + "log.txt", File.ReadAllText(message));
+        }
+
+        /// <summary>A person's photo, stored as the card stores it (a file record of ECC$PLIKI), shows
+        /// on the card opened from the persons register; double-clicked, it reaches xdg-open with the
+        /// stored bytes.</summary>
+        [Fact]
+        public void PhotoDoubleClickedOnThePersonCardReachesXdgOpen()
+        {
+            GridSupport.Begin();
+            string photo = Path.Combine(TestEnvironment.NewFolder("photo"), "zdjecie.png");
+            using (var bitmap = new Bitmap(60, 80))
+            {
+                using (Graphics g = Graphics.FromImage(bitmap)) g.Clear(Color.SteelBlue);
+                bitmap.Save(photo, ImageFormat.Png);
+            }
+            long person = GridSupport.Insert("OSOBY", ("NAZWISKO", "Sfotografowany"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            using (ISession session = NHManager.OpenSession())
+            {
+                ECCPLIKI file = ECCPLIKI.CreateNew(photo);
+                session.Save(file);
+                session.Get<Osoby>(person).IndFoto = file;
+                session.Flush();
+            }
+            var grid = GridSupport.Open(typeof(PersonsGrid).FullName);
+            string path = XdgOpenKeeping("xdg-photo", out string opened);
+            EditorTemplate card = null;
+            try
+            {
+                grid.mainGridView.FocusedRowHandle = GridSupport.FindRow(grid.mainGridView, person);
+                card = GridSupport.OpenedEditor(grid, grid.UpdateRow);
+                var picture = All((EsPicture)card.Controls.Find("fotoEsPicture", true).Single()).OfType<PictureBox>().Single();
+                Assert.True(picture.Visible && picture.Width > 0 && picture.Height > 0 && picture.Image?.Size == new Size(60, 80), "the photo is not shown: " + picture.Bounds);
+                // What the window system does on a double-click of the picture.
+                typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(picture, new object[] { EventArgs.Empty });
+                for (int i = 0; i < 50 && !File.Exists(opened); i++) Ui.Pump(100);
+            }
+            finally { Environment.SetEnvironmentVariable("PATH", path); GridSupport.Close(card, grid); }
+            Assert.True(File.Exists(opened), "xdg-open got no file: " + string.Join(" | ", Ui.Messages));
+            Assert.Equal(File.ReadAllBytes(photo), File.ReadAllBytes(opened));
         }
     }
 }

@@ -443,7 +443,7 @@ namespace Core.es.controls
             // with its type.
             string fileName = DbFile.Save();
             if (File.Exists(fileName))
-                Process.Start(fileName);
+                reporting.ReportManager.OpenDocument(fileName);
         }
 
         
