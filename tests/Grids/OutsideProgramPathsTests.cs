@@ -19,8 +19,8 @@ using Xunit;
 
 namespace Tests.Grids
 {
-    /// <summary>Files handed to programs outside Mono: the printout and a card's photo to xdg-open,
-    /// the error report's log to the mail stand-in.</summary>
+    /// <summary>Files handed to programs outside Mono: the printout, a card's photo and the error log
+    /// to xdg-open, the error report's log to the mail stand-in.</summary>
     public class OutsideProgramPathsTests
     {
         static System.Collections.Generic.IEnumerable<Control> All(Control c)
@@ -166,6 +166,49 @@ namespace Tests.Grids
             finally { Environment.SetEnvironmentVariable("PATH", path); GridSupport.Close(card, grid); }
             Assert.True(File.Exists(opened), "xdg-open got no file: " + string.Join(" | ", Ui.Messages));
             Assert.Equal(File.ReadAllBytes(photo), File.ReadAllBytes(opened));
+        }
+
+        /// <summary>An unhandled exception in a window's handler, reported as the program hooks it at
+        /// start (Project.HandleUnhandledExceptions), with no mail to send the report by: the saved
+        /// log reaches xdg-open and the user is told where it is.</summary>
+        [Fact]
+        public void UnhandledExceptionsLogReachesXdgOpenWhenNoMailGoesOut()
+        {
+            GridSupport.Begin();
+            string blocker = Path.Combine(TestEnvironment.NewFolder("no-outbox"), "file"), outbox = Environment.GetEnvironmentVariable("MAPI_OUTBOX");
+            File.WriteAllText(blocker, "");
+            Environment.SetEnvironmentVariable("MAPI_OUTBOX", blocker + "/outbox"); // no outbox can be made there
+            string path = XdgOpenKeeping("xdg-log", out string opened);
+            bool failed = false, sent = false;
+            Ui.OnDialog = f =>
+            {
+                if (sent) { f.Close(); return; } // left open: closed as a user would
+                sent = true;
+                // clicked after the handler returns, so that the message it shows is answered
+                f.BeginInvoke((Action)(() => GridSupport.Member<Button>(f, "sendButton").PerformClick()));
+            };
+            var window = new Form();
+            window.Paint += (s, e) => { if (!failed) { failed = true; throw new InvalidOperationException("Awaria testowa"); } };
+            Project.HandleUnhandledExceptions();
+            try
+            {
+                window.Show();
+                for (int i = 0; i < 50 && Ui.Messages.Count == 0; i++) Ui.Pump(100);
+            }
+            finally
+            {
+                Application.ThreadException -= ContactWizard.Application_ThreadException;
+                AppDomain.CurrentDomain.UnhandledException -= ContactWizard.HandleUnhandledException;
+                Environment.SetEnvironmentVariable("PATH", path);
+                Environment.SetEnvironmentVariable("MAPI_OUTBOX", outbox);
+                Ui.OnDialog = null;
+                window.Close();
+            }
+            Assert.True(sent, "the error report window did not open");
+            Assert.True(File.Exists(opened), "xdg-open got no file: " + string.Join(" | ", Ui.Messages));
+            string message = Ui.Messages.Single();
+            Assert.Contains("Exception.txt", message);
+            Assert.StartsWith(message, File.ReadAllText(opened));
         }
     }
 }

@@ -132,7 +132,7 @@ namespace Core.es.common
             // buffered log.
             ClassExtensions.SaveToFile(question + "\r\n\r\n" + GetLogs(), pathToLog);
 
-            System.Diagnostics.Process.Start(pathToLog); // Poka dziennik zdarzeń.
+            reporting.ReportManager.OpenDocument(pathToLog); // Poka dziennik zdarzeń.
             MessageBoxEx.ShowInformation(question);
         }
 
