@@ -174,11 +174,11 @@ namespace Tests.Grids
                     edit.EditValue = field.Item2;
                     Tests.Editors.EditorHarness.Leave(edit);
                 }
-                // The template typed, then "Zapisz" (which closes the editor of a new template). Mono
-                // raises the editor's closing as the save sets its result, before the save marks the
-                // document saved, so the editor asks whether to save it: answered No (it is saved).
+                // The template typed, then "Zapisz", which closes the editor of a new template with no
+                // question (were one asked, Yes would save the template a second time).
                 bool typed = false;
-                Ui.Answer = DialogResult.No;
+                long files = Convert.ToInt64(Tests.Editors.EditorHarness.Scalar("select count(*) from ECC$PLIKI"));
+                Ui.Answer = DialogResult.Yes;
                 Ui.OnDialog = f =>
                 {
                     if (typed) return;
@@ -190,8 +190,9 @@ namespace Tests.Grids
                 Field<DevExpress.XtraEditors.SimpleButton>(form, "editTemplateButton").PerformClick();
                 Ui.Pump();
                 Ui.Answer = DialogResult.OK;
-                Ui.Messages.Clear();
+                Assert.True(Ui.Messages.Count == 0, "Zapisz asked: " + Seen());
                 Assert.True(Tests.Editors.EditorHarness.SaveAndClose(form), "the print form was not saved: " + Seen());
+                Assert.Equal(files + 1, Convert.ToInt64(Tests.Editors.EditorHarness.Scalar("select count(*) from ECC$PLIKI")));
             }
             finally { Ui.OnDialog = null; Ui.Answer = DialogResult.OK; GridSupport.Close(forms); }
 

@@ -27,6 +27,19 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool AllowMdiBar { get; set; }
+        private static readonly FieldInfo dialogResult = typeof(Form).GetField("dialog_result", BindingFlags.Instance | BindingFlags.NonPublic);
+        /// <summary>Mono's Form raises a modal form's close events inside this setter; as on .NET, the
+        /// result is kept at once and the form closes after the handler that set it returns.</summary>
+        public new DialogResult DialogResult
+        {
+            get { return base.DialogResult; }
+            set
+            {
+                if (!Modal || !IsHandleCreated) { base.DialogResult = value; return; }
+                dialogResult.SetValue(this, value);
+                BeginInvoke(new Action(() => { if (Modal && base.DialogResult == value) base.DialogResult = value; }));
+            }
+        }
     }
 
     public class XtraUserControl : UserControl { }
