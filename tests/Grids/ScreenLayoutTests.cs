@@ -343,6 +343,37 @@ namespace Tests.Grids
             Assert.Contains("nazwę nowego profilu", asked);
         }
 
+        /// <summary>Raporty i statystyki, Raporty okresowe: the Podsumowanie bar's buttons show whole,
+        /// and its "Usuń", clicked, takes the report added to the summary back to the list.</summary>
+        [Fact]
+        public void PeriodSummaryBarShowsItsButtonsAndUsunRemovesTheReport()
+        {
+            GridSupport.Begin();
+            foreach (string f in System.IO.Directory.GetFiles(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(TestEnvironment.ProgramAssembly.Location), "Data"), "*.xml"))
+                System.IO.File.Copy(f, Core.es.common.PathEx.CommonDataPath + System.IO.Path.GetFileName(f), true);
+            GridSupport.Member<DevExpress.XtraBars.BarItem>(Project.mainForm, "statisticsButtonItem").PerformClick();
+            Ui.Pump();
+            var statistics = Project.mainForm.MdiChildren.OfType<Statistics>().Single();
+            try
+            {
+                GridSupport.Member<DevExpress.XtraTab.XtraTabControl>(statistics, "reportsTabControl").SelectedTabPageIndex = 1;
+                GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(statistics, "addReportButton").PerformClick();
+                Ui.Pump();
+                var summary = GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(statistics, "summaryGridView");
+                Assert.Equal(1, summary.RowCount);
+                var bar = GridSupport.Member<Control>(statistics, "periodDockControl");
+                foreach (string caption in new[] { "Nowe", "W górę", "W dół", "Usuń" })
+                {
+                    var button = ToolbarButton(bar, caption);
+                    AssertShownWhole(button.Owner, button.Bounds, caption);
+                }
+                ToolbarButton(bar, "Usuń").PerformClick();
+                Assert.Equal(0, summary.RowCount);
+                Assert.Empty(Ui.Messages);
+            }
+            finally { GridSupport.Close(statistics); }
+        }
+
         /// <summary>Inwentaryzacja cmentarza: each button of its toolbar stands whole on the bar or in
         /// the bar's overflow, and "Ustawienia zdjęć", clicked where it stands, opens the photo
         /// settings.</summary>
