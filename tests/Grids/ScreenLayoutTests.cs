@@ -315,7 +315,7 @@ namespace Tests.Grids
         }
 
         /// <summary>Profile uprawnień: "Dodaj" of the profiles' toolbar shows whole and, clicked, asks
-        /// the new profile's name and opens it with its Zapisz.</summary>
+        /// the new profile's name and opens it with its Zapisz and the name in its Nazwa box.</summary>
         [Fact]
         public void RoleProfilesToolbarShowsDodajWhichOpensANewProfile()
         {
@@ -337,6 +337,7 @@ namespace Tests.Grids
                 Ui.Pump();
                 var save = GridSupport.Member<Control>(profiles, "saveButton");
                 AssertShownWhole(save, save.ClientRectangle, "Zapisz");
+                Assert.Equal("Kancelaria", GridSupport.Member<Control>(profiles, "nazwaTextEdit").Text);
                 GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(profiles, "cancelButton").PerformClick();
             }
             finally { Ui.OnDialog = null; GridSupport.Close(profiles); }

@@ -693,12 +693,12 @@ namespace Core.es.gui.modules
                 return;
             profComm.Parameters[0].Value = Profile.Id;
 
-            // Only Polish and English have their own name properties. In any other language the
-            // text shows whatever the binding to Nazwa put there.
+            // Only Polish and English have their own name properties. In any other language, or
+            // for a profile with no name in that language (one added here), the text shows Nazwa.
             if (Project.Settings.CurrentLanguage.ToLower() == "pl-pl")
-                nazwaTextEdit.Text = Profile.NazwaPl;
+                nazwaTextEdit.Text = Profile.NazwaPl ?? Profile.Nazwa;
             else if (Project.Settings.CurrentLanguage.ToLower().Substring(0, 2) == "en")
-                nazwaTextEdit.Text = Profile.NazwaEn;
+                nazwaTextEdit.Text = Profile.NazwaEn ?? Profile.Nazwa;
 
             using (FbDataReader r = profComm.ExecuteReader())
             {
