@@ -315,7 +315,7 @@ namespace Tests.Grids
         }
 
         /// <summary>Profile uprawnień: "Dodaj" of the profiles' toolbar shows whole and, clicked, asks
-        /// the new profile's name and opens it with its Zapisz.</summary>
+        /// the new profile's name and opens it with its Zapisz and the name in its Nazwa box.</summary>
         [Fact]
         public void RoleProfilesToolbarShowsDodajWhichOpensANewProfile()
         {
@@ -337,10 +337,42 @@ namespace Tests.Grids
                 Ui.Pump();
                 var save = GridSupport.Member<Control>(profiles, "saveButton");
                 AssertShownWhole(save, save.ClientRectangle, "Zapisz");
+                Assert.Equal("Kancelaria", GridSupport.Member<Control>(profiles, "nazwaTextEdit").Text);
                 GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(profiles, "cancelButton").PerformClick();
             }
             finally { Ui.OnDialog = null; GridSupport.Close(profiles); }
             Assert.Contains("nazwę nowego profilu", asked);
+        }
+
+        /// <summary>Raporty i statystyki, Raporty okresowe: the Podsumowanie bar's buttons show whole,
+        /// and its "Usuń", clicked, takes the report added to the summary back to the list.</summary>
+        [Fact]
+        public void PeriodSummaryBarShowsItsButtonsAndUsunRemovesTheReport()
+        {
+            GridSupport.Begin();
+            foreach (string f in System.IO.Directory.GetFiles(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(TestEnvironment.ProgramAssembly.Location), "Data"), "*.xml"))
+                System.IO.File.Copy(f, Core.es.common.PathEx.CommonDataPath + System.IO.Path.GetFileName(f), true);
+            GridSupport.Member<DevExpress.XtraBars.BarItem>(Project.mainForm, "statisticsButtonItem").PerformClick();
+            Ui.Pump();
+            var statistics = Project.mainForm.MdiChildren.OfType<Statistics>().Single();
+            try
+            {
+                GridSupport.Member<DevExpress.XtraTab.XtraTabControl>(statistics, "reportsTabControl").SelectedTabPageIndex = 1;
+                GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(statistics, "addReportButton").PerformClick();
+                Ui.Pump();
+                var summary = GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(statistics, "summaryGridView");
+                Assert.Equal(1, summary.RowCount);
+                var bar = GridSupport.Member<Control>(statistics, "periodDockControl");
+                foreach (string caption in new[] { "Nowe", "W górę", "W dół", "Usuń" })
+                {
+                    var button = ToolbarButton(bar, caption);
+                    AssertShownWhole(button.Owner, button.Bounds, caption);
+                }
+                ToolbarButton(bar, "Usuń").PerformClick();
+                Assert.Equal(0, summary.RowCount);
+                Assert.Empty(Ui.Messages);
+            }
+            finally { GridSupport.Close(statistics); }
         }
 
         /// <summary>Inwentaryzacja cmentarza: each button of its toolbar stands whole on the bar or in
