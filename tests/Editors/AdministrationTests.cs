@@ -53,6 +53,21 @@ namespace Tests.Editors
             Ui.Pump();
         }
 
+        /// <summary>Whether the item's check box, as painted on the screen, holds a tick (dark pixels
+        /// inside its frame, which the theme draws 13 px square, 2 px from the item's left).</summary>
+        static bool TickShown(CheckedListBox list, int index)
+        {
+            Ui.Pump();
+            var item = list.GetItemRectangle(index);
+            var inside = list.RectangleToScreen(new System.Drawing.Rectangle(item.X + 5, item.Y + (item.Height - 11) / 2 + 3, 7, 7));
+            using (var shot = new System.Drawing.Bitmap(inside.Width, inside.Height))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(shot))
+                    g.CopyFromScreen(inside.Location, System.Drawing.Point.Empty, inside.Size);
+                return Enumerable.Range(0, 49).Any(i => shot.GetPixel(i % 7, i / 7).GetBrightness() < 0.4);
+            }
+        }
+
         /// <summary>A user added in "Użytkownicy" logs in with the empty password it is given, sets a
         /// password of its own there (the module opens on its own account) and logs in with that.</summary>
         [Fact]
@@ -172,7 +187,8 @@ namespace Tests.Editors
 
         /// <summary>A profile made in "Profile uprawnień" that allows only the baptisms' book, given in
         /// "Użytkownicy" to a new user: the main window opened after that user logs in hides the
-        /// ribbon buttons of the other modules, and the book refuses an insert with its message.</summary>
+        /// ribbon buttons of the other modules, and the book refuses an insert with its message. The
+        /// user opened again with Edytuj shows the profile ticked, and Zapisz keeps it.</summary>
         [Fact]
         public void ProfileGivenToAUserHidesTheModulesItDoesNotAllow()
         {
@@ -196,9 +212,18 @@ namespace Tests.Editors
                 Answer("ola");
                 Press(users, "addButton");
                 var list = (DevExpress.XtraEditors.CheckedListBoxControl)Member(users, "userProfiles");
-                list.SetItemChecked(list.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().ToList().FindIndex(p => p.Description == "Tylko chrzty"), true);
+                int profile = list.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().ToList().FindIndex(p => p.Description == "Tylko chrzty");
+                list.SetItemChecked(profile, true);
                 Press(users, "saveButton");
-                Assert.True("Tylko chrzty" == Convert.ToString(Scalar("select list(p.NAZWA) from ECC$PROFILEUZYTKOWNICY pu join ECC$PROFILE p on p.ID = pu.INDPROFIL join ECC$UZYTKOWNICY u on u.ID = pu.INDUZYTKOWNIK where u.LOGIN = 'ola'")), "the profile was not given: " + Shown());
+                Func<string> given = () => Convert.ToString(Scalar("select list(p.NAZWA) from ECC$PROFILEUZYTKOWNICY pu join ECC$PROFILE p on p.ID = pu.INDPROFIL join ECC$UZYTKOWNICY u on u.ID = pu.INDUZYTKOWNIK where u.LOGIN = 'ola'"));
+                Assert.True("Tylko chrzty" == given(), "the profile was not given: " + Shown());
+                // Opened again with Edytuj, the profile stands ticked on the screen, and Zapisz keeps it.
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)Member(users, "gridView");
+                view.FocusedRowHandle = view.GetRowHandleByColumnValue("Nazwa", "ola");
+                Press(users, "editButton");
+                Assert.True(TickShown(list, profile), "the profile given shows unticked after Edytuj");
+                Press(users, "saveButton");
+                Assert.True("Tylko chrzty" == given(), "the profile was dropped by Zapisz: " + Shown());
                 users.Close();
 
                 Assert.True(User.DoLogIn("ola", ""), "the user can't log in");

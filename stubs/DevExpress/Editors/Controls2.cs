@@ -331,7 +331,9 @@ namespace DevExpress.XtraEditors
             i.CheckState = owner.GetItemCheckState(index);
             return i;
         }
-        public int Add(CheckedListBoxItem item) { return owner.Items.Add(item, item.CheckState); }
+        // Mono's Items.Add(item, state) paints the list before it keeps the state and paints no more,
+        // so the state is set after the add, which repaints the item's box.
+        public int Add(CheckedListBoxItem item) { int i = owner.Items.Add(item); owner.SetItemCheckState(i, item.CheckState); return i; }
         public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Add(i); }
         public void Clear() { owner.Items.Clear(); }
         public IEnumerator GetEnumerator() { for (int i = 0; i < Count; i++) yield return this[i]; }
