@@ -152,7 +152,7 @@ namespace DevExpress.XtraEditors
             var state = !Enabled ? System.Windows.Forms.VisualStyles.PushButtonState.Disabled : pressed ? System.Windows.Forms.VisualStyles.PushButtonState.Pressed
                 : hot ? System.Windows.Forms.VisualStyles.PushButtonState.Hot : isDefault ? System.Windows.Forms.VisualStyles.PushButtonState.Default : System.Windows.Forms.VisualStyles.PushButtonState.Normal;
             ButtonRenderer.DrawButton(e.Graphics, ClientRectangle, Focused && ShowFocusCues, state);
-            var r = Rectangle.Inflate(ClientRectangle, -4, -3);
+            var r = Rectangle.Inflate(ClientRectangle, -4, -2);
             if (image != null)
             {
                 bool center = ImageLocation == ImageLocation.MiddleCenter || string.IsNullOrEmpty(Text);
