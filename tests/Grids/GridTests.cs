@@ -100,6 +100,49 @@ namespace Tests.Grids
             finally { GridSupport.Close(edit, insert, groups, groups.ParentModule as Form); }
         }
 
+        /// <summary>The persons register, opened from its ribbon button, names the filter in force in its
+        /// quick-filter box (Parafianie: the parishioner listed, the person from outside the parish not)
+        /// and offers the others; "Spoza parafii" picked lists the other person instead. The other
+        /// registers' boxes name their first filter.</summary>
+        [Fact]
+        public void QuickFilterBoxNamesTheFilterInForceAndAnotherPickedChangesTheRows()
+        {
+            GridSupport.Begin();
+            long member = GridSupport.Insert("OSOBY", ("NAZWISKO", "Parafianin"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1), ("ARCHIWUM", 0));
+            long stranger = GridSupport.Insert("OSOBY", ("NAZWISKO", "Przyjezdny"), ("NALEZYDOPARAFII", 0), ("ZYJE", 1), ("ARCHIWUM", 0));
+            GridTemplate persons = GridSupport.Open(typeof(PersonsGrid).FullName);
+            try
+            {
+                var box = QuickFilterBox(persons);
+                Assert.Equal("Parafianie", box.Text);
+                Assert.Equal(new[] { "Parafianie", "Archiwum", "Zmarli", "Spoza parafii" }, box.Items.Cast<object>().Select(i => i.ToString()));
+                GridSupport.AssertShown(persons.mainGridView, member, "Parafianin");
+                Assert.True(GridSupport.FindRow(persons.mainGridView, stranger) < 0, "the person from outside the parish is listed");
+                box.SelectedIndex = 3;
+                Assert.Equal("Spoza parafii", box.Text);
+                GridSupport.AssertShown(persons.mainGridView, stranger, "Przyjezdny");
+                Assert.True(GridSupport.FindRow(persons.mainGridView, member) < 0, "the parishioner is still listed");
+            }
+            finally { GridSupport.Close(persons); }
+            foreach (var (grid, text) in new[] { (typeof(MatrimoniesGrid), "Wszystkie karty"), (typeof(BaptismsGrid), "Wszystkie karty"),
+                (typeof(PremaritalAnnouncementsGrid), "Wszystkie karty"), (typeof(InfirmsGrid), "Wszystkie karty"), (typeof(DeadsGrid), "Wszystkie karty"),
+                (typeof(ConversionsGrid), "Wszystkie karty"), (typeof(PremaritalCatechesisGrid), "Wszystkie karty"), (typeof(PastoralGroupsMembersGrid), "Członkowie"),
+                (typeof(ClericalBookTree), "Wszystkie pisma"), (typeof(IntentionsGrid), "Intencje od dzisiaj"), (typeof(Core.es.gui.modules.ReportsGrid), "Wszystkie raporty") })
+            {
+                GridTemplate module = GridSupport.Open(grid.FullName);
+                try { Assert.Equal(grid.Name + ": " + text, grid.Name + ": " + QuickFilterBox(module).Text); }
+                finally { GridSupport.Close(module); }
+            }
+        }
+
+        /// <summary>The quick-filter box at the top left of a register, as the user sees it.</summary>
+        static ToolStripComboBox QuickFilterBox(Control module)
+        {
+            Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
+            all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+            return all(module).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripComboBox>()).Single(c => c.Visible && c.Items.OfType<Core.es.components.QuickFilterInfo>().Any());
+        }
+
         /// <summary>The announcements register edits an announcement; a new one starts with the
         /// creation wizard, and when the wizard is cancelled the editor opens on a new record.</summary>
         [Fact]
