@@ -478,12 +478,12 @@ namespace ParafiaEwid.pe.gui.grids
             // quickFilterInfo1
             // 
             resources.ApplyResources(this.quickFilterInfo1, "quickFilterInfo1");
-            this.quickFilterInfo1.WhereClause = "KSIAZKAKANCELARYJNA.INDTYPKORESPONDENCJI  = 1";
+            this.quickFilterInfo1.WhereClause = "T.INDTYPKORESPONDENCJI  = 1";
             // 
             // quickFilterInfo2
             // 
             resources.ApplyResources(this.quickFilterInfo2, "quickFilterInfo2");
-            this.quickFilterInfo2.WhereClause = "KSIAZKAKANCELARYJNA.INDTYPKORESPONDENCJI  = 2";
+            this.quickFilterInfo2.WhereClause = "T.INDTYPKORESPONDENCJI  = 2";
             // 
             // quickFilterInfo3
             // 
