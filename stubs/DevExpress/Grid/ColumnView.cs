@@ -106,7 +106,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ColumnFilter
     {
-        public string NonColumnFilter { get; set; } = "";
+        private string nonColumnFilter = "";
+        internal Action Changed;
+        /// <summary>Setting it filters the view's rows again (a register's quick filter picked in its box).</summary>
+        public string NonColumnFilter { get { return nonColumnFilter; } set { nonColumnFilter = value ?? ""; Changed?.Invoke(); } }
         public void Clear() { NonColumnFilter = ""; }
     }
 
@@ -159,7 +162,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private string filterString = "";
         protected DataGridView Grid;
 
-        public ColumnView() { Columns = new GridColumnCollection(this); }
+        public ColumnView() { Columns = new GridColumnCollection(this); ActiveFilter.Changed = MarkDirty; }
 
         public GridColumnCollection Columns { get; private set; }
         public ColumnFilter ActiveFilter { get; } = new ColumnFilter();
