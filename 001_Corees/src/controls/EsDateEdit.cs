@@ -25,8 +25,8 @@ namespace Core.es.controls
         }
 
         /// <summary>
-        /// An empty extended date is "". Mono's binding writes it on every leave (.NET only after a
-        /// change): a record that holds an empty date keeps it as it is (null stays null), a cleared
+        /// An empty extended date is "". The save writes every field back (.NET's binding only a
+        /// changed one): a record that holds an empty date keeps it as it is (null stays null), a cleared
         /// date is null, and a new record is given "", as the editors read it (Trim()).
         /// </summary>
         private void KeepEmptyValue(object sender, ConvertEventArgs e)

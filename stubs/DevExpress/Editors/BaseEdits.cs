@@ -61,6 +61,30 @@ namespace DevExpress.XtraEditors
         private Binding pushing;
 
         /// <summary>
+        /// Mono's Binding writes the value back to its field on every validation, and Mono's closing
+        /// validates every field, so a card closed untouched wrote "" over a null text field (or a
+        /// family's surname again, which rebuilds its name) and asked to save; .NET's writes only a
+        /// changed value. A value its field already holds (null and "" alike) is not written.
+        /// </summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            var held = new List<Binding>();
+            foreach (Binding b in DataBindings)
+                if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && FieldHolds(b)) { held.Add(b); b.DataSourceUpdateMode = DataSourceUpdateMode.Never; }
+            try { base.OnValidating(e); }
+            finally { foreach (Binding b in held) b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation; }
+        }
+        private bool FieldHolds(Binding b)
+        {
+            var bm = b.BindingManagerBase;
+            var field = bm == null || bm.Count == 0 ? null : bm.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
+            var shown = TypeDescriptor.GetProperties(this).Find(b.PropertyName, false);
+            if (field == null || shown == null) return false;
+            object v = shown.GetValue(this), f = field.GetValue(bm.Current);
+            return Equals(v, f) || ((v == null || v is DBNull || "".Equals(v)) && (f == null || f is DBNull || "".Equals(f)));
+        }
+
+        /// <summary>
         /// Mono's Binding hands an object property DBNull for an empty editor and a decimal to an int?
         /// or double? property, both of which fail (and cancel leaving the editor): the value is given
         /// the property's type here, as .NET's binding does. Data rows keep DBNull.
