@@ -27,6 +27,19 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool AllowMdiBar { get; set; }
+        private static readonly FieldInfo dialogResult = typeof(Form).GetField("dialog_result", BindingFlags.Instance | BindingFlags.NonPublic);
+        /// <summary>Mono's Form raises a modal form's close events inside this setter; as on .NET, the
+        /// result is kept at once and the form closes after the handler that set it returns.</summary>
+        public new DialogResult DialogResult
+        {
+            get { return base.DialogResult; }
+            set
+            {
+                if (!Modal || !IsHandleCreated) { base.DialogResult = value; return; }
+                dialogResult.SetValue(this, value);
+                BeginInvoke(new Action(() => { if (Modal && base.DialogResult == value) base.DialogResult = value; }));
+            }
+        }
     }
 
     public class XtraUserControl : UserControl { }
@@ -152,7 +165,7 @@ namespace DevExpress.XtraEditors
             var state = !Enabled ? System.Windows.Forms.VisualStyles.PushButtonState.Disabled : pressed ? System.Windows.Forms.VisualStyles.PushButtonState.Pressed
                 : hot ? System.Windows.Forms.VisualStyles.PushButtonState.Hot : isDefault ? System.Windows.Forms.VisualStyles.PushButtonState.Default : System.Windows.Forms.VisualStyles.PushButtonState.Normal;
             ButtonRenderer.DrawButton(e.Graphics, ClientRectangle, Focused && ShowFocusCues, state);
-            var r = Rectangle.Inflate(ClientRectangle, -4, -3);
+            var r = Rectangle.Inflate(ClientRectangle, -4, -2);
             if (image != null)
             {
                 bool center = ImageLocation == ImageLocation.MiddleCenter || string.IsNullOrEmpty(Text);
@@ -318,7 +331,9 @@ namespace DevExpress.XtraEditors
             i.CheckState = owner.GetItemCheckState(index);
             return i;
         }
-        public int Add(CheckedListBoxItem item) { return owner.Items.Add(item, item.CheckState); }
+        // Mono's Items.Add(item, state) paints the list before it keeps the state and paints no more,
+        // so the state is set after the add, which repaints the item's box.
+        public int Add(CheckedListBoxItem item) { int i = owner.Items.Add(item); owner.SetItemCheckState(i, item.CheckState); return i; }
         public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Add(i); }
         public void Clear() { owner.Items.Clear(); }
         public IEnumerator GetEnumerator() { for (int i = 0; i < Count; i++) yield return this[i]; }
