@@ -1,6 +1,8 @@
 using System.Linq;
 using System.Windows.Forms;
 using Core.es.gui.template;
+using DevExpress.XtraEditors;
+using Tests.Grids;
 using Xunit;
 using static Tests.Editors.EditorHarness;
 
@@ -60,6 +62,37 @@ namespace Tests.Editors
                 Assert.Empty(Ui.Messages);
             }
             finally { Ui.OnDialog = null; Close(editor); }
+        }
+
+        /// <summary>A person card opened from the register on a stored wrong PESEL and closed untouched
+        /// shows nothing (closing validates only the focused field, as on .NET); a PESEL typed in the
+        /// focused field, not yet left, and the card closed asks to save, and Yes saves it.</summary>
+        [Fact]
+        public void ClosingValidatesOnlyTheFocusedField()
+        {
+            GridSupport.Begin();
+            long person = Insert("OSOBY", ("NAZWISKO", "Wronka"), ("DATAUR", "19440514"), ("PESEL", "44051401358"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            GridTemplate register = GridSupport.Open("ParafiaEwid.pe.gui.grids.PersonsGrid");
+            EditorTemplate card = null;
+            try
+            {
+                register.mainGridView.FocusedRowHandle = GridSupport.FindRow(register.mainGridView, person);
+                card = GridSupport.OpenedEditor(register, register.UpdateRow);
+                card.Close();
+                Ui.Pump();
+                Assert.True(card.IsDisposed && Ui.Messages.Count == 0, "asked: " + Shown() + Dirty(card));
+                card = GridSupport.OpenedEditor(register, register.UpdateRow);
+                TextBox pesel = Find<TextEdit>(card, "peselEsTextEdit").MaskBox;
+                pesel.Focus();
+                pesel.Text = "44051401359";
+                Ui.Answer = DialogResult.Yes;
+                card.Close();
+                Ui.Pump();
+                Assert.Equal(new[] { Core.Properties.Resources.PromptBeforeClosing }, Ui.Messages);
+                Assert.True(card.IsDisposed, "not closed: " + Dirty(card));
+                Assert.Equal("44051401359", Column("OSOBY", "PESEL", person));
+            }
+            finally { GridSupport.Close(card, register); }
         }
     }
 }

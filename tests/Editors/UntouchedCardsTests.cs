@@ -12,7 +12,7 @@ namespace Tests.Editors
         /// <summary>Cards opened from their registers on records with empty fields (a person's maiden
         /// name, a family's display name, a group member's function: NULL) and closed untouched close
         /// without "Czy zapisać zmiany przed zamknięciem?"; the person card with a maiden name typed
-        /// asks it and stays open on Anuluj.</summary>
+        /// in the focused field asks it and stays open on Anuluj.</summary>
         [Fact]
         public void CardClosedUntouchedAsksNothingAndAsksOnceAFieldIsTyped()
         {
@@ -36,7 +36,9 @@ namespace Tests.Editors
                     Assert.True(card.IsDisposed && Ui.Messages.Count == 0, grid + " asked: " + Shown() + Dirty(card));
                 }
                 card = GridSupport.OpenedEditor(register, register.UpdateRow);
-                Find<TextEdit>(card, "nazwiskoRodEsComboBoxEdit").MaskBox.Text = "Kowalska";
+                TextBox maiden = Find<TextEdit>(card, "nazwiskoRodEsComboBoxEdit").MaskBox;
+                maiden.Focus();
+                maiden.Text = "Kowalska";
                 card.Close();
                 Ui.Pump();
                 Assert.Equal(new[] { Core.Properties.Resources.PromptBeforeClosing }, Ui.Messages);

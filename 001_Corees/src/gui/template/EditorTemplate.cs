@@ -478,9 +478,9 @@ namespace Core.es.gui.template
         /// </summary>
         public bool SaveChanges()
         {
-            // Mono's Validate does nothing: ValidateChildren runs the fields' Validating and Validated
-            // before the commit, once (the closing that follows the save runs them no more).
-            ValidateChildren();
+            // Mono's Validate does nothing: the base's ValidateChildren runs every field's Validating and
+            // Validated before the commit, once (the closing that follows the save runs them no more).
+            base.ValidateChildren();
             WriteBindings(this);
             if (_EditorState == EditorState.Filter)
                 return ApplyFilter();
@@ -755,11 +755,28 @@ namespace Core.es.gui.template
             }
         }
 
-        /// <summary>Mono's closing of the form validates the fields: not again after the save that
-        /// closes the editor, nor again in the save that the closing asks for.</summary>
+        /// <summary>Mono's closing of the form calls this to validate every field, where .NET's closing
+        /// validates only the focused one (and the controls holding it), which writes a value typed
+        /// there before "save?" is asked: the focused one only, and none after the save that closes.</summary>
         public override bool ValidateChildren()
         {
-            return _Validated || base.ValidateChildren();
+            Control focused = ActiveControl;
+            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null)
+                focused = ((ContainerControl)focused).ActiveControl;
+            var e = new CancelEventArgs();
+            for (Control c = focused; !_Validated && c != null && c != this && !e.Cancel; c = c.Parent)
+                if (c.CausesValidation)
+                {
+                    Raise(c, "OnValidating", e);
+                    if (!e.Cancel) Raise(c, "OnValidated", EventArgs.Empty);
+                }
+            return !e.Cancel;
+        }
+
+        private static void Raise(Control c, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
+                .Invoke(c, new object[] { e });
         }
 
         private void applyBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
@@ -809,10 +826,7 @@ namespace Core.es.gui.template
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            _Validated = true;
-            bool confirmed = e.CloseReason != CloseReason.UserClosing || ConfirmPendingChanges();
-            _Validated = false;
-            if (!confirmed)
+            if (e.CloseReason == CloseReason.UserClosing && !ConfirmPendingChanges())
             {
                 e.Cancel = true;
                 return;
