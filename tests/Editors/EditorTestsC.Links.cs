@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Core.es.controls;
@@ -140,6 +141,44 @@ namespace Tests.Editors
                 Assert.Equal("Piotrowska", Column("SLUBY", "NAZWISKONEJ", id));
                 Assert.Equal("20250906", Column("SLUBY", "DATASLUBU", id));
                 Assert.Empty(Ui.Messages);
+            }
+            finally { Ui.OnDialog = null; Close(editor); }
+        }
+
+        /// <summary>The groom's name typed on a new marriage card opens the person list on the persons
+        /// of that name, and its box names that filter (its list offers the others by name).</summary>
+        [Fact]
+        public void PersonListNamesTheFilterInForce()
+        {
+            Begin();
+            long ambrozy = Insert("IMIONA", ("NAZWA", "Ambroży"));
+            Core.es.db.DictionaryRepository.RefreshDictionary("Imiona", null);
+            long groom = Insert("OSOBY", ("NAZWISKO", "Lis"), ("INDIMIE", ambrozy));
+            long other = Insert("OSOBY", ("NAZWISKO", "Lisowski"), ("INDIMIE", ambrozy));
+            string box = null, offered = null;
+            int groomRow = -1, otherRow = -1;
+            EditorTemplate editor = OpenInsert("MatrimonyEditor");
+            try
+            {
+                Ui.Pump(500);
+                Set(editor, "nazwiskoNgoEsTextEdit", "Lis");
+                Ui.OnDialog = f =>
+                {
+                    Ui.OnDialog = null;
+                    var view = Grids.GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(f, "mainGridView");
+                    var filters = Grids.GridSupport.Member<DevExpress.XtraEditors.ComboBoxEdit>(f, "quickFilterComboBox");
+                    box = filters.Text;
+                    offered = string.Join(", ", filters.Properties.Items.Cast<object>());
+                    groomRow = Grids.GridSupport.FindRow(view, groom);
+                    otherRow = Grids.GridSupport.FindRow(view, other);
+                    f.Close();
+                };
+                Set(editor, "indImieNgoEsLookUpEdit", ambrozy);
+                Ui.Pump(500);
+                Assert.Equal("Osoby o podanym imieniu i nazwisku", box);
+                Assert.True(groomRow >= 0 && otherRow < 0, "the list shows the groom at " + groomRow + ", the other at " + otherRow);
+                Assert.Equal("Parafianie, Archiwum, Zmarli, Spoza parafii, Wszystkie osoby, Osoby bez rodziny, Urodzeni w ciągu ostatniego roku, "
+                    + "Mężczyźni, Kobiety, Osoby o podanym imieniu i nazwisku, Osoby bez współmałżonka, Członkowie rodziny", offered);
             }
             finally { Ui.OnDialog = null; Close(editor); }
         }
