@@ -18,11 +18,11 @@ namespace Tests.Grids
     {
         const string Editors = "ParafiaEwid.pe.gui.editors.";
 
-        /// <summary>The grids that list one table, show the record's text in a column and open one
-        /// editor on it. values: the columns the record needs to pass the grid's first quick filter
+        /// <summary>The grids that list one table, show the record's text whole in a column and open
+        /// one editor on it. values: the columns the record needs to pass the grid's first quick filter
         /// ("today" is today's date) and, last, the text the grid shows.</summary>
         [Theory]
-        [InlineData(nameof(BaptismsGrid), "CHRZTY", "BaptismEditor", "NAZWISKO=Kowalski")]
+        [InlineData(nameof(BaptismsGrid), "CHRZTY", "BaptismEditor", "NAZWISKO=Wiśniewska-Kowalczyk")]
         [InlineData(nameof(ConfirmationsGrid), "BIERZMOWANIA", "ConfirmationEditor", "NAZWISKO=Kowalski")]
         [InlineData(nameof(FirstCommunionsGrid), "PIERWSZEKOMUNIE", "FirstCommunionEditor", "NAZWISKO=Kowalski")]
         [InlineData(nameof(FamiliesGrid), "RODZINY", "FamiliesEditor", "NAZWISKORODZ=Kowalscy")]
@@ -52,9 +52,22 @@ namespace Tests.Grids
             try
             {
                 GridSupport.AssertShown(module.mainGridView, id, columns.Last()[1]);
+                AssertWhole(module.mainGridView, id, columns.Last()[1]);
                 GridSupport.CheckEditAndInsert(module, module.mainGridView, id, Editors + editor, out edit, out insert);
             }
             finally { GridSupport.Close(edit, insert, module); }
+        }
+
+        /// <summary>The column showing the text on the record's row is wide enough for it (the table
+        /// draws a cell's text 2 px in from each edge and ends what doesn't fit with "…").</summary>
+        static void AssertWhole(DevExpress.XtraGrid.Views.Grid.GridView view, long id, string text)
+        {
+            var table = view.GridControl.Controls.OfType<DataGridView>().Single();
+            int row = GridSupport.FindRow(view, id);
+            var cell = table.Columns.Cast<DataGridViewColumn>().Select(c => table[c.Index, row]).First(c => Convert.ToString(c.FormattedValue) == text);
+            int shown = table.Columns[cell.ColumnIndex].Width - 4;
+            int needed = TextRenderer.MeasureText(text, cell.InheritedStyle.Font, System.Drawing.Size.Empty, TextFormatFlags.NoPadding).Width;
+            Assert.True(shown >= needed, table.Columns[cell.ColumnIndex].HeaderText + " shows " + shown + " px of the " + needed + " px of \"" + text + "\"");
         }
 
         /// <summary>The graves register lists the graves of the cemetery chosen in its quick filter
