@@ -20,7 +20,7 @@ namespace Tests.Grids
 
         /// <summary>The grids that list one table, show the record's text whole in a column and open
         /// one editor on it. values: the columns the record needs to pass the grid's first quick filter
-        /// ("today" is today's date) and, last, the text the grid shows.</summary>
+        /// ("today" is today's date, shown as a date) and, last, the text the grid shows.</summary>
         [Theory]
         [InlineData(nameof(BaptismsGrid), "CHRZTY", "BaptismEditor", "NAZWISKO=Wiśniewska-Kowalczyk")]
         [InlineData(nameof(ConfirmationsGrid), "BIERZMOWANIA", "ConfirmationEditor", "NAZWISKO=Kowalski")]
@@ -53,6 +53,7 @@ namespace Tests.Grids
             {
                 GridSupport.AssertShown(module.mainGridView, id, columns.Last()[1]);
                 AssertWhole(module.mainGridView, id, columns.Last()[1]);
+                if (values.Contains("DATA=today")) AssertWhole(module.mainGridView, id, DateTime.Today.ToShortDateString()); // a date column shows the date
                 GridSupport.CheckEditAndInsert(module, module.mainGridView, id, Editors + editor, out edit, out insert);
             }
             finally { GridSupport.Close(edit, insert, module); }

@@ -89,7 +89,8 @@ namespace DevExpress.Utils
         public FormatType FormatType { get; set; }
         public IFormatProvider Format { get; set; }
 
-        /// <summary>Formats a value with FormatString (plain .NET format), or ToString when none is set.</summary>
+        /// <summary>Formats a value with FormatString (plain .NET format), or ToString when none is set (a
+        /// date as its short date, as a date column shows it).</summary>
         public string GetDisplayText(object value)
         {
             if (value == null || value is DBNull) return "";
@@ -99,7 +100,7 @@ namespace DevExpress.Utils
                 try { return FormatString.Contains("{") ? string.Format(FormatString, value) : f.ToString(FormatString, null); }
                 catch (FormatException) { }
             }
-            return value.ToString();
+            return value is DateTime date ? date.ToShortDateString() : value.ToString();
         }
     }
 
