@@ -64,6 +64,47 @@ namespace Tests.Grids
             Assert.Equal("Nazwisko rodziny:|Status rodziny:|Członkowie rodziny:", texts);
         }
 
+        /// <summary>A member the family card wizard adds with no birth date (stored NULL) opens from the
+        /// persons register; entering its PESEL box prefills nothing and throws nothing, and the PESEL
+        /// typed there is saved.</summary>
+        [Fact]
+        public void WizardMemberWithoutBirthDateTakesPesel()
+        {
+            GridSupport.Begin();
+            long name = GridSupport.Insert("IMIONA", ("NAZWA", "Gerwazy"), ("INDPLEC", 1));
+            RunWizard("createFamilyButtonItem", (f, wizard) =>
+            {
+                var surname = GridSupport.Member<Control>(f, "surnameTextEdit");
+                surname.Text = "Wróblowie";
+                Editors.EditorHarness.Leave(surname);
+                wizard.GoNext();
+                Ui.Pump();
+                var first = GridSupport.Member<Core.es.controls.EsLookUpEdit>(f, "name1LookUpEdit");
+                first.EditValue = name;
+                Editors.EditorHarness.Leave(first);
+                wizard.GoNext();
+                GridSupport.Member<Button>(wizard, "finishButton").PerformClick();
+            });
+            long person = Convert.ToInt64(Editors.EditorHarness.Scalar("select ID from OSOBY where INDIMIE = @p0", name));
+            Assert.Null(Editors.EditorHarness.Column("OSOBY", "DATAUR", person));
+            var register = GridSupport.Open(typeof(PersonsGrid).FullName);
+            Core.es.gui.template.EditorTemplate card = null;
+            try
+            {
+                register.mainGridView.FocusedRowHandle = GridSupport.FindRow(register.mainGridView, person);
+                card = GridSupport.OpenedEditor(register, register.UpdateRow);
+                TextBox pesel = Editors.EditorHarness.Find<DevExpress.XtraEditors.TextEdit>(card, "peselEsTextEdit").MaskBox;
+                pesel.Focus();
+                Ui.Pump();
+                Assert.Equal("", pesel.Text);
+                pesel.Text = "02070803628";
+                Assert.True(Editors.EditorHarness.SaveAndClose(card), "not saved: " + Editors.EditorHarness.Shown());
+                Assert.Equal("02070803628", Editors.EditorHarness.Column("OSOBY", "PESEL", person));
+                Assert.Empty(Ui.Messages);
+            }
+            finally { GridSupport.Close(card, register); }
+        }
+
         /// <summary>The street wizard's numbering step shows 1 as it opens, and "Dalej" with it goes on
         /// to the last page.</summary>
         [Fact]

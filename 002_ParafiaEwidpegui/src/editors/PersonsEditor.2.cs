@@ -147,7 +147,7 @@ namespace ParafiaEwid.pe.gui.editors {
         }
 
         private void peselEsTextEdit_Enter(object sender, EventArgs e) {
-            if (!string.IsNullOrEmpty(Person.DataUr.Trim()) && string.IsNullOrEmpty(Person.Pesel)) {
+            if (!string.IsNullOrWhiteSpace(Person.DataUr) && string.IsNullOrEmpty(Person.Pesel)) {
 
                 // Prefills the ID number from the birth date, only when a birth date exists and no
                 // number is entered yet. DataUr is read as yyyyMMdd text: the first four
