@@ -7,11 +7,9 @@ namespace Tests.Editors
 {
     public partial class EditorTestsC
     {
-        /// <summary>A person with a mother's maiden name picked through the baptism card's link
-        /// button: "Zapisz i zamknij" validates the fields before it commits, so the grandparents'
-        /// surnames copied from the maiden name are saved and the card closes without asking.</summary>
-        [Fact]
-        public void BaptismSavesTheGrandparentsCopiedFromThePersonPicked()
+        /// <summary>A new baptism card of "Nowak", the person with the mother's maiden name "Kowalska"
+        /// picked through its link button.</summary>
+        static EditorTemplate OpenBaptismOfPersonPicked()
         {
             Begin();
             long person = Insert("OSOBY", ("NAZWISKO", "Nowak"), ("NAZWISKORODM", "Kowalska"));
@@ -23,14 +21,28 @@ namespace Tests.Editors
                 Grids.GridSupport.Member<DevExpress.XtraLayout.TabbedControlGroup>(editor, "tabbedControlGroup1").SelectedTabPageIndex = 0;
                 PickInList(person);
                 Click(editor, "indKartyEsLinkButton");
-                Ui.OnDialog = null;
+                return editor;
+            }
+            catch { Close(editor); throw; }
+            finally { Ui.OnDialog = null; }
+        }
+
+        /// <summary>A person with a mother's maiden name picked through the baptism card's link
+        /// button: "Zapisz i zamknij" validates the fields before it commits, so the grandparents'
+        /// surnames copied from the maiden name are saved and the card closes without asking.</summary>
+        [Fact]
+        public void BaptismSavesTheGrandparentsCopiedFromThePersonPicked()
+        {
+            EditorTemplate editor = OpenBaptismOfPersonPicked();
+            try
+            {
                 Assert.True(SaveAndClose(editor), "not closed: " + Shown() + Dirty(editor));
                 Assert.Empty(Ui.Messages);
                 editor = OpenEdit("BaptismEditor", Id(editor));
                 Assert.Equal("Kowalski", Find<Control>(editor, "nazwiskoDziadkaMEsTextEdit").Text);
                 Assert.Equal("Kowalska", Find<Control>(editor, "nazwiskoBabkiMEsTextEdit").Text);
             }
-            finally { Ui.OnDialog = null; Close(editor); }
+            finally { Close(editor); }
         }
 
         /// <summary>The same card saved with "Zastosuj" closes without asking: one validation before
@@ -39,16 +51,9 @@ namespace Tests.Editors
         [Fact]
         public void BaptismAppliedClosesWithoutAsking()
         {
-            Begin();
-            long person = Insert("OSOBY", ("NAZWISKO", "Nowak"), ("NAZWISKORODM", "Kowalska"));
-            EditorTemplate editor = OpenInsert("BaptismEditor");
+            EditorTemplate editor = OpenBaptismOfPersonPicked();
             try
             {
-                Set(editor, "nazwiskoEsTextEdit", "Nowak");
-                Grids.GridSupport.Member<DevExpress.XtraLayout.TabbedControlGroup>(editor, "tabbedControlGroup1").SelectedTabPageIndex = 0;
-                PickInList(person);
-                Click(editor, "indKartyEsLinkButton");
-                Ui.OnDialog = null;
                 Assert.True(Save(editor), "not saved: " + Shown());
                 Assert.Equal("Nowak", Column("CHRZTY", "NAZWISKOO", Id(editor)));
                 editor.Close();
@@ -56,7 +61,7 @@ namespace Tests.Editors
                 Assert.True(editor.IsDisposed, "not closed: " + Shown() + Dirty(editor));
                 Assert.Empty(Ui.Messages);
             }
-            finally { Ui.OnDialog = null; Close(editor); }
+            finally { Close(editor); }
         }
     }
 }

@@ -40,6 +40,23 @@ namespace Tests.Grids
             return path;
         }
 
+        /// <summary>A dialog handler for a wizard: `fill` sets it as it first shows, then `button` is
+        /// clicked after the handler returns (so that a message the click shows is answered); a
+        /// wizard the click left open is closed as a user would.</summary>
+        internal static Action<Form> FillThenClick(Action<Form> fill, Func<Form, Button> button)
+        {
+            Form wizard = null;
+            bool clicked = false;
+            return f =>
+            {
+                if (clicked) { f.Close(); return; }
+                if (wizard == f) return;
+                wizard = f;
+                fill(f);
+                f.BeginInvoke((Action)(() => { clicked = true; button(f).PerformClick(); }));
+            };
+        }
+
         /// <summary>The persons register's "Adres", a list of all cards made: the document reaches
         /// xdg-open, and each address shows its name, street and post line once.</summary>
         [Fact]
@@ -52,18 +69,11 @@ namespace Tests.Grids
             GridSupport.Insert("OSOBY", ("NAZWISKO", "Adresowany"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1), ("INDRODZINY", family));
             var grid = GridSupport.Open(typeof(PersonsGrid).FullName);
             string path = XdgOpenKeeping("xdg-address", out string opened);
-            Form wizard = null;
-            bool clicked = false;
-            Ui.OnDialog = f =>
+            Ui.OnDialog = FillThenClick(f =>
             {
-                if (clicked) { f.Close(); return; } // left open: closed as a user would
-                if (wizard == f) return;
-                wizard = f;
                 All(f).OfType<RadioButton>().First(b => b.Text == "Wszystkie karty").Checked = true;
                 All(f).OfType<ComboBox>().First().SelectedIndex = 2; // Lista adresów
-                // clicked after the handler returns, so that a message it shows is answered
-                f.BeginInvoke((Action)(() => { clicked = true; All(f).OfType<Button>().First(b => b.Text == "Utwórz").PerformClick(); }));
-            };
+            }, f => All(f).OfType<Button>().First(b => b.Text == "Utwórz"));
             try
             {
                 grid.addressRibbonButton.PerformClick();
@@ -180,13 +190,7 @@ namespace Tests.Grids
             Environment.SetEnvironmentVariable("MAPI_OUTBOX", blocker + "/outbox"); // no outbox can be made there
             string path = XdgOpenKeeping("xdg-log", out string opened);
             bool failed = false, sent = false;
-            Ui.OnDialog = f =>
-            {
-                if (sent) { f.Close(); return; } // left open: closed as a user would
-                sent = true;
-                // clicked after the handler returns, so that the message it shows is answered
-                f.BeginInvoke((Action)(() => GridSupport.Member<Button>(f, "sendButton").PerformClick()));
-            };
+            Ui.OnDialog = FillThenClick(f => sent = true, f => GridSupport.Member<Button>(f, "sendButton"));
             var window = new Form();
             window.Paint += (s, e) => { if (!failed) { failed = true; throw new InvalidOperationException("Awaria testowa"); } };
             Project.HandleUnhandledExceptions();

@@ -24,18 +24,13 @@ namespace Tests.Grids
             GridSupport.Insert("OSOBY", ("NALEZYDOPARAFII", 1), ("ZYJE", 1), ("NAZWISKO", "Zielińska"), ("PESEL", "85020254321"));
             string path = Path.Combine(Path.GetTempPath(), "pe-publish-" + Guid.NewGuid().ToString("N") + ".csv");
             Form wizard = null;
-            bool clicked = false;
-            Ui.OnDialog = f =>
+            Ui.OnDialog = OutsideProgramPathsTests.FillThenClick(f =>
             {
-                if (clicked) { f.Close(); return; } // left open: closed as a user would
-                if (wizard == f) return;
                 wizard = f;
                 f.Controls.OfType<ComboBox>().Single().SelectedIndex = 2; // CSV (*.csv)
                 f.Controls.OfType<TextBox>().Single().Text = path;
                 f.Controls.OfType<CheckBox>().Single().Checked = true;
-                // clicked after the handler returns, so that a message it shows is answered
-                f.BeginInvoke((Action)(() => { clicked = true; f.Controls.OfType<Button>().Single(b => b.Text == "Publikuj").PerformClick(); }));
-            };
+            }, f => f.Controls.OfType<Button>().Single(b => b.Text == "Publikuj"));
             GridTemplate persons = GridSupport.Open(typeof(PersonsGrid).FullName);
             string paths = OutsideProgramPathsTests.XdgOpenKeeping("xdg-publish", out string opened);
             try
