@@ -319,9 +319,9 @@ namespace RtfReport
 
                 case RtfSymbol.symRecord:
                     {
-                        // RecordCount is one ahead of the record shown, so 1 is subtracted.
+                        // RecordCount is the number of the record shown, 1 for the first.
                         if (Info != null)
-                            Result = (Info.RecordCount - 1).ToString();
+                            Result = Info.RecordCount.ToString();
                         break;
                     }
 
