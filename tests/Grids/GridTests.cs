@@ -73,12 +73,12 @@ namespace Tests.Grids
 
         /// <summary>The graves register lists the graves of the cemetery chosen in its quick filter
         /// with the persons buried in the focused one, opens the buried persons' register beside it,
-        /// and edits graves (a new one in that cemetery).</summary>
+        /// and edits graves (a new one in that cemetery), the card naming the cemetery's levels.</summary>
         [Fact]
         public void GravesGridShowsCemeterysGraveWithItsBuriedAndOpensGraveEditor()
         {
             GridSupport.Begin();
-            long cemetery = GridSupport.Insert("CMENTARZE", ("NAZWA", "Cmentarz parafialny"), ("LICZBAPOZIOMOW", 1));
+            long cemetery = GridSupport.Insert("CMENTARZE", ("NAZWA", "Cmentarz parafialny"), ("LICZBAPOZIOMOW", 1), ("POZIOM1", "Kwatera"));
             long grave = GridSupport.Insert("GROBY", ("INDCMENTARZ", cemetery), ("LOK1", "A1"));
             long buried = GridSupport.Insert("POCHOWANI", ("INDGROBU", grave), ("NAZWISKO", "Nowak"));
             var graves = (GravesGrid)GridSupport.Open(typeof(GravesGrid).FullName);
@@ -88,6 +88,9 @@ namespace Tests.Grids
                 Assert.IsType<BuriedsGrid>(graves.ParentModule);
                 GridSupport.CheckEditAndInsert(graves, graves.mainGridView, grave, Editors + "GraveEditor", out edit, out insert);
                 Assert.Equal(cemetery, ((ParafiaEwid.pe.mapping.Groby)insert.BindedObject).IndCmentarz.Id);
+                // the card's Grób page names the cemetery's level, the captions of the unused levels empty
+                Assert.Equal(new[] { "Kwatera", "", "", "", "", "" }, new[] { "poziom1label1", "poziom2Label1", "poziom3Label1", "poziom4Label1", "poziom5Label1", "poziom6Label1" }
+                    .Select(n => GridSupport.Member<Control>(edit, n).Text));
                 graves.mainGridView.FocusedRowHandle = GridSupport.FindRow(graves.mainGridView, grave);
                 Ui.Pump();
                 Assert.True(GridSupport.FindRow(graves.additionalGridView, buried) >= 0, "the buried person is not listed under the grave");

@@ -785,7 +785,7 @@ namespace ParafiaEwid.pe.gui.editors
             binding.Format += delegate(object sender, ConvertEventArgs e)
             {
                 Cmentarze cemetery = e.Value as Cmentarze;
-                e.Value = cemetery == null ? null : level(cemetery);
+                e.Value = (cemetery == null ? null : level(cemetery)) ?? "";
             };
             return binding;
         }
