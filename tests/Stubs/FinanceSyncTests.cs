@@ -32,6 +32,8 @@ namespace Tests.Stubs
             {
                 form.Show();
                 Ui.Pump();
+                foreach (var b in new[] { Button(form, "Testuj połączenie"), Button(form, "Synchronizuj") })
+                    Assert.True(b.Width - 8 >= TextRenderer.MeasureText(b.Text, b.Font).Width, b.Text + " is cut in " + b.Width + " px");
                 T<TextEdit>(form, "databaseTextEdit").Text = db;
                 T<TextEdit>(form, "portTextEdit").Text = "3050";
                 T<TextEdit>(form, "loginTextEdit").Text = "SYSDBA";

@@ -186,8 +186,8 @@ namespace ParafiaEwid.pe.gui.forms
             placowkaComboBox = new ComboBox();
             entriesGridControl = new GridControl();
             entriesGridView = new GridView();
-            SimpleButton testButton = new SimpleButton();
-            SimpleButton synchronizeButton = new SimpleButton();
+            SimpleButton testButton = new SimpleButton { Width = 130 };
+            SimpleButton synchronizeButton = new SimpleButton { Width = 130 };
             TableLayoutPanel connectionPanel = new TableLayoutPanel();
             SuspendLayout();
             passwordTextEdit.Properties.PasswordChar = '*';
