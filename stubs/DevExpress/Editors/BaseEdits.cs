@@ -73,6 +73,13 @@ namespace DevExpress.XtraEditors
                 if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && FieldHolds(b)) { held.Add(b); b.DataSourceUpdateMode = DataSourceUpdateMode.Never; }
             try { base.OnValidating(e); }
             finally { foreach (Binding b in held) b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation; }
+            // .NET's binding source shows a value written to its record in every field bound to the same
+            // property; Mono's doesn't, so a hidden twin (the events card's two Treść boxes) kept its
+            // stale value and wrote it back over the one typed.
+            foreach (Binding b in DataBindings)
+                if (!held.Contains(b) && b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && b.BindingManagerBase != null)
+                    foreach (Binding twin in b.BindingManagerBase.Bindings)
+                        if (twin != b && twin.BindingMemberInfo.BindingMember == b.BindingMemberInfo.BindingMember) twin.ReadValue();
         }
         private bool FieldHolds(Binding b)
         {
