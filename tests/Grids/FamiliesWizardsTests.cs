@@ -64,14 +64,16 @@ namespace Tests.Grids
             Assert.Equal("Nazwisko rodziny:|Status rodziny:|Członkowie rodziny:", texts);
         }
 
-        /// <summary>A member the family card wizard adds with no birth date (stored NULL) opens from the
-        /// persons register; entering its PESEL box prefills nothing and throws nothing, and the PESEL
-        /// typed there is saved.</summary>
+        /// <summary>A father the family card wizard adds with a child and no birth date or maiden name
+        /// (stored NULL) opens from the persons register; entering its PESEL box prefills nothing and
+        /// throws nothing, and the PESEL typed there is saved with no question about the child's card
+        /// and the maiden name left NULL.</summary>
         [Fact]
         public void WizardMemberWithoutBirthDateTakesPesel()
         {
             GridSupport.Begin();
             long name = GridSupport.Insert("IMIONA", ("NAZWA", "Gerwazy"), ("INDPLEC", 1));
+            long child = GridSupport.Insert("IMIONA", ("NAZWA", "Protazy"), ("INDPLEC", 1));
             RunWizard("createFamilyButtonItem", (f, wizard) =>
             {
                 var surname = GridSupport.Member<Control>(f, "surnameTextEdit");
@@ -79,9 +81,12 @@ namespace Tests.Grids
                 Editors.EditorHarness.Leave(surname);
                 wizard.GoNext();
                 Ui.Pump();
-                var first = GridSupport.Member<Core.es.controls.EsLookUpEdit>(f, "name1LookUpEdit");
-                first.EditValue = name;
-                Editors.EditorHarness.Leave(first);
+                foreach (var (box, id) in new[] { ("name1LookUpEdit", name), ("name3LookUpEdit", child) })
+                {
+                    var first = GridSupport.Member<Core.es.controls.EsLookUpEdit>(f, box);
+                    first.EditValue = id;
+                    Editors.EditorHarness.Leave(first);
+                }
                 wizard.GoNext();
                 GridSupport.Member<Button>(wizard, "finishButton").PerformClick();
             });
@@ -100,6 +105,7 @@ namespace Tests.Grids
                 pesel.Text = "02070803628";
                 Assert.True(Editors.EditorHarness.SaveAndClose(card), "not saved: " + Editors.EditorHarness.Shown());
                 Assert.Equal("02070803628", Editors.EditorHarness.Column("OSOBY", "PESEL", person));
+                Assert.Null(Editors.EditorHarness.Column("OSOBY", "NAZWISKOROD", person));
                 Assert.Empty(Ui.Messages);
             }
             finally { GridSupport.Close(card, register); }

@@ -102,7 +102,10 @@ namespace Core.es.mapping
       }
       else
       {
-          return !pi.GetValue(this, null).Equals(pi.GetValue(secondObject, null));
+          // object.Equals takes the same reference as unchanged first: NHibernate's proxy of a
+          // referenced record (a person's first name) hands Equals to the record it loaded, which
+          // compares itself with the proxy and answers false.
+          return !object.Equals(val, pi.GetValue(secondObject, null));
       }
     }
 

@@ -540,7 +540,7 @@ namespace Core.es.gui.template
             foreach (Control c in parent.Controls)
             {
                 foreach (Binding binding in c.DataBindings)
-                    if (binding.DataSource == editorBindingSource && binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                    if (binding.DataSource == editorBindingSource && binding.DataSourceUpdateMode != DataSourceUpdateMode.Never && !LeavesNull(binding))
                     {
                         // An empty field means null in the record (Mono's Binding would hand it DBNull).
                         if (binding.DataSourceNullValue is DBNull)
@@ -549,6 +549,18 @@ namespace Core.es.gui.template
                     }
                 WriteBindings(c);
             }
+        }
+
+        /// <summary>
+        /// An empty field left untouched leaves its record's null as it is (.NET's Binding writes only a
+        /// changed value; a box bound to Text would write "" over it).
+        /// </summary>
+        private static bool LeavesNull(Binding binding)
+        {
+            BindingManagerBase bm = binding.BindingManagerBase;
+            PropertyDescriptor field = bm == null || bm.Count == 0 ? null : bm.GetItemProperties().Find(binding.BindingMemberInfo.BindingField, true);
+            PropertyDescriptor shown = TypeDescriptor.GetProperties(binding.Control).Find(binding.PropertyName, false);
+            return field != null && shown != null && field.GetValue(bm.Current) == null && "".Equals(shown.GetValue(binding.Control));
         }
 
         /// <summary>The fields show the record again (after code changed it).</summary>
