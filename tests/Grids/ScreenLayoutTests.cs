@@ -39,7 +39,9 @@ namespace Tests.Grids
 
         /// <summary>A family card opened from the register: the members' grid shows the member; the
         /// house number, the town and the postal code show their text whole (the card fills the main
-        /// window, as its tab page does). A pastoral visit added on it shows its year.</summary>
+        /// window, as its tab page does). Each pastoral visit added on its "Wizyty" page with Wstaw shows
+        /// its year, and the page lists both visits with their statuses, the status cells drawn with their
+        /// icons.</summary>
         [Fact]
         public void FamilyCardShowsItsHouseNumberAndMembersAndTheVisitItsYear()
         {
@@ -61,8 +63,22 @@ namespace Tests.Grids
                 AssertReadable(card, "nrTextEdit", "15");
                 AssertReadable(card, "indMiejscowoscEsLookUpEdit", "Zamość");
                 AssertReadable(card, "indKodPocztEsLookUpEdit", "22-400");
-                visit = Tests.Editors.EditorHarness.OpenInsert("PastoralVisitEditor", new System.Collections.Generic.Dictionary<string, object> { { "IndRodzina", card.BindedObject } });
-                AssertReadable(visit, "rokSpinEdit", DateTime.Today.Year.ToString());
+                ShowPage(card, "Wizyty");
+                var visits = GridSupport.Member<EsGridContainer>(card, "KoledyGridContainer");
+                foreach (var (year, status) in new[] { (DateTime.Today.Year - 1, 2L), (DateTime.Today.Year, 1L) })
+                {
+                    visit = GridSupport.OpenedEditor(card, GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(visits, "insertButton").PerformClick);
+                    AssertReadable(visit, "rokSpinEdit", DateTime.Today.Year.ToString());
+                    Set(visit, "rokSpinEdit", year);
+                    Set(visit, "statusImageComboBoxEdit", status);
+                    Assert.True(SaveAndClose(visit), "not saved: " + Shown());
+                }
+                Assert.Equal(2, Convert.ToInt32(Scalar("select count(*) from KOLEDY where INDRODZINA = @p0 and INDSTATUSKOLEDY is not null", family)));
+                var table = visits.Grid.Controls.OfType<DataGridView>().Single();
+                using (var shown = new System.Drawing.Bitmap(table.Width, table.Height))
+                    table.DrawToBitmap(shown, table.ClientRectangle); // the status cells draw their icons
+                int statusColumn = table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Status").Index;
+                Assert.Equal(new[] { "Przyjęto", "Odmówiono" }, table.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[statusColumn].FormattedValue).Trim()));
             }
             finally { GridSupport.Close(visit, card, families); }
         }

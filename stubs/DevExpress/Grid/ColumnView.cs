@@ -86,10 +86,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class RowCellCustomDrawEventArgs : EventArgs
     {
-        public RowCellCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, int rowHandle, GridColumn column, object cellValue, string displayText)
+        public RowCellCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, int rowHandle, GridColumn column, object cellValue, string displayText, object row)
         {
             Cache = cache; Bounds = bounds; Appearance = appearance; RowHandle = rowHandle; Column = column; CellValue = cellValue; DisplayText = displayText;
-            Cell = new Grid.ViewInfo.GridCellInfo(new Grid.ViewInfo.GridRowInfo(rowHandle), column, bounds);
+            Cell = new Grid.ViewInfo.GridCellInfo(new Grid.ViewInfo.GridRowInfo(rowHandle, row), column, bounds);
         }
         public GraphicsCache Cache { get; private set; }
         public Graphics Graphics { get { return Cache.Graphics; } }
@@ -677,6 +677,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     int col = Grid.CurrentCell?.ColumnIndex ?? Grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index;
                     Grid.CurrentCell = Grid[col, focused];
                 }
+                // the focused row's focused cell is in a column, the first visible one until another is focused
+                if (FocusedColumn == null && Grid.CurrentCell != null) FocusedColumn = ColumnAt(Grid.CurrentCell.ColumnIndex);
             }
             // Mono's table sets the cell, then throws scrolling to it while it shows no whole row
             catch (Exception ex) when (ex is InvalidOperationException || ex is ArgumentOutOfRangeException) { }
@@ -730,7 +732,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!fc.Appearance.ForeColor.IsEmpty) app.ForeColor = fc.Appearance.ForeColor;
             }
             var args = new RowCellCustomDrawEventArgs(new GraphicsCache(e.Graphics), e.CellBounds, app, e.RowIndex, col,
-                GetRowCellValue(e.RowIndex, col), Convert.ToString(e.FormattedValue));
+                GetRowCellValue(e.RowIndex, col), Convert.ToString(e.FormattedValue), (object)GetDataRow(e.RowIndex) ?? GetRow(e.RowIndex));
             OnCustomDrawCell(args);
             if (args.Handled) { e.Handled = true; return; }
             if (!isSelected)

@@ -288,7 +288,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
     public class GridRowInfo
     {
-        public GridRowInfo(int rowHandle) { RowHandle = rowHandle; RowKey = rowHandle; }
+        /// <summary>RowKey is the row's data object (a table's DataRow).</summary>
+        public GridRowInfo(int rowHandle, object rowKey) { RowHandle = rowHandle; RowKey = rowKey; }
         public int RowHandle { get; private set; }
         public object RowKey { get; private set; }
     }
