@@ -37,6 +37,48 @@ namespace Tests.Grids
             finally { GridSupport.Close(events); }
         }
 
+        /// <summary>Grupy duszpasterskie opened from its ribbon button while Rodziny is open fills the main
+        /// window, as its tab page does; after a member is added on a group's card with Wstaw and the card
+        /// is closed, its list still shows the groups on screen; pressed again, the button shows the
+        /// register it opens filling the window too.</summary>
+        [Fact]
+        public void PastoralGroupsRegisterKeepsShowingItsGroupsAfterTheCardCloses()
+        {
+            GridSupport.Begin();
+            long group = GridSupport.Insert("GRUPY", ("NAZWA", "Schola"));
+            var opened = Project.mainForm.MdiChildren.ToList();
+            var pages = Project.mainForm.Controls.OfType<MdiClient>().Single();
+            Action<string> press = button => { GridSupport.Member<DevExpress.XtraBars.BarItem>(Project.mainForm, button).PerformClick(); Ui.Pump(); };
+            Action<Form> fills = f => Assert.True(f.RectangleToScreen(f.ClientRectangle) == pages.RectangleToScreen(pages.ClientRectangle), f.Text + " stands at " + f.Bounds + " in " + pages.ClientRectangle);
+            try
+            {
+                press("familiesButtonItem");
+                press("groupsButtonItem");
+                var register = Project.mainForm.MdiChildren.OfType<PastoralGroupsGrid>().Single();
+                fills(register);
+                register.mainGridView.FocusedRowHandle = GridSupport.FindRow(register.mainGridView, group);
+                var card = GridSupport.OpenedEditor(register, register.UpdateRow);
+                var members = GridSupport.Member<EsGridContainer>(card, "idEsGridContainer");
+                var member = GridSupport.OpenedEditor(card, GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(members, "insertButton").PerformClick);
+                Set(member, "nazwiskoEsTextEdit", "Dąbrowska");
+                Assert.True(SaveAndClose(member), "not saved: " + Shown());
+                Assert.Equal(group, Convert.ToInt64(Scalar("select INDGRUPA from CZLONKOWIEGRUP where NAZWISKO = @p0", "Dąbrowska")));
+                GridSupport.Close(card);
+                fills(register);
+                var table = register.mainGridControl.Controls.OfType<DataGridView>().Single();
+                var area = table.RectangleToScreen(table.ClientRectangle);
+                using (var shot = new System.Drawing.Bitmap(area.Width, area.Height))
+                {
+                    using (var g = System.Drawing.Graphics.FromImage(shot))
+                        g.CopyFromScreen(area.Location, System.Drawing.Point.Empty, area.Size);
+                    Assert.True(Enumerable.Range(0, area.Width / 8).Any(x => shot.GetPixel(x * 8, area.Height - 2).ToArgb() == table.BackgroundColor.ToArgb()), "the list of groups is not drawn");
+                }
+                press("groupsButtonItem");
+                fills(Project.mainForm.ActiveMdiChild);
+            }
+            finally { GridSupport.Close(Project.mainForm.MdiChildren.Except(opened).ToArray()); }
+        }
+
         /// <summary>A family card opened from the register: the members' grid shows the member; the
         /// house number, the town and the postal code show their text whole (the card fills the main
         /// window, as its tab page does). Each pastoral visit added on its "Wizyty" page with Wstaw shows

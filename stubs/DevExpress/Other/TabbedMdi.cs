@@ -26,7 +26,9 @@ namespace DevExpress.XtraTabbedMdi
 
         // Mono keeps the size of a child maximised while it is being shown: it is maximised once shown.
         // Mono keeps one child maximised and restores the others to their designed size; the pages
-        // behind the shown one keep its size, as tab pages do.
+        // behind the shown one keep its size, as tab pages do. A child shown while another is maximised
+        // that opens a module as it loads (Grupy duszpasterskie its members) is left at its designed
+        // size though Mono calls it maximised: it is restored, to be maximised.
         private void ShowAsPage(object sender, System.EventArgs e)
         {
             Form child = mdiParent.ActiveMdiChild;
@@ -34,6 +36,8 @@ namespace DevExpress.XtraTabbedMdi
                 mdiParent.BeginInvoke((MethodInvoker)delegate
                 {
                     if (child.IsDisposed) return;
+                    if (child.WindowState == FormWindowState.Maximized && child.RectangleToScreen(child.ClientRectangle) != child.Parent.RectangleToScreen(child.Parent.ClientRectangle))
+                        child.WindowState = FormWindowState.Normal;
                     if (child.WindowState == FormWindowState.Normal)
                         child.WindowState = FormWindowState.Maximized;
                     foreach (Form page in mdiParent.MdiChildren)
