@@ -435,7 +435,7 @@ namespace Tests.Grids
 
         /// <summary>Inwentaryzacja cmentarza: each button of its toolbar stands whole on the bar or in
         /// the bar's overflow, and "Ustawienia zdjęć", clicked where it stands, opens the photo
-        /// settings.</summary>
+        /// settings; its tips show their yellow frame, 2 px round the pale panel.</summary>
         [Fact]
         public void InventoryToolbarButtonsAreAllReachable()
         {
@@ -448,6 +448,13 @@ namespace Tests.Grids
             string opened = null;
             try
             {
+                foreach (var tip in All(module).OfType<EsTipPanel>())
+                {
+                    var pale = GridSupport.Member<Control>(tip, "innerPanel");
+                    var frame = pale.Parent.ClientRectangle;
+                    frame.Inflate(-2, -2);
+                    Assert.True(pale.Visible && pale.Bounds == frame, tip.Name + ": the pale panel stands at " + pale.Bounds + " in the yellow one's " + pale.Parent.ClientRectangle);
+                }
                 var captions = GridSupport.Member<DevExpress.XtraBars.Bar>(module, "bar3").ItemLinks.Select(l => l.Caption).ToList();
                 var strip = module.Controls.OfType<DevExpress.XtraBars.BarDockControl>().SelectMany(d => d.Controls.OfType<ToolStrip>()).Single();
                 foreach (string caption in captions)

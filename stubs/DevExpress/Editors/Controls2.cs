@@ -215,6 +215,8 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         /// <summary>The appearance's back colour where it is used (the panel's children show it too).</summary>
         public override Color BackColor { get { return Appearance.Options.UseBackColor ? Appearance.BackColor : base.BackColor; } set { base.BackColor = value; } }
+        /// <summary>The border takes 2 px on each side, which docked children leave free.</summary>
+        public override Rectangle DisplayRectangle { get { var r = base.DisplayRectangle; if (BorderStyle != BorderStyles.NoBorder) r.Inflate(-2, -2); return r; } }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
