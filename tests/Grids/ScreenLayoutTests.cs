@@ -37,9 +37,53 @@ namespace Tests.Grids
             finally { GridSupport.Close(events); }
         }
 
+        /// <summary>Grupy duszpasterskie opened from its ribbon button while Rodziny is open fills the main
+        /// window, as its tab page does; after a member is added on a group's card with Wstaw and the card
+        /// is closed, its list still shows the groups on screen; pressed again, the button shows the
+        /// register it opens filling the window too.</summary>
+        [Fact]
+        public void PastoralGroupsRegisterKeepsShowingItsGroupsAfterTheCardCloses()
+        {
+            GridSupport.Begin();
+            long group = GridSupport.Insert("GRUPY", ("NAZWA", "Schola"));
+            var opened = Project.mainForm.MdiChildren.ToList();
+            var pages = Project.mainForm.Controls.OfType<MdiClient>().Single();
+            Action<string> press = button => { GridSupport.Member<DevExpress.XtraBars.BarItem>(Project.mainForm, button).PerformClick(); Ui.Pump(); };
+            Action<Form> fills = f => Assert.True(f.RectangleToScreen(f.ClientRectangle) == pages.RectangleToScreen(pages.ClientRectangle), f.Text + " stands at " + f.Bounds + " in " + pages.ClientRectangle);
+            try
+            {
+                press("familiesButtonItem");
+                press("groupsButtonItem");
+                var register = Project.mainForm.MdiChildren.OfType<PastoralGroupsGrid>().Single();
+                fills(register);
+                register.mainGridView.FocusedRowHandle = GridSupport.FindRow(register.mainGridView, group);
+                var card = GridSupport.OpenedEditor(register, register.UpdateRow);
+                var members = GridSupport.Member<EsGridContainer>(card, "idEsGridContainer");
+                var member = GridSupport.OpenedEditor(card, GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(members, "insertButton").PerformClick);
+                Set(member, "nazwiskoEsTextEdit", "Dąbrowska");
+                Assert.True(SaveAndClose(member), "not saved: " + Shown());
+                Assert.Equal(group, Convert.ToInt64(Scalar("select INDGRUPA from CZLONKOWIEGRUP where NAZWISKO = @p0", "Dąbrowska")));
+                GridSupport.Close(card);
+                fills(register);
+                var table = register.mainGridControl.Controls.OfType<DataGridView>().Single();
+                var area = table.RectangleToScreen(table.ClientRectangle);
+                using (var shot = new System.Drawing.Bitmap(area.Width, area.Height))
+                {
+                    using (var g = System.Drawing.Graphics.FromImage(shot))
+                        g.CopyFromScreen(area.Location, System.Drawing.Point.Empty, area.Size);
+                    Assert.True(Enumerable.Range(0, area.Width / 8).Any(x => shot.GetPixel(x * 8, area.Height - 2).ToArgb() == table.BackgroundColor.ToArgb()), "the list of groups is not drawn");
+                }
+                press("groupsButtonItem");
+                fills(Project.mainForm.ActiveMdiChild);
+            }
+            finally { GridSupport.Close(Project.mainForm.MdiChildren.Except(opened).ToArray()); }
+        }
+
         /// <summary>A family card opened from the register: the members' grid shows the member; the
         /// house number, the town and the postal code show their text whole (the card fills the main
-        /// window, as its tab page does). A pastoral visit added on it shows its year.</summary>
+        /// window, as its tab page does). Each pastoral visit added on its "Wizyty" page with Wstaw shows
+        /// its year, and the page lists both visits with their statuses, the status cells drawn with their
+        /// icons.</summary>
         [Fact]
         public void FamilyCardShowsItsHouseNumberAndMembersAndTheVisitItsYear()
         {
@@ -61,8 +105,22 @@ namespace Tests.Grids
                 AssertReadable(card, "nrTextEdit", "15");
                 AssertReadable(card, "indMiejscowoscEsLookUpEdit", "Zamość");
                 AssertReadable(card, "indKodPocztEsLookUpEdit", "22-400");
-                visit = Tests.Editors.EditorHarness.OpenInsert("PastoralVisitEditor", new System.Collections.Generic.Dictionary<string, object> { { "IndRodzina", card.BindedObject } });
-                AssertReadable(visit, "rokSpinEdit", DateTime.Today.Year.ToString());
+                ShowPage(card, "Wizyty");
+                var visits = GridSupport.Member<EsGridContainer>(card, "KoledyGridContainer");
+                foreach (var (year, status) in new[] { (DateTime.Today.Year - 1, 2L), (DateTime.Today.Year, 1L) })
+                {
+                    visit = GridSupport.OpenedEditor(card, GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(visits, "insertButton").PerformClick);
+                    AssertReadable(visit, "rokSpinEdit", DateTime.Today.Year.ToString());
+                    Set(visit, "rokSpinEdit", year);
+                    Set(visit, "statusImageComboBoxEdit", status);
+                    Assert.True(SaveAndClose(visit), "not saved: " + Shown());
+                }
+                Assert.Equal(2, Convert.ToInt32(Scalar("select count(*) from KOLEDY where INDRODZINA = @p0 and INDSTATUSKOLEDY is not null", family)));
+                var table = visits.Grid.Controls.OfType<DataGridView>().Single();
+                using (var shown = new System.Drawing.Bitmap(table.Width, table.Height))
+                    table.DrawToBitmap(shown, table.ClientRectangle); // the status cells draw their icons
+                int statusColumn = table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Status").Index;
+                Assert.Equal(new[] { "Przyjęto", "Odmówiono" }, table.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[statusColumn].FormattedValue).Trim()));
             }
             finally { GridSupport.Close(visit, card, families); }
         }
@@ -377,7 +435,7 @@ namespace Tests.Grids
 
         /// <summary>Inwentaryzacja cmentarza: each button of its toolbar stands whole on the bar or in
         /// the bar's overflow, and "Ustawienia zdjęć", clicked where it stands, opens the photo
-        /// settings.</summary>
+        /// settings; its tips show their yellow frame, 2 px round the pale panel.</summary>
         [Fact]
         public void InventoryToolbarButtonsAreAllReachable()
         {
@@ -390,6 +448,13 @@ namespace Tests.Grids
             string opened = null;
             try
             {
+                foreach (var tip in All(module).OfType<EsTipPanel>())
+                {
+                    var pale = GridSupport.Member<Control>(tip, "innerPanel");
+                    var frame = pale.Parent.ClientRectangle;
+                    frame.Inflate(-2, -2);
+                    Assert.True(pale.Visible && pale.Bounds == frame, tip.Name + ": the pale panel stands at " + pale.Bounds + " in the yellow one's " + pale.Parent.ClientRectangle);
+                }
                 var captions = GridSupport.Member<DevExpress.XtraBars.Bar>(module, "bar3").ItemLinks.Select(l => l.Caption).ToList();
                 var strip = module.Controls.OfType<DevExpress.XtraBars.BarDockControl>().SelectMany(d => d.Controls.OfType<ToolStrip>()).Single();
                 foreach (string caption in captions)
