@@ -39,8 +39,8 @@ namespace Tests.Grids
 
         /// <summary>Grupy duszpasterskie opened from its ribbon button while Rodziny is open fills the main
         /// window, as its tab page does; after a member is added on a group's card with Wstaw and the card
-        /// is closed, its list still shows the groups on screen; pressed again, the button shows the
-        /// register it opens filling the window too.</summary>
+        /// is closed, its list still shows the groups on screen; pressed again, the button brings the
+        /// one register to the front, filling the window.</summary>
         [Fact]
         public void PastoralGroupsRegisterKeepsShowingItsGroupsAfterTheCardCloses()
         {
@@ -74,7 +74,9 @@ namespace Tests.Grids
                     Assert.True(Enumerable.Range(0, area.Width / 8).Any(x => shot.GetPixel(x * 8, area.Height - 2).ToArgb() == table.BackgroundColor.ToArgb()), "the list of groups is not drawn");
                 }
                 press("groupsButtonItem");
-                fills(Project.mainForm.ActiveMdiChild);
+                Assert.Same(register, Project.mainForm.MdiChildren.OfType<PastoralGroupsGrid>().Single());
+                Assert.Same(register, Project.mainForm.ActiveMdiChild);
+                fills(register);
             }
             finally { GridSupport.Close(Project.mainForm.MdiChildren.Except(opened).ToArray()); }
         }

@@ -60,6 +60,15 @@ namespace Core.es.main
                 return null;
             }
 
+            // A module that the main window already shows, opened again from it, comes to the front.
+            if (parent == null && beforeExecuting == null && Project.mainForm != null)
+                foreach (Form open in Project.mainForm.MdiChildren)
+                    if (open.GetType() == type)
+                    {
+                        open.Activate();
+                        return (IModule)open;
+                    }
+
             ModuleAttribute info = registeredModules[type.FullName];
             if (info != null && info.MustCloseAllModulesBeforeExecuting && Project.mainForm != null
                 && !Project.mainForm.CloseAllForms(true))
