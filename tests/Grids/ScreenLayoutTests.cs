@@ -137,6 +137,30 @@ namespace Tests.Grids
             finally { GridSupport.Close(editor, events); }
         }
 
+        /// <summary>New cards of the events, the sick, the buried, the inventory and the financial aid
+        /// opened from their registers: each check box's caption stands once on the card (its layout
+        /// item shows none beside it, the events' term shows no second "Całodobowe").</summary>
+        [Fact]
+        public void CardsShowEachCheckBoxCaptionOnce()
+        {
+            GridSupport.Begin();
+            foreach (var register in new[] { typeof(EventsGrid), typeof(InfirmsGrid), typeof(BuriedsGrid), typeof(InventoryGrid), typeof(FinancialAidGrid) })
+            {
+                var grid = GridSupport.Open(register.FullName);
+                EditorTemplate card = null;
+                try
+                {
+                    card = GridSupport.OpenedEditor(grid, grid.InsertRow);
+                    var shown = All(card).Where(c => c.Visible && (c is Label || c is CheckBox)).Select(c => c.Text.TrimEnd(':')).ToList();
+                    var boxes = All(card).OfType<DevExpress.XtraEditors.CheckEdit>().Where(c => c.Visible && c.Text != "").ToList();
+                    Assert.NotEmpty(boxes);
+                    foreach (var box in boxes)
+                        Assert.True(shown.Count(t => t == box.Text) == 1, card.GetType().Name + " shows \"" + box.Text + "\" " + shown.Count(t => t == box.Text) + " times");
+                }
+                finally { GridSupport.Close(card, grid); }
+            }
+        }
+
         /// <summary>A family card opened from the register: the members' buttons stand in a row above
         /// the members' grid, side by side, each with its caption; clicked, they set the family's
         /// heads, join a person without a family, detach one and make a new family of one.</summary>

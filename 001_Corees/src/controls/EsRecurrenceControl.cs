@@ -7,8 +7,9 @@ using Core.es.api;
 namespace Core.es.controls
 {
     /// <summary>
-    /// Start and end of an event, with "all day" and "repeats" switches. StartDate and EndDate are
-    /// bound to the record; an all-day event spans whole days.
+    /// Start and end of an event. StartDate and EndDate are bound to the record; an all-day event
+    /// spans whole days. AllDay and RecurrenceEnabled are set by the editor from its own check boxes
+    /// (Całodobowe, Cykliczne), so the control shows no switches of its own.
     /// </summary>
     public class EsRecurrenceControl : UserControl, IEsControl
     {
@@ -35,11 +36,7 @@ namespace Core.es.controls
             }
             startPicker.SetBounds(76, 3, 150, 20);
             endPicker.SetBounds(76, 29, 150, 20);
-            allDayCheckBox.Text = "Całodobowe";
-            allDayCheckBox.SetBounds(236, 3, 120, 20);
-            recurrenceCheckBox.Text = "Powtarzaj";
-            recurrenceCheckBox.SetBounds(236, 29, 120, 20);
-            Controls.AddRange(new Control[] { startLabel, endLabel, startPicker, endPicker, allDayCheckBox, recurrenceCheckBox });
+            Controls.AddRange(new Control[] { startLabel, endLabel, startPicker, endPicker });
             Size = new System.Drawing.Size(360, 56);
 
             startPicker.ValueChanged += delegate { if (!updating) OnValueChanged(StartDateChanged); };
