@@ -10,8 +10,9 @@ namespace Tests.Editors
 {
     public partial class EditorTestsB
     {
-        /// <summary>The dictionaries editor, opened as the main window's button opens it: a first
-        /// name picked in its dictionary, edited and saved reaches the database.</summary>
+        /// <summary>The dictionaries editor, opened as the main window's button opens it: its list
+        /// names the dictionaries in Polish and a dictionary's fields too; a first name picked in its
+        /// dictionary, edited and saved reaches the database.</summary>
         [Fact]
         public void DictionaryEntryIsEditedInTheDictionariesEditor()
         {
@@ -26,6 +27,13 @@ namespace Tests.Editors
                 var dictionaries = (DevExpress.XtraGrid.Views.Grid.GridView)Member("dictionaryGridView");
                 dictionaries.FocusedRowHandle = dictionaries.GetRowHandleByColumnValue("NAZWAOBIEKTU", "Imiona");
                 Ui.Pump();
+                var list = ((Control)Member("dictionaryGridControl")).Controls.OfType<DataGridView>().Single();
+                var names = list.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>().Where(c => c.OwningColumn.Visible).Select(c => Convert.ToString(c.FormattedValue))).ToList();
+                foreach (string name in new[] { "Cele opłat", "Kościoły filialne", "Porządki mszy", "Przyczyny śmierci", "Cechy szczególne (1)", "Szkoły" })
+                    Assert.True(names.Contains(name), name + " not among: " + string.Join(", ", names));
+                var fields = editor.Controls.Find("previewFlowLayoutPanel", true).Single().Controls.Cast<Control>()
+                    .SelectMany(c => c.Controls.OfType<DevExpress.XtraEditors.LabelControl>()).Select(l => l.Text).ToList();
+                Assert.Equal(new[] { "Imię", "Imię w dopełniaczu", "Płeć" }, fields);
                 var rows = (DevExpress.XtraGrid.Views.Grid.GridView)Member("rowsGridView");
                 rows.FocusedRowHandle = rows.GetRowHandleByColumnValue("ID", id);
                 Ui.Pump();
