@@ -40,7 +40,7 @@ namespace Tests.Grids
                 control.GoNext();
                 Ui.Pump();
                 Type(GridSupport.Member<Control>(f, "numberingStep"), "1");
-                // "Od nr" above "Do nr" is pulled back to it, and shows the number it keeps.
+                // "Od numeru" above "Do numeru" is pulled back to it, and shows the number it keeps.
                 Type(GridSupport.Member<Control>(f, "fromNr"), "1");
                 fromShown = GridSupport.Member<Control>(f, "fromNr").Text;
                 Type(GridSupport.Member<Control>(f, "toNr"), "3");
