@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Core.es.gui.template;
 using Xunit;
@@ -11,8 +12,9 @@ namespace Tests.Editors
     {
         static long NewGrave(DateTime paidUntil) => Insert("GROBY", ("LOK1", "A"), ("LOK2", "12"), ("DATAOPLATYDO", paidUntil));
 
-        /// <summary>A grave fee paid ten years ahead (the editor's +10 years item) is saved and moves
-        /// the grave's paid-until date with it.</summary>
+        /// <summary>A grave fee paid ten years ahead (the editor's +10 years item; the menu offers
+        /// "+5 lat" to "+20 lat" and the button shows the one picked) is saved and moves the grave's
+        /// paid-until date with it.</summary>
         [Fact]
         public void GravePaymentExtendsTheGrave()
         {
@@ -25,7 +27,9 @@ namespace Tests.Editors
                 Set(editor, "kwotaEsCalcEdit", 400m);
                 Set(editor, "przedluzCheckEdit", true);
                 Set(editor, "dataOplatyDoEsDateEdit", new DateTime(2030, 6, 1));
+                Assert.Equal(new[] { "+5 lat", "+10 lat", "+15 lat", "+20 lat" }, new[] { 5, 10, 15, 20 }.Select(y => Tests.Grids.GridSupport.Member<DevExpress.XtraBars.BarItem>(editor, "add" + y + "ButtonItem").Caption));
                 Click(editor, "add10ButtonItem");
+                Assert.Equal("+10 lat", Find<Control>(editor, "przedluzDropDownButton").Text);
                 Assert.True(SaveAndClose(editor), "not saved: " + Shown() + Dirty(editor));
                 long id = Id(editor);
                 Assert.Equal("Tadeusz Grabowski", Scalar("select WPLACAJACY from GROBYOPLATY where ID = @p0", id));

@@ -151,7 +151,7 @@ namespace Tests.Grids
                 Assert.Equal(kuria, Convert.ToInt64(Tests.Editors.EditorHarness.Scalar("select INDODKOGO from KSIAZKAKANCELARYJNA where ID = @p0", id)));
                 Close(reply);
                 book.RefreshDataSource();
-                Assert.Equal("Kuria Testowa", Cell(book.mainGridView, id, "Nazwa skrócona"));
+                Assert.Equal("Kuria Testowa", Cell(book.mainGridView, id, "Od kogo / do kogo"));
             }
             finally { Close(reply, book); }
         }

@@ -37,9 +37,10 @@ namespace Tests.Grids
             finally { GridSupport.Close(events); }
         }
 
-        /// <summary>A family card opened from the register: the members' grid shows the member; the
-        /// house number, the town and the postal code show their text whole (the card fills the main
-        /// window, as its tab page does). A pastoral visit added on it shows its year.</summary>
+        /// <summary>A family card opened from the register: the members' grid shows the member and
+        /// each of its column headers whole; the house number, the town and the postal code show their
+        /// text whole (the card fills the main window, as its tab page does). A pastoral visit added on
+        /// it shows its year. The register's Kontekst page names its groups.</summary>
         [Fact]
         public void FamilyCardShowsItsHouseNumberAndMembersAndTheVisitItsYear()
         {
@@ -58,11 +59,17 @@ namespace Tests.Grids
                 card = GridSupport.OpenedEditor(families, families.UpdateRow);
                 var members = GridSupport.Member<EsGridContainer>(card, "familyMembersGridContainer");
                 GridSupport.AssertShown((DevExpress.XtraGrid.Views.Grid.GridView)members.Grid.MainView, member, "Malinowski");
+                var table = members.Grid.Controls.OfType<DataGridView>().Single();
+                foreach (var column in table.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible))
+                    Assert.True(column.Width >= TextRenderer.MeasureText(column.HeaderText, table.ColumnHeadersDefaultCellStyle.Font).Width + 6, column.HeaderText + " is cut in its " + column.Width + " px");
+                Assert.Contains("Pokrewieństwo", table.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
                 AssertReadable(card, "nrTextEdit", "15");
                 AssertReadable(card, "indMiejscowoscEsLookUpEdit", "Zamość");
                 AssertReadable(card, "indKodPocztEsLookUpEdit", "22-400");
                 visit = Tests.Editors.EditorHarness.OpenInsert("PastoralVisitEditor", new System.Collections.Generic.Dictionary<string, object> { { "IndRodzina", card.BindedObject } });
                 AssertReadable(visit, "rokSpinEdit", DateTime.Today.Year.ToString());
+                var context = All(families).OfType<TabPage>().Single(p => p.Text == "Kontekst").Controls.OfType<ToolStrip>().Single();
+                Assert.Equal(new[] { "Widok", "Wydruk i publikacja", "Podsumowanie" }, context.Items.OfType<ToolStripLabel>().Where(l => l.Font.Bold).Select(l => l.Text).Take(3));
             }
             finally { GridSupport.Close(visit, card, families); }
         }
@@ -284,7 +291,7 @@ namespace Tests.Grids
         }
 
         /// <summary>Słowniki, filling the main window: "Dodaj" of the rows' toolbar shows whole and,
-        /// clicked, opens a new parish, whose fields, Zapisz and "Wstaw parafia adres" stand whole
+        /// clicked, opens a new parish, whose fields, Zapisz and "Wstaw adres parafii" stand whole
         /// beside the list.</summary>
         [Fact]
         public void DictionaryShowsItsFieldsBesideTheListAndItsToolbarAdds()
