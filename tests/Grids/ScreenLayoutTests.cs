@@ -81,11 +81,12 @@ namespace Tests.Grids
             finally { GridSupport.Close(Project.mainForm.MdiChildren.Except(opened).ToArray()); }
         }
 
-        /// <summary>A family card opened from the register: the members' grid shows the member; the
-        /// house number, the town and the postal code show their text whole (the card fills the main
-        /// window, as its tab page does). Each pastoral visit added on its "Wizyty" page with Wstaw shows
-        /// its year, and the page lists both visits with their statuses, the status cells drawn with their
-        /// icons.</summary>
+        /// <summary>A family card opened from the register: the members' grid shows the member and
+        /// each of its column headers whole; the house number, the town and the postal code show their
+        /// text whole (the card fills the main window, as its tab page does). Each pastoral visit added
+        /// on its "Wizyty" page with Wstaw shows its year, and the page lists both visits with their
+        /// statuses, the status cells drawn with their icons. The register's Kontekst page names its
+        /// groups.</summary>
         [Fact]
         public void FamilyCardShowsItsHouseNumberAndMembersAndTheVisitItsYear()
         {
@@ -104,6 +105,10 @@ namespace Tests.Grids
                 card = GridSupport.OpenedEditor(families, families.UpdateRow);
                 var members = GridSupport.Member<EsGridContainer>(card, "familyMembersGridContainer");
                 GridSupport.AssertShown((DevExpress.XtraGrid.Views.Grid.GridView)members.Grid.MainView, member, "Malinowski");
+                var table = members.Grid.Controls.OfType<DataGridView>().Single();
+                foreach (var column in table.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible))
+                    Assert.True(column.Width >= TextRenderer.MeasureText(column.HeaderText, table.ColumnHeadersDefaultCellStyle.Font).Width + 6, column.HeaderText + " is cut in its " + column.Width + " px");
+                Assert.Contains("Pokrewieństwo", table.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
                 AssertReadable(card, "nrTextEdit", "15");
                 AssertReadable(card, "indMiejscowoscEsLookUpEdit", "Zamość");
                 AssertReadable(card, "indKodPocztEsLookUpEdit", "22-400");
@@ -118,11 +123,13 @@ namespace Tests.Grids
                     Assert.True(SaveAndClose(visit), "not saved: " + Shown());
                 }
                 Assert.Equal(2, Convert.ToInt32(Scalar("select count(*) from KOLEDY where INDRODZINA = @p0 and INDSTATUSKOLEDY is not null", family)));
-                var table = visits.Grid.Controls.OfType<DataGridView>().Single();
-                using (var shown = new System.Drawing.Bitmap(table.Width, table.Height))
-                    table.DrawToBitmap(shown, table.ClientRectangle); // the status cells draw their icons
-                int statusColumn = table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Status").Index;
-                Assert.Equal(new[] { "Przyjęto", "Odmówiono" }, table.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[statusColumn].FormattedValue).Trim()));
+                var visitsTable = visits.Grid.Controls.OfType<DataGridView>().Single();
+                using (var shown = new System.Drawing.Bitmap(visitsTable.Width, visitsTable.Height))
+                    visitsTable.DrawToBitmap(shown, visitsTable.ClientRectangle); // the status cells draw their icons
+                int statusColumn = visitsTable.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Status").Index;
+                Assert.Equal(new[] { "Przyjęto", "Odmówiono" }, visitsTable.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[statusColumn].FormattedValue).Trim()));
+                var context = All(families).OfType<TabPage>().Single(p => p.Text == "Kontekst").Controls.OfType<ToolStrip>().Single();
+                Assert.Equal(new[] { "Widok", "Wydruk i publikacja", "Podsumowanie" }, context.Items.OfType<ToolStripLabel>().Where(l => l.Font.Bold).Select(l => l.Text).Take(3));
             }
             finally { GridSupport.Close(visit, card, families); }
         }
@@ -368,7 +375,7 @@ namespace Tests.Grids
         }
 
         /// <summary>Słowniki, filling the main window: "Dodaj" of the rows' toolbar shows whole and,
-        /// clicked, opens a new parish, whose fields, Zapisz and "Wstaw parafia adres" stand whole
+        /// clicked, opens a new parish, whose fields, Zapisz and "Wstaw adres parafii" stand whole
         /// beside the list.</summary>
         [Fact]
         public void DictionaryShowsItsFieldsBesideTheListAndItsToolbarAdds()
