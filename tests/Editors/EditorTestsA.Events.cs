@@ -14,7 +14,8 @@ namespace Tests.Editors
     {
         /// <summary>An event added from the calendar (its editor reads the calendar module it was
         /// opened from) reaches the database; the announcement typed in the Treść box on screen (on
-        /// the right of the maximised card, below on a small one) is stored and shown on reopening.</summary>
+        /// the right of the maximised card, below on a small one) is stored and shown on reopening; the
+        /// register's Termin and the calendar's list below it show the event (its end, left empty, as its start day).</summary>
         [Fact]
         public void EventAddedFromTheCalendarIsSavedAndReadBack()
         {
@@ -39,6 +40,11 @@ namespace Tests.Editors
                     Assert.Equal("Rekolekcje adwentowe", Scalar("select WYDARZENIE from WYDARZENIA where ID = @p0", id));
                     Assert.Equal("Kościół parafialny", Scalar("select LOKALIZACJA from WYDARZENIA where ID = @p0", id));
                     Assert.Equal("Nauki stanowe o 18:00.", Scalar("select OGLOSZENIE from WYDARZENIA where ID = @p0", id));
+                    // all day, Koniec left unticked: the register reads the start day as its end, and lists it below
+                    string day = ((DateTime)Scalar("select DATAROZPOCZECIA from WYDARZENIA where ID = @p0", id)).ToShortDateString();
+                    GridSupport.AssertShown(calendar.mainGridView, id, day + " - " + day);
+                    var list = GridSupport.Member<DevExpress.XtraScheduler.SchedulerControl>(calendar, "schedulerControl").Controls.OfType<ListView>().Single();
+                    Assert.Contains(list.Items.Cast<ListViewItem>(), i => i.SubItems[1].Text == day && i.SubItems[2].Text == "Rekolekcje adwentowe");
                     calendar.mainGridView.FocusedRowHandle = GridSupport.FindRow(calendar.mainGridView, id);
                     editor = GridSupport.OpenedEditor(calendar, calendar.UpdateRow);
                     Assert.Equal("Nauki stanowe o 18:00.", treść().Text);

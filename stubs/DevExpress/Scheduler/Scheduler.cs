@@ -129,7 +129,8 @@ namespace DevExpress.XtraScheduler
         public int LabelId { get { return ToInt(Get("Label")); } set { Put("Label", value); } }
         public int StatusId { get { return ToInt(Get("Status")); } set { Put("Status", value); } }
         public DateTime Start { get { return ToDate(Get("Start")); } set { Put("Start", value); } }
-        public DateTime End { get { return ToDate(Get("End")); } set { Put("End", value); } }
+        // an appointment whose row holds no end ends where it starts (never before it)
+        public DateTime End { get { object v = Get("End"); return v == null || v is DBNull ? Start : ToDate(v); } set { Put("End", value); } }
         public bool AllDay
         {
             get { var v = Get("AllDay"); return v is bool b ? b : v != null && !(v is DBNull) && Convert.ToInt32(v) != 0; }
