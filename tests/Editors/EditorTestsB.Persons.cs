@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using Core.es;
 using Core.es.api;
 using Core.es.gui.template;
@@ -62,17 +63,23 @@ namespace Tests.Editors
         }
 
         /// <summary>The first reading date of new banns fills the second and third readings and the
-        /// end of posting from the settings' periods; the banns are saved with them.</summary>
+        /// end of posting from the settings' periods; the banns are saved with them. The groom's surname
+        /// and first name entered on "Narzeczeni" show in the summary on the first page before saving.</summary>
         [Fact]
         public void BannsAreSavedWithReadingDatesFilledFromTheFirst()
         {
             Begin();
             var settings = (ProjectSettings)Project.Settings;
             var first = new DateTime(2025, 4, 6);
+            long imię = Insert("IMIONA", ("NAZWA", "Wawrzyniec"));
+            Core.es.db.DictionaryRepository.RefreshDictionary("Imiona", null);
             EditorTemplate editor = OpenInsert("PremaritalAnnounceEditor");
             try
             {
                 Type(editor, "nazwiskoNgoEsTextEdit", "Wójcik");
+                Type(editor, "indImieNgoEsLookUpEdit", imię);
+                ShowPageOf(editor, "nazwaLabel1");
+                Assert.Equal("Wójcik Wawrzyniec", Find<Control>(editor, "nazwiskoNgoLabel1").Text + " " + Find<Control>(editor, "nazwaLabel1").Text);
                 Type(editor, "nazwiskoNejEsTextEdit", "Kaczmarek");
                 Type(editor, "dataZapow1EsDateEdit", first);
                 Assert.True(Save(editor), "not saved: " + Shown());

@@ -73,14 +73,28 @@ namespace DevExpress.XtraEditors
                 if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && FieldHolds(b)) { held.Add(b); b.DataSourceUpdateMode = DataSourceUpdateMode.Never; }
             try { base.OnValidating(e); }
             finally { foreach (Binding b in held) b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation; }
-            // .NET's binding source shows a value written to its record in every field bound to the same
-            // property; Mono's doesn't, so a hidden twin (the events card's two Treść boxes) kept its
-            // stale value and wrote it back over the one typed.
+            ShowWritten(DataSourceUpdateMode.OnValidation, held);
+        }
+        /// <summary>
+        /// .NET's binding source shows a value written to its record in every field bound to the same
+        /// property and in the fields bound through it (its related manager follows the property); Mono's
+        /// doesn't, so a hidden twin (the events card's two Treść boxes) kept its stale value and wrote it
+        /// back over the one typed, and the banns card's summary ("IndImieNgo.Nazwa") stayed empty.
+        /// </summary>
+        private void ShowWritten(DataSourceUpdateMode mode, List<Binding> held)
+        {
             foreach (Binding b in DataBindings)
-                if (!held.Contains(b) && b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && b.BindingManagerBase != null)
+                if (!held.Contains(b) && b.DataSourceUpdateMode == mode && b.BindingManagerBase != null)
+                {
                     foreach (Binding twin in b.BindingManagerBase.Bindings)
                         if (twin != b && twin.BindingMemberInfo.BindingMember == b.BindingMemberInfo.BindingMember) twin.ReadValue();
+                    // Mono's binding source for the fields bound through the property (its BindingSource's
+                    // related manager) reads it only as it is made; EndInit has it read the property again.
+                    if (b.DataSource is BindingSource source && related.GetValue(source) is Dictionary<string, CurrencyManager> managers && managers.TryGetValue(b.BindingMemberInfo.BindingMember, out CurrencyManager through))
+                        ((ISupportInitialize)through.List).EndInit();
+                }
         }
+        private static readonly System.Reflection.FieldInfo related = typeof(BindingSource).GetField("related_currency_managers", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
         private bool FieldHolds(Binding b)
         {
             var bm = b.BindingManagerBase;
@@ -196,6 +210,7 @@ namespace DevExpress.XtraEditors
         {
             if (editValue == null || editValue is DBNull) FixNullBindings();
             EditValueChanged?.Invoke(this, EventArgs.Empty);
+            ShowWritten(DataSourceUpdateMode.OnPropertyChanged, new List<Binding>()); // e.g. a look-up's LookUpObject
             Properties.RaiseEditValueChanged(this);
             OnTextChanged(EventArgs.Empty);
         }
