@@ -38,7 +38,7 @@ namespace Tests.Grids
                     foreach (LayoutControl layout in card.Controls.Find("mainLayoutControl", true))
                         foreach (var group in layout.AllItems().OfType<LayoutGroup>())
                             Add(seen, card.Text + "/" + group.Text, group.Items.OfType<LayoutControlItem>()
-                                .Where(i => i.TextVisible && !i.IsHidden && !(i.Control is CheckEdit)).Select(i => i.Text));
+                                .Where(i => i.TextVisible && !i.IsHidden).Select(i => i.Text.Trim()));
                     var controls = All(card).ToList();
                     seen.AddRange(controls.Where(c => (c is Label || c is LabelControl) && c.Name != "").Select(c => (card.Text + " " + c.Name, c.Text)));
                     seen.AddRange(controls.OfType<CheckEdit>().Select(c => (card.Text + " " + c.Name, c.Properties.Caption)));
