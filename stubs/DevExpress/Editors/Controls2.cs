@@ -159,13 +159,15 @@ namespace DevExpress.XtraEditors
             if (Enabled && Visible && IsMnemonic(charCode, Text)) { PerformClick(); return true; }
             return base.ProcessMnemonic(charCode);
         }
+        /// <summary>The part holding the image and the text.</summary>
+        protected virtual Rectangle ContentBounds { get { return ClientRectangle; } }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
             var state = !Enabled ? System.Windows.Forms.VisualStyles.PushButtonState.Disabled : pressed ? System.Windows.Forms.VisualStyles.PushButtonState.Pressed
                 : hot ? System.Windows.Forms.VisualStyles.PushButtonState.Hot : isDefault ? System.Windows.Forms.VisualStyles.PushButtonState.Default : System.Windows.Forms.VisualStyles.PushButtonState.Normal;
             ButtonRenderer.DrawButton(e.Graphics, ClientRectangle, Focused && ShowFocusCues, state);
-            var r = Rectangle.Inflate(ClientRectangle, -4, -2);
+            var r = Rectangle.Inflate(ContentBounds, -4, -2);
             if (image != null)
             {
                 bool center = ImageLocation == ImageLocation.MiddleCenter || string.IsNullOrEmpty(Text);
@@ -182,15 +184,29 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Button with a drop-down menu shown under it.</summary>
+    /// <summary>Button with an arrow part at its right: a click on the arrow shows the drop-down menu under it, a click on the rest raises Click.</summary>
     public class DropDownButton : SimpleButton
     {
+        private const int ArrowWidth = 16;
+        private bool onArrow;
         public DropDownButton() { BaseEdit.ParseBindingsToPropertyType(this); }
         public object DropDownControl { get; set; }
         public IDXMenuManager MenuManager { get; set; }
+        private Rectangle ArrowBounds { get { return new Rectangle(Width - ArrowWidth, 0, ArrowWidth, Height); } }
+        protected override Rectangle ContentBounds { get { var r = ClientRectangle; r.Width -= ArrowWidth; return r; } }
+        protected override void OnMouseDown(MouseEventArgs e) { onArrow = ArrowBounds.Contains(e.Location); base.OnMouseDown(e); }
+        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); onArrow = false; }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var a = ArrowBounds;
+            e.Graphics.DrawLine(SystemPens.ControlDark, a.X, a.Y + 4, a.X, a.Bottom - 5);
+            int cx = a.X + a.Width / 2, cy = a.Y + a.Height / 2;
+            e.Graphics.FillPolygon(Enabled ? SystemBrushes.ControlText : SystemBrushes.GrayText, new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 2) });
+        }
         protected override void OnClick(EventArgs e)
         {
-            base.OnClick(e);
+            if (!onArrow) { base.OnClick(e); return; }
             if (DropDownControl == null) return;
             Point p = PointToScreen(new Point(0, Height));
             var m = DropDownControl.GetType().GetMethod("ShowPopup", new[] { typeof(Point) });
