@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Core.es.controls;
 using Core.es.gui.template;
 using DevExpress.XtraEditors;
 using Tests.Grids;
@@ -51,6 +52,49 @@ namespace Tests.Editors
                     Close(editor);
                     Assert.Empty(Ui.Messages);
                 }
+            }
+            finally { Close(editor, calendar); }
+        }
+
+        /// <summary>Edytuj on a register row whose event lies months before or after today (outside
+        /// the calendar's period) opens that event's card, the calendar below moving to its period
+        /// with the event selected; an edit saved is stored, and no nameless event is added.</summary>
+        [Fact]
+        public void EditOnAnEventMonthsAwayOpensItsOwnCard()
+        {
+            GridSupport.Begin();
+            GridTemplate calendar = GridSupport.Open("ParafiaEwid.pe.gui.grids.EventsGrid");
+            var list = GridSupport.Member<DevExpress.XtraScheduler.SchedulerControl>(calendar, "schedulerControl").Controls.OfType<ListView>().Single();
+            var table = calendar.mainGridView.GridControl.Controls.OfType<DataGridView>().Single();
+            EditorTemplate editor = null;
+            try
+            {
+                foreach (int months in new[] { -5, 5 })
+                {
+                    editor = GridSupport.OpenedEditor(calendar, calendar.InsertRow);
+                    Set(editor, "nazwaEsTextEdit", "Odpust " + months);
+                    var start = GridSupport.Member<DateTimePicker>(Find<EsRecurrenceControl>(editor, "esRecurrenceControl"), "startPicker");
+                    start.Focus();
+                    start.Checked = true;
+                    start.Value = DateTime.Today.AddMonths(months);
+                    Find<Control>(editor, "miejsceEsTextEdit").Focus();
+                    Ui.Pump();
+                    Assert.True(SaveAndClose(editor), "not saved: " + Shown() + Dirty(editor));
+                }
+                object count = Scalar("select count(*) from WYDARZENIA");
+                foreach (int months in new[] { -5, 5 })
+                {
+                    long id = Convert.ToInt64(Scalar("select ID from WYDARZENIA where WYDARZENIE = @p0", "Odpust " + months));
+                    table.CurrentCell = table[table.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, GridSupport.FindRow(calendar.mainGridView, id)]; // its row clicked
+                    editor = GridSupport.OpenedEditor(calendar, () => GridSupport.Member<DevExpress.XtraBars.BarItem>(calendar, "editBarButton").PerformClick());
+                    Assert.Equal("Odpust " + months, Find<TextEdit>(editor, "nazwaEsTextEdit").Text);
+                    Assert.Contains(list.SelectedItems.Cast<ListViewItem>(), i => i.SubItems[2].Text == "Odpust " + months);
+                    Set(editor, "miejsceEsTextEdit", "Kaplica " + months);
+                    Assert.True(SaveAndClose(editor), "not saved: " + Shown() + Dirty(editor));
+                    Assert.Equal("Kaplica " + months, Scalar("select LOKALIZACJA from WYDARZENIA where ID = @p0", id));
+                }
+                Assert.Equal(count, Scalar("select count(*) from WYDARZENIA"));
+                Assert.Empty(Ui.Messages);
             }
             finally { Close(editor, calendar); }
         }

@@ -438,7 +438,8 @@ namespace DevExpress.XtraScheduler
         public Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public DayOfWeek FirstDayOfWeek { get; set; } = CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek;
         public SchedulerViewType ActiveViewType { get { return viewType; } set { viewType = value; ActiveViewChanged?.Invoke(this, EventArgs.Empty); RefreshList(); } }
-        public DateTime Start { get { return start; } set { start = value.Date; RefreshList(); } }
+        public DateTime Start { get { return start; } set { start = value.Date; RefreshList(); StartChanged?.Invoke(this, EventArgs.Empty); } }
+        internal event EventHandler StartChanged;
         public AppointmentBaseCollection SelectedAppointments
         {
             get { var c = new AppointmentBaseCollection(); foreach (ListViewItem i in list.SelectedItems) c.Add((Appointment)i.Tag); return c; }
@@ -502,6 +503,8 @@ namespace DevExpress.XtraScheduler
 
         internal void Select(Appointment apt, bool add)
         {
+            // as DevExpress's, the view is brought to an appointment selected outside the period shown
+            if (!add && !list.Items.Cast<ListViewItem>().Any(i => i.Tag == apt || ((Appointment)i.Tag).RecurrencePattern == apt)) Start = apt.Start;
             filling = true;
             try
             {
@@ -557,7 +560,14 @@ namespace DevExpress.XtraScheduler
         public object HotDate { get; set; }
         public bool Multiselect { get; set; } = true;
         public bool ShowTodayButton { get; set; }
-        public SchedulerControl SchedulerControl { get; set; }
+        private SchedulerControl scheduler;
+        // as DevExpress's, the navigator shows the date the scheduler's view is brought to
+        public SchedulerControl SchedulerControl
+        {
+            get { return scheduler; }
+            set { if (scheduler != null) scheduler.StartChanged -= Scheduler_StartChanged; scheduler = value; if (value != null) value.StartChanged += Scheduler_StartChanged; }
+        }
+        private void Scheduler_StartChanged(object sender, EventArgs e) { if (scheduler.Start != date) Pick(scheduler.Start, false); }
         public event EventHandler EditDateModified;
         public void BeginInit() { }
         public void EndInit() { }
