@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Core.es.api;
 using Core.es.main;
 using Xunit;
 using static Tests.Editors.EditorHarness;
@@ -46,6 +47,56 @@ namespace Tests.Editors
                 Assert.Empty(Ui.Messages);
             }
             finally { Close(editor); }
+        }
+
+        /// <summary>Entries of Kościoły filialne and Imiona deleted in the dictionaries editor (Usuń)
+        /// leave the lists: the intentions register opens with the remaining church in its church
+        /// list, and the person card saves a first name picked after the deletion.</summary>
+        [Fact]
+        public void DeletedDictionaryEntriesLeaveTheIntentionsChurchesAndTheCards()
+        {
+            Begin();
+            Insert("KOSCIOLYFILIALNE", ("NAZWASKROCONA", "Zostający"));
+            long church = Insert("KOSCIOLYFILIALNE", ("NAZWASKROCONA", "Usuwany"));
+            long name = Insert("IMIONA", ("NAZWA", "Zostanisław")), gone = Insert("IMIONA", ("NAZWA", "Usunisław"));
+            Core.es.db.DictionaryRepository.RefreshDictionary("KosciolyFilialne", null);
+            Core.es.db.DictionaryRepository.RefreshDictionary("Imiona", null);
+            var editor = (Form)ModuleFactory.ExecuteModule(TestEnvironment.ProjectType("LookUpEditorType").FullName);
+            Form intentions = null;
+            Core.es.gui.template.EditorTemplate person = null;
+            IModule register = null;
+            try
+            {
+                var dictionaries = Grids.GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(editor, "dictionaryGridView");
+                var rows = Grids.GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(editor, "rowsGridView");
+                Ui.Answer = DialogResult.Yes;
+                foreach (var (dictionary, id) in new[] { ("KosciolyFilialne", church), ("Imiona", gone) })
+                {
+                    dictionaries.FocusedRowHandle = dictionaries.GetRowHandleByColumnValue("NAZWAOBIEKTU", dictionary);
+                    Ui.Pump();
+                    rows.FocusedRowHandle = rows.GetRowHandleByColumnValue("ID", id);
+                    Grids.GridSupport.Member<DevExpress.XtraBars.BarItem>(editor, "deleteButtonItem").PerformClick();
+                    Ui.Pump();
+                }
+                Assert.Null(Scalar("select ID from KOSCIOLYFILIALNE where ID = @p0", church));
+                Ui.Reset();
+                Close(editor);
+                intentions = (Form)ModuleFactory.ExecuteModule(typeof(ParafiaEwid.pe.gui.grids.IntentionsGrid).FullName);
+                Ui.Pump();
+                Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
+                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                var churches = all(intentions).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripComboBox>()).Single(c => c.Items.Contains("Zostający"));
+                Assert.DoesNotContain("Usuwany", churches.Items.Cast<object>());
+                // the name as the cemetery inventory's import looks it up
+                Assert.Equal(name, Core.es.db.DictionaryRepository.LookUpIndex("Imiona", "Zostanisław"));
+                person = OpenPersonFromRegister(out register);
+                Set(person, "nazwiskoEsComboBoxEdit", "Słownikowy");
+                Set(person, "indImieEsLookUpEdit", name);
+                Assert.True(Save(person), "not saved: " + Shown());
+                Assert.Equal(name, Convert.ToInt64(Column("OSOBY", "INDIMIE", Id(person))));
+                Assert.Empty(Ui.Messages);
+            }
+            finally { Close(person, (Form)register, intentions, editor); }
         }
     }
 }

@@ -824,6 +824,7 @@ namespace Core.es.gui.modules
                         cmd.ExecuteNonQuery();
                         rowsGridView.DeleteSelectedRows();
                         tran.Commit();
+                        DictionaryRepository.RefreshDictionary(currentDictionaryName, null);
                     }
                     catch (FbException ex)
                     {
