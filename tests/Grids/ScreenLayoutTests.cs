@@ -406,7 +406,8 @@ namespace Tests.Grids
         }
 
         /// <summary>Profile uprawnień: "Dodaj" of the profiles' toolbar shows whole and, clicked, asks
-        /// the new profile's name and opens it with its Zapisz and the name in its Nazwa box.</summary>
+        /// the new profile's name and opens it with its Zapisz, the name in its Nazwa box and the tip
+        /// beside it whole in its pane, its text wrapped in lines within the tip.</summary>
         [Fact]
         public void RoleProfilesToolbarShowsDodajWhichOpensANewProfile()
         {
@@ -429,10 +430,56 @@ namespace Tests.Grids
                 var save = GridSupport.Member<Control>(profiles, "saveButton");
                 AssertShownWhole(save, save.ClientRectangle, "Zapisz");
                 Assert.Equal("Kancelaria", GridSupport.Member<Control>(profiles, "nazwaTextEdit").Text);
+                var tip = GridSupport.Member<Control>(profiles, "esTipPanel1");
+                AssertShownWhole(tip, tip.ClientRectangle, "the tip");
+                var text = All(tip).OfType<DevExpress.XtraEditors.LabelControl>().Single();
+                using (var shown = new System.Drawing.Bitmap(text.Width, text.Height))
+                {
+                    text.DrawToBitmap(shown, text.ClientRectangle);
+                    var ink = (from x in Enumerable.Range(0, text.Width) from y in Enumerable.Range(0, text.Height) where shown.GetPixel(x, y).GetBrightness() < 0.5f select new System.Drawing.Point(x, y)).ToList();
+                    var rows = ink.Select(p => p.Y).Distinct().ToList();
+                    var lines = rows.Where(y => !rows.Contains(y - 1)).ToList();
+                    var starts = lines.Select(top => ink.Where(p => p.Y >= top && !lines.Any(next => next > top && p.Y >= next)).Min(p => p.X)).ToList();
+                    Assert.True(lines.Count > 1 && starts.Max() - starts.Min() <= 2 && ink.Max(p => p.X) < text.Width - 2 && rows.Min() > 0 && rows.Max() < text.Height - 1,
+                        "\"" + text.Text + "\" shows in lines starting at " + string.Join(", ", starts) + ", its ink " + rows.Min() + ".." + rows.Max() + " high and " + ink.Max(p => p.X) + " wide in " + text.Size);
+                }
                 GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(profiles, "cancelButton").PerformClick();
             }
             finally { Ui.OnDialog = null; GridSupport.Close(profiles); }
             Assert.Contains("nazwę nowego profilu", asked);
+        }
+
+        /// <summary>Księga intencji mszalnych opened from its ribbon button: its Kontekst page reads "Kościół:"
+        /// and "Edytuj kościoły" before the church list, shows no blank item nor a blank box over the list,
+        /// and titles each group (Księgowanie over Księga), on the page or in its overflow; the toolbar's
+        /// synchronisation button reads "Synchronizacja" whole, as the donations register's.</summary>
+        [Fact]
+        public void IntentionsRegisterNamesItsChurchItemsGroupsAndSynchronisation()
+        {
+            GridSupport.Begin();
+            GridSupport.Member<DevExpress.XtraBars.BarItem>(Project.mainForm, "intensionsBookButtonItem").PerformClick();
+            Ui.Pump();
+            var register = Project.mainForm.MdiChildren.OfType<IntentionsGrid>().Single();
+            try
+            {
+                var page = All(register).OfType<TabPage>().Single(p => p.Text == "Kontekst").Controls.OfType<ToolStrip>().Single();
+                var items = page.Items.Cast<ToolStripItem>().Where(i => i.Available && !(i is ToolStripSeparator)).ToList();
+                var church = items.OfType<ToolStripComboBox>().Single();
+                Assert.Equal("Kościół|Kościół:|Edytuj kościoły", string.Join("|", items.TakeWhile(i => i != church).Select(i => i.Text).Where(t => t != "")));
+                Assert.Empty(items.Where(i => !(i is ToolStripControlHost) && i.Width > 0 && i.Text.Trim() == "").Select(i => i.GetType().Name + " at " + i.Bounds));
+                Assert.Equal(new[] { "Kościół", "Widok", "Wydruk i publikacja", "Podsumowanie", "Intencje", "Księgowanie" }, items.OfType<ToolStripLabel>().Where(l => l.Font.Bold).Select(l => l.Text));
+                Assert.Equal("Księga", items[items.FindIndex(i => i.Text == "Księgowanie") + 1].Text);
+                var above = page.RectangleToScreen(new System.Drawing.Rectangle(church.Bounds.X, church.Bounds.Y, church.Bounds.Width, church.Control.Top - church.Bounds.Y));
+                using (var shot = new System.Drawing.Bitmap(above.Width, above.Height))
+                {
+                    using (var g = System.Drawing.Graphics.FromImage(shot))
+                        g.CopyFromScreen(above.Location, System.Drawing.Point.Empty, above.Size);
+                    Assert.False(Enumerable.Range(0, above.Height).Any(y => shot.GetPixel(above.Width / 2, y).ToArgb() == church.Control.BackColor.ToArgb()), "a blank box stands over the church list");
+                }
+                var sync = All(register).OfType<ToolStrip>().Where(s => s != page).SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Text == "Synchronizacja");
+                AssertShownWhole(sync.Owner, sync.Bounds, "Synchronizacja");
+            }
+            finally { GridSupport.Close(register); }
         }
 
         /// <summary>Raporty i statystyki, Raporty okresowe: the Podsumowanie bar's buttons show whole,

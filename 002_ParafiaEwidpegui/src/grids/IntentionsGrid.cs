@@ -428,6 +428,7 @@ namespace ParafiaEwid.pe.gui.grids
             // 
             // churchEditButtonItem
             // 
+            resources.ApplyResources(this.churchEditButtonItem, "churchEditButtonItem");
             this.churchEditButtonItem.Glyph = global::ParafiaEwid.Properties.Resources.Ikona_Edytuj;
             this.churchEditButtonItem.Id = 37;
             this.churchEditButtonItem.Name = "churchEditButtonItem";
@@ -450,6 +451,7 @@ namespace ParafiaEwid.pe.gui.grids
             // 
             this.bookPageGroup.ItemLinks.Add(this.bookButtonItem);
             this.bookPageGroup.Name = "bookPageGroup";
+            resources.ApplyResources(this.bookPageGroup, "bookPageGroup");
             // 
             // churchPageGroup
             // 

@@ -156,7 +156,7 @@ namespace DevExpress.XtraBars.Ribbon
             foreach (var page in Pages.Concat(PageCategories.SelectMany(c => c.Pages)).Where(p => p.Visible))
             {
                 var tab = new TabPage(page.Text ?? page.Name ?? "") { Tag = page };
-                var strip = new ToolStrip { Dock = DockStyle.Fill, AutoSize = false, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
+                var strip = new ToolStrip { Dock = DockStyle.Fill, AutoSize = false, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32), Renderer = new PageRenderer() };
                 // as the page widens, Mono brings links back from the overflow but leaves them where its menu showed them; a second layout places them
                 strip.VisibleChanged += (s, e) => strip.PerformLayout();
                 foreach (var group in page.Groups.Where(g => g.Visible))
@@ -184,6 +184,13 @@ namespace DevExpress.XtraBars.Ribbon
             if (keep != null && keep.Visible) SelectedPage = keep;
             else selectedPage = tabs.SelectedTab?.Tag as RibbonPage;
         }
+    }
+
+    /// <summary>Mono's renderer fills an item hosting a control (the church combo of Intencje mszalne) with the control's white from the item's top,
+    /// a blank box above the control the tall page centres; the control paints its own background.</summary>
+    class PageRenderer : ToolStripProfessionalRenderer
+    {
+        protected override void OnRenderItemBackground(ToolStripItemRenderEventArgs e) { if (!(e.Item is ToolStripControlHost)) base.OnRenderItemBackground(e); }
     }
 
     public class RibbonStatusBar : Control

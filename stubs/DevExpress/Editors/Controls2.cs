@@ -92,24 +92,51 @@ namespace DevExpress.XtraEditors
             var s = TextRenderer.MeasureText(Text ?? "", Font, Size.Empty, Flags() & ~TextFormatFlags.WordBreak);
             return new Size(s.Width + 2, Math.Max(s.Height, Font.Height) + 2);
         }
-        /// <summary>The text with the tags the project writes (&lt;b&gt;...&lt;/b&gt;): its runs drawn one after another, the tagged ones bold.</summary>
+        /// <summary>The text with the tags the project writes (&lt;b&gt;...&lt;/b&gt;): its runs drawn one after another, the tagged ones bold;
+        /// a word that would pass the label's right edge starts a new line (the tips' paragraphs wrap in their panels), the lines placed as the text is aligned.</summary>
         private void DrawHtml(Graphics g, Color fore)
         {
             var r = ClientRectangle;
             bool bold = false;
+            var lines = new List<List<KeyValuePair<string, bool>>> { new List<KeyValuePair<string, bool>>() };
+            float x = 0;
             // a run is as wide as GDI measures it, trailing spaces counted (Mono's TextRenderer leaves them out)
             using (var measure = new StringFormat(StringFormat.GenericTypographic) { FormatFlags = StringFormatFlags.MeasureTrailingSpaces })
+            {
+                Func<string, bool, float> width = (text, b) => { using (var font = new Font(Font, b ? FontStyle.Bold : Font.Style)) return g.MeasureString(text, font, PointF.Empty, measure).Width; };
                 foreach (string run in System.Text.RegularExpressions.Regex.Split(Text ?? "", "(</?b>)", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                 {
                     string tag = run.ToLowerInvariant();
                     if (tag == "<b>" || tag == "</b>") { bold = tag == "<b>"; continue; }
-                    using (var font = new Font(Font, bold ? FontStyle.Bold : Font.Style))
+                    foreach (System.Text.RegularExpressions.Match word in System.Text.RegularExpressions.Regex.Matches(run, @"\s*\S+\s*|\s+"))
                     {
-                        TextRenderer.DrawText(g, run, font, r, fore, Flags() | TextFormatFlags.NoPadding);
-                        int w = (int)Math.Round(g.MeasureString(run, font, PointF.Empty, measure).Width);
-                        r.X += w; r.Width -= w;
+                        var line = lines[lines.Count - 1];
+                        if (x > 0 && x + width(word.Value.TrimEnd(), bold) > r.Width) { lines.Add(line = new List<KeyValuePair<string, bool>>()); x = 0; }
+                        string text = line.Count == 0 && lines.Count > 1 ? word.Value.TrimStart() : word.Value;
+                        if (line.Count > 0 && line[line.Count - 1].Value == bold) line[line.Count - 1] = new KeyValuePair<string, bool>(line[line.Count - 1].Key + text, bold);
+                        else line.Add(new KeyValuePair<string, bool>(text, bold));
+                        x += width(text, bold);
                     }
                 }
+                if (lines.Count > 1)
+                {
+                    int height = lines.Count * Font.Height, top = r.Top;
+                    if (Appearance.TextOptions.VAlignment == VertAlignment.Center) top += (r.Height - height) / 2; else if (Appearance.TextOptions.VAlignment == VertAlignment.Bottom) top += r.Height - height;
+                    r = new Rectangle(r.Left, top, r.Width, Font.Height);
+                }
+                foreach (var line in lines)
+                {
+                    var l = r;
+                    foreach (var part in line)
+                        using (var font = new Font(Font, part.Value ? FontStyle.Bold : Font.Style))
+                        {
+                            TextRenderer.DrawText(g, part.Key, font, l, fore, Flags() | TextFormatFlags.NoPadding);
+                            int w = (int)Math.Round(g.MeasureString(part.Key, font, PointF.Empty, measure).Width);
+                            l.X += w; l.Width -= w;
+                        }
+                    r.Y += r.Height;
+                }
+            }
         }
         private void AdjustSize() { if (AutoSize && autoSizeMode != LabelAutoSizeMode.None && !(Parent is XtraLayout.LayoutControl)) Size = GetPreferredSize(Size.Empty); }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); AdjustSize(); Invalidate(); }
