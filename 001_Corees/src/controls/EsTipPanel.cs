@@ -23,8 +23,8 @@ namespace Core.es.controls {
 		[DefaultValue("")]
 		[Category(" + ES Properties + ")]
 		public string TipText {
-			// The label has AllowHtmlString on, so markup in the tip text is rendered; it never
-			// wraps, so text wider than the label is cut off.
+			// The label has AllowHtmlString on, so markup in the tip text is rendered; it wraps
+			// in the label.
 			set {
                 labelControl.Text = value;
             }
@@ -91,7 +91,7 @@ namespace Core.es.controls {
 			this.labelControl.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			this.labelControl.Appearance.Options.UseTextOptions = true;
 			this.labelControl.Appearance.TextOptions.VAlignment = VertAlignment.Center;
-			this.labelControl.Appearance.TextOptions.WordWrap = WordWrap.NoWrap;
+			this.labelControl.Appearance.TextOptions.WordWrap = WordWrap.Wrap;
 			this.labelControl.AutoSizeMode = LabelAutoSizeMode.None;
 			this.labelControl.Location = new Point(31, 3);
 			this.labelControl.Name = "labelControl";

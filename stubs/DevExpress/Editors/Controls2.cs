@@ -93,7 +93,7 @@ namespace DevExpress.XtraEditors
             return new Size(s.Width + 2, Math.Max(s.Height, Font.Height) + 2);
         }
         /// <summary>The text with the tags the project writes (&lt;b&gt;...&lt;/b&gt;): its runs drawn one after another, the tagged ones bold;
-        /// a word that would pass the label's right edge starts a new line (the tips' paragraphs wrap in their panels), the lines placed as the text is aligned.</summary>
+        /// where the text wraps, a word that would pass the label's right edge starts a new line, the lines placed as the text is aligned.</summary>
         private void DrawHtml(Graphics g, Color fore)
         {
             var r = ClientRectangle;
@@ -111,7 +111,7 @@ namespace DevExpress.XtraEditors
                     foreach (System.Text.RegularExpressions.Match word in System.Text.RegularExpressions.Regex.Matches(run, @"\s*\S+\s*|\s+"))
                     {
                         var line = lines[lines.Count - 1];
-                        if (x > 0 && x + width(word.Value.TrimEnd(), bold) > r.Width) { lines.Add(line = new List<KeyValuePair<string, bool>>()); x = 0; }
+                        if (x > 0 && (Flags() & TextFormatFlags.WordBreak) != 0 && x + width(word.Value.TrimEnd(), bold) > r.Width) { lines.Add(line = new List<KeyValuePair<string, bool>>()); x = 0; }
                         string text = line.Count == 0 && lines.Count > 1 ? word.Value.TrimStart() : word.Value;
                         if (line.Count > 0 && line[line.Count - 1].Value == bold) line[line.Count - 1] = new KeyValuePair<string, bool>(line[line.Count - 1].Key + text, bold);
                         else line.Add(new KeyValuePair<string, bool>(text, bold));
