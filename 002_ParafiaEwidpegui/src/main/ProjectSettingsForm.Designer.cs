@@ -40,6 +40,7 @@ namespace ParafiaEwid.pe.gui.main
           System.Windows.Forms.Label logoSizeLabel;
           System.Windows.Forms.Label colRightAlignmentLabel;
           System.Windows.Forms.Label colLeftAlignmentLabel;
+          System.Windows.Forms.Label colRightHeadingLabel;
           System.Windows.Forms.Label label1;
           System.Windows.Forms.Label label2;
           System.Windows.Forms.Label label3;
@@ -151,6 +152,7 @@ namespace ParafiaEwid.pe.gui.main
           logoSizeLabel = new System.Windows.Forms.Label();
           colRightAlignmentLabel = new System.Windows.Forms.Label();
           colLeftAlignmentLabel = new System.Windows.Forms.Label();
+          colRightHeadingLabel = new System.Windows.Forms.Label();
           label1 = new System.Windows.Forms.Label();
           label2 = new System.Windows.Forms.Label();
           label3 = new System.Windows.Forms.Label();
@@ -436,6 +438,11 @@ namespace ParafiaEwid.pe.gui.main
           // 
           resources.ApplyResources(colLeftAlignmentLabel, "colLeftAlignmentLabel");
           colLeftAlignmentLabel.Name = "colLeftAlignmentLabel";
+          // 
+          // colRightHeadingLabel
+          // 
+          resources.ApplyResources(colRightHeadingLabel, "colRightHeadingLabel");
+          colRightHeadingLabel.Name = "colRightHeadingLabel";
           // 
           // label1
           // 
@@ -971,6 +978,7 @@ namespace ParafiaEwid.pe.gui.main
           resources.ApplyResources(this.columnsGroupControl, "columnsGroupControl");
           this.columnsGroupControl.Controls.Add(this.colLeftHeadingMemoEdit);
           this.columnsGroupControl.Controls.Add(this.labelControl1);
+          this.columnsGroupControl.Controls.Add(colRightHeadingLabel);
           this.columnsGroupControl.Controls.Add(colRightAlignmentLabel);
           this.columnsGroupControl.Controls.Add(colLeftAlignmentLabel);
           this.columnsGroupControl.Controls.Add(this.colRightHeadingMemoEdit);

@@ -258,11 +258,19 @@ namespace DevExpress.XtraEditors
         }
 
         protected virtual void OnLoaded() { }
+        /// <summary>
+        /// Mono checks a binding added while its editor was not yet on the form only as the form is
+        /// created, handing the form's BindingContext down to the controls that hold none, and stops at
+        /// a control that already holds one (Mono's BindingContext keeps what it read from its parent,
+        /// .NET's reads it anew): the settings' banns date mode, bound before its group joined its tab
+        /// page, never bound. A binding the form left unchecked is checked once the editor is created.
+        /// </summary>
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
             if (loaded) return;
             loaded = true;
+            BeginInvoke((Action)(() => { foreach (Binding b in DataBindings) if (b.BindingManagerBase == null && BindingContext != null) { OnBindingContextChanged(EventArgs.Empty); break; } }));
             OnLoaded();
             OnPropertiesChanged();
         }

@@ -205,6 +205,9 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public Image CaptionImage { get; set; }
         public System.Windows.Forms.Padding CaptionImagePadding { get; set; }
+        /// <summary>Mono lays out a group whose layout was resumed without it only as its size changes: a
+        /// child docked meanwhile (the settings' preview grid) stood at its first place over the caption.</summary>
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
     }
 
     public class PanelControl : Panel, ISupportInitialize
