@@ -128,8 +128,8 @@ namespace Tests.Grids
                     visitsTable.DrawToBitmap(shown, visitsTable.ClientRectangle); // the status cells draw their icons
                 int statusColumn = visitsTable.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Status").Index;
                 Assert.Equal(new[] { "Przyjęto", "Odmówiono" }, visitsTable.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[statusColumn].FormattedValue).Trim()));
-                var context = All(families).OfType<TabPage>().Single(p => p.Text == "Kontekst").Controls.OfType<ToolStrip>().Single();
-                Assert.Equal(new[] { "Widok", "Wydruk i publikacja", "Podsumowanie" }, context.Items.OfType<ToolStripLabel>().Where(l => l.Font.Bold).Select(l => l.Text).Take(3));
+                var titles = All(families).OfType<TabPage>().Single(p => p.Text == "Kontekst").Controls.OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Bottom);
+                Assert.Equal(new[] { "Widok", "Wydruk i publikacja", "Podsumowanie" }, titles.Items.Cast<ToolStripItem>().Where(l => l.Available).Select(l => l.Text).Take(3));
             }
             finally { GridSupport.Close(visit, card, families); }
         }
@@ -451,7 +451,8 @@ namespace Tests.Grids
 
         /// <summary>Księga intencji mszalnych opened from its ribbon button: its Kontekst page reads "Kościół:"
         /// and "Edytuj kościoły" before the church list, shows no blank item nor a blank box over the list,
-        /// and titles each group (Księgowanie over Księga), on the page or in its overflow; the toolbar's
+        /// shows all its items on the page, none in its overflow, each group's title whole under its items
+        /// (Księgowanie under Księga); the toolbar's
         /// synchronisation button reads "Synchronizacja" whole, as the donations register's.</summary>
         [Fact]
         public void IntentionsRegisterNamesItsChurchItemsGroupsAndSynchronisation()
@@ -462,13 +463,22 @@ namespace Tests.Grids
             var register = Project.mainForm.MdiChildren.OfType<IntentionsGrid>().Single();
             try
             {
-                var page = All(register).OfType<TabPage>().Single(p => p.Text == "Kontekst").Controls.OfType<ToolStrip>().Single();
+                var tab = All(register).OfType<TabPage>().Single(p => p.Text == "Kontekst");
+                var page = tab.Controls.OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Fill);
                 var items = page.Items.Cast<ToolStripItem>().Where(i => i.Available && !(i is ToolStripSeparator)).ToList();
                 var church = items.OfType<ToolStripComboBox>().Single();
-                Assert.Equal("Kościół|Kościół:|Edytuj kościoły", string.Join("|", items.TakeWhile(i => i != church).Select(i => i.Text).Where(t => t != "")));
+                Assert.Equal("Kościół:|Edytuj kościoły", string.Join("|", items.TakeWhile(i => i != church).Select(i => i.Text).Where(t => t != "")));
                 Assert.Empty(items.Where(i => !(i is ToolStripControlHost) && i.Width > 0 && i.Text.Trim() == "").Select(i => i.GetType().Name + " at " + i.Bounds));
-                Assert.Equal(new[] { "Kościół", "Widok", "Wydruk i publikacja", "Podsumowanie", "Intencje", "Księgowanie" }, items.OfType<ToolStripLabel>().Where(l => l.Font.Bold).Select(l => l.Text));
-                Assert.Equal("Księga", items[items.FindIndex(i => i.Text == "Księgowanie") + 1].Text);
+                Assert.Empty(items.Where(i => i.Placement != ToolStripItemPlacement.Main).Select(i => i.Text + " in the overflow"));
+                var titles = tab.Controls.OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Bottom).Items.Cast<ToolStripItem>().Where(l => l.Available).ToList();
+                Assert.Equal(new[] { "Kościół", "Widok", "Wydruk i publikacja", "Podsumowanie", "Intencje", "Księgowanie" }, titles.Select(l => l.Text));
+                foreach (var (title, under) in new[] { ("Kościół", "Edytuj kościoły"), ("Widok", "Sortuj"), ("Wydruk i publikacja", "Publikuj"), ("Podsumowanie", "Wykazy"), ("Intencje", "Porządek"), ("Intencje", "Nowy tydzień"), ("Księgowanie", "Księga") })
+                {
+                    var label = titles.Single(l => l.Text == title);
+                    System.Drawing.Rectangle t = label.Owner.RectangleToScreen(label.Bounds), i = page.RectangleToScreen(items.Single(x => x.Text == under).Bounds);
+                    Assert.True(t.Left <= i.Left && i.Right <= t.Right && t.Top >= i.Bottom && t.Width >= TextRenderer.MeasureText(title, label.Font).Width, title + " at " + t + ", " + under + " at " + i);
+                    AssertShownWhole(label.Owner, label.Bounds, title);
+                }
                 var above = page.RectangleToScreen(new System.Drawing.Rectangle(church.Bounds.X, church.Bounds.Y, church.Bounds.Width, church.Control.Top - church.Bounds.Y));
                 using (var shot = new System.Drawing.Bitmap(above.Width, above.Height))
                 {

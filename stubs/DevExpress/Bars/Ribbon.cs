@@ -1,7 +1,9 @@
 // Stand-in for DevExpress (DevExpress.XtraBars.Ribbon), written from the project's own calls.
 // The ribbon is a tab strip: one tab per visible page, each holding a tool strip whose groups are
-// captioned and separated; the application menu and quick-access links sit in a menu strip above.
+// separated, their captions on a thin strip under them; the application menu and quick-access links
+// sit in a menu strip above.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -159,14 +161,42 @@ namespace DevExpress.XtraBars.Ribbon
                 var strip = new ToolStrip { Dock = DockStyle.Fill, AutoSize = false, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32), Renderer = new PageRenderer() };
                 // as the page widens, Mono brings links back from the overflow but leaves them where its menu showed them; a second layout places them
                 strip.VisibleChanged += (s, e) => strip.PerformLayout();
+                // each group's title stands under its items, centred across them, on a thin strip of its own
+                var titles = new ToolStrip { Dock = DockStyle.Bottom, AutoSize = false, Height = 18, GripStyle = ToolStripGripStyle.Hidden, CanOverflow = false, Renderer = strip.Renderer };
+                var spans = new List<Tuple<ToolStripLabel, List<ToolStripItem>>>();
                 foreach (var group in page.Groups.Where(g => g.Visible))
                 {
                     if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
-                    if (!string.IsNullOrEmpty(group.Text)) strip.Items.Add(new ToolStripLabel(group.Text) { Font = new Font(strip.Font, FontStyle.Bold) });
+                    int first = strip.Items.Count;
                     BarManager.FillStrip(strip.Items, group.ItemLinks, false);
+                    if (strip.Items.Count > first && strip.Items[first] is ToolStripSeparator) strip.Items.RemoveAt(first); // a group's first link begins no group of its own
+                    var items = strip.Items.Cast<ToolStripItem>().Skip(first).ToList();
+                    foreach (var i in items) if (i.Image != null) i.TextImageRelation = TextImageRelation.ImageAboveText;
+                    var title = new ToolStripLabel(group.Text ?? "") { AutoSize = false, Font = new Font(strip.Font, FontStyle.Bold), Padding = Padding.Empty };
+                    // a group is as wide as its title
+                    var available = items.Where(i => i.Available).ToList();
+                    int wider = TextRenderer.MeasureText(title.Text, title.Font).Width + 8 - available.Sum(i => i.GetPreferredSize(Size.Empty).Width + i.Margin.Horizontal);
+                    if (wider > 0 && available.Count > 0) { available[0].Margin += new Padding(wider / 2, 0, 0, 0); available.Last().Margin += new Padding(0, 0, wider - wider / 2, 0); }
+                    titles.Items.Add(title);
+                    spans.Add(Tuple.Create(title, items));
                 }
-                foreach (ToolStripItem i in strip.Items) if (i.Image != null) i.TextImageRelation = TextImageRelation.ImageAboveText;
+                strip.LayoutCompleted += (s, e) =>
+                {
+                    int x = titles.DisplayRectangle.Left;
+                    foreach (var span in spans)
+                    {
+                        var shown = span.Item2.Where(i => i.Available && i.Placement == ToolStripItemPlacement.Main).ToList();
+                        span.Item1.Visible = shown.Count > 0;
+                        if (shown.Count == 0) continue;
+                        int left = Math.Max(x, shown.Min(i => i.Bounds.Left - i.Margin.Left)), right = shown.Max(i => i.Bounds.Right + i.Margin.Right);
+                        span.Item1.Margin = new Padding(left - x, 0, 0, 0);
+                        span.Item1.Size = new Size(right - left, titles.DisplayRectangle.Height);
+                        x = right;
+                    }
+                    titles.PerformLayout();
+                };
                 tab.Controls.Add(strip);
+                tab.Controls.Add(titles);
                 tabs.TabPages.Add(tab);
             }
             foreach (ToolStripItem i in top.Items.Cast<ToolStripItem>().ToList()) i.Dispose();
