@@ -131,7 +131,7 @@ namespace DevExpress.XtraEditors
                         using (var font = new Font(Font, part.Value ? FontStyle.Bold : Font.Style))
                         {
                             TextRenderer.DrawText(g, part.Key, font, l, fore, Flags() | TextFormatFlags.NoPadding);
-                            int w = (int)Math.Round(g.MeasureString(part.Key, font, PointF.Empty, measure).Width);
+                            int w = (int)Math.Round(width(part.Key, part.Value));
                             l.X += w; l.Width -= w;
                         }
                     r.Y += r.Height;

@@ -504,16 +504,13 @@ namespace DevExpress.XtraScheduler
         internal void Select(Appointment apt, bool add)
         {
             // as DevExpress's, the view is brought to an appointment selected outside the period shown
-            if (!add && !list.Items.Cast<ListViewItem>().Any(i => i.Tag == apt || ((Appointment)i.Tag).RecurrencePattern == apt)) Start = apt.Start;
+            Func<ListViewItem, bool> match = i => i.Tag == apt || (((Appointment)i.Tag).RecurrencePattern != null && ((Appointment)i.Tag).RecurrencePattern == apt);
+            if (!add && !list.Items.Cast<ListViewItem>().Any(match)) Start = apt.Start;
             filling = true;
             try
             {
                 foreach (ListViewItem i in list.Items)
-                {
-                    var a = (Appointment)i.Tag;
-                    bool match = a == apt || (a.RecurrencePattern != null && a.RecurrencePattern == apt);
-                    if (match) i.Selected = true; else if (!add) i.Selected = false;
-                }
+                    if (match(i)) i.Selected = true; else if (!add) i.Selected = false;
             }
             finally { filling = false; }
         }
