@@ -57,23 +57,38 @@ namespace Tests.Grids
             finally { Close(infirms, persons, families); }
         }
 
-        /// <summary>With two churches, the church chosen in the intentions register lists its own
-        /// intentions, whatever the churches' names.</summary>
+        /// <summary>With churches 1, 2, 3 and the unused 2 deleted through Słowniki' Usuń, the
+        /// church chosen in the intentions register lists its own intentions, whatever the
+        /// churches' names and places in the list.</summary>
         [Fact]
         public void IntentionsRegisterListsTheChosenChurchsIntentions()
         {
             Begin();
-            // two churches on a fresh book: Ids 1 and 2, the parish church first
+            // three churches on a fresh book: Ids 1, 2 and 3, the parish church first
             Tests.Editors.EditorHarness.Scalar("delete from KOSCIOLYFILIALNE");
             Tests.Editors.EditorHarness.Scalar("alter sequence GEN_KOSCIOLYFILIALNE restart with 0");
             long parish = Insert("KOSCIOLYFILIALNE", ("NAZWASKROCONA", "Parafialny"));
+            long unused = Insert("KOSCIOLYFILIALNE", ("NAZWASKROCONA", "Zbędny"));
             long branch = Insert("KOSCIOLYFILIALNE", ("NAZWASKROCONA", "Filialny"));
             Core.es.db.DictionaryRepository.RefreshDictionary("KosciolyFilialne", null);
             long parishMass = Insert("INTENCJEMSZALNE", ("INDKOSCIOLA", parish), ("DATA", DateTime.Today), ("ZAMAWIAJACY", "Zamawia parafia"));
             long branchMass = Insert("INTENCJEMSZALNE", ("INDKOSCIOLA", branch), ("DATA", DateTime.Today), ("ZAMAWIAJACY", "Zamawia filia"));
-            var intentions = (IntentionsGrid)Open(typeof(IntentionsGrid).FullName);
+            var dictionaries = (Form)ModuleFactory.ExecuteModule(Tests.TestEnvironment.ProjectType("LookUpEditorType").FullName);
+            IntentionsGrid intentions = null;
             try
             {
+                var names = Member<GridView>(dictionaries, "dictionaryGridView");
+                names.FocusedRowHandle = names.GetRowHandleByColumnValue("NAZWAOBIEKTU", "KosciolyFilialne");
+                Ui.Pump();
+                var rows = Member<GridView>(dictionaries, "rowsGridView");
+                rows.FocusedRowHandle = rows.GetRowHandleByColumnValue("ID", unused);
+                Ui.Answer = DialogResult.Yes;
+                Member<BarItem>(dictionaries, "deleteButtonItem").PerformClick();
+                Ui.Pump();
+                Assert.Null(Tests.Editors.EditorHarness.Scalar("select ID from KOSCIOLYFILIALNE where ID = @p0", unused));
+                Close(dictionaries);
+                Ui.Reset();
+                intentions = (IntentionsGrid)Open(typeof(IntentionsGrid).FullName);
                 var churches = Member<BarEditItem>(intentions, "churchComboBox");
                 churches.EditValue = "Filialny";
                 Assert.Equal("Zamawia filia", Cell(intentions.mainGridView, branchMass, "Zamawiający"));
@@ -84,9 +99,9 @@ namespace Tests.Grids
             }
             finally
             {
-                Close(intentions);
+                Close(intentions, dictionaries);
                 Tests.Editors.EditorHarness.Scalar("delete from INTENCJEMSZALNE where INDKOSCIOLA in (@p0, @p1)", parish, branch);
-                Tests.Editors.EditorHarness.Scalar("delete from KOSCIOLYFILIALNE where ID in (@p0, @p1)", parish, branch);
+                Tests.Editors.EditorHarness.Scalar("delete from KOSCIOLYFILIALNE where ID in (@p0, @p1, @p2)", parish, unused, branch);
                 Core.es.db.DictionaryRepository.RefreshDictionary("KosciolyFilialne", null);
             }
         }

@@ -79,8 +79,7 @@ namespace ParafiaEwid.pe.gui.grids
             churchRepositoryItem.Items.Clear();
             foreach (DataRow dr in view.Table.Rows)
             {
-                // Items are added in the lookup table's row order, taking column 1. That order is
-                // what ChurchFilterInfo turns into the INDKOSCIOLA value.
+                // Items are added in the lookup table's row order, taking column 1.
                 churchRepositoryItem.Items.Add(dr[1].ToString());
             }
 
@@ -96,11 +95,10 @@ namespace ParafiaEwid.pe.gui.grids
         {
             get
             {
-                // The filter value is the selected combo index plus one, so the combo's item order
-                // must match the INDKOSCIOLA numbering: the first item filters on 1, the second on
-                // 2. A value not found in the items gives IndexOf -1, which becomes 0.
+                // The filter value is the selected church's own ID, looked up by its name in the
+                // dictionary the items come from. A name not found there becomes 0.
                 DevExpress.XtraGrid.Columns.ColumnFilterInfo info = new DevExpress.XtraGrid.Columns.ColumnFilterInfo(colINDKOSCIOLA, 
-                    churchRepositoryItem.Items.IndexOf(churchComboBox.EditValue) + 1);
+                    Core.es.db.DictionaryRepository.LookUpIndex("KosciolyFilialne", Convert.ToString(churchComboBox.EditValue)) ?? 0);
                 return info;
             }
         }
