@@ -69,6 +69,8 @@ namespace Tests.Editors
             {
                 var dictionaries = Grids.GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(editor, "dictionaryGridView");
                 var rows = Grids.GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(editor, "rowsGridView");
+                Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
+                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
                 Ui.Answer = DialogResult.Yes;
                 foreach (var (dictionary, id) in new[] { ("KosciolyFilialne", church), ("Imiona", gone) })
                 {
@@ -77,14 +79,15 @@ namespace Tests.Editors
                     rows.FocusedRowHandle = rows.GetRowHandleByColumnValue("ID", id);
                     Grids.GridSupport.Member<DevExpress.XtraBars.BarItem>(editor, "deleteButtonItem").PerformClick();
                     Ui.Pump();
+                    // the card beside the list shows the row focused after the deletion, not the deleted one
+                    var card = all(editor.Controls.Find("previewFlowLayoutPanel", true).Single()).Select(c => c.Text).ToList();
+                    Assert.True(card.Contains(Convert.ToString(rows.GetFocusedRowCellValue("TEKST"))), "card shows: " + string.Join(", ", card));
                 }
                 Assert.Null(Scalar("select ID from KOSCIOLYFILIALNE where ID = @p0", church));
                 Ui.Reset();
                 Close(editor);
                 intentions = (Form)ModuleFactory.ExecuteModule(typeof(ParafiaEwid.pe.gui.grids.IntentionsGrid).FullName);
                 Ui.Pump();
-                Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
-                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
                 var churches = all(intentions).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripComboBox>()).Single(c => c.Items.Contains("Zostający"));
                 Assert.DoesNotContain("Usuwany", churches.Items.Cast<object>());
                 // the name as the cemetery inventory's import looks it up

@@ -511,6 +511,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void DeleteSelectedRows()
         {
             var indexes = GetSelectedRows().Select(h => rows[h]).OrderByDescending(i => i).ToList();
+            int prev = FocusedRowHandle;
+            bool focusedGone = prev >= 0 && indexes.Contains(rows[prev]);
             foreach (int i in indexes)
             {
                 if (list[i] is DataRowView drv) drv.Row.Delete();
@@ -518,6 +520,8 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             selected.Clear();
             MarkDirty(); EnsureRows();
+            // The focused row deleted, the next one takes its handle: focus has moved to another row.
+            if (focusedGone && focused == prev && !Initializing) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
         }
 
         // ----- focus and selection -----
