@@ -450,14 +450,35 @@ namespace Tests.Grids
         }
 
         /// <summary>Księga intencji mszalnych opened from its ribbon button: its Kontekst page reads "Kościół:"
-        /// and "Edytuj kościoły" before the church list, shows no blank item nor a blank box over the list,
+        /// and "Edytuj kościoły" (two lines under its image) before the church list, shows no blank item nor a blank box over the list,
         /// shows all its items on the page, none in its overflow, each group's title whole under its items
         /// (Księgowanie under Księga); the toolbar's
-        /// synchronisation button reads "Synchronizacja" whole, as the donations register's.</summary>
+        /// synchronisation button reads "Synchronizacja" whole, as the donations register's. Before it, each
+        /// page of the main window shows every item whole on the page, none in its overflow, under its group's title.</summary>
         [Fact]
         public void IntentionsRegisterNamesItsChurchItemsGroupsAndSynchronisation()
         {
             GridSupport.Begin();
+            var ribbon = ((DevExpress.XtraBars.Ribbon.RibbonForm)Project.mainForm).Ribbon;
+            var pages = All(ribbon).OfType<TabControl>().Single();
+            foreach (var ribbonPage in ribbon.Pages)
+            {
+                pages.SelectedTab = pages.TabPages.Cast<TabPage>().Single(t => t.Tag == ribbonPage);
+                Ui.Pump();
+                var strip = pages.SelectedTab.Controls.OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Fill);
+                var titles = pages.SelectedTab.Controls.OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Bottom).Items.Cast<ToolStripItem>();
+                foreach (var group in ribbonPage.Groups)
+                    foreach (var link in group.ItemLinks)
+                    {
+                        var item = GridSupport.Member<System.Collections.Generic.List<ToolStripItem>>(link.Item, "Views").Single(strip.Items.Contains);
+                        var title = titles.Single(l => l.Text == group.Text);
+                        System.Drawing.Rectangle t = title.Owner.RectangleToScreen(title.Bounds), i = strip.RectangleToScreen(item.Bounds);
+                        Assert.True(item.Placement == ToolStripItemPlacement.Main && item.GetPreferredSize(System.Drawing.Size.Empty).Height <= i.Height && t.Left <= i.Left && i.Right <= t.Right && t.Top >= i.Bottom,
+                            link.Item.Caption + " (" + item.Placement + ", " + item.GetPreferredSize(System.Drawing.Size.Empty) + ") at " + i + ", " + group.Text + " at " + t);
+                        AssertShownWhole(strip, item.Bounds, link.Item.Caption);
+                        AssertShownWhole(title.Owner, title.Bounds, group.Text);
+                    }
+            }
             GridSupport.Member<DevExpress.XtraBars.BarItem>(Project.mainForm, "intensionsBookButtonItem").PerformClick();
             Ui.Pump();
             var register = Project.mainForm.MdiChildren.OfType<IntentionsGrid>().Single();
@@ -467,7 +488,7 @@ namespace Tests.Grids
                 var page = tab.Controls.OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Fill);
                 var items = page.Items.Cast<ToolStripItem>().Where(i => i.Available && !(i is ToolStripSeparator)).ToList();
                 var church = items.OfType<ToolStripComboBox>().Single();
-                Assert.Equal("Kościół:|Edytuj kościoły", string.Join("|", items.TakeWhile(i => i != church).Select(i => i.Text).Where(t => t != "")));
+                Assert.Equal("Kościół:|Edytuj\nkościoły", string.Join("|", items.TakeWhile(i => i != church).Select(i => i.Text).Where(t => t != "")));
                 Assert.Empty(items.Where(i => !(i is ToolStripControlHost) && i.Width > 0 && i.Text.Trim() == "").Select(i => i.GetType().Name + " at " + i.Bounds));
                 Assert.Empty(items.Where(i => i.Placement != ToolStripItemPlacement.Main).Select(i => i.Text + " in the overflow"));
                 var titles = tab.Controls.OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Bottom).Items.Cast<ToolStripItem>().Where(l => l.Available).ToList();
@@ -475,7 +496,7 @@ namespace Tests.Grids
                 foreach (var (title, under) in new[] { ("Kościół", "Edytuj kościoły"), ("Widok", "Sortuj"), ("Wydruk i publikacja", "Publikuj"), ("Podsumowanie", "Wykazy"), ("Intencje", "Porządek"), ("Intencje", "Nowy tydzień"), ("Księgowanie", "Księga") })
                 {
                     var label = titles.Single(l => l.Text == title);
-                    System.Drawing.Rectangle t = label.Owner.RectangleToScreen(label.Bounds), i = page.RectangleToScreen(items.Single(x => x.Text == under).Bounds);
+                    System.Drawing.Rectangle t = label.Owner.RectangleToScreen(label.Bounds), i = page.RectangleToScreen(items.Single(x => x.Text.Replace('\n', ' ') == under).Bounds);
                     Assert.True(t.Left <= i.Left && i.Right <= t.Right && t.Top >= i.Bottom && t.Width >= TextRenderer.MeasureText(title, label.Font).Width, title + " at " + t + ", " + under + " at " + i);
                     AssertShownWhole(label.Owner, label.Bounds, title);
                 }

@@ -148,6 +148,14 @@ namespace DevExpress.XtraBars.Ribbon
         public void EndInit() { initializing = false; built = true; Rebuild(); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (!built) { built = true; Rebuild(); } }
 
+        /// <summary>A large item's caption of several words breaks at the space that leaves its wider line the narrowest.</summary>
+        static void TwoLines(ToolStripItem i)
+        {
+            string one = i.Text.Replace('\n', ' '), two = Enumerable.Range(0, one.Length).Where(k => one[k] == ' ').Select(k => one.Substring(0, k) + "\n" + one.Substring(k + 1))
+                .OrderBy(t => TextRenderer.MeasureText(t, i.Font).Width).FirstOrDefault() ?? one;
+            if (two != i.Text) i.Text = two;
+        }
+
         /// <summary>Rebuilds the tabs from the visible pages and groups.</summary>
         internal void Rebuild()
         {
@@ -171,7 +179,7 @@ namespace DevExpress.XtraBars.Ribbon
                     BarManager.FillStrip(strip.Items, group.ItemLinks, false);
                     if (strip.Items.Count > first && strip.Items[first] is ToolStripSeparator) strip.Items.RemoveAt(first); // a group's first link begins no group of its own
                     var items = strip.Items.Cast<ToolStripItem>().Skip(first).ToList();
-                    foreach (var i in items) if (i.Image != null) i.TextImageRelation = TextImageRelation.ImageAboveText;
+                    foreach (var i in items) if (i.Image != null) { i.TextImageRelation = TextImageRelation.ImageAboveText; TwoLines(i); i.TextChanged += (s, e) => TwoLines(i); }
                     var title = new ToolStripLabel(group.Text ?? "") { AutoSize = false, Font = new Font(strip.Font, FontStyle.Bold), Padding = Padding.Empty };
                     // a group is as wide as its title
                     var available = items.Where(i => i.Available).ToList();
@@ -211,6 +219,7 @@ namespace DevExpress.XtraBars.Ribbon
             }
             if (ToolbarLocation != RibbonQuickAccessToolbarLocation.Hidden) BarManager.FillStrip(top.Items, Toolbar.ItemLinks, false);
             top.Visible = top.Items.Count > 0;
+            Height = 120 + (top.Visible ? top.PreferredSize.Height : 0); // the menu strip takes no room from the pages' two-line items
             if (keep != null && keep.Visible) SelectedPage = keep;
             else selectedPage = tabs.SelectedTab?.Tag as RibbonPage;
         }
