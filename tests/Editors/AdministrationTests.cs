@@ -166,7 +166,7 @@ namespace Tests.Editors
         }
 
         /// <summary>The parish address book lists the parishes of the shipped parish.db, put into the
-        /// data folder as the installer puts it.</summary>
+        /// data folder as the installer puts it, their names, streets and towns whole on the screen.</summary>
         [Fact]
         public void ParishAddressBookListsTheShippedParishes()
         {
@@ -180,6 +180,12 @@ namespace Tests.Editors
                 var names = Enumerable.Range(0, view.RowCount).Select(h => Convert.ToString(view.GetRowCellDisplayText(h, "Name"))).ToList();
                 Assert.Contains("Parafia pw. św. Floriana", names);
                 Assert.Contains("Parafia pw. Przemienienia Pańskiego", names);
+                var table = view.GridControl.Controls.OfType<DataGridView>().Single();
+                foreach (var column in table.Columns.Cast<DataGridViewColumn>().Where(c => new[] { "Name", "Address1", "Address2", "City" }.Contains(((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).FieldName)))
+                {
+                    int needed = table.Rows.Cast<DataGridViewRow>().Max(r => TextRenderer.MeasureText(Convert.ToString(r.Cells[column.Index].FormattedValue), table.Font).Width + 6);
+                    Assert.True(column.Width >= needed && table.GetColumnDisplayRectangle(column.Index, false).Width == column.Width, column.HeaderText + " is " + column.Width + " px wide, its texts need " + needed);
+                }
                 Assert.Empty(Ui.Messages);
             }
             finally { Close(book); }

@@ -19,7 +19,7 @@ namespace Tests.Grids
     public class ScreenLayoutTests
     {
         /// <summary>The events register fills the main window, as its tab page does, its list keeps its
-        /// half of the screen, and shows the event.</summary>
+        /// half of the screen, and shows the event; its "Tryb" opens its menu of the modes.</summary>
         [Fact]
         public void EventsListKeepsItsHalfBesideTheCalendar()
         {
@@ -33,6 +33,11 @@ namespace Tests.Grids
                 var split = GridSupport.Member<DevExpress.XtraEditors.SplitContainerControl>(events, "splitContainer");
                 Assert.True(events.mainGridControl.Height > split.Height / 3, "the list is " + events.mainGridControl.Height + " of " + split.Height + " px high");
                 GridSupport.AssertShown(events.mainGridView, id, "Odpust");
+                var mode = All(events).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).OfType<ToolStripDropDownItem>().Single(i => i.Text == "Tryb");
+                mode.ShowDropDown();
+                Ui.Pump();
+                Assert.Equal(new[] { "Oba", "Kalendarz", "Nawigator" }, mode.DropDownItems.Cast<ToolStripItem>().Where(i => i.Available && i.Text != "").Select(i => i.Text));
+                mode.HideDropDown();
             }
             finally { GridSupport.Close(events); }
         }
@@ -452,7 +457,7 @@ namespace Tests.Grids
         /// <summary>Księga intencji mszalnych opened from its ribbon button: its Kontekst page reads "Kościół:"
         /// and "Edytuj kościoły" before the church list, shows no blank item nor a blank box over the list,
         /// shows all its items on the page, none in its overflow, each group's title whole under its items
-        /// (Księgowanie under Księga); the toolbar's
+        /// (Księgowanie under Księga), "Drukuj" with no drop-down arrow beside it; the toolbar's
         /// synchronisation button reads "Synchronizacja" whole, as the donations register's.</summary>
         [Fact]
         public void IntentionsRegisterNamesItsChurchItemsGroupsAndSynchronisation()
@@ -470,6 +475,7 @@ namespace Tests.Grids
                 Assert.Equal("Kościół:|Edytuj kościoły", string.Join("|", items.TakeWhile(i => i != church).Select(i => i.Text).Where(t => t != "")));
                 Assert.Empty(items.Where(i => !(i is ToolStripControlHost) && i.Width > 0 && i.Text.Trim() == "").Select(i => i.GetType().Name + " at " + i.Bounds));
                 Assert.Empty(items.Where(i => i.Placement != ToolStripItemPlacement.Main).Select(i => i.Text + " in the overflow"));
+                Assert.False(items.Single(i => i.Text == "Drukuj") is ToolStripDropDownItem, "Drukuj shows a drop-down arrow");
                 var titles = tab.Controls.OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Bottom).Items.Cast<ToolStripItem>().Where(l => l.Available).ToList();
                 Assert.Equal(new[] { "Kościół", "Widok", "Wydruk i publikacja", "Podsumowanie", "Intencje", "Księgowanie" }, titles.Select(l => l.Text));
                 foreach (var (title, under) in new[] { ("Kościół", "Edytuj kościoły"), ("Widok", "Sortuj"), ("Wydruk i publikacja", "Publikuj"), ("Podsumowanie", "Wykazy"), ("Intencje", "Porządek"), ("Intencje", "Nowy tydzień"), ("Księgowanie", "Księga") })
@@ -492,8 +498,8 @@ namespace Tests.Grids
             finally { GridSupport.Close(register); }
         }
 
-        /// <summary>Raporty i statystyki, Raporty okresowe: the Podsumowanie bar's buttons show whole,
-        /// and its "Usuń", clicked, takes the report added to the summary back to the list.</summary>
+        /// <summary>Raporty i statystyki, Raporty okresowe: the Podsumowanie bar's buttons and the tip below
+        /// the summary show whole, and its "Usuń", clicked, takes the report added to the summary back to the list.</summary>
         [Fact]
         public void PeriodSummaryBarShowsItsButtonsAndUsunRemovesTheReport()
         {
@@ -516,6 +522,9 @@ namespace Tests.Grids
                     var button = ToolbarButton(bar, caption);
                     AssertShownWhole(button.Owner, button.Bounds, caption);
                 }
+                var tip = All(GridSupport.Member<Control>(statistics, "esTipPanel")).OfType<DevExpress.XtraEditors.LabelControl>().Single();
+                AssertShownWhole(tip, tip.ClientRectangle, "the tip");
+                Assert.True(tip.Height >= TextRenderer.MeasureText(tip.Text, tip.Font).Height, "\"" + tip.Text + "\" is cut in its " + tip.Height + " px");
                 ToolbarButton(bar, "Usuń").PerformClick();
                 Assert.Equal(0, summary.RowCount);
                 Assert.Empty(Ui.Messages);

@@ -103,7 +103,7 @@ namespace DevExpress.XtraBars
         internal override ToolStripItem CreateView(bool inMenu, BarItemLink link)
         {
             var menu = DropDownControl as PopupMenu;
-            if (menu == null || inMenu) return base.CreateView(inMenu, link);
+            if (menu == null || inMenu || ButtonStyle != BarButtonStyle.DropDown) return base.CreateView(inMenu, link);
             var v = new ToolStripSplitButton();
             v.ButtonClick += (s, e) => OnClick(link);
             v.DropDownOpening += (s, e) => { v.DropDownItems.Clear(); menu.Fill(v.DropDownItems); };
