@@ -28,6 +28,20 @@ namespace Tests.Start
             {
                 main.Show();
                 Ui.Pump(300);
+                // each module button's tip (and each quick access button's), as its strip shows it, is its SuperTip: the caption, then a sentence; no tip names a type
+                RibbonControl ribbon = ((RibbonForm)main).Ribbon;
+                var modules = ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks.Cast<BarItemLink>()).Select(l => l.Item).Where(i => i.Hint != "").ToList();
+                Assert.Equal(22, modules.Count);
+                var strips = Strips(ribbon).ToList();
+                foreach (BarItem button in modules.Concat(ribbon.Toolbar.ItemLinks.Cast<BarItemLink>().Select(l => l.Item)))
+                {
+                    ToolStripItem shown = strips.SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => System.Text.RegularExpressions.Regex.Replace(i.Text, @"\s+", " ") == button.Caption);
+                    Assert.True(shown.Owner.ShowItemToolTips, button.Caption);
+                    string[] tip = shown.ToolTipText.Split('\n');
+                    Assert.True(tip.Length == 2 && tip[0] == button.Caption && tip[1].Length > 10 && tip[1].EndsWith("."), button.Caption + ": " + shown.ToolTipText);
+                }
+                foreach (ToolStripItem item in strips.SelectMany(s => s.Items.Cast<ToolStripItem>()))
+                    Assert.False((item.ToolTipText ?? "").Contains("ParafiaEwid.") || (item.ToolTipText ?? "").Contains("Core.es."), item.Text + ": " + item.ToolTipText);
                 BarItem persons = ((RibbonForm)main).Ribbon.Items.First(i => i.Hint == "ParafiaEwid.pe.gui.grids.PersonsGrid");
                 persons.PerformClick();
                 Ui.Pump(500);
@@ -39,6 +53,11 @@ namespace Tests.Start
                 main.Close();
                 Project.mainForm = null;
             }
+        }
+
+        static System.Collections.Generic.IEnumerable<ToolStrip> Strips(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => (x is ToolStrip s ? new[] { s } : new ToolStrip[0]).Concat(Strips(x)));
         }
 
         [Fact]

@@ -100,7 +100,7 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonControl : Control, ISupportInitialize, Utils.Menu.IDXMenuManager
     {
         private readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
-        private readonly MenuStrip top = new MenuStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
+        private readonly MenuStrip top = new MenuStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, ShowItemToolTips = true };
         private bool initializing, built;
         private RibbonPage selectedPage;
 

@@ -73,8 +73,16 @@ namespace DevExpress.XtraBars
             foreach (var v in Views)
             {
                 v.Text = caption; v.Enabled = enabled; v.Visible = ShownAtRuntime; v.Image = glyph;
-                v.ToolTipText = string.IsNullOrEmpty(Hint) ? caption : Hint;
+                v.ToolTipText = TipText();
             }
+        }
+
+        /// <summary>What the item's tip shows: its SuperTip (a line each item, the title first, HTML tags read as such) in place of its Hint.</summary>
+        private string TipText()
+        {
+            if (SuperTip == null || SuperTip.IsEmpty) return string.IsNullOrEmpty(Hint) ? caption : Hint;
+            string text = string.Join(Environment.NewLine, SuperTip.Items.OfType<ToolTipItem>().Select(i => i.Text));
+            return SuperTip.AllowHtmlText == DefaultBoolean.True ? System.Text.RegularExpressions.Regex.Replace(text.Replace("<br>", Environment.NewLine), "<[^>]*>", "") : text;
         }
 
         /// <summary>Makes the strip item that shows this item (tool bar or menu).</summary>
