@@ -51,7 +51,9 @@ namespace Tests.Editors
 
         /// <summary>Entries of Kościoły filialne and Imiona deleted in the dictionaries editor (Usuń)
         /// leave the lists: the intentions register opens with the remaining church in its church
-        /// list, and the person card saves a first name picked after the deletion.</summary>
+        /// list, and the person card saves a first name picked after the deletion. A first name a
+        /// person has is refused with the program's message and stays, and that person's card opens
+        /// and saves.</summary>
         [Fact]
         public void DeletedDictionaryEntriesLeaveTheIntentionsChurchesAndTheCards()
         {
@@ -59,26 +61,35 @@ namespace Tests.Editors
             Insert("KOSCIOLYFILIALNE", ("NAZWASKROCONA", "Zostający"));
             long church = Insert("KOSCIOLYFILIALNE", ("NAZWASKROCONA", "Usuwany"));
             long name = Insert("IMIONA", ("NAZWA", "Zostanisław")), gone = Insert("IMIONA", ("NAZWA", "Usunisław"));
+            long used = Insert("IMIONA", ("NAZWA", "Używanisław"));
+            long user = Insert("OSOBY", ("NAZWISKO", "Używany"), ("INDIMIE", used), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            string refusal = (string)typeof(Core.es.Project).Assembly.GetType("Core.Properties.Resources")
+                .GetProperty("ImpossibleDeleteRecordForeignKeyException", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
             Core.es.db.DictionaryRepository.RefreshDictionary("KosciolyFilialne", null);
             Core.es.db.DictionaryRepository.RefreshDictionary("Imiona", null);
             var editor = (Form)ModuleFactory.ExecuteModule(TestEnvironment.ProjectType("LookUpEditorType").FullName);
             Form intentions = null;
-            Core.es.gui.template.EditorTemplate person = null;
+            Core.es.gui.template.EditorTemplate person = null, card = null;
             IModule register = null;
             try
             {
                 var dictionaries = Grids.GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(editor, "dictionaryGridView");
                 var rows = Grids.GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(editor, "rowsGridView");
                 Ui.Answer = DialogResult.Yes;
-                foreach (var (dictionary, id) in new[] { ("KosciolyFilialne", church), ("Imiona", gone) })
+                foreach (var (dictionary, id) in new[] { ("KosciolyFilialne", church), ("Imiona", gone), ("Imiona", used) })
                 {
                     dictionaries.FocusedRowHandle = dictionaries.GetRowHandleByColumnValue("NAZWAOBIEKTU", dictionary);
                     Ui.Pump();
                     rows.FocusedRowHandle = rows.GetRowHandleByColumnValue("ID", id);
                     Grids.GridSupport.Member<DevExpress.XtraBars.BarItem>(editor, "deleteButtonItem").PerformClick();
                     Ui.Pump();
+                    Assert.Equal(id == used, Ui.Messages.Contains(refusal));
                 }
                 Assert.Null(Scalar("select ID from KOSCIOLYFILIALNE where ID = @p0", church));
+                Assert.Null(Scalar("select ID from IMIONA where ID = @p0", gone));
+                Assert.NotNull(Scalar("select ID from IMIONA where ID = @p0", used));
+                Assert.True(rows.GetRowHandleByColumnValue("ID", used) >= 0, "the used name left the dictionary's list");
+                Assert.True(rows.GetRowHandleByColumnValue("ID", gone) < 0, "the deleted name stayed in the dictionary's list");
                 Ui.Reset();
                 Close(editor);
                 intentions = (Form)ModuleFactory.ExecuteModule(typeof(ParafiaEwid.pe.gui.grids.IntentionsGrid).FullName);
@@ -94,9 +105,14 @@ namespace Tests.Editors
                 Set(person, "indImieEsLookUpEdit", name);
                 Assert.True(Save(person), "not saved: " + Shown());
                 Assert.Equal(name, Convert.ToInt64(Column("OSOBY", "INDIMIE", Id(person))));
+                card = OpenEdit("PersonsEditor", user);
+                Set(card, "nazwiskoEsComboBoxEdit", "Używany-Dalej");
+                Assert.True(Save(card), "not saved: " + Shown());
+                Assert.Equal("Używany-Dalej", Column("OSOBY", "NAZWISKO", user));
+                Assert.Equal(used, Convert.ToInt64(Column("OSOBY", "INDIMIE", user)));
                 Assert.Empty(Ui.Messages);
             }
-            finally { Close(person, (Form)register, intentions, editor); }
+            finally { Close(card, person, (Form)register, intentions, editor); }
         }
     }
 }
