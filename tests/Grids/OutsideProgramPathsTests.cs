@@ -141,7 +141,7 @@ namespace Tests.Grids
 
         /// <summary>A person's photo, stored as the card stores it (a file record of ECC$PLIKI), shows
         /// on the card opened from the persons register; double-clicked, it reaches xdg-open with the
-        /// stored bytes.</summary>
+        /// stored bytes; removed and saved, the card keeps no photo and its file record goes.</summary>
         [Fact]
         public void PhotoDoubleClickedOnThePersonCardReachesXdgOpen()
         {
@@ -153,9 +153,11 @@ namespace Tests.Grids
                 bitmap.Save(photo, ImageFormat.Png);
             }
             long person = GridSupport.Insert("OSOBY", ("NAZWISKO", "Sfotografowany"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            Guid stored;
             using (ISession session = NHManager.OpenSession())
             {
                 ECCPLIKI file = ECCPLIKI.CreateNew(photo);
+                stored = file.Id;
                 session.Save(file);
                 session.Get<Osoby>(person).IndFoto = file;
                 session.Flush();
@@ -172,6 +174,10 @@ namespace Tests.Grids
                 // What the window system does on a double-click of the picture.
                 typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(picture, new object[] { EventArgs.Empty });
                 for (int i = 0; i < 50 && !File.Exists(opened); i++) Ui.Pump(100);
+                GridSupport.Member<DevExpress.XtraEditors.SimpleButton>(card.Controls.Find("fotoEsPicture", true).Single(), "removeFileButton").PerformClick();
+                Assert.True(Editors.EditorHarness.Save(card), "not saved: " + string.Join(" | ", Ui.Messages));
+                Assert.Null(Editors.EditorHarness.Column("OSOBY", "INDFOTO", person));
+                Assert.Null(Editors.EditorHarness.Scalar("select ID from ECC$PLIKI where ID = @p0", stored));
             }
             finally { Environment.SetEnvironmentVariable("PATH", path); GridSupport.Close(card, grid); }
             Assert.True(File.Exists(opened), "xdg-open got no file: " + string.Join(" | ", Ui.Messages));

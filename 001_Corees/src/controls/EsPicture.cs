@@ -154,9 +154,13 @@ namespace Core.es.controls
 
             var binding = e.Element as Binding;
             // A DbFile binding pushes each change to the source at once rather than on validation,
-            // because this control never validates like a text editor.
+            // because this control never validates like a text editor. A removed file is null in the
+            // record (Mono's Binding would hand the record DBNull, which a file reference can't take).
             if (binding != null && binding.PropertyName.Equals("DbFile"))
+            {
                 binding.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
+                binding.DataSourceNullValue = null;
+            }
         }
 
         private ECCPLIKI _DbFile;
