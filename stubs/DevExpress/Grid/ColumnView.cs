@@ -348,6 +348,7 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (focused < 0) focused = 0;
             else if (focused >= rows.Count) focused = rows.Count - 1;
             SyncGridRows();
+            SyncPosition();
             if (prev != focused && !Initializing) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
             if (oldCount != rows.Count) RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -535,8 +536,20 @@ namespace DevExpress.XtraGrid.Views.Base
                 int prev = focused;
                 focused = v;
                 ShowFocus();
+                SyncPosition();
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, v));
             }
+        }
+
+        /// <summary>The grid keeps its source's CurrencyManager (of the form's BindingContext) on the
+        /// focused row, as a register reads it (BaseTemplate.DeleteRow takes the deleted row off the
+        /// list at its Position).</summary>
+        private void SyncPosition()
+        {
+            if (GridControl?.DataSource == null || GridControl.BindingContext == null || list == null) return;
+            var cm = GridControl.BindingContext[GridControl.DataSource, GridControl.DataMember ?? ""] as CurrencyManager;
+            int index = GetDataSourceRowIndex(focused);
+            if (cm != null && cm.List == list && index >= 0 && index < cm.Count && cm.Position != index) cm.Position = index;
         }
 
         public void MoveFirst() { FocusedRowHandle = 0; }
@@ -753,6 +766,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (row == focused) return;
             int prev = focused;
             focused = row;
+            SyncPosition();
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, row));
         }
 

@@ -3,6 +3,10 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
+// A register's Usuń looks its editor up among the entry assembly's types (the program, where it
+// runs); as this driver is the entry of its process, it sends that look-up on to the program.
+[assembly: System.Runtime.CompilerServices.TypeForwardedTo(typeof(ParafiaEwid.pe.gui.editors.FamiliesEditor))]
+
 namespace Tests.Start
 {
     /// <summary>
@@ -10,7 +14,9 @@ namespace Tests.Start
     /// fresh installation: answers each message box with OK (Yes when given "-uninstall", which it passes on to Main), closes other windows (writing their names) and presses Next once on each page of
     /// the first-configuration wizard; where Next is refused, it presses Cancel. Each page and
     /// message is written to the output, one a line. With "convert PORT DATABASE SERVER" it does what
-    /// the main window's converter button does with those values instead.
+    /// the main window's converter button does with those values instead. With "call TYPE METHOD" it
+    /// runs that test of Tests.dll here, where the program's look-ups of the entry assembly's types
+    /// find them, and writes "passed" or the failure.
     /// </summary>
     static class StartDriver
     {
@@ -22,6 +28,13 @@ namespace Tests.Start
         static void Main(string[] args)
         {
             Console.SetOut(new System.IO.StreamWriter(Console.OpenStandardOutput()) { AutoFlush = true });
+            if (args.Length == 3 && args[0] == "call")
+            {
+                Type test = Assembly.LoadFrom(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Tests.dll")).GetType(args[1]);
+                try { test.GetMethod(args[2]).Invoke(Activator.CreateInstance(test), null); Console.WriteLine("passed"); }
+                catch (TargetInvocationException e) { Console.WriteLine("failed: " + e.InnerException); }
+                Environment.Exit(0);
+            }
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) => Answer();
             timer.Start();
