@@ -553,6 +553,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (GridControl?.DataSource == null || GridControl.BindingContext == null || list == null) return;
             var cm = GridControl.BindingContext[GridControl.DataSource, GridControl.DataMember ?? ""] as CurrencyManager;
             int index = GetDataSourceRowIndex(focused);
+            if (cm != null && cm.Position >= cm.Count) cm.Refresh(); // Mono's manager can stay past the end of a list a row left
             if (cm != null && cm.List == list && index >= 0 && index < cm.Count && cm.Position != index) cm.Position = index;
         }
 
