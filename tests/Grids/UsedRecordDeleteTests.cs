@@ -11,7 +11,7 @@ namespace Tests.Grids
     {
         /// <summary>The families register's Usuń on a family with a member is refused with the
         /// program's message and the family stays, in the register and the database; on an unused
-        /// family it deletes it, and only that row leaves the register; the member's card then opens
+        /// family it deletes it, and only that row leaves the register, its counter following; the member's card then opens
         /// from the persons register and saves.</summary>
         [Fact]
         public void UsedFamilyIsRefusedInTheRegisterAndAnUnusedOneIsDeleted()
@@ -44,6 +44,8 @@ namespace Tests.Grids
                 }
                 GridSupport.AssertShown(families.mainGridView, family, "Zajęccy");
                 Assert.Equal(-1, GridSupport.FindRow(families.mainGridView, empty));
+                Ui.Pump();
+                Assert.Equal("Rekord " + (families.mainGridView.FocusedRowHandle + 1) + " z " + families.mainGridView.RowCount, Core.es.Project.mainForm.RowCounterLabel.Caption);
                 Assert.NotNull(Editors.EditorHarness.Scalar("select ID from RODZINY where ID = @p0", family));
                 Assert.Null(Editors.EditorHarness.Scalar("select ID from RODZINY where ID = @p0", empty));
 

@@ -224,9 +224,11 @@ namespace DevExpress.XtraGrid.Views.Base
             return list is ITypedList typed ? typed.GetItemProperties(null) : ListBindingHelper.GetListItemProperties(list);
         }
 
+        private bool rowsDeleted;
         private void List_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemChanged) { Grid?.Invalidate(); return; }
+            rowsDeleted |= e.ListChangedType == ListChangedType.ItemDeleted;
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
             { props = ItemProperties(list); columnsDirty = true; }
             MarkDirty();
@@ -351,6 +353,9 @@ namespace DevExpress.XtraGrid.Views.Base
             SyncPosition();
             if (prev != focused && !Initializing) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
             if (oldCount != rows.Count) RowCountChanged?.Invoke(this, EventArgs.Empty);
+            // rows deleted from the list leave the selection too
+            if (rowsDeleted && selected.Count > 0 && !Initializing && selectionLock == 0) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, InvalidRowHandle));
+            rowsDeleted = false;
         }
 
         private int CompareValues(GridColumn c, object a, object b, int ia, int ib, ColumnSortOrder order)
