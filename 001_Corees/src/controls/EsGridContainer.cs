@@ -309,14 +309,16 @@ namespace Core.es.controls {
             	Session.Delete(entry);
             	try {
                 	Session.Flush();
-                } catch (GenericADOException exception) {
-                    // Only this Firebird error code is turned into a message that the record is
-                    // still referenced; any other database failure is rethrown. After the message,
-                    // the grid refresh and the after-delete hooks still run.
-                    if (exception.InnerException is FbException && (exception.InnerException as FbException).ErrorCode == 335544466)
-                        MessageBoxEx.ShowExclamation("Nie można usunąć tej karty, gdyż jest powiązana z innymi kartami.");
-                    else
-                        throw;
+                } catch (ConstraintViolationException) {
+                    // The program's converter (FbExceptionConverter) gives the database's refusal of a
+                    // record still referenced as this exception; any other database failure goes on.
+                    // The session forgets the refused delete, so later flushes don't repeat it. After
+                    // the message the grid is refreshed; the after-delete hooks don't run, as nothing was deleted.
+                    MessageBoxEx.ShowExclamation("Nie można usunąć tej karty, gdyż jest powiązana z innymi kartami.");
+                    Session.Evict(entry);
+                    ((NHibernate.Event.IEventSource)Session).ActionQueue.Clear();
+                    Grid.RefreshDataSource();
+                    return;
                 }
             	Grid.RefreshDataSource();
             	if (AfterDelete != null) AfterDelete(this, new AfterModificationEventArgs(entry));
