@@ -120,5 +120,38 @@ namespace Tests.Grids
                 Core.es.db.DictionaryRepository.RefreshDictionary("KosciolyFilialne", null);
             }
         }
+
+        /// <summary>An hour typed into a new intention's Godzina box, and retyped in the reopened card, is
+        /// stored as the week plan stores its hours ("07:30") and reads as that hour in the register and the
+        /// reopened card.</summary>
+        [Fact]
+        public void IntentionsTypedHourIsStoredAndShownAsTheHour()
+        {
+            GridSupport.Begin();
+            var intentions = (IntentionsGrid)GridSupport.Open(typeof(IntentionsGrid).FullName);
+            Core.es.gui.template.EditorTemplate card = null;
+            try
+            {
+                long id = 0;
+                foreach (string hour in new[] { "07:30", "18:15" })
+                {
+                    if (id > 0) intentions.mainGridView.FocusedRowHandle = GridSupport.FindRow(intentions.mainGridView, id);
+                    card = GridSupport.OpenedEditor(intentions, id > 0 ? (Action)intentions.UpdateRow : intentions.InsertRow);
+                    if (id == 0) Editors.EditorHarness.Set(card, "dataEsDevDateEdit", DateTime.Today);
+                    if (id == 0) Editors.EditorHarness.Set(card, "intencjaEsMemoEdit", "Za śp. Jana");
+                    var box = Editors.EditorHarness.Find<TimeEdit>(card, "czasEsTimeEdit");
+                    Assert.Equal(id > 0 ? "07:30" : "", box.Text);
+                    box.Focus();
+                    box.MaskBox.Clear();
+                    foreach (char key in hour) box.MaskBox.AppendText(key.ToString());
+                    Editors.EditorHarness.Leave(box);
+                    Assert.True(Editors.EditorHarness.SaveAndClose(card), "not saved: " + Editors.EditorHarness.Shown());
+                    id = id > 0 ? id : Editors.EditorHarness.Id(card);
+                    Assert.Equal(hour, Editors.EditorHarness.Column("INTENCJEMSZALNE", "GODZINA", id));
+                    GridSupport.AssertShown(intentions.mainGridView, id, hour);
+                }
+            }
+            finally { GridSupport.Close(card, intentions); }
+        }
     }
 }

@@ -123,6 +123,9 @@ namespace DevExpress.XtraEditors
             Type u = Nullable.GetUnderlyingType(t) ?? t;
             if (e.Value == null || e.Value is DBNull)
                 e.Value = !t.IsValueType || u != t ? null : Activator.CreateInstance(t);
+            // A masked editor showing its value through the mask hands a string property the masked text.
+            else if (u == typeof(string) && e.Value is IFormattable && b.Control is TextEdit m && m.Properties.Mask.UseMaskAsDisplayFormat)
+                e.Value = m.Properties.GetDisplayText(e.Value);
             else if (!u.IsInstanceOfType(e.Value) && e.Value is IConvertible && typeof(IConvertible).IsAssignableFrom(u) && !u.IsEnum)
                 e.Value = Convert.ChangeType(e.Value, u, System.Globalization.CultureInfo.CurrentCulture);
         }
