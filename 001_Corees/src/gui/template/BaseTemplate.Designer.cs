@@ -1423,6 +1423,8 @@ namespace Core.es.gui.template {
             if ((!ControlExtensions.InDesign(this)) && Project.mainForm != null) {
               ribbonPageCategory1.Text = ((es.api.IModule)this).ModuleInfo.DisplayName;
             }
+            // The Kontekst page's Drukuj is off where the register turned its bar's off (Formularze wydruków).
+            printRibbonButton.Enabled = printBarButton.Enabled;
             RebuildModuleRibbon();
 
             // fill combos
