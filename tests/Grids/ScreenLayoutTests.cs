@@ -342,6 +342,36 @@ namespace Tests.Grids
             finally { GridSupport.Close(register); }
         }
 
+        /// <summary>The baptisms register, its records entered out of their Metryka order, opens with all its
+        /// rows drawn from the first, whichever row it focuses; a click on another row focuses and selects
+        /// that row, the counter following.</summary>
+        [Fact]
+        public void BaptismsEnteredOutOfOrderOpenWithAllRowsShownAndTakeClicks()
+        {
+            GridSupport.Begin();
+            long[] baptisms = new[] { (2026, 1), (2026, 2), (2026, 3), (2017, 14), (2017, 31) }
+                .Select(m => GridSupport.Insert("CHRZTY", ("NAZWISKO", "Chrzczony" + m.Item2), ("ROKMETRYKI", m.Item1), ("NRMETRYKI", m.Item2))).ToArray();
+            var register = GridSupport.Open(typeof(BaptismsGrid).FullName);
+            try
+            {
+                var view = register.mainGridView;
+                var table = view.GridControl.Controls.OfType<DataGridView>().Single();
+                Assert.True(table.GetRowDisplayRectangle(0, true).Top == table.ColumnHeadersHeight, "the first row is scrolled out of sight, the focused row is " + view.FocusedRowHandle);
+                Assert.True(table.DisplayedRowCount(false) == table.RowCount, table.DisplayedRowCount(false) + " of " + table.RowCount + " rows shown");
+                GridSupport.AssertShown(view, baptisms[3], "2017/14");
+                int row = GridSupport.FindRow(view, baptisms.First(id => GridSupport.FindRow(view, id) != view.FocusedRowHandle));
+                var cell = table.GetCellDisplayRectangle(0, row, false);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+                foreach (string method in new[] { "OnMouseDown", "OnMouseUp" })
+                    typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(table, new object[] { click });
+                Ui.Pump();
+                Assert.Equal(row, view.FocusedRowHandle);
+                Assert.True(view.IsRowSelected(row) && table.Rows[row].Selected, "the clicked row " + row + " is not selected");
+                Assert.Equal("Rekord " + (row + 1) + " z " + view.RowCount, Project.mainForm.RowCounterLabel.Caption);
+            }
+            finally { GridSupport.Close(register); }
+        }
+
         /// <summary>A person printed with the shipped person card: the RTF editor's document fills its
         /// window below the ribbon.</summary>
         [Fact]

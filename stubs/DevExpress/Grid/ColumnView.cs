@@ -614,6 +614,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.HandleCreated += Grid_HandleCreated;
             grid.EditingControlShowing += Grid_EditingControlShowing;
             grid.VisibleChanged += Grid_HandleCreated;
+            grid.Resize += Grid_Resize;
             columnsDirty = true;
             if (grid.IsHandleCreated) Schedule();
         }
@@ -626,7 +627,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CurrentCellChanged -= Grid_CurrentCellChanged; g.SelectionChanged -= Grid_SelectionChanged; g.CellMouseClick -= Grid_CellMouseClick;
             g.CellMouseDoubleClick -= Grid_CellMouseDoubleClick; g.ColumnHeaderMouseClick -= Grid_ColumnHeaderMouseClick;
             g.ColumnWidthChanged -= Grid_ColumnLayoutChanged; g.ColumnDisplayIndexChanged -= Grid_ColumnLayoutChanged;
-            g.MouseDown -= Grid_MouseDown; g.KeyDown -= Grid_KeyDown; g.HandleCreated -= Grid_HandleCreated; g.VisibleChanged -= Grid_HandleCreated; g.EditingControlShowing -= Grid_EditingControlShowing;
+            g.MouseDown -= Grid_MouseDown; g.KeyDown -= Grid_KeyDown; g.HandleCreated -= Grid_HandleCreated; g.VisibleChanged -= Grid_HandleCreated; g.EditingControlShowing -= Grid_EditingControlShowing; g.Resize -= Grid_Resize;
             Grid = null;
         }
 
@@ -706,6 +707,19 @@ namespace DevExpress.XtraGrid.Views.Base
             // Mono's table sets the cell, then throws scrolling to it while it shows no whole row
             catch (Exception ex) when (ex is InvalidOperationException || ex is ArgumentOutOfRangeException) { }
             finally { syncing = was; }
+        }
+
+        /// <summary>Mono's table, grown, keeps the scroll it made to the focused row while it stood small (a
+        /// register focusing a row as it loads, before its window is maximised): it drew rows from there on, with
+        /// no scroll bar once all fitted, and its clicks fell on those rows. It takes its first row from its
+        /// scroll bar's value as it resizes: the value is brought back as far as its rows leave no room below,
+        /// as .NET's table scrolls back.</summary>
+        private void Grid_Resize(object sender, EventArgs e)
+        {
+            var bar = Grid.Controls.OfType<VScrollBar>().FirstOrDefault();
+            var across = Grid.Controls.OfType<HScrollBar>().FirstOrDefault(b => b.Visible);
+            int room = Grid.ClientSize.Height - (Grid.ColumnHeadersVisible ? Grid.ColumnHeadersHeight : 0) - (across?.Height ?? 0);
+            if (bar != null) bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Value, Grid.Rows.GetRowsHeight(DataGridViewElementStates.Visible) - room));
         }
 
         private void ShowSelection()
