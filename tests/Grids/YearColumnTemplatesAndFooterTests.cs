@@ -12,8 +12,8 @@ using Xunit;
 
 namespace Tests.Grids
 {
-    /// <summary>The registers' year column and year box, the report templates' register, the start
-    /// page's footer, as a user sees them.</summary>
+    /// <summary>The registers' year column, year box and advanced filter, the report templates'
+    /// register, the start page's footer, as a user sees them.</summary>
     public class YearColumnTemplatesAndFooterTests
     {
         static IEnumerable<Control> All(Control c)
@@ -48,6 +48,85 @@ namespace Tests.Grids
                 GridSupport.AssertShown(module.mainGridView, newer, "01-05-2025");
                 Assert.True(GridSupport.FindRow(module.mainGridView, older) < 0, "the 2024 record is still listed");
                 Assert.Equal(string.Format(shown, 2025), module.mainGridView.GetRowCellDisplayText(GridSupport.FindRow(module.mainGridView, newer), "Rok"));
+            }
+            finally { GridSupport.Close(module); }
+        }
+
+        /// <summary>Chrzty's year box: a year picked lists that year's baptisms only, the empty item all
+        /// of them. Its filter tests the "Metryka" column ("year/number"), which the register fills.</summary>
+        [Fact]
+        public void YearPickedInBaptismsYearBoxListsThatYearsBaptisms()
+        {
+            GridSupport.Begin();
+            string name = "Rocznik" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            foreach (var (year, number) in new[] { (2017, 1), (2017, 2), (2026, 1), (2026, 2) })
+                GridSupport.Insert("CHRZTY", ("NAZWISKO", name), ("ROKMETRYKI", year), ("NRMETRYKI", number));
+            GridTemplate module = GridSupport.Open(typeof(BaptismsGrid).FullName);
+            try
+            {
+                var years = All(module).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripComboBox>()).First(c => { c.ComboBox.DroppedDown = true; c.ComboBox.DroppedDown = c.Items.Contains("2017"); return c.ComboBox.DroppedDown; });
+                years.ComboBox.DroppedDown = false;
+                var table = module.mainGridControl.Controls.OfType<DataGridView>().Single();
+                foreach (var (year, shown) in new[] { ("2017", "2017/1 2017/2"), ("2026", "2026/1 2026/2"), ("", "2017/1 2017/2 2026/1 2026/2") })
+                {
+                    years.SelectedItem = year;
+                    Ui.Pump();
+                    Assert.Equal(year + ": " + shown, year + ": " + string.Join(" ", Enumerable.Range(0, table.RowCount).Where(r => Convert.ToString(table["colNAZWISKO", r].FormattedValue) == name)
+                        .Select(r => Convert.ToString(table["colMETRYKA", r].FormattedValue)).OrderBy(m => m)));
+                }
+            }
+            finally { GridSupport.Close(module); }
+        }
+
+        /// <summary>Chrzty, Kontekst, Filtr, "Filtr zaawansowany": its editor offers the register's
+        /// visible columns; two conditions set in it (Nazwisko begins with "K", Metryka with "2017")
+        /// and OK list only the baptisms meeting both. Opened again it shows them; both removed, OK
+        /// lists all the baptisms.</summary>
+        [Fact]
+        public void AdvancedFilterSetInItsEditorListsTheMatchingBaptismsAndClearedListsAll()
+        {
+            GridSupport.Begin();
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            foreach (var (name, year) in new[] { ("K" + tag, 2017), ("K" + tag, 2026), ("N" + tag, 2017) })
+                GridSupport.Insert("CHRZTY", ("NAZWISKO", name), ("ROKMETRYKI", year), ("NRMETRYKI", 1));
+            GridTemplate module = GridSupport.Open(typeof(BaptismsGrid).FullName);
+            var table = module.mainGridControl.Controls.OfType<DataGridView>().Single();
+            Func<string> shown = () => { Ui.Pump(); return string.Join(" ", Enumerable.Range(0, table.RowCount).Select(r => Convert.ToString(table["colNAZWISKO", r].FormattedValue))
+                .Select((n, r) => n.EndsWith(tag) ? n[0] + Convert.ToString(table["colMETRYKA", r].FormattedValue) : null).Where(n => n != null).OrderBy(n => n)); };
+            Func<Form, FlowLayoutPanel[]> conditions = f => All(f).OfType<FlowLayoutPanel>().Where(p => p.Controls.OfType<TextBox>().Any()).ToArray();
+            Exception failure = null;
+            string[] captions = null, read = null;
+            try
+            {
+                var advanced = GridSupport.Member<DevExpress.XtraBars.BarItem>(module, "advancedFilterRibbonButton");
+                Ui.OnDialog = CemeteryInventoryAndPlanTests.Safely(f =>
+                {
+                    foreach (var (column, comparison, value) in new[] { ("Nazwisko", "zaczyna się od", "K"), ("Metryka", "zaczyna się od", "2017") })
+                    {
+                        All(f).OfType<Button>().Single(b => b.Text == "Dodaj warunek").PerformClick();
+                        var boxes = conditions(f).Last().Controls.OfType<ComboBox>().ToArray();
+                        captions = boxes[0].Items.Cast<object>().Select(i => i.ToString()).ToArray();
+                        boxes[0].SelectedIndex = Array.IndexOf(captions, column);
+                        boxes[1].SelectedItem = comparison;
+                        conditions(f).Last().Controls.OfType<TextBox>().Single().Text = value;
+                    }
+                    All(f).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                }, e => failure = e);
+                advanced.PerformClick();
+                Assert.Null(failure);
+                Assert.Equal(new[] { "Metryka", "Nazwisko", "Imię", "Data chrztu", "Data urodzenia", "Szafarz" }, captions);
+                Assert.Equal("K2017/1", shown());
+
+                Ui.OnDialog = CemeteryInventoryAndPlanTests.Safely(f =>
+                {
+                    read = conditions(f).Select(c => string.Join(" ", c.Controls.Cast<Control>().Take(3).Select(x => x.Text))).ToArray();
+                    foreach (var c in conditions(f)) c.Controls.OfType<Button>().Single(b => b.Text == "Usuń").PerformClick();
+                    All(f).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                }, e => failure = e);
+                advanced.PerformClick();
+                Assert.Null(failure);
+                Assert.Equal(new[] { "Nazwisko zaczyna się od K", "Metryka zaczyna się od 2017" }, read);
+                Assert.Equal("K2017/1 K2026/1 N2017/1", shown());
             }
             finally { GridSupport.Close(module); }
         }

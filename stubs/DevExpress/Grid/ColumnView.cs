@@ -321,8 +321,10 @@ namespace DevExpress.XtraGrid.Views.Base
             rows.Clear();
             if (list != null)
             {
+                // Unbound values are asked for with the row's handle in the unfiltered order, which GetDataRow resolves.
+                for (int i = 0; i < list.Count; i++) rows.Add(i);
                 HashSet<int> keep = ApplyFilter();
-                for (int i = 0; i < list.Count; i++) if (keep == null || keep.Contains(i)) rows.Add(i);
+                if (keep != null) rows.RemoveAll(i => !keep.Contains(i));
                 var sortCols = Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex)
                     .Concat(Columns.Where(c => c.GroupIndex < 0 && c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex)).ToList();
                 if (sortCols.Count > 0)
@@ -374,7 +376,8 @@ namespace DevExpress.XtraGrid.Views.Base
             catch (ArgumentException) { return string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture); }
         }
 
-        /// <summary>The list indexes passing the active filter (expression syntax of DataView.RowFilter), or null for all.</summary>
+        /// <summary>The list indexes passing the active filter (expression syntax of DataView.RowFilter), or null for all.
+        /// A column the grid fills (the unbound-data event, an expression) is filtered on the values it shows.</summary>
         private HashSet<int> ApplyFilter()
         {
             var parts = new List<string>();
@@ -385,11 +388,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 parts.AddRange(Columns.Where(c => !string.IsNullOrWhiteSpace(c.FilterInfo.FilterString)).Select(c => c.FilterInfo.FilterString));
             }
             if (parts.Count == 0 || list.Count == 0) return null;
-            string expr = string.Join(" AND ", parts.Select(p => "(" + p + ")"));
+            // LIKE matches a column's text, also where it holds numbers or dates (the intentions' year)
+            string expr = System.Text.RegularExpressions.Regex.Replace(string.Join(" AND ", parts.Select(p => "(" + p + ")")), @"(\[[^\]]+\])(?=\s+like\s)", "Convert($1, 'System.String')", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             try
             {
                 DataTable table; var map = new Dictionary<DataRow, int>();
-                if (list[0] is DataRowView first && Columns.All(c => string.IsNullOrEmpty(c.UnboundExpression) || first.Row.Table.Columns.Contains(c.FieldName)))
+                if (list[0] is DataRowView first && !Columns.Any(IsUnbound) && Columns.All(c => string.IsNullOrEmpty(c.UnboundExpression) || first.Row.Table.Columns.Contains(c.FieldName)))
                 {
                     table = first.Row.Table;
                     for (int i = 0; i < list.Count; i++) map[((DataRowView)list[i]).Row] = i;
@@ -407,7 +411,7 @@ namespace DevExpress.XtraGrid.Views.Base
                         foreach (DataColumn dc in table.Columns)
                         {
                             var col = Columns.ColumnByFieldName(dc.ColumnName);
-                            r[dc] = (col != null ? ColumnValue(i, -1, col) : FieldValue(list[i], dc.ColumnName)) ?? DBNull.Value;
+                            r[dc] = (col != null ? ColumnValue(i, i, col) : FieldValue(list[i], dc.ColumnName)) ?? DBNull.Value;
                         }
                         table.Rows.Add(r); map[r] = i;
                     }

@@ -250,7 +250,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void CollapseAllGroups() { }
         public void RefreshEditor(bool updateEditorValue) { Grid?.Invalidate(); }
         public void UpdateColumnsCustomization() { }
-        public void ShowFilterEditor(GridColumn defaultColumn) { }
+        public void ShowFilterEditor(GridColumn defaultColumn) { FilterEditorForm.Edit(this, defaultColumn); }
 
         /// <summary>Lets the user pick the visible columns in a small checked list.</summary>
         public void ShowCustomization()
