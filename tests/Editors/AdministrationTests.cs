@@ -191,6 +191,34 @@ namespace Tests.Editors
             finally { Close(book); }
         }
 
+        /// <summary>The parish address book lists the parishes under their dioceses: a group row
+        /// "Diecezja: ..." over each diocese's parishes. "Zwiń grupy" leaves the diocese rows only,
+        /// "Rozwiń grupy" brings the parishes back, and a parish clicked there is the one picked.</summary>
+        [Fact]
+        public void ParishAddressBookGroupsTheParishesByDiocese()
+        {
+            Begin();
+            File.Copy(Path.Combine(Path.GetDirectoryName(TestEnvironment.ProgramAssembly.Location), "parish.db"), PathEx.CommonDataPath + "parish.db", true);
+            Form book = OpenModule("Core.es.gui.modules.ParishAddressBook");
+            try
+            {
+                var table = ((DevExpress.XtraGrid.Views.Grid.GridView)Member(book, "gridView")).GridControl.Controls.OfType<DataGridView>().Single();
+                int name = table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Nazwa").Index;
+                // each row as shown: a group row's caption, a parish's diocese and name
+                Func<string[]> shown = () => { Ui.Pump(); return Enumerable.Range(0, table.RowCount).Select(r => (table[0, r].FormattedValue + " " + table[name, r].FormattedValue).Trim()).ToArray(); };
+                string[] krakow = { "Diecezja: Archidiecezja krakowska", "Archidiecezja krakowska Parafia pw. św. Floriana", "Archidiecezja krakowska Parafia pw. św. Idziego", "Archidiecezja krakowska Parafia pw. św. Klemensa" },
+                    tarnow = { "Diecezja: Diecezja tarnowska", "Diecezja tarnowska Parafia pw. Najświętszego Serca Pana Jezusa", "Diecezja tarnowska Parafia pw. Przemienienia Pańskiego" };
+                Assert.Equal(krakow.Concat(tarnow), shown());
+                Press(book, "expandCollapseButton");
+                Assert.Equal(new[] { krakow[0], tarnow[0] }, shown());
+                Press(book, "expandCollapseButton");
+                Assert.Equal(krakow.Concat(tarnow), shown());
+                table.CurrentCell = table[name, Array.IndexOf(shown(), krakow[3])];
+                Assert.Equal("Parafia pw. św. Klemensa", ((Core.es.gui.modules.ParishAddressBook)book).SelectedRow["Name"]);
+            }
+            finally { Close(book); }
+        }
+
         /// <summary>A profile made in "Profile uprawnień" that allows only the baptisms' book, given in
         /// "Użytkownicy" to a new user: the main window opened after that user logs in hides the
         /// ribbon buttons of the other modules, and the book refuses an insert with its message. The

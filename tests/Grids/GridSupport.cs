@@ -103,11 +103,20 @@ namespace Tests.Grids
         public static void AssertShown(GridView view, long id, string text)
         {
             Ui.Pump();
-            int row = FindRow(view, id);
+            int row = TableRow(view, FindRow(view, id));
             var table = view.GridControl.Controls.OfType<DataGridView>().Single();
             var shown = row < 0 || row >= table.RowCount ? new string[0] : table.Columns.Cast<DataGridViewColumn>()
                 .Where(c => c.Visible && c.Width > 0).Select(c => Convert.ToString(table[c.Index, row].FormattedValue)).ToArray();
             Assert.True(shown.Contains(text), "record " + id + " (row " + row + ") shows [" + string.Join("|", shown) + "], not " + text);
+        }
+
+        /// <summary>The table's row that shows the handle's row (its texts), or -1: a grouped view's
+        /// table shows its group rows among the rows.</summary>
+        public static int TableRow(GridView view, int handle)
+        {
+            var table = view.GridControl.Controls.OfType<DataGridView>().Single();
+            var columns = table.Columns.Cast<DataGridViewColumn>().Where(c => !(c is DataGridViewCheckBoxColumn)).ToList();
+            return Enumerable.Range(0, handle < 0 ? 0 : table.RowCount).Where(r => columns.All(c => Convert.ToString(table[c.Index, r].FormattedValue) == view.GetRowCellDisplayText(handle, (DevExpress.XtraGrid.Columns.GridColumn)c.Tag))).DefaultIfEmpty(-1).First();
         }
 
         /// <summary>Handle of the row showing the record, or -1.</summary>

@@ -64,7 +64,7 @@ namespace Tests.Grids
         static void AssertWhole(DevExpress.XtraGrid.Views.Grid.GridView view, long id, string text)
         {
             var table = view.GridControl.Controls.OfType<DataGridView>().Single();
-            int row = GridSupport.FindRow(view, id);
+            int row = GridSupport.TableRow(view, GridSupport.FindRow(view, id));
             var cell = table.Columns.Cast<DataGridViewColumn>().Select(c => table[c.Index, row]).First(c => Convert.ToString(c.FormattedValue) == text);
             int shown = table.Columns[cell.ColumnIndex].Width - 4;
             int needed = TextRenderer.MeasureText(text, cell.InheritedStyle.Font, System.Drawing.Size.Empty, TextFormatFlags.NoPadding).Width;

@@ -472,7 +472,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 var pd = props.Find(column.FieldName, true);
                 if (pd != null && !pd.IsReadOnly) pd.SetValue(item, ConvertTo(value, pd.PropertyType));
             }
-            if (Grid != null && rowHandle < Grid.RowCount) Grid.InvalidateRow(rowHandle);
+            int row = TableRowOf(rowHandle);
+            if (Grid != null && row >= 0 && row < Grid.RowCount) Grid.InvalidateRow(row);
         }
         public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Col(fieldName), value); }
         public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
@@ -539,7 +540,7 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 EnsureRows();
-                if (value < 0 && rows.Count > 0) return; // no group or new-item rows here: a negative handle leaves the focus as it is
+                if (value < 0 && rows.Count > 0) return; // no new-item row here, and a group row is focused only from the table: a negative handle leaves the focus as it is
                 int v = rows.Count == 0 ? InvalidRowHandle : Math.Min(value, rows.Count - 1);
                 if (v == focused) return;
                 int prev = focused;
@@ -678,7 +679,9 @@ namespace DevExpress.XtraGrid.Views.Base
             syncing = true;
             try
             {
-                int count = Grid.ColumnCount == 0 ? 0 : rows.Count; // the table takes rows only once it has columns
+                shown = TableRows();
+                shownAt = shown?.Select((h, r) => new { h, r }).ToDictionary(p => p.h, p => p.r);
+                int count = Grid.ColumnCount == 0 ? 0 : shown?.Count ?? rows.Count; // the table takes rows only once it has columns
                 if (Grid.RowCount != count) { Grid.RowCount = 0; Grid.RowCount = count; }
                 Grid.ReadOnly = !EditableEnabled;
                 Grid.MultiSelect = MultiSelectEnabled;
@@ -694,11 +697,12 @@ namespace DevExpress.XtraGrid.Views.Base
             bool was = syncing; syncing = true;
             try
             {
-                if (focused < 0 || focused >= Grid.RowCount) { if (Grid.CurrentCell != null) Grid.CurrentCell = null; }
-                else if (Grid.CurrentCell == null || Grid.CurrentCell.RowIndex != focused)
+                int row = TableRowOf(focused);
+                if (row < 0 || row >= Grid.RowCount) { if (Grid.CurrentCell != null) Grid.CurrentCell = null; }
+                else if (Grid.CurrentCell == null || Grid.CurrentCell.RowIndex != row)
                 {
                     int col = Grid.CurrentCell?.ColumnIndex ?? Grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index;
-                    Grid.CurrentCell = Grid[col, focused];
+                    Grid.CurrentCell = Grid[col, row];
                 }
                 // the focused row's focused cell is in a column, the first visible one until another is focused
                 if (FocusedColumn == null && Grid.CurrentCell != null) FocusedColumn = ColumnAt(Grid.CurrentCell.ColumnIndex);
@@ -714,29 +718,40 @@ namespace DevExpress.XtraGrid.Views.Base
             bool was = syncing; syncing = true;
             try
             {
-                foreach (DataGridViewRow r in Grid.SelectedRows) if (!selected.Contains(r.Index)) r.Selected = false;
-                foreach (int h in selected) if (h < Grid.RowCount) Grid.Rows[h].Selected = true;
+                foreach (DataGridViewRow r in Grid.SelectedRows) if (!selected.Contains(TableRowHandle(r.Index))) r.Selected = false;
+                foreach (int r in selected.Select(TableRowOf)) if (r >= 0 && r < Grid.RowCount) Grid.Rows[r].Selected = true;
             }
             finally { syncing = was; }
         }
 
         private GridColumn ColumnAt(int index) { return index >= 0 && Grid != null && index < Grid.ColumnCount ? Grid.Columns[index].Tag as GridColumn : null; }
 
+        /// <summary>The table's rows as row handles, group rows (negative handles) among them, or null
+        /// while the table shows the rows one to one.</summary>
+        protected virtual List<int> TableRows() { return null; }
+        private List<int> shown;
+        private Dictionary<int, int> shownAt;
+        /// <summary>The row handle a table row shows, and the table row showing a handle (-1 where none does).</summary>
+        internal int TableRowHandle(int row) { return shown == null ? row : row >= 0 && row < shown.Count ? shown[row] : InvalidRowHandle; }
+        internal int TableRowOf(int handle) { return shown == null ? handle : shownAt.TryGetValue(handle, out int row) ? row : -1; }
+
         private void Grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
             var col = ColumnAt(e.ColumnIndex);
-            if (col == null || e.RowIndex >= rows.Count) return;
-            object v = ColumnValue(rows[e.RowIndex], e.RowIndex, col);
+            int h = TableRowHandle(e.RowIndex);
+            if (col == null || h < 0 || h >= rows.Count) return;
+            object v = ColumnValue(rows[h], h, col);
             if (Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) e.Value = v is bool b ? b : col.ColumnEdit is XtraEditors.Repository.RepositoryItemCheckEdit ce && XtraEditors.Controls.ImageComboBoxItemCollection.ValueEquals(v, ce.ValueChecked);
-            else e.Value = DisplayText(rows[e.RowIndex], e.RowIndex, col, v);
+            else e.Value = DisplayText(rows[h], h, col, v);
         }
 
         private void Grid_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
             var col = ColumnAt(e.ColumnIndex);
-            if (col == null) return;
-            SetRowCellValue(e.RowIndex, col, e.Value);
-            RowUpdated?.Invoke(this, new RowObjectEventArgs(e.RowIndex, GetRow(e.RowIndex)));
+            int h = TableRowHandle(e.RowIndex);
+            if (col == null || h < 0) return;
+            SetRowCellValue(h, col, e.Value);
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(h, GetRow(h)));
         }
 
         private void Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
@@ -744,18 +759,19 @@ namespace DevExpress.XtraGrid.Views.Base
             var col = ColumnAt(e.ColumnIndex);
             if (col == null) return;
             if (e.RowIndex < 0) { e.Handled = OnHeaderPaint(e, col); return; }
-            if (e.RowIndex >= rows.Count) return;
+            int h = TableRowHandle(e.RowIndex);
+            if (h < 0 || h >= rows.Count) return;
             var app = new AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor, Font = e.CellStyle.Font };
             bool isSelected = (e.State & DataGridViewElementStates.Selected) != 0;
             foreach (var fc in FormatConditions)
             {
                 if (fc.Condition != FormatConditionEnum.Equal || fc.Column == null || (!fc.ApplyToRow && fc.Column != col)) continue;
-                if (!Matches(GetRowCellValue(e.RowIndex, fc.Column), fc.Value1)) continue;
+                if (!Matches(GetRowCellValue(h, fc.Column), fc.Value1)) continue;
                 if (!fc.Appearance.BackColor.IsEmpty) app.BackColor = fc.Appearance.BackColor;
                 if (!fc.Appearance.ForeColor.IsEmpty) app.ForeColor = fc.Appearance.ForeColor;
             }
-            var args = new RowCellCustomDrawEventArgs(new GraphicsCache(e.Graphics), e.CellBounds, app, e.RowIndex, col,
-                GetRowCellValue(e.RowIndex, col), Convert.ToString(e.FormattedValue), (object)GetDataRow(e.RowIndex) ?? GetRow(e.RowIndex));
+            var args = new RowCellCustomDrawEventArgs(new GraphicsCache(e.Graphics), e.CellBounds, app, h, col,
+                GetRowCellValue(h, col), Convert.ToString(e.FormattedValue), (object)GetDataRow(h) ?? GetRow(h));
             OnCustomDrawCell(args);
             if (args.Handled) { e.Handled = true; return; }
             if (!isSelected)
@@ -772,7 +788,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (syncing || settling || Grid.CurrentCell == null) return;
             FocusedColumn = ColumnAt(Grid.CurrentCell.ColumnIndex);
-            int row = Grid.CurrentCell.RowIndex;
+            int row = TableRowHandle(Grid.CurrentCell.RowIndex);
             if (row == focused) return;
             int prev = focused;
             focused = row;
@@ -784,7 +800,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (syncing || !MultiSelectEnabled) return;
             selected.Clear();
-            foreach (DataGridViewRow r in Grid.SelectedRows) selected.Add(r.Index);
+            foreach (DataGridViewRow r in Grid.SelectedRows) if (TableRowHandle(r.Index) >= 0) selected.Add(TableRowHandle(r.Index));
             if (selectionLock == 0) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, InvalidRowHandle));
         }
 

@@ -1,8 +1,10 @@
 // Stand-in for DevExpress (DevExpress.XtraGrid.Views.Grid, .Card, .Layout and view-info namespaces),
 // written from the project's own calls. All views show their rows in the grid control's table.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
@@ -212,8 +214,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void OnRowClick(DataGridViewCellMouseEventArgs e, GridColumn column, int clicks)
         {
             var me = new MouseEventArgs(e.Button, clicks, e.X, e.Y, 0);
-            RowCellClick?.Invoke(this, new RowCellClickEventArgs(me, e.RowIndex, column));
-            RowClick?.Invoke(this, new RowClickEventArgs(me, e.RowIndex));
+            RowCellClick?.Invoke(this, new RowCellClickEventArgs(me, TableRowHandle(e.RowIndex), column));
+            RowClick?.Invoke(this, new RowClickEventArgs(me, TableRowHandle(e.RowIndex)));
             if (e.Button == MouseButtons.Right && Grid != null)
             {
                 var p = Grid.PointToClient(Cursor.Position);
@@ -235,9 +237,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             var info = new GridHitInfo();
             if (Grid == null) return info;
             var h = Grid.HitTest(point.X, point.Y);
-            info.RowHandle = h.RowIndex >= 0 ? h.RowIndex : ColumnView.InvalidRowHandle;
+            info.RowHandle = h.RowIndex >= 0 ? TableRowHandle(h.RowIndex) : ColumnView.InvalidRowHandle;
             info.Column = h.ColumnIndex >= 0 && h.ColumnIndex < Grid.ColumnCount ? Grid.Columns[h.ColumnIndex].Tag as GridColumn : null;
-            info.InRowCell = h.Type == DataGridViewHitTestType.Cell;
+            info.InRowCell = h.Type == DataGridViewHitTestType.Cell && info.RowHandle >= 0;
             info.InRow = h.RowIndex >= 0;
             info.InColumn = h.Type == DataGridViewHitTestType.ColumnHeader;
             return info;
@@ -246,8 +248,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridViewInfo GetViewInfo() { return new GridViewInfo(this); }
         public void BestFitColumns() { Grid?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
+        public void ExpandAllGroups() { groupsExpanded = true; RefreshDisplay(); }
+        public void CollapseAllGroups() { groupsExpanded = false; RefreshDisplay(); }
         public void RefreshEditor(bool updateEditorValue) { Grid?.Invalidate(); }
         public void UpdateColumnsCustomization() { }
         public void ShowFilterEditor(GridColumn defaultColumn) { }
@@ -266,6 +268,88 @@ namespace DevExpress.XtraGrid.Views.Grid
                 f.ShowDialog(GridControl?.FindForm());
                 CustomizationForm = null;
             }
+        }
+
+        // ----- groups -----
+        private bool? groupsExpanded;
+        private readonly List<string> groupTexts = new List<string>();
+        private Font groupFont;
+
+        /// <summary>GroupCount groups the rows by the first sorted columns: they take group indexes
+        /// (which a click on another column's header leaves sorted), and a group row stands over each
+        /// run of rows with the same texts in them; a group row's handle is negative (-1, -2, ...).</summary>
+        protected override List<int> TableRows()
+        {
+            foreach (var c in Columns.Where(c => c.GroupIndex < 0 && c.SortOrder != Data.ColumnSortOrder.None).OrderBy(c => c.SortIndex).Take(GroupCount - Columns.Count(c => c.GroupIndex >= 0)).ToList())
+                c.GroupIndex = Columns.Count(x => x.GroupIndex >= 0);
+            var grouped = Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).Take(GroupCount).ToList();
+            groupTexts.Clear();
+            if (grouped.Count == 0) return null;
+            bool open = groupsExpanded ?? OptionsBehavior.AutoExpandAllGroups;
+            var shown = new List<int>();
+            string[] last = null;
+            for (int h = 0; h < RowCount; h++)
+            {
+                var texts = grouped.Select(c => GetRowCellDisplayText(h, c)).ToArray();
+                int changed = last == null ? 0 : Enumerable.Range(0, grouped.Count).Where(k => texts[k] != last[k]).DefaultIfEmpty(grouped.Count).First();
+                for (int level = changed; level < grouped.Count; level++)
+                {
+                    groupTexts.Add(new string(' ', 4 * level) + grouped[level].GetCaption() + ": " + texts[level]);
+                    if (level == 0 || open) shown.Add(-groupTexts.Count);
+                }
+                if (open) shown.Add(h);
+                last = texts;
+            }
+            return shown;
+        }
+
+        internal override void Attach(DataGridView grid)
+        {
+            base.Attach(grid);
+            grid.CellValueNeeded += Grid_GroupRowValueNeeded;
+            grid.CellPainting += Grid_GroupRowPainting;
+        }
+
+        internal override void Detach()
+        {
+            if (Grid != null) { Grid.CellValueNeeded -= Grid_GroupRowValueNeeded; Grid.CellPainting -= Grid_GroupRowPainting; }
+            base.Detach();
+        }
+
+        private string GroupText(int rowIndex)
+        {
+            int h = TableRowHandle(rowIndex);
+            return h < 0 && -h <= groupTexts.Count ? groupTexts[-h - 1] : null;
+        }
+
+        /// <summary>A group row holds its caption in its first cell.</summary>
+        private void Grid_GroupRowValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            if (e.ColumnIndex == 0 && !(Grid.Columns[0] is DataGridViewCheckBoxColumn) && GroupText(e.RowIndex) != null) e.Value = GroupText(e.RowIndex);
+        }
+
+        /// <summary>A group row is drawn as one band with its caption in bold across the row.</summary>
+        private void Grid_GroupRowPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            string text = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : GroupText(e.RowIndex);
+            if (text == null) return;
+            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            var g = e.Graphics;
+            var clip = g.Clip;
+            g.SetClip(e.CellBounds);
+            using (var back = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : SystemColors.Control))
+            using (var line = new Pen(Grid.GridColor))
+            using (var fore = new SolidBrush(selected ? e.CellStyle.SelectionForeColor : SystemColors.ControlText))
+            using (var format = new StringFormat(StringFormatFlags.NoWrap) { LineAlignment = StringAlignment.Center })
+            {
+                g.FillRectangle(back, e.CellBounds);
+                g.DrawLine(line, e.CellBounds.Left, e.CellBounds.Bottom - 1, e.CellBounds.Right, e.CellBounds.Bottom - 1);
+                if (groupFont == null) groupFont = new Font(e.CellStyle.Font, FontStyle.Bold);
+                int left = (Grid.RowHeadersVisible ? Grid.RowHeadersWidth : 0) - Grid.HorizontalScrollingOffset + 4;
+                g.DrawString(text, groupFont, fore, new RectangleF(left, e.CellBounds.Top, Math.Max(Grid.Width, e.CellBounds.Right) - left, e.CellBounds.Height), format);
+            }
+            g.Clip = clip;
+            e.Handled = true;
         }
     }
 
