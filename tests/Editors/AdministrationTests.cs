@@ -204,7 +204,9 @@ namespace Tests.Editors
             Form profiles = OpenModule("Core.es.gui.modules.RoleProfiles");
             try
             {
-                Answer("Tylko chrzty");
+                Answer("Do usunięcia", "Tylko chrzty");
+                Press(profiles, "addButton");
+                Press(profiles, "saveButton");
                 Press(profiles, "addButton");
                 ((DevExpress.XtraEditors.RadioGroup)Member(profiles, "showRadioGroup")).SelectedIndex = 2;
                 var roles = (DevExpress.XtraGrid.Views.Grid.GridView)Member(profiles, "gridView1");
@@ -212,6 +214,16 @@ namespace Tests.Editors
                 roles.SetRowCellValue(roles.GetRowHandleByColumnValue("Nazwa", "pe3.baptisms"), "Aktywne", true);
                 Press(profiles, "saveButton");
                 Assert.Equal("pe3.baptisms", Convert.ToString(Scalar("select list(r.INDROLA) from ECC$PROFILEROLE r join ECC$PROFILE p on p.ID = r.INDPROFIL where p.NAZWA = 'Tylko chrzty'")));
+                // Usuń on the profile above it: the list focuses the next one, and the panel shows it
+                var shown = (DevExpress.XtraGrid.Views.Grid.GridView)Member(profiles, "gridView");
+                var table = shown.GridControl.Controls.OfType<DataGridView>().Single();
+                table.CurrentCell = table[0, shown.GetRowHandleByColumnValue("nazwa", "Do usunięcia")]; // its row clicked
+                Ui.Reset(DialogResult.Yes);
+                Press(profiles, "deleteButton");
+                Assert.Equal(new[] { "Czy na pewno usunąć profil uprawnień Do usunięcia?" }, Ui.Messages);
+                Assert.Equal("Tylko chrzty", shown.GetFocusedRowCellDisplayText("nazwa"));
+                Assert.Equal("Tylko chrzty", ((Control)Member(profiles, "nazwaTextEdit")).Text);
+                Ui.Reset();
                 profiles.Close();
 
                 Form users = OpenModule("Core.es.gui.modules.Users");

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Core.es.gui.template;
@@ -31,13 +32,14 @@ namespace Tests.Grids
             long family = GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Zajęccy")), empty = GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Pustowscy"));
             long member = GridSupport.Insert("OSOBY", ("NAZWISKO", "Zajęcki"), ("INDRODZINY", family), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
             GridTemplate families = GridSupport.Open(typeof(FamiliesGrid).FullName), persons = null;
+            var table = families.mainGridView.GridControl.Controls.OfType<DataGridView>().Single();
             EditorTemplate card = null;
             try
             {
                 foreach (long id in new[] { family, empty })
                 {
                     Ui.Reset(DialogResult.Yes);
-                    families.mainGridView.FocusedRowHandle = GridSupport.FindRow(families.mainGridView, id);
+                    table.CurrentCell = table[0, GridSupport.FindRow(families.mainGridView, id)]; // its row clicked
                     GridSupport.Member<DevExpress.XtraBars.BarItem>(families, "removeBarButton").PerformClick();
                     Ui.Pump();
                     Assert.Equal(id == family, Ui.Messages.Contains(refusal));
@@ -45,7 +47,10 @@ namespace Tests.Grids
                 GridSupport.AssertShown(families.mainGridView, family, "Zajęccy");
                 Assert.Equal(-1, GridSupport.FindRow(families.mainGridView, empty));
                 Ui.Pump();
-                Assert.Equal("Rekord " + (families.mainGridView.FocusedRowHandle + 1) + " z " + families.mainGridView.RowCount, Core.es.Project.mainForm.RowCounterLabel.Caption);
+                // the unused family was the last row: the row now last is focused and selected, the counter reads it
+                Assert.Equal(families.mainGridView.RowCount - 1, families.mainGridView.FocusedRowHandle);
+                Assert.True(table.Rows[families.mainGridView.FocusedRowHandle].Selected, "the row focused after Usuń is not selected");
+                Assert.Equal("Rekord " + families.mainGridView.RowCount + " z " + families.mainGridView.RowCount, Core.es.Project.mainForm.RowCounterLabel.Caption);
                 Assert.NotNull(Editors.EditorHarness.Scalar("select ID from RODZINY where ID = @p0", family));
                 Assert.Null(Editors.EditorHarness.Scalar("select ID from RODZINY where ID = @p0", empty));
 

@@ -207,7 +207,7 @@ namespace DevExpress.XtraGrid.Views.Base
             // a view given no columns shows every field of its source
             if (Columns.Count == 0) foreach (PropertyDescriptor pd in props) Columns.AddVisible(pd.Name);
             if (list is IBindingList bl) bl.ListChanged += List_ListChanged;
-            selected.Clear();
+            selected.Clear(); selectFocused = false;
             columnsDirty = true;
             MarkDirty();
             EnsureRows();
@@ -224,11 +224,9 @@ namespace DevExpress.XtraGrid.Views.Base
             return list is ITypedList typed ? typed.GetItemProperties(null) : ListBindingHelper.GetListItemProperties(list);
         }
 
-        private bool rowsDeleted;
         private void List_ListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType == ListChangedType.ItemChanged) { Grid?.Invalidate(); return; }
-            rowsDeleted |= e.ListChangedType == ListChangedType.ItemDeleted;
+            if (e.ListChangedType == ListChangedType.ItemChanged) { if (!dirty) focusedRecord = RecordAt(focused); Grid?.Invalidate(); return; }
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
             { props = ItemProperties(list); columnsDirty = true; }
             MarkDirty();
@@ -317,7 +315,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!dirty) return;
             dirty = false;
+            var oldRows = new HashSet<int>(rows);
             int oldCount = rows.Count;
+            bool hadSelection = selected.Count > 0;
             rows.Clear();
             if (list != null)
             {
@@ -344,19 +344,31 @@ namespace DevExpress.XtraGrid.Views.Base
                     EndSorting?.Invoke(this, EventArgs.Empty);
                 }
             }
-            selected.RemoveWhere(h => h >= rows.Count);
+            // the selected last rows gone, the row that takes the focus (once there is one) is selected, as a row above them keeps its handle's selection
+            bool dropped = selected.RemoveWhere(h => h >= rows.Count) > 0 || selectFocused;
             int prev = focused;
             if (rows.Count == 0) focused = InvalidRowHandle;
             else if (focused < 0) focused = 0;
             else if (focused >= rows.Count) focused = rows.Count - 1;
+            selectFocused = dropped && focused < 0;
+            if (dropped && focused >= 0) selected.Add(focused);
             SyncGridRows();
             SyncPosition();
-            if (prev != focused && !Initializing) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
+            // another record under the focused handle (the focused row deleted, the list read again) is a focus change too
+            object[] record = focusedRecord;
+            focusedRecord = RecordAt(focused);
+            bool another = record != null && focusedRecord != null && (record.Length != focusedRecord.Length || record.Where((v, i) => !Matches(v, focusedRecord[i])).Any());
+            if ((prev != focused || another) && !Initializing) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
             if (oldCount != rows.Count) RowCountChanged?.Invoke(this, EventArgs.Empty);
-            // rows deleted from the list leave the selection too
-            if (rowsDeleted && selected.Count > 0 && !Initializing && selectionLock == 0) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, InvalidRowHandle));
-            rowsDeleted = false;
+            // rows deleted, read again or filtered out change the selection too
+            if (MultiSelectEnabled && (hadSelection || dropped) && !oldRows.SetEquals(rows) && !Initializing && selectionLock == 0) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, InvalidRowHandle));
         }
+
+        private bool selectFocused;
+
+        /// <summary>The focused table row's values as last shown, to tell another record under its handle.</summary>
+        private object[] focusedRecord;
+        private object[] RecordAt(int handle) { return handle >= 0 && handle < rows.Count ? (list[rows[handle]] as DataRowView)?.Row.ItemArray : null; }
 
         private int CompareValues(GridColumn c, object a, object b, int ia, int ib, ColumnSortOrder order)
         {
@@ -517,8 +529,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void DeleteSelectedRows()
         {
             var indexes = GetSelectedRows().Select(h => rows[h]).OrderByDescending(i => i).ToList();
-            int prev = FocusedRowHandle;
-            bool focusedGone = prev >= 0 && indexes.Contains(rows[prev]);
             foreach (int i in indexes)
             {
                 if (list[i] is DataRowView drv) drv.Row.Delete();
@@ -526,8 +536,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             selected.Clear();
             MarkDirty(); EnsureRows();
-            // The focused row deleted, the next one takes its handle: focus has moved to another row.
-            if (focusedGone && focused == prev && !Initializing) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
         }
 
         // ----- focus and selection -----
@@ -544,6 +552,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (v == focused) return;
                 int prev = focused;
                 focused = v;
+                focusedRecord = RecordAt(v);
                 ShowFocus();
                 SyncPosition();
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, v));
@@ -776,6 +785,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (row == focused) return;
             int prev = focused;
             focused = row;
+            focusedRecord = RecordAt(row);
             SyncPosition();
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, row));
         }
