@@ -313,8 +313,8 @@ namespace Tests.Grids
         }
 
         /// <summary>The persons register, its 7th person clicked, edited with Edytuj, saved and closed:
-        /// the register shows its rows from the first (a scroll bar where they don't all fit) and its
-        /// navigation buttons go as far as the focused row allows.</summary>
+        /// the register shows its rows from the first (a scroll bar where they don't all fit), its
+        /// navigation buttons go as far as the focused row allows and the status bar shows its row counter again.</summary>
         [Fact]
         public void PersonsRegisterShowsItsRowsFromTheFirstAfterACardIsSaved()
         {
@@ -325,10 +325,14 @@ namespace Tests.Grids
             {
                 var view = register.mainGridView;
                 var table = view.GridControl.Controls.OfType<DataGridView>().Single();
-                var cell = table.GetCellDisplayRectangle(0, GridSupport.FindRow(view, persons[6]), false);
-                var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
-                foreach (string method in new[] { "OnMouseDown", "OnMouseUp" })
-                    typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(table, new object[] { click });
+                Action<long> clickRow = person =>
+                {
+                    var cell = table.GetCellDisplayRectangle(0, GridSupport.FindRow(view, person), false);
+                    var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+                    foreach (string method in new[] { "OnMouseDown", "OnMouseUp" })
+                        typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(table, new object[] { click });
+                };
+                clickRow(persons[6]);
                 var card = GridSupport.OpenedEditor(register, () => GridSupport.Member<DevExpress.XtraBars.BarItem>(register, "editBarButton").PerformClick());
                 Assert.True(Tests.Editors.EditorHarness.SaveAndClose(card), "the card stayed open: " + string.Join(" | ", Ui.Messages));
                 Ui.Pump();
@@ -338,6 +342,14 @@ namespace Tests.Grids
                 Assert.True(shown == table.RowCount || table.Controls.OfType<VScrollBar>().Single().Visible, shown + " of " + table.RowCount + " rows shown, no scroll bar");
                 foreach (var (button, enabled) in new[] { ("firstBarButton", focused > 0), ("prevBarButton", focused > 0), ("nextBarButton", focused < view.RowCount - 1), ("lastBarButton", focused < view.RowCount - 1) })
                     Assert.True(GridSupport.Member<DevExpress.XtraBars.BarItem>(register, button).Enabled == enabled, button + " is " + (enabled ? "greyed" : "enabled") + " on row " + focused);
+                // the register is active again: the status bar shows its row counter, which follows a row clicked
+                var counter = All(Project.mainForm).OfType<StatusStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Text.StartsWith("Rekord "));
+                Assert.True(counter.Visible, "the row counter is hidden");
+                Assert.Equal("Rekord " + (focused + 1) + " z " + view.RowCount, counter.Text);
+                clickRow(persons[2]);
+                Ui.Pump();
+                Assert.True(counter.Visible, "the row counter is hidden");
+                Assert.Equal("Rekord " + (GridSupport.FindRow(view, persons[2]) + 1) + " z " + view.RowCount, counter.Text);
             }
             finally { GridSupport.Close(register); }
         }

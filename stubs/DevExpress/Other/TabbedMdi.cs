@@ -1,6 +1,6 @@
 // Stand-in for DevExpress (DevExpress.XtraTabbedMdi), written from the project's own calls.
 // The tabbed MDI manager keeps its settings and shows each MDI child as its page would: filling the
-// main window's client area (tabs are not drawn).
+// main window's client area (tabs are not drawn), the page beneath one that closes activated again.
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -12,6 +12,7 @@ namespace DevExpress.XtraTabbedMdi
         public XtraTabbedMdiManager() { }
         public XtraTabbedMdiManager(IContainer container) { container?.Add(this); }
         private Form mdiParent;
+        private static readonly System.Reflection.PropertyInfo windowManager = typeof(Form).GetProperty("WindowManager", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 
         public Form MdiParent
         {
@@ -36,6 +37,8 @@ namespace DevExpress.XtraTabbedMdi
                 mdiParent.BeginInvoke((MethodInvoker)delegate
                 {
                     if (child.IsDisposed) return;
+                    child.FormClosed -= ActivatePageBeneath;
+                    child.FormClosed += ActivatePageBeneath;
                     if (child.WindowState == FormWindowState.Maximized && child.RectangleToScreen(child.ClientRectangle) != child.Parent.RectangleToScreen(child.Parent.ClientRectangle))
                         child.WindowState = FormWindowState.Normal;
                     if (child.WindowState == FormWindowState.Normal)
@@ -43,6 +46,20 @@ namespace DevExpress.XtraTabbedMdi
                     foreach (Form page in mdiParent.MdiChildren)
                         if (page != child && page.WindowState == FormWindowState.Normal) page.ClientSize = child.ClientSize;
                 });
+        }
+
+        // Mono shows the page beneath a maximised page that closes as the active child but raises no
+        // Activated on it, where a page shown again is activated: its window manager raises it (once: it
+        // keeps the activation event it raised last, so an active page gets no second one).
+        private void ActivatePageBeneath(object sender, FormClosedEventArgs e)
+        {
+            if (mdiParent.IsDisposed || mdiParent.Disposing) return;
+            mdiParent.BeginInvoke((MethodInvoker)delegate
+            {
+                Form page = mdiParent.IsDisposed ? null : mdiParent.ActiveMdiChild;
+                object manager = page == null ? null : windowManager?.GetValue(page);
+                manager?.GetType().GetMethod("RaiseActivated")?.Invoke(manager, null);
+            });
         }
 
         public XtraTab.ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
