@@ -134,7 +134,7 @@ namespace Tests.Grids
                 int statusColumn = visitsTable.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Status").Index;
                 Assert.Equal(new[] { "Przyjęto", "Odmówiono" }, visitsTable.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[statusColumn].FormattedValue).Trim()));
                 var titles = All(families).OfType<TabPage>().Single(p => p.Text == "Kontekst").Controls.OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Bottom);
-                Assert.Equal(new[] { "Widok", "Wydruk i publikacja", "Podsumowanie" }, titles.Items.Cast<ToolStripItem>().Where(l => l.Available).Select(l => l.Text).Take(3));
+                Assert.Equal(new[] { "Widok", "Wydruk i publikacja", "Podsumowanie" }, titles.Items.OfType<ToolStripLabel>().Where(l => l.Available).Select(l => l.Text).Take(3));
             }
             finally { GridSupport.Close(visit, card, families); }
         }
@@ -509,7 +509,7 @@ namespace Tests.Grids
                 Assert.Empty(items.Where(i => !(i is ToolStripControlHost) && i.Width > 0 && i.Text.Trim() == "").Select(i => i.GetType().Name + " at " + i.Bounds));
                 Assert.Empty(items.Where(i => i.Placement != ToolStripItemPlacement.Main).Select(i => i.Text + " in the overflow"));
                 Assert.False(items.Single(i => i.Text == "Drukuj") is ToolStripDropDownItem, "Drukuj shows a drop-down arrow");
-                var titles = tab.Controls.OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Bottom).Items.Cast<ToolStripItem>().Where(l => l.Available).ToList();
+                var titles = tab.Controls.OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Bottom).Items.OfType<ToolStripLabel>().Where(l => l.Available).ToList();
                 Assert.Equal(new[] { "Kościół", "Widok", "Wydruk i publikacja", "Podsumowanie", "Intencje", "Księgowanie" }, titles.Select(l => l.Text));
                 foreach (var (title, under) in new[] { ("Kościół", "Edytuj kościoły"), ("Widok", "Sortuj"), ("Wydruk i publikacja", "Publikuj"), ("Podsumowanie", "Wykazy"), ("Intencje", "Porządek"), ("Intencje", "Nowy tydzień"), ("Księgowanie", "Księga") })
                 {

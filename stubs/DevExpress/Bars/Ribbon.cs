@@ -1,7 +1,7 @@
 // Stand-in for DevExpress (DevExpress.XtraBars.Ribbon), written from the project's own calls.
 // The ribbon is a tab strip: one tab per visible page, each holding a tool strip whose groups are
-// separated, their captions on a thin strip under them; the application menu and quick-access links
-// sit in a menu strip above.
+// separated, their captions on a thin strip under them (a handled caption button at a caption's
+// right); the application menu and quick-access links sit in a menu strip above.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -31,13 +31,33 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPageGroup(string text) : this() { Text = text; }
         public string Name { get; set; }
         public string Text { get; set; }
-        public bool ShowCaptionButton { get; set; }
+        public bool ShowCaptionButton { get; set; } = true;
         public bool AllowMinimize { get; set; }
         public Image Glyph { get; set; }
         public RibbonPage Page { get; internal set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public bool Visible { get { return visible; } set { visible = value; Page?.Ribbon?.Rebuild(); } }
         public event RibbonPageGroupEventHandler CaptionButtonClick;
+        /// <summary>The group's caption button, drawn where it is shown and handled; its click raises CaptionButtonClick.</summary>
+        internal ToolStripButton CreateCaptionButton()
+        {
+            if (!ShowCaptionButton || CaptionButtonClick == null) return null;
+            var button = new ToolStripButton { DisplayStyle = ToolStripItemDisplayStyle.Image, Image = Launcher(), ImageScaling = ToolStripItemImageScaling.None, Margin = Padding.Empty, Padding = Padding.Empty };
+            button.Click += (s, e) => CaptionButtonClick?.Invoke(this, new RibbonPageGroupEventArgs(this));
+            return button;
+        }
+        /// <summary>The caption button's image: a corner with an arrow pointing out of it to the lower right.</summary>
+        static Image Launcher()
+        {
+            var b = new Bitmap(9, 9);
+            using (var g = Graphics.FromImage(b))
+            {
+                g.DrawLines(Pens.DimGray, new[] { new Point(0, 5), new Point(0, 0), new Point(5, 0) });
+                g.DrawLine(Pens.DimGray, 2, 2, 8, 8);
+                g.DrawLines(Pens.DimGray, new[] { new Point(4, 8), new Point(8, 8), new Point(8, 4) });
+            }
+            return b;
+        }
     }
 
     public class RibbonPageGroupCollection : DxCollection<RibbonPageGroup>
@@ -171,7 +191,7 @@ namespace DevExpress.XtraBars.Ribbon
                 strip.VisibleChanged += (s, e) => strip.PerformLayout();
                 // each group's title stands under its items, centred across them, on a thin strip of its own
                 var titles = new ToolStrip { Dock = DockStyle.Bottom, AutoSize = false, Height = 18, GripStyle = ToolStripGripStyle.Hidden, CanOverflow = false, Renderer = strip.Renderer };
-                var spans = new List<Tuple<ToolStripLabel, List<ToolStripItem>>>();
+                var spans = new List<Tuple<ToolStripLabel, ToolStripButton, List<ToolStripItem>>>();
                 foreach (var group in page.Groups.Where(g => g.Visible))
                 {
                     if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
@@ -181,24 +201,27 @@ namespace DevExpress.XtraBars.Ribbon
                     var items = strip.Items.Cast<ToolStripItem>().Skip(first).ToList();
                     foreach (var i in items) if (i.Image != null) { i.TextImageRelation = TextImageRelation.ImageAboveText; TwoLines(i); i.TextChanged += (s, e) => TwoLines(i); }
                     var title = new ToolStripLabel(group.Text ?? "") { AutoSize = false, Font = new Font(strip.Font, FontStyle.Bold), Padding = Padding.Empty };
-                    // a group is as wide as its title
+                    var button = group.CreateCaptionButton(); // at the title's right
+                    // a group is as wide as its title and caption button
                     var available = items.Where(i => i.Available).ToList();
-                    int wider = TextRenderer.MeasureText(title.Text, title.Font).Width + 8 - available.Sum(i => i.GetPreferredSize(Size.Empty).Width + i.Margin.Horizontal);
+                    int wider = TextRenderer.MeasureText(title.Text, title.Font).Width + 8 + (button?.GetPreferredSize(Size.Empty).Width ?? 0) - available.Sum(i => i.GetPreferredSize(Size.Empty).Width + i.Margin.Horizontal);
                     if (wider > 0 && available.Count > 0) { available[0].Margin += new Padding(wider / 2, 0, 0, 0); available.Last().Margin += new Padding(0, 0, wider - wider / 2, 0); }
                     titles.Items.Add(title);
-                    spans.Add(Tuple.Create(title, items));
+                    if (button != null) titles.Items.Add(button);
+                    spans.Add(Tuple.Create(title, button, items));
                 }
                 strip.LayoutCompleted += (s, e) =>
                 {
                     int x = titles.DisplayRectangle.Left;
                     foreach (var span in spans)
                     {
-                        var shown = span.Item2.Where(i => i.Available && i.Placement == ToolStripItemPlacement.Main).ToList();
+                        var shown = span.Item3.Where(i => i.Available && i.Placement == ToolStripItemPlacement.Main).ToList();
                         span.Item1.Visible = shown.Count > 0;
+                        if (span.Item2 != null) span.Item2.Visible = shown.Count > 0;
                         if (shown.Count == 0) continue;
                         int left = Math.Max(x, shown.Min(i => i.Bounds.Left - i.Margin.Left)), right = shown.Max(i => i.Bounds.Right + i.Margin.Right);
                         span.Item1.Margin = new Padding(left - x, 0, 0, 0);
-                        span.Item1.Size = new Size(right - left, titles.DisplayRectangle.Height);
+                        span.Item1.Size = new Size(right - left - (span.Item2?.Width ?? 0), titles.DisplayRectangle.Height);
                         x = right;
                     }
                     titles.PerformLayout();
