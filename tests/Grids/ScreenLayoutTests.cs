@@ -134,7 +134,7 @@ namespace Tests.Grids
                 int statusColumn = visitsTable.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Status").Index;
                 Assert.Equal(new[] { "Przyjęto", "Odmówiono" }, visitsTable.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[statusColumn].FormattedValue).Trim()));
                 var titles = All(families).OfType<TabPage>().Single(p => p.Text == "Kontekst").Controls.OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Bottom);
-                Assert.Equal(new[] { "Widok", "Wydruk i publikacja", "Podsumowanie" }, titles.Items.Cast<ToolStripItem>().Where(l => l.Available).Select(l => l.Text).Take(3));
+                Assert.Equal(new[] { "Widok", "Wydruk i publikacja", "Podsumowanie" }, titles.Items.OfType<ToolStripLabel>().Where(l => l.Available).Select(l => l.Text).Take(3));
             }
             finally { GridSupport.Close(visit, card, families); }
         }
@@ -313,8 +313,8 @@ namespace Tests.Grids
         }
 
         /// <summary>The persons register, its 7th person clicked, edited with Edytuj, saved and closed:
-        /// the register shows its rows from the first (a scroll bar where they don't all fit) and its
-        /// navigation buttons go as far as the focused row allows.</summary>
+        /// the register shows its rows from the first (a scroll bar where they don't all fit), its
+        /// navigation buttons go as far as the focused row allows and the status bar shows its row counter again.</summary>
         [Fact]
         public void PersonsRegisterShowsItsRowsFromTheFirstAfterACardIsSaved()
         {
@@ -325,10 +325,14 @@ namespace Tests.Grids
             {
                 var view = register.mainGridView;
                 var table = view.GridControl.Controls.OfType<DataGridView>().Single();
-                var cell = table.GetCellDisplayRectangle(0, GridSupport.FindRow(view, persons[6]), false);
-                var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
-                foreach (string method in new[] { "OnMouseDown", "OnMouseUp" })
-                    typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(table, new object[] { click });
+                Action<long> clickRow = person =>
+                {
+                    var cell = table.GetCellDisplayRectangle(0, GridSupport.FindRow(view, person), false);
+                    var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+                    foreach (string method in new[] { "OnMouseDown", "OnMouseUp" })
+                        typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(table, new object[] { click });
+                };
+                clickRow(persons[6]);
                 var card = GridSupport.OpenedEditor(register, () => GridSupport.Member<DevExpress.XtraBars.BarItem>(register, "editBarButton").PerformClick());
                 Assert.True(Tests.Editors.EditorHarness.SaveAndClose(card), "the card stayed open: " + string.Join(" | ", Ui.Messages));
                 Ui.Pump();
@@ -338,6 +342,14 @@ namespace Tests.Grids
                 Assert.True(shown == table.RowCount || table.Controls.OfType<VScrollBar>().Single().Visible, shown + " of " + table.RowCount + " rows shown, no scroll bar");
                 foreach (var (button, enabled) in new[] { ("firstBarButton", focused > 0), ("prevBarButton", focused > 0), ("nextBarButton", focused < view.RowCount - 1), ("lastBarButton", focused < view.RowCount - 1) })
                     Assert.True(GridSupport.Member<DevExpress.XtraBars.BarItem>(register, button).Enabled == enabled, button + " is " + (enabled ? "greyed" : "enabled") + " on row " + focused);
+                // the register is active again: the status bar shows its row counter, which follows a row clicked
+                var counter = All(Project.mainForm).OfType<StatusStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Text.StartsWith("Rekord "));
+                Assert.True(counter.Visible, "the row counter is hidden");
+                Assert.Equal("Rekord " + (focused + 1) + " z " + view.RowCount, counter.Text);
+                clickRow(persons[2]);
+                Ui.Pump();
+                Assert.True(counter.Visible, "the row counter is hidden");
+                Assert.Equal("Rekord " + (GridSupport.FindRow(view, persons[2]) + 1) + " z " + view.RowCount, counter.Text);
             }
             finally { GridSupport.Close(register); }
         }
@@ -527,7 +539,7 @@ namespace Tests.Grids
                 Assert.Empty(items.Where(i => !(i is ToolStripControlHost) && i.Width > 0 && i.Text.Trim() == "").Select(i => i.GetType().Name + " at " + i.Bounds));
                 Assert.Empty(items.Where(i => i.Placement != ToolStripItemPlacement.Main).Select(i => i.Text + " in the overflow"));
                 Assert.False(items.Single(i => i.Text == "Drukuj") is ToolStripDropDownItem, "Drukuj shows a drop-down arrow");
-                var titles = tab.Controls.OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Bottom).Items.Cast<ToolStripItem>().Where(l => l.Available).ToList();
+                var titles = tab.Controls.OfType<ToolStrip>().Single(s => s.Dock == DockStyle.Bottom).Items.OfType<ToolStripLabel>().Where(l => l.Available).ToList();
                 Assert.Equal(new[] { "Kościół", "Widok", "Wydruk i publikacja", "Podsumowanie", "Intencje", "Księgowanie" }, titles.Select(l => l.Text));
                 foreach (var (title, under) in new[] { ("Kościół", "Edytuj kościoły"), ("Widok", "Sortuj"), ("Wydruk i publikacja", "Publikuj"), ("Podsumowanie", "Wykazy"), ("Intencje", "Porządek"), ("Intencje", "Nowy tydzień"), ("Księgowanie", "Księga") })
                 {
