@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Core.es;
+using Core.es.gui.template;
+using ParafiaEwid.pe.gui.grids;
+using Xunit;
+
+namespace Tests.Grids
+{
+    public class RegisterLayoutAndDefaultValuesTests
+    {
+        /// <summary>Osoby sorted by a click on the Nazwisko header (descending), closed and opened
+        /// again from the main window: the rows come in that order, the main window stays;
+        /// "Domyślny układ kolumn" opens it again with the designed order.</summary>
+        [Fact]
+        public void ChangedLayoutIsBackWhenTheRegisterOpensAgainAndTheDefaultOneRestores()
+        {
+            GridSupport.Begin();
+            GridSupport.Insert("OSOBY", ("NAZWISKO", "Adamski"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1), ("ARCHIWUM", 0));
+            GridSupport.Insert("OSOBY", ("NAZWISKO", "Żak"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1), ("ARCHIWUM", 0));
+            GridTemplate persons = GridSupport.Open(typeof(PersonsGrid).FullName);
+            try
+            {
+                string designed = Shown(persons);
+                var table = persons.mainGridView.GridControl.Controls.OfType<DataGridView>().Single();
+                int header = table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Nazwisko").Index;
+                for (int i = 0; i < 2; i++)
+                    typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(table, new object[] { new DataGridViewCellMouseEventArgs(header, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                Ui.Pump();
+                Assert.Equal("Żak|Adamski", Shown(persons));
+                GridSupport.Close(persons);
+                persons = GridSupport.Open(typeof(PersonsGrid).FullName);
+                Assert.False(Project.mainForm.IsDisposed, "the main window closed: " + string.Join(" | ", Ui.Messages));
+                Assert.Equal("Żak|Adamski", Shown(persons));
+                Assert.Empty(Ui.Messages);
+
+                Ui.Reset(DialogResult.Yes);
+                GridSupport.Member<DevExpress.XtraBars.BarItem>(persons, "defaultColumnsMenuItem").PerformClick();
+                Ui.Pump();
+                Assert.True(persons.IsDisposed, "the register stayed: " + string.Join(" | ", Ui.Messages));
+                persons = Project.mainForm.MdiChildren.OfType<PersonsGrid>().Single(f => !f.IsDisposed);
+                Assert.Equal(designed, Shown(persons));
+            }
+            finally { GridSupport.Close(persons); }
+        }
+
+        /// <summary>The surnames the register shows, in its rows' order.</summary>
+        static string Shown(GridTemplate register)
+        {
+            Ui.Pump();
+            var table = register.mainGridView.GridControl.Controls.OfType<DataGridView>().Single();
+            int column = table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Nazwisko").Index;
+            return string.Join("|", table.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].FormattedValue)));
+        }
+    }
+}
