@@ -47,13 +47,51 @@ namespace Tests.Grids
             finally { GridSupport.Close(persons); }
         }
 
-        /// <summary>The surnames the register shows, in its rows' order.</summary>
+        /// <summary>"Wartości domyślne" of the register's menu, a field's value picked and saved: the
+        /// next card of Dodaj shows it, and so does "Wartości domyślne" opened again; so again after
+        /// a restart (the settings read anew from the database). Cleared there, Dodaj's card has
+        /// the field empty.</summary>
+        [Theory]
+        [InlineData(nameof(PersonsGrid), "Miejscowosci", "Poznań", "indMiejsceUrEsLookUpEdit")]
+        [InlineData(nameof(BaptismsGrid), "Duchowni", "ks. Jan Wiśniewski", "indSzafarzEsLookUpEdit")]
+        public void DefaultValuesAreOnTheNextNewCardAlsoAfterARestart(string grid, string dictionary, string name, string field)
+        {
+            GridSupport.Begin();
+            long id = GridSupport.Insert(dictionary.ToUpper(), ("NAZWA", name));
+            Core.es.db.DictionaryRepository.RefreshDictionary(dictionary, null);
+            GridTemplate register = GridSupport.Open(typeof(PersonsGrid).Namespace + "." + grid);
+            EditorTemplate card = null;
+            try
+            {
+                card = GridSupport.OpenedEditor(register, GridSupport.Member<DevExpress.XtraBars.BarItem>(register, "defaultValuesMenuItem").PerformClick);
+                Editors.EditorHarness.Set(card, field, id);
+                Assert.True(Editors.EditorHarness.SaveAndClose(card), "not saved: " + string.Join(" | ", Ui.Messages));
+                foreach (bool restart in new[] { false, true })
+                {
+                    if (restart)
+                        Project.Settings = Project.CreateSettingsInTransaction(null);
+                    card = GridSupport.OpenedEditor(register, register.InsertRow);
+                    Assert.Equal(name, Editors.EditorHarness.Find<Control>(card, field).Text);
+                    GridSupport.Close(card);
+                    card = GridSupport.OpenedEditor(register, GridSupport.Member<DevExpress.XtraBars.BarItem>(register, "defaultValuesMenuItem").PerformClick);
+                    Assert.Equal(name, Editors.EditorHarness.Find<Control>(card, field).Text);
+                    if (!restart) GridSupport.Close(card);
+                }
+                Editors.EditorHarness.Set(card, field, null);
+                Assert.True(Editors.EditorHarness.SaveAndClose(card), "not saved: " + string.Join(" | ", Ui.Messages));
+                card = GridSupport.OpenedEditor(register, register.InsertRow);
+                Assert.Equal("", Editors.EditorHarness.Find<Control>(card, field).Text);
+            }
+            finally { GridSupport.Close(card, register); }
+        }
+
+        /// <summary>The test's surnames as the register shows them, in its rows' order.</summary>
         static string Shown(GridTemplate register)
         {
             Ui.Pump();
             var table = register.mainGridView.GridControl.Controls.OfType<DataGridView>().Single();
             int column = table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Nazwisko").Index;
-            return string.Join("|", table.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].FormattedValue)));
+            return string.Join("|", table.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].FormattedValue)).Where(n => n == "Adamski" || n == "Żak"));
         }
     }
 }

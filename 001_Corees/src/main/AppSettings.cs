@@ -327,11 +327,15 @@ namespace Core.es.main
         }
 
         /// <summary>
-        /// Undeclared names go straight to the current user's database rows and are not cached.
+        /// Undeclared names go straight to the current user's database rows.
         /// </summary>
         public void SetSetting(string settingName, object value)
         {
             var property = GetSettingsProperty(settingName);
+            // The cache is updated before the store write (GetSetting caches undeclared names
+            // too). Because write errors are swallowed, the cache can end up holding a value the
+            // store lacks.
+            SetOrChangeInMemorySetting(settingName, value);
             if (property == null)
             {
                 // Jeśli nie można znaleźć definicji właściwości, ustawienie jest zapisywane jako ustawienie użytkownika w bazie danych
@@ -339,9 +343,6 @@ namespace Core.es.main
             }
             else
             {
-                // The cache is updated before the store write. Because write errors are swallowed,
-                // the cache can end up holding a value the store lacks.
-                SetOrChangeInMemorySetting(settingName, value);
                 SetSetting(property, value);
             }
         }

@@ -718,7 +718,7 @@ namespace Core.es.gui.template
                 text.Append(property.Name).Append('=')
                     .Append(Convert.ToString(value, CultureInfo.InvariantCulture).Replace("\n", " ")).Append('\n');
             }
-            Project.Settings.SetUserSettingToDB(DefaultValuesSettingName, text.ToString());
+            Project.Settings.SetSetting(DefaultValuesSettingName, text.ToString());
             return true;
         }
 
