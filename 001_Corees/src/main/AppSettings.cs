@@ -95,6 +95,11 @@ namespace Core.es.main
                         // Jeśli typem ustawienia jest plik, trzeba go odczytać z klucza indplik i przypisać do zwracanej wartości
                         ret = ECCPLIKI.GetFromDb(new Guid((string)ret), Transaction);
                     }
+                    else if (ret == DBNull.Value)
+                    {
+                        // A value stored as null (e.g. a removed logo) reads as the default.
+                        ret = defaultValue;
+                    }
                     else if (defaultValue != null)
                     {
                         // Flags are stored as 0/1 (see SetUserSettingToDB), so they are turned
