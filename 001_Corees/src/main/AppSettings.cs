@@ -95,6 +95,11 @@ namespace Core.es.main
                         // Jeśli typem ustawienia jest plik, trzeba go odczytać z klucza indplik i przypisać do zwracanej wartości
                         ret = ECCPLIKI.GetFromDb(new Guid((string)ret), Transaction);
                     }
+                    else if (ret == DBNull.Value)
+                    {
+                        // A value stored as null (e.g. a removed logo) reads as the default.
+                        ret = defaultValue;
+                    }
                     else if (defaultValue != null)
                     {
                         // Flags are stored as 0/1 (see SetUserSettingToDB), so they are turned
@@ -327,11 +332,15 @@ namespace Core.es.main
         }
 
         /// <summary>
-        /// Undeclared names go straight to the current user's database rows and are not cached.
+        /// Undeclared names go straight to the current user's database rows.
         /// </summary>
         public void SetSetting(string settingName, object value)
         {
             var property = GetSettingsProperty(settingName);
+            // The cache is updated before the store write (GetSetting caches undeclared names
+            // too). Because write errors are swallowed, the cache can end up holding a value the
+            // store lacks.
+            SetOrChangeInMemorySetting(settingName, value);
             if (property == null)
             {
                 // Jeśli nie można znaleźć definicji właściwości, ustawienie jest zapisywane jako ustawienie użytkownika w bazie danych
@@ -339,9 +348,6 @@ namespace Core.es.main
             }
             else
             {
-                // The cache is updated before the store write. Because write errors are swallowed,
-                // the cache can end up holding a value the store lacks.
-                SetOrChangeInMemorySetting(settingName, value);
                 SetSetting(property, value);
             }
         }
