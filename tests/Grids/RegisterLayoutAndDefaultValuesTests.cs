@@ -11,9 +11,10 @@ namespace Tests.Grids
 {
     public class RegisterLayoutAndDefaultValuesTests
     {
-        /// <summary>Osoby sorted by a click on the Nazwisko header (descending), closed and opened
-        /// again from the main window: the rows come in that order, the main window stays;
-        /// "Domyślny układ kolumn" opens it again with the designed order.</summary>
+        /// <summary>Osoby sorted by a click on the Nazwisko header (descending) and that column's border
+        /// dragged 80 px wider with the mouse, closed and opened again from the main window: the rows
+        /// come in that order, the column as wide, the main window stays; "Domyślny układ kolumn"
+        /// opens it again with the designed order and width.</summary>
         [Fact]
         public void ChangedLayoutIsBackWhenTheRegisterOpensAgainAndTheDefaultOneRestores()
         {
@@ -24,18 +25,27 @@ namespace Tests.Grids
             try
             {
                 string designed = Shown(persons);
-                var table = persons.mainGridView.GridControl.Controls.OfType<DataGridView>().Single();
-                int header = table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Nazwisko").Index;
-                for (int i = 0; i < 2; i++)
-                    typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(table, new object[] { new DataGridViewCellMouseEventArgs(header, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
-                Ui.Pump();
-                Assert.Equal("Żak|Adamski", Shown(persons));
-                GridSupport.Close(persons);
-                persons = GridSupport.Open(typeof(PersonsGrid).FullName);
-                Assert.False(Project.mainForm.IsDisposed, "the main window closed: " + string.Join(" | ", Ui.Messages));
-                Assert.Equal("Żak|Adamski", Shown(persons));
-                Assert.Empty(Ui.Messages);
+                foreach (bool drag in new[] { false, true }) // sorted, then (the layout as stored) only the width dragged
+                {
+                    var table = persons.mainGridView.GridControl.Controls.OfType<DataGridView>().Single();
+                    int header = table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Nazwisko").Index;
+                    var border = table.GetColumnDisplayRectangle(header, false);
+                    if (!drag)
+                        for (int i = 0; i < 2; i++)
+                            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(table, new object[] { new DataGridViewCellMouseEventArgs(header, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                    else // the border's button down, move, up as the window system sends them
+                        foreach (var (message, x) in new[] { (0x201, border.Right - 1), (0x200, border.Right + 79), (0x202, border.Right + 79) })
+                            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(table, new object[] { Message.Create(table.Handle, message, (IntPtr)(message == 0x202 ? 0 : 1), (IntPtr)(table.ColumnHeadersHeight / 2 << 16 | x)) });
+                    string changed = "Żak|Adamski " + (border.Width + (drag ? 80 : 0)) + " px";
+                    Assert.Equal(changed, Shown(persons));
+                    GridSupport.Close(persons);
+                    persons = GridSupport.Open(typeof(PersonsGrid).FullName);
+                    Assert.False(Project.mainForm.IsDisposed, "the main window closed: " + string.Join(" | ", Ui.Messages));
+                    Assert.Equal(changed, Shown(persons));
+                    Assert.Empty(Ui.Messages);
+                }
 
                 Ui.Reset(DialogResult.Yes);
                 GridSupport.Member<DevExpress.XtraBars.BarItem>(persons, "defaultColumnsMenuItem").PerformClick();
@@ -85,13 +95,14 @@ namespace Tests.Grids
             finally { GridSupport.Close(card, register); }
         }
 
-        /// <summary>The test's surnames as the register shows them, in its rows' order.</summary>
+        /// <summary>The test's surnames as the register shows them, in its rows' order, and the Nazwisko column's width.</summary>
         static string Shown(GridTemplate register)
         {
             Ui.Pump();
             var table = register.mainGridView.GridControl.Controls.OfType<DataGridView>().Single();
             int column = table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Nazwisko").Index;
-            return string.Join("|", table.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].FormattedValue)).Where(n => n == "Adamski" || n == "Żak"));
+            return string.Join("|", table.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].FormattedValue)).Where(n => n == "Adamski" || n == "Żak"))
+                + " " + table.Columns[column].Width + " px";
         }
     }
 }

@@ -873,7 +873,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void BeginSort() { BeginUpdate(); }
         public void EndSort() { EndUpdate(); }
 
-        /// <summary>Widths and order changed in the table are taken back into the columns; a change made by the user raises Layout.</summary>
+        /// <summary>Widths and order changed in the table are taken back into the columns; a change made by the user raises Layout
+        /// (a border dragged with the mouse: Mono sets the width on the button's release, while the table still holds the capture).</summary>
         private void Grid_ColumnLayoutChanged(object sender, DataGridViewColumnEventArgs e)
         {
             if (syncing || absorbing || !(e.Column.Tag is GridColumn)) return;
@@ -884,7 +885,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (dc.Tag is GridColumn gc) { gc.Width = dc.Width; gc.VisibleIndex = dc.DisplayIndex; }
             }
             finally { absorbing = false; }
-            if (Control.MouseButtons != MouseButtons.None) RaiseLayout();
+            if (Control.MouseButtons != MouseButtons.None || Grid.Capture) RaiseLayout();
         }
 
         private void Grid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e) { ShownEditor?.Invoke(this, EventArgs.Empty); }
