@@ -338,7 +338,8 @@ namespace Tests.Grids
                 Ui.Pump();
                 int focused = view.FocusedRowHandle, shown = table.DisplayedRowCount(false);
                 Assert.Equal(persons[6], Convert.ToInt64(view.GetRowCellValue(focused, "ID")));
-                Assert.True(table.GetRowDisplayRectangle(0, true).Top == table.ColumnHeadersHeight, "the first row is scrolled out of sight, the focused row is " + focused);
+                // from the first row, unless the rows other tests left push the focused one below the table's foot
+                Assert.True(table.GetRowDisplayRectangle(0, true).Top == table.ColumnHeadersHeight || table.Rows[focused].Displayed && table.DisplayedRowCount(false) < focused + 1, "the first row is scrolled out of sight, the focused row is " + focused);
                 Assert.True(shown == table.RowCount || table.Controls.OfType<VScrollBar>().Single().Visible, shown + " of " + table.RowCount + " rows shown, no scroll bar");
                 foreach (var (button, enabled) in new[] { ("firstBarButton", focused > 0), ("prevBarButton", focused > 0), ("nextBarButton", focused < view.RowCount - 1), ("lastBarButton", focused < view.RowCount - 1) })
                     Assert.True(GridSupport.Member<DevExpress.XtraBars.BarItem>(register, button).Enabled == enabled, button + " is " + (enabled ? "greyed" : "enabled") + " on row " + focused);
@@ -346,10 +347,11 @@ namespace Tests.Grids
                 var counter = All(Project.mainForm).OfType<StatusStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Text.StartsWith("Rekord "));
                 Assert.True(counter.Visible, "the row counter is hidden");
                 Assert.Equal("Rekord " + (focused + 1) + " z " + view.RowCount, counter.Text);
-                clickRow(persons[2]);
+                long other = persons.First(p => p != persons[6] && table.Rows[GridSupport.FindRow(view, p)].Displayed);
+                clickRow(other);
                 Ui.Pump();
                 Assert.True(counter.Visible, "the row counter is hidden");
-                Assert.Equal("Rekord " + (GridSupport.FindRow(view, persons[2]) + 1) + " z " + view.RowCount, counter.Text);
+                Assert.Equal("Rekord " + (GridSupport.FindRow(view, other) + 1) + " z " + view.RowCount, counter.Text);
             }
             finally { GridSupport.Close(register); }
         }
