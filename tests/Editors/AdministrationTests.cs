@@ -166,7 +166,10 @@ namespace Tests.Editors
         }
 
         /// <summary>The parish address book lists the parishes of the shipped parish.db, put into the
-        /// data folder as the installer puts it, their names, streets and towns whole on the screen.</summary>
+        /// data folder as the installer puts it, their names, streets and towns whole on the screen,
+        /// under their dioceses: a group row "Diecezja: ..." over each diocese's parishes. "Zwiń grupy"
+        /// leaves the diocese rows only, "Rozwiń grupy" brings the parishes back, and a parish clicked
+        /// there is the one picked.</summary>
         [Fact]
         public void ParishAddressBookListsTheShippedParishes()
         {
@@ -186,23 +189,6 @@ namespace Tests.Editors
                     int needed = table.Rows.Cast<DataGridViewRow>().Max(r => TextRenderer.MeasureText(Convert.ToString(r.Cells[column.Index].FormattedValue), table.Font).Width + 6);
                     Assert.True(column.Width >= needed && table.GetColumnDisplayRectangle(column.Index, false).Width == column.Width, column.HeaderText + " is " + column.Width + " px wide, its texts need " + needed);
                 }
-                Assert.Empty(Ui.Messages);
-            }
-            finally { Close(book); }
-        }
-
-        /// <summary>The parish address book lists the parishes under their dioceses: a group row
-        /// "Diecezja: ..." over each diocese's parishes. "Zwiń grupy" leaves the diocese rows only,
-        /// "Rozwiń grupy" brings the parishes back, and a parish clicked there is the one picked.</summary>
-        [Fact]
-        public void ParishAddressBookGroupsTheParishesByDiocese()
-        {
-            Begin();
-            File.Copy(Path.Combine(Path.GetDirectoryName(TestEnvironment.ProgramAssembly.Location), "parish.db"), PathEx.CommonDataPath + "parish.db", true);
-            Form book = OpenModule("Core.es.gui.modules.ParishAddressBook");
-            try
-            {
-                var table = ((DevExpress.XtraGrid.Views.Grid.GridView)Member(book, "gridView")).GridControl.Controls.OfType<DataGridView>().Single();
                 int name = table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Nazwa").Index;
                 // each row as shown: a group row's caption, a parish's diocese and name
                 Func<string[]> shown = () => { Ui.Pump(); return Enumerable.Range(0, table.RowCount).Select(r => (table[0, r].FormattedValue + " " + table[name, r].FormattedValue).Trim()).ToArray(); };
@@ -215,6 +201,7 @@ namespace Tests.Editors
                 Assert.Equal(krakow.Concat(tarnow), shown());
                 table.CurrentCell = table[name, Array.IndexOf(shown(), krakow[3])];
                 Assert.Equal("Parafia pw. św. Klemensa", ((Core.es.gui.modules.ParishAddressBook)book).SelectedRow["Name"]);
+                Assert.Empty(Ui.Messages);
             }
             finally { Close(book); }
         }
