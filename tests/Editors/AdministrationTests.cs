@@ -120,7 +120,8 @@ namespace Tests.Editors
         }
 
         /// <summary>The parishes' dictionary: a parish taken from the address book by its button is
-        /// added with the book's address.</summary>
+        /// added with the book's address. The book opens there at its designed size: its towns, names
+        /// and addresses whole, OK and Anuluj side by side within it.</summary>
         [Fact]
         public void ParishFromTheAddressBookIsAddedInTheDictionariesEditor()
         {
@@ -137,6 +138,11 @@ namespace Tests.Editors
                 Ui.OnDialog = book =>
                 {
                     var view = (DevExpress.XtraGrid.Views.Grid.GridView)Member(book, "gridView");
+                    var at = new[] { "okButton", "cancelButton" }.Select(n => (Control)Member(book, n)).Select(b => book.RectangleToClient(b.RectangleToScreen(b.ClientRectangle))).ToArray();
+                    Assert.True(at.All(book.ClientRectangle.Contains) && !at[0].IntersectsWith(at[1]), "OK at " + at[0] + ", Anuluj at " + at[1] + " in " + book.ClientSize);
+                    var table = view.GridControl.Controls.OfType<DataGridView>().Single();
+                    foreach (var column in table.Columns.Cast<DataGridViewColumn>().Where(c => new[] { "Miejscowość", "Nazwa", "Adres 1", "Adres 2" }.Contains(c.HeaderText)))
+                        Assert.True(table.GetColumnDisplayRectangle(column.Index, false).Width == column.Width, column.HeaderText + " is not shown whole in " + book.ClientSize);
                     view.FocusedRowHandle = view.GetRowHandleByColumnValue("Name", "Parafia pw. św. Klemensa");
                     Press(book, "okButton");
                 };
