@@ -52,6 +52,14 @@ namespace Tests.Grids
             finally { GridSupport.Close(module); }
         }
 
+        /// <summary>The register's year box (the tool strip's list that offers 2017), closed again.</summary>
+        static ToolStripComboBox YearBox(GridTemplate module)
+        {
+            var years = All(module).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripComboBox>()).First(c => { c.ComboBox.DroppedDown = true; c.ComboBox.DroppedDown = c.Items.Contains("2017"); return c.ComboBox.DroppedDown; });
+            years.ComboBox.DroppedDown = false;
+            return years;
+        }
+
         /// <summary>Chrzty's year box: a year picked lists that year's baptisms only, the empty item all
         /// of them. Its filter tests the "Metryka" column ("year/number"), which the register fills.</summary>
         [Fact]
@@ -64,8 +72,7 @@ namespace Tests.Grids
             GridTemplate module = GridSupport.Open(typeof(BaptismsGrid).FullName);
             try
             {
-                var years = All(module).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripComboBox>()).First(c => { c.ComboBox.DroppedDown = true; c.ComboBox.DroppedDown = c.Items.Contains("2017"); return c.ComboBox.DroppedDown; });
-                years.ComboBox.DroppedDown = false;
+                var years = YearBox(module);
                 var table = module.mainGridControl.Controls.OfType<DataGridView>().Single();
                 foreach (var (year, shown) in new[] { ("2017", "2017/1 2017/2"), ("2026", "2026/1 2026/2"), ("", "2017/1 2017/2 2026/1 2026/2") })
                 {
@@ -78,10 +85,11 @@ namespace Tests.Grids
             finally { GridSupport.Close(module); }
         }
 
-        /// <summary>Chrzty, Kontekst, Filtr, "Filtr zaawansowany": its editor offers the register's
-        /// visible columns; two conditions set in it (Nazwisko begins with "K", Metryka with "2017")
-        /// and OK list only the baptisms meeting both. Opened again it shows them; both removed, OK
-        /// lists all the baptisms.</summary>
+        /// <summary>Chrzty, year box 2017, Kontekst, Filtr, "Filtr zaawansowany": its editor offers the
+        /// register's visible columns and shows the year box's condition (Metryka begins with "2017");
+        /// one more set in it (Nazwisko begins with "K") and OK list only the baptisms meeting both.
+        /// The year box emptied drops its condition only, the other stays, as one filter; opened again
+        /// the editor shows that one; removed, OK lists all the baptisms.</summary>
         [Fact]
         public void AdvancedFilterSetInItsEditorListsTheMatchingBaptismsAndClearedListsAll()
         {
@@ -99,33 +107,38 @@ namespace Tests.Grids
             try
             {
                 var advanced = GridSupport.Member<DevExpress.XtraBars.BarItem>(module, "advancedFilterRibbonButton");
+                var years = YearBox(module);
+                years.SelectedItem = "2017";
+                Ui.Pump();
+                Func<Form, string[]> readBack = f => conditions(f).Select(c => string.Join(" ", c.Controls.Cast<Control>().Take(3).Select(x => x.Text))).ToArray();
                 Ui.OnDialog = CemeteryInventoryAndPlanTests.Safely(f =>
                 {
-                    foreach (var (column, comparison, value) in new[] { ("Nazwisko", "zaczyna się od", "K"), ("Metryka", "zaczyna się od", "2017") })
-                    {
-                        All(f).OfType<Button>().Single(b => b.Text == "Dodaj warunek").PerformClick();
-                        var boxes = conditions(f).Last().Controls.OfType<ComboBox>().ToArray();
-                        captions = boxes[0].Items.Cast<object>().Select(i => i.ToString()).ToArray();
-                        boxes[0].SelectedIndex = Array.IndexOf(captions, column);
-                        boxes[1].SelectedItem = comparison;
-                        conditions(f).Last().Controls.OfType<TextBox>().Single().Text = value;
-                    }
+                    read = readBack(f);
+                    All(f).OfType<Button>().Single(b => b.Text == "Dodaj warunek").PerformClick();
+                    var boxes = conditions(f).Last().Controls.OfType<ComboBox>().ToArray();
+                    captions = boxes[0].Items.Cast<object>().Select(i => i.ToString()).ToArray();
+                    boxes[0].SelectedIndex = Array.IndexOf(captions, "Nazwisko");
+                    boxes[1].SelectedItem = "zaczyna się od";
+                    conditions(f).Last().Controls.OfType<TextBox>().Single().Text = "K";
                     All(f).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
                 }, e => failure = e);
                 advanced.PerformClick();
                 Assert.Null(failure);
                 Assert.Equal(new[] { "Metryka", "Nazwisko", "Imię", "Data chrztu", "Data urodzenia", "Szafarz" }, captions);
+                Assert.Equal(new[] { "Metryka zaczyna się od 2017" }, read);
                 Assert.Equal("K2017/1", shown());
+                years.SelectedItem = "";
+                Assert.Equal("K2017/1 K2026/1", shown());
 
                 Ui.OnDialog = CemeteryInventoryAndPlanTests.Safely(f =>
                 {
-                    read = conditions(f).Select(c => string.Join(" ", c.Controls.Cast<Control>().Take(3).Select(x => x.Text))).ToArray();
+                    read = readBack(f);
                     foreach (var c in conditions(f)) c.Controls.OfType<Button>().Single(b => b.Text == "Usuń").PerformClick();
                     All(f).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
                 }, e => failure = e);
                 advanced.PerformClick();
                 Assert.Null(failure);
-                Assert.Equal(new[] { "Nazwisko zaczyna się od K", "Metryka zaczyna się od 2017" }, read);
+                Assert.Equal(new[] { "Nazwisko zaczyna się od K" }, read);
                 Assert.Equal("K2017/1 K2026/1 N2017/1", shown());
             }
             finally { GridSupport.Close(module); }

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress (the grid view's filter editor), written from the project's own calls.
 // GridView.ShowFilterEditor opens it: a list of conditions (a visible column, a comparison, a value),
-// joined by AND into the view's filter string, which the view evaluates as any other filter.
+// each column's conditions joined by AND into that column's filter, as DevExpress splits its view's filter
+// by column: the year box emptying its column's filter drops that column's conditions, the others stay.
 using System;
 using System.Drawing;
 using System.Linq;
@@ -28,7 +29,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public static void Edit(GridView view, GridColumn defaultColumn)
         {
             using (var f = new FilterEditorForm(view, defaultColumn))
-                if (f.ShowDialog(view.GridControl?.FindForm()) == DialogResult.OK) view.ActiveFilterString = f.FilterString;
+                if (f.ShowDialog(view.GridControl?.FindForm()) == DialogResult.OK)
+                {
+                    view.ActiveFilterString = "";
+                    foreach (var g in f.Conditions.GroupBy(c => c.Item1)) g.Key.FilterInfo = new ColumnFilterInfo(string.Join(" AND ", g.Select(c => c.Item2)));
+                }
         }
 
         /// <summary>Shows the filter's conditions (the filter string's and the columns' filters), if each reads back as one of its comparisons.</summary>
@@ -80,16 +85,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             list.Controls.Add(row);
         }
 
-        /// <summary>The conditions set, joined by AND ("" for none); a value is quoted, and for LIKE its wildcards are taken as text.</summary>
-        private string FilterString
+        /// <summary>The conditions set, each with its column; a value is quoted, and for LIKE its wildcards are taken as text.</summary>
+        private System.Collections.Generic.IEnumerable<Tuple<GridColumn, string>> Conditions
         {
             get
             {
-                return string.Join(" AND ", list.Controls.Cast<Control>().Select(r => r.Controls).Where(c => ((ComboBox)c[0]).SelectedItem != null).Select(c =>
+                return list.Controls.Cast<Control>().Select(r => r.Controls).Where(c => ((ComboBox)c[0]).SelectedItem != null).Select(c =>
                 {
                     string format = Comparisons[((ComboBox)c[1]).SelectedIndex][1], value = c[2].Text.Replace("'", "''");
-                    return string.Format(format, ((GridColumn)((ComboBox)c[0]).SelectedItem).FieldName, format.Contains(" like ") ? Regex.Replace(value, @"[\[\]*%]", "[$0]") : value);
-                }));
+                    var column = (GridColumn)((ComboBox)c[0]).SelectedItem;
+                    return Tuple.Create(column, string.Format(format, column.FieldName, format.Contains(" like ") ? Regex.Replace(value, @"[\[\]*%]", "[$0]") : value));
+                });
             }
         }
     }
