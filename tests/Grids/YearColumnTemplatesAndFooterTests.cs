@@ -28,15 +28,16 @@ namespace Tests.Grids
 
         /// <summary>The year picked in the register's year box lists only that year's records: the
         /// filter tests the hidden "Rok" column, which holds the record's year (an announcement's
-        /// from/to years).</summary>
+        /// from/to years). Where the register sums amounts, the year's group row and the footer under
+        /// Kwota show the sum of that year's records.</summary>
         [Theory]
-        [InlineData(nameof(DonationsGrid), "OFIARODAWCY", "DATA", null, "{0}")]
-        [InlineData(nameof(FinancialAidGrid), "POMOCMATERIALNA", "DATA", null, "{0}")]
-        [InlineData(nameof(AnnouncementsGrid), "OGLOSZENIA", "ODDNIA", "DODNIA", "{0}/{0}")]
-        public void YearPickedInTheYearBoxListsOnlyThatYearsRecords(string grid, string table, string from, string to, string shown)
+        [InlineData(nameof(DonationsGrid), "OFIARODAWCY", "DATA", null, "{0}", "KWOTA")]
+        [InlineData(nameof(FinancialAidGrid), "POMOCMATERIALNA", "DATA", null, "{0}", "KWOTA")]
+        [InlineData(nameof(AnnouncementsGrid), "OGLOSZENIA", "ODDNIA", "DODNIA", "{0}/{0}", null)]
+        public void YearPickedInTheYearBoxListsOnlyThatYearsRecords(string grid, string table, string from, string to, string shown, string amount)
         {
             GridSupport.Begin();
-            Func<int, long> insert = year => GridSupport.Insert(table, new[] { (from, (object)new DateTime(year, 5, 1)), (to ?? from, new DateTime(year, 5, 1)) }.Distinct().ToArray());
+            Func<int, long> insert = year => GridSupport.Insert(table, new[] { (from, (object)new DateTime(year, 5, 1)), (to ?? from, new DateTime(year, 5, 1)), (amount ?? from, amount == null ? (object)new DateTime(year, 5, 1) : year - 2000.5m) }.Distinct().ToArray());
             long older = insert(2024), newer = insert(2025);
             GridTemplate module = GridSupport.Open(typeof(DonationsGrid).Namespace + "." + grid);
             try
@@ -48,6 +49,12 @@ namespace Tests.Grids
                 GridSupport.AssertShown(module.mainGridView, newer, "01-05-2025");
                 Assert.True(GridSupport.FindRow(module.mainGridView, older) < 0, "the 2024 record is still listed");
                 Assert.Equal(string.Format(shown, 2025), module.mainGridView.GetRowCellDisplayText(GridSupport.FindRow(module.mainGridView, newer), "Rok"));
+                if (amount == null) return;
+                var rows = module.mainGridControl.Controls.OfType<DataGridView>().Single();
+                var footer = module.mainGridControl.Controls.OfType<Panel>().Single().Controls.Cast<Control>().Single();
+                Assert.Equal($"Rok: 2025 (Suma: {24.5m:n2})", Convert.ToString(rows[0, 0].FormattedValue));
+                Assert.Equal($"Suma: {24.5m:n2}", footer.Text);
+                Assert.True(footer.Visible && footer.Left == rows.GetColumnDisplayRectangle(rows.Columns["colKWOTA"].Index, false).Left, "the sum is not shown under Kwota");
             }
             finally { GridSupport.Close(module); }
         }

@@ -194,6 +194,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.ScrollBars = OptionsView.ColumnAutoWidth ? ScrollBars.Vertical : ScrollBars.Both; // filled columns fit the width; Mono rounds their widths a pixel or two over it, and a horizontal bar toggled by that repaints forever
             grid.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
             if (RowHeight > 0) grid.RowTemplate.Height = RowHeight;
+            if (footer != null) { footer.Visible = OptionsView.ShowFooter; footer.Height = grid.RowTemplate.Height + 4; }
         }
 
         protected override void OnInitNewRow(int rowHandle) { InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle)); }
@@ -280,6 +281,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// run of rows with the same texts in them; a group row's handle is negative (-1, -2, ...).</summary>
         protected override List<int> TableRows()
         {
+            ShowSums();
             foreach (var c in Columns.Where(c => c.GroupIndex < 0 && c.SortOrder != Data.ColumnSortOrder.None).OrderBy(c => c.SortIndex).Take(GroupCount - Columns.Count(c => c.GroupIndex >= 0)).ToList())
                 c.GroupIndex = Columns.Count(x => x.GroupIndex >= 0);
             var grouped = Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).Take(GroupCount).ToList();
@@ -288,13 +290,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool open = groupsExpanded ?? OptionsBehavior.AutoExpandAllGroups;
             var shown = new List<int>();
             string[] last = null;
+            var keys = Enumerable.Range(0, RowCount).Select(h => grouped.Select(c => GetRowCellDisplayText(h, c)).ToArray()).ToList();
             for (int h = 0; h < RowCount; h++)
             {
-                var texts = grouped.Select(c => GetRowCellDisplayText(h, c)).ToArray();
+                var texts = keys[h];
                 int changed = last == null ? 0 : Enumerable.Range(0, grouped.Count).Where(k => texts[k] != last[k]).DefaultIfEmpty(grouped.Count).First();
                 for (int level = changed; level < grouped.Count; level++)
                 {
-                    groupTexts.Add(new string(' ', 4 * level) + grouped[level].GetCaption() + ": " + texts[level]);
+                    // the group row's summaries follow its caption, over the rows of its group
+                    var members = Enumerable.Range(h, RowCount - h).TakeWhile(j => keys[j].Take(level + 1).SequenceEqual(texts.Take(level + 1))).ToList();
+                    groupTexts.Add(new string(' ', 4 * level) + grouped[level].GetCaption() + ": " + texts[level] + string.Concat(GroupSummary.Select(s => SummaryText(s, null, members)).Where(t => t != null).Select(t => " " + t)));
                     if (level == 0 || open) shown.Add(-groupTexts.Count);
                 }
                 if (open) shown.Add(h);
@@ -308,12 +313,52 @@ namespace DevExpress.XtraGrid.Views.Grid
             base.Attach(grid);
             grid.CellValueNeeded += Grid_GroupRowValueNeeded;
             grid.CellPainting += Grid_GroupRowPainting;
+            grid.Paint += Grid_PlaceFooter;
+            footer = new Panel { Dock = DockStyle.Bottom, Visible = false };
+            grid.Parent?.Controls.Add(footer); // docked before the table, which fills what is left above it
         }
 
         internal override void Detach()
         {
-            if (Grid != null) { Grid.CellValueNeeded -= Grid_GroupRowValueNeeded; Grid.CellPainting -= Grid_GroupRowPainting; }
+            if (Grid != null) { Grid.CellValueNeeded -= Grid_GroupRowValueNeeded; Grid.CellPainting -= Grid_GroupRowPainting; Grid.Paint -= Grid_PlaceFooter; }
+            footer?.Dispose();
+            footer = null;
             base.Detach();
+        }
+
+        // ----- sums -----
+        private Panel footer;
+
+        /// <summary>A summary over the rows: the Sum of its field (its column's where it names none),
+        /// written with its DisplayFormat as string.Format writes the value; other kinds show nothing.</summary>
+        private string SummaryText(GridSummaryItem item, GridColumn column, IEnumerable<int> handles)
+        {
+            if (item.SummaryType != Data.SummaryItemType.Sum) return null;
+            string field = string.IsNullOrEmpty(item.FieldName) ? column.FieldName : item.FieldName;
+            decimal sum = handles.Select(h => GetRowCellValue(h, field)).Where(v => v != null && !(v is DBNull)).Sum(v => Convert.ToDecimal(v));
+            return string.Format(string.IsNullOrEmpty(item.DisplayFormat) ? "{0}" : item.DisplayFormat, sum);
+        }
+
+        /// <summary>The footer under the table holds each visible column's summary over the rows, in a
+        /// cell under the column.</summary>
+        private void ShowSums()
+        {
+            if (footer == null) return;
+            while (footer.Controls.Count > 0) footer.Controls[0].Dispose();
+            foreach (var c in Columns.Where(c => c.Visible && c.SummaryItem.SummaryType == Data.SummaryItemType.Sum))
+                footer.Controls.Add(new Label { Tag = c, Text = SummaryText(c.SummaryItem, c, Enumerable.Range(0, RowCount)), BorderStyle = BorderStyle.Fixed3D, TextAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true });
+            Grid_PlaceFooter(null, null);
+        }
+
+        /// <summary>The footer's cells follow their columns' places (widths, order, the table scrolled across).</summary>
+        private void Grid_PlaceFooter(object sender, PaintEventArgs e)
+        {
+            foreach (Control cell in footer.Controls)
+            {
+                var column = Grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == cell.Tag);
+                var r = column == null ? Rectangle.Empty : Grid.GetColumnDisplayRectangle(column.Index, false);
+                cell.Bounds = new Rectangle(r.Left, 1, r.Width, footer.Height - 2);
+            }
         }
 
         private string GroupText(int rowIndex)
