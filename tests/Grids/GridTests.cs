@@ -81,6 +81,8 @@ namespace Tests.Grids
             long cemetery = GridSupport.Insert("CMENTARZE", ("NAZWA", "Cmentarz parafialny"), ("LICZBAPOZIOMOW", 1), ("POZIOM1", "Kwatera"));
             long grave = GridSupport.Insert("GROBY", ("INDCMENTARZ", cemetery), ("LOK1", "A1"));
             long buried = GridSupport.Insert("POCHOWANI", ("INDGROBU", grave), ("NAZWISKO", "Nowak"));
+            GridSupport.Insert("GROBY", ("INDCMENTARZ", cemetery), ("LOK1", "A2"));
+            GridSupport.Insert("GROBY", ("INDCMENTARZ", cemetery), ("LOK1", "A3"));
             var graves = (GravesGrid)GridSupport.Open(typeof(GravesGrid).FullName);
             EditorTemplate edit = null, insert = null;
             try
@@ -95,8 +97,26 @@ namespace Tests.Grids
                 Ui.Pump();
                 Assert.True(GridSupport.FindRow(graves.additionalGridView, buried) >= 0, "the buried person is not listed under the grave");
                 GridSupport.AssertShown(graves.additionalGridView, buried, "Nowak");
+                // Pierwszy, then Następny to the last grave: the bar's buttons and the counter shown follow the graves list, not the buried list read again for each grave
+                GridSupport.Member<DevExpress.XtraBars.BarItem>(graves, "firstBarButton").PerformClick();
+                for (int row = 0; ; row++)
+                {
+                    Ui.Pump();
+                    bool up = row > 0, down = row < graves.mainGridView.RowCount - 1;
+                    Assert.Equal(new[] { up, up, down, down }, new[] { "Pierwszy", "Poprzedni", "Następny", "Ostatni" }.Select(c => Shown(graves, c).Enabled));
+                    Assert.Equal("Rekord " + (row + 1) + " z " + graves.mainGridView.RowCount, Shown(Project.mainForm, "Rekord ").Text);
+                    if (!down) break;
+                    GridSupport.Member<DevExpress.XtraBars.BarItem>(graves, "nextBarButton").PerformClick();
+                }
             }
             finally { GridSupport.Close(edit, insert, graves, graves.ParentModule as Form); }
+        }
+
+        /// <summary>The bar or status bar item shown in the window whose text starts so.</summary>
+        static ToolStripItem Shown(Control c, string text)
+        {
+            return c.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Where(i => i.Text?.StartsWith(text) == true)
+                .Concat(c.Controls.Cast<Control>().Select(k => Shown(k, text))).FirstOrDefault(i => i != null);
         }
 
         /// <summary>The pastoral groups register opens the members' register beside it and edits

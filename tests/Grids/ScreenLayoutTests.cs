@@ -314,12 +314,14 @@ namespace Tests.Grids
 
         /// <summary>The persons register, its 7th person clicked, edited with Edytuj, saved and closed:
         /// the register shows its rows from the first (a scroll bar where they don't all fit), its
-        /// navigation buttons go as far as the focused row allows and the status bar shows its row counter again.</summary>
+        /// navigation buttons go as far as the focused row allows and the status bar shows its row counter again, also
+        /// after Rodziny opened over it is closed.</summary>
         [Fact]
         public void PersonsRegisterShowsItsRowsFromTheFirstAfterACardIsSaved()
         {
             GridSupport.Begin();
             long[] persons = Enumerable.Range(1, 8).Select(i => GridSupport.Insert("OSOBY", ("NAZWISKO", "Przewijany" + i), ("NALEZYDOPARAFII", 1), ("ZYJE", 1))).ToArray();
+            GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Przewijani"));
             var register = GridSupport.Open(typeof(PersonsGrid).FullName);
             try
             {
@@ -344,6 +346,9 @@ namespace Tests.Grids
                 ClickRow(table, GridSupport.FindRow(view, other));
                 Ui.Pump();
                 Assert.True(counter.Visible, "the row counter is hidden");
+                Assert.Equal("Rekord " + (GridSupport.FindRow(view, other) + 1) + " z " + view.RowCount, counter.Text);
+                // Rodziny opened over it and closed: the counter is the persons register's again, not the closed one's
+                GridSupport.Close(GridSupport.Open(typeof(FamiliesGrid).FullName));
                 Assert.Equal("Rekord " + (GridSupport.FindRow(view, other) + 1) + " z " + view.RowCount, counter.Text);
             }
             finally { GridSupport.Close(register); }

@@ -826,7 +826,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void Grid_SelectionChanged(object sender, EventArgs e)
         {
-            if (syncing || !MultiSelectEnabled) return;
+            if (syncing || !MultiSelectEnabled || GridControl.Disposing) return; // Mono's table clears its selection as it is disposed: a grid being disposed raises nothing
             selected.Clear();
             foreach (DataGridViewRow r in Grid.SelectedRows) if (TableRowHandle(r.Index) >= 0) selected.Add(TableRowHandle(r.Index));
             if (selectionLock == 0) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, InvalidRowHandle));

@@ -136,7 +136,9 @@ namespace Core.es.gui.template
                 additionalGridView.ClearSelection();
                 additionalGridView.FocusedRowHandle = 0;
             }
-            UpdateButtonsEnabledState(this.additionalGridView);
+            // The shared buttons follow this list only while the user works in it, not as it is read again for the main list's row.
+            if (FocusedGrid == additionalGridControl)
+                UpdateButtonsEnabledState(this.additionalGridView);
         }
 
 
