@@ -140,6 +140,15 @@ namespace Tests.Grids
             return editor;
         }
 
+        /// <summary>A mouse click (button down and up) on a table row's first cell.</summary>
+        public static void ClickRow(DataGridView table, int row)
+        {
+            var cell = table.GetCellDisplayRectangle(0, row, false);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+            foreach (string method in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(table, new object[] { click });
+        }
+
         /// <summary>Closes the modules opened by a test without saving (the editor's changes are dropped).</summary>
         public static void Close(params Form[] forms)
         {

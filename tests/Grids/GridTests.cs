@@ -81,6 +81,7 @@ namespace Tests.Grids
             long cemetery = GridSupport.Insert("CMENTARZE", ("NAZWA", "Cmentarz parafialny"), ("LICZBAPOZIOMOW", 1), ("POZIOM1", "Kwatera"));
             long grave = GridSupport.Insert("GROBY", ("INDCMENTARZ", cemetery), ("LOK1", "A1"));
             long buried = GridSupport.Insert("POCHOWANI", ("INDGROBU", grave), ("NAZWISKO", "Nowak"));
+            GridSupport.Insert("POCHOWANI", ("INDGROBU", grave), ("NAZWISKO", "Kowal"));
             GridSupport.Insert("GROBY", ("INDCMENTARZ", cemetery), ("LOK1", "A2"));
             GridSupport.Insert("GROBY", ("INDCMENTARZ", cemetery), ("LOK1", "A3"));
             var graves = (GravesGrid)GridSupport.Open(typeof(GravesGrid).FullName);
@@ -108,6 +109,18 @@ namespace Tests.Grids
                     if (!down) break;
                     GridSupport.Member<DevExpress.XtraBars.BarItem>(graves, "nextBarButton").PerformClick();
                 }
+                // a click on the second buried person of the first grave: the buttons follow the buried list, Poprzedni moves it
+                GridSupport.ClickRow(graves.mainGridControl.Controls.OfType<DataGridView>().Single(), GridSupport.TableRow(graves.mainGridView, GridSupport.FindRow(graves.mainGridView, grave)));
+                Ui.Pump();
+                var buriedTable = graves.additionalGridControl.Controls.OfType<DataGridView>().Single();
+                buriedTable.Focus();
+                GridSupport.ClickRow(buriedTable, 1);
+                Ui.Pump();
+                Assert.Equal(new[] { true, true, false, false }, new[] { "Pierwszy", "Poprzedni", "Następny", "Ostatni" }.Select(c => Shown(graves, c).Enabled));
+                GridSupport.Member<DevExpress.XtraBars.BarItem>(graves, "prevBarButton").PerformClick();
+                Ui.Pump();
+                Assert.Equal(new[] { 0, GridSupport.FindRow(graves.mainGridView, grave) }, new[] { graves.additionalGridView.FocusedRowHandle, graves.mainGridView.FocusedRowHandle });
+                Assert.Equal(new[] { false, false, true, true }, new[] { "Pierwszy", "Poprzedni", "Następny", "Ostatni" }.Select(c => Shown(graves, c).Enabled));
             }
             finally { GridSupport.Close(edit, insert, graves, graves.ParentModule as Form); }
         }

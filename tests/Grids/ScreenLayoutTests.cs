@@ -327,7 +327,7 @@ namespace Tests.Grids
             {
                 var view = register.mainGridView;
                 var table = view.GridControl.Controls.OfType<DataGridView>().Single();
-                ClickRow(table, GridSupport.FindRow(view, persons[6]));
+                GridSupport.ClickRow(table, GridSupport.FindRow(view, persons[6]));
                 var card = GridSupport.OpenedEditor(register, () => GridSupport.Member<DevExpress.XtraBars.BarItem>(register, "editBarButton").PerformClick());
                 Assert.True(Tests.Editors.EditorHarness.SaveAndClose(card), "the card stayed open: " + string.Join(" | ", Ui.Messages));
                 Ui.Pump();
@@ -343,7 +343,7 @@ namespace Tests.Grids
                 Assert.True(counter.Visible, "the row counter is hidden");
                 Assert.Equal("Rekord " + (focused + 1) + " z " + view.RowCount, counter.Text);
                 long other = persons.First(p => p != persons[6] && table.Rows[GridSupport.FindRow(view, p)].Displayed);
-                ClickRow(table, GridSupport.FindRow(view, other));
+                GridSupport.ClickRow(table, GridSupport.FindRow(view, other));
                 Ui.Pump();
                 Assert.True(counter.Visible, "the row counter is hidden");
                 Assert.Equal("Rekord " + (GridSupport.FindRow(view, other) + 1) + " z " + view.RowCount, counter.Text);
@@ -352,15 +352,6 @@ namespace Tests.Grids
                 Assert.Equal("Rekord " + (GridSupport.FindRow(view, other) + 1) + " z " + view.RowCount, counter.Text);
             }
             finally { GridSupport.Close(register); }
-        }
-
-        /// <summary>A mouse click (button down and up) on a table row's first cell.</summary>
-        static void ClickRow(DataGridView table, int row)
-        {
-            var cell = table.GetCellDisplayRectangle(0, row, false);
-            var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
-            foreach (string method in new[] { "OnMouseDown", "OnMouseUp" })
-                typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(table, new object[] { click });
         }
 
         /// <summary>The baptisms register, its records entered out of their Metryka order, opens with all its
@@ -381,7 +372,7 @@ namespace Tests.Grids
                 Assert.True(table.DisplayedRowCount(false) == table.RowCount, table.DisplayedRowCount(false) + " of " + table.RowCount + " rows shown");
                 GridSupport.AssertShown(view, baptisms[3], "2017/14");
                 int row = GridSupport.FindRow(view, baptisms.First(id => GridSupport.FindRow(view, id) != view.FocusedRowHandle));
-                ClickRow(table, row);
+                GridSupport.ClickRow(table, row);
                 Ui.Pump();
                 Assert.Equal(row, view.FocusedRowHandle);
                 Assert.True(view.IsRowSelected(row) && table.Rows[row].Selected, "the clicked row " + row + " is not selected");

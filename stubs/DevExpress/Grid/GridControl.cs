@@ -132,6 +132,8 @@ namespace DevExpress.XtraGrid
 
         public event ViewFocusEventHandler FocusedViewChanged;
         public new event EventHandler Load;
+        /// <summary>The grid has the focus while its table has it, as DevExpress's grid is the control that takes the focus.</summary>
+        public new bool Focused { get { return ContainsFocus; } }
 
         public void BeginInit() { }
         public void EndInit() { if (IsHandleCreated) DoLoad(); }
