@@ -1642,7 +1642,7 @@ namespace RtfReport
             // CRLF becomes an RTF \line.
             while (!string.IsNullOrEmpty(textLeft))
             {
-                if (textLeft.StartsWith(Environment.NewLine))
+                if (textLeft.StartsWith("\r\n"))
                 {
                     textPage += @"\line ";
                     // The leading newline is two characters long (CRLF).
@@ -1670,7 +1670,7 @@ namespace RtfReport
             rightText = @"\pard\intbl " + rightPage;
             while (!string.IsNullOrEmpty(textRight))
             {
-                if (textRight.StartsWith(Environment.NewLine))
+                if (textRight.StartsWith("\r\n"))
                 {
                     rightText += @"\line ";
                     textRight = textRight.Substring(2);

@@ -233,6 +233,59 @@ namespace Tests.Grids
             Assert.True(Ui.Messages.Count == 0, Seen());
         }
 
+        /// <summary>A baptism printed twice in one run (Drukuj's call) through a form whose template
+        /// holds [Nagłówek]: each printout has the header, with the dedication and the licence's first
+        /// address line, and no error report.</summary>
+        [Fact]
+        public void BaptismPrintedTwiceThroughHeadingTemplateShowsTheHeaderEachTime()
+        {
+            GridSupport.Begin();
+            long baptism = GridSupport.Insert("CHRZTY", ("NAZWISKO", "Nagłówkowy"));
+            using (ISession session = NHManager.OpenSession())
+            {
+                var file = new ECCPLIKI { Plik = System.Text.Encoding.ASCII.GetBytes(@"{\rtf1\ansi\ansicpg1250\deff0{\fonttbl{\f0\fswiss\fcharset238 Arial;}}\f0\fs22
+\pard [Nag\'b3\'f3wek]\par
+\pard Nazwisko: [Chrzty.Nazwisko]\par
+}") };
+                session.Save(file);
+                session.Save(new Raporty { Tytul = "Z nagłówkiem", Obiekt = "Chrzty", IndTyp = session.Get<V_Raporty_Typ>(1L), IndPlik = file });
+                session.Flush();
+            }
+            bool systemEditor = Project.Settings.UseSystemEditor;
+            Project.Settings.UseSystemEditor = false;
+            var shown = new List<string>();
+            Ui.OnDialog = f =>
+            {
+                if (f is PrintReportDialog)
+                {
+                    var list = All(f).OfType<ListBox>().First();
+                    list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Z nagłówkiem");
+                    All(f).OfType<Button>().First(b => b.Text == "Drukuj").PerformClick();
+                    return;
+                }
+                shown.Add(All(f).OfType<DevExpress.XtraRichEdit.RichEditControl>().Select(r => r.Text).FirstOrDefault() ?? f.GetType().Name);
+                f.Close();
+            };
+            try
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    PrintReportDialog.Execute(EsEditorAttribute.GetMappingClass(typeof(ParafiaEwid.pe.gui.editors.BaptismEditor)),
+                        new[] { baptism }, new[] { baptism }, new[] { 0 });
+                    Ui.Pump();
+                }
+            }
+            finally
+            {
+                Ui.OnDialog = null;
+                Project.Settings.UseSystemEditor = systemEditor;
+                Tests.Editors.EditorHarness.Scalar("delete from RAPORTY where TYTUL = @p0", "Z nagłówkiem");
+            }
+            Assert.True(shown.Count == 2, "printouts opened: " + shown.Count + "; " + Seen());
+            Assert.All(shown, s => Assert.True(s.Contains(Licence.Current.OwnerName) && s.Contains(Licence.Current.OwnerAddressLine1) && s.Contains("Nazwisko: Nagłówkowy"), s));
+            Assert.True(Ui.Messages.Count == 0, Seen());
+        }
+
         /// <summary>Wykazy lists the persons entered (its first list, all persons) in the columns the
         /// list file names, and exports them to an xls file that NPOI reads back.</summary>
         [Fact]

@@ -81,9 +81,9 @@ namespace Core.es.db {
             } else {
                 dataSet.Tables[tableName].Clear();
                 DataTable dt = dataSet.Tables[tableName];
-                // The refresh uses the shared connection without the given transaction, so rows
-                // not yet committed in it are not seen.
-                using (FbCommand command = FirebirdDBManager.Connection.CreateCommand()) {
+                // Read as GetValues reads: in the given transaction, on its connection.
+                using (FbCommand command = (transaction != null ? transaction.Connection : FirebirdDBManager.Connection).CreateCommand()) {
+                    command.Transaction = transaction;
                     command.CommandText = dictionaries[tableName].LookUpQuery;
                     dt.Refresh(command);
                 }
@@ -130,8 +130,10 @@ namespace Core.es.db {
                     // for a value to be returned.
                     if (newValue != null) lookupIndex = newValue.GetType().GetProperty("Id").GetValue(newValue, null) as long?;
                 }
-                // The cache is reloaded so the new value is found by later lookups.
-                RefreshDictionary(dictName, transaction);
+                // The cache is reloaded so the new value is found by later lookups; a value
+                // inserted silently in the caller's transaction is left out, as that transaction
+                // may yet be rolled back (a printout's always is).
+                if (!silentMode || transaction == null) RefreshDictionary(dictName, transaction);
             }
             return lookupIndex;
         }
