@@ -155,8 +155,8 @@ namespace Tests.Grids
         }
 
         /// <summary>A print form added in Formularze wydruków, its template typed in the program's RTF
-        /// editor ("Edytuj szablon") with a field and a table of rows: the family printed through it
-        /// shows its surname and a row for each of its members, numbered by [Lp] from 1.</summary>
+        /// editor ("Edytuj szablon") with a field, a label with Polish letters and a table of rows: the family
+        /// printed through it shows its surname, the parish's town and a row for each of its members, numbered by [Lp] from 1.</summary>
         [Fact]
         public void TemplateWrittenInTheEditorPrintsTheFamilyAndItsMembers()
         {
@@ -184,7 +184,7 @@ namespace Tests.Grids
                     if (typed) return;
                     typed = true;
                     All(f).OfType<DevExpress.XtraRichEdit.RichEditControl>().Single().Text =
-                        "Członkowie rodziny\nRodzina: [Rodziny.NazwiskoRodz]\n[Skanuj;Tabela=Osoby]\n<[Lp]. [Osoby.Nazwisko] [Osoby.Pesel]>\n[Koniec]\n";
+                        "Członkowie rodziny\nRodzina: [Rodziny.NazwiskoRodz]\nParafia w: [Miejscowość]\n[Skanuj;Tabela=Osoby]\n<[Lp]. [Osoby.Nazwisko] [Osoby.Pesel]>\n[Koniec]\n";
                     f.BeginInvoke((Action)(() => Field<BarItem>(f, "barButtonItemSave").PerformClick()));
                 };
                 Field<DevExpress.XtraEditors.SimpleButton>(form, "editTemplateButton").PerformClick();
@@ -227,7 +227,7 @@ namespace Tests.Grids
                 Tests.Editors.EditorHarness.Scalar("delete from ECC$PLIKI where ID = @p0", file);
             }
             Assert.True(shown != null, "no printout opened: " + Seen());
-            Assert.Contains("Rodzina: Szablonowscy", shown);
+            Assert.Contains("Rodzina: Szablonowscy\nParafia w: " + Licence.Current.OwnerCity + "\n", shown);
             Assert.Contains("<1. Szablonowa 70010112345>\n", shown);
             Assert.Contains("<2. Szablonowy 71020254321>\n", shown);
             Assert.True(Ui.Messages.Count == 0, Seen());

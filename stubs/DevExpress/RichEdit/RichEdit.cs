@@ -32,8 +32,9 @@ namespace DevExpress.XtraRichEdit
 
     /// <summary>
     /// Writes the box's text as RTF run by run (font, size, style, colour), each paragraph opened with
-    /// \pard and its alignment, with every letter outside ASCII as a \u escape, so Polish letters
-    /// survive saving and loading.
+    /// \pard and its alignment, with every letter outside ASCII as a \u escape followed by its code
+    /// page 1250 byte as \'hh, the fallback that readers skip after \u (the report engine skips a
+    /// \'hh there, not a '?'), so Polish letters survive saving, loading and the report's labels.
     /// </summary>
     internal static class RtfWriter
     {
@@ -67,7 +68,7 @@ namespace DevExpress.XtraRichEdit
                 if (ch == '\n') { body.Append(@"\par").Append(Environment.NewLine); paragraphStart = true; }
                 else if (ch == '\t') body.Append(@"\tab ");
                 else if (ch == '\\' || ch == '{' || ch == '}') body.Append('\\').Append(ch);
-                else if (ch > 127) body.Append(@"\u").Append((int)(short)ch).Append('?');
+                else if (ch > 127) body.Append(@"\u").Append((int)(short)ch).AppendFormat(@"\'{0:x2}", Encoding.GetEncoding(1250).GetBytes(new[] { ch })[0]);
                 else body.Append(ch);
             }
             box.Select(selStart, selLength);
