@@ -196,31 +196,10 @@ namespace Tests.Grids
             }
             finally { Ui.OnDialog = null; Ui.Answer = DialogResult.OK; GridSupport.Close(forms); }
 
-            bool systemEditor = Project.Settings.UseSystemEditor;
-            Project.Settings.UseSystemEditor = false;
-            string shown = null;
-            Ui.OnDialog = f =>
-            {
-                if (f is PrintReportDialog)
-                {
-                    var list = All(f).OfType<ListBox>().First();
-                    list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Członkowie rodziny");
-                    All(f).OfType<Button>().First(b => b.Text == "Drukuj").PerformClick();
-                    return;
-                }
-                shown = All(f).OfType<DevExpress.XtraRichEdit.RichEditControl>().Select(r => r.Text).FirstOrDefault() ?? f.GetType().Name;
-                f.Close();
-            };
-            try
-            {
-                PrintReportDialog.Execute(EsEditorAttribute.GetMappingClass(typeof(ParafiaEwid.pe.gui.editors.FamiliesEditor)),
-                    new[] { family }, new[] { family }, new[] { 0 });
-                Ui.Pump();
-            }
+            string shown;
+            try { shown = Print(typeof(ParafiaEwid.pe.gui.editors.FamiliesEditor), family, "Członkowie rodziny", 1).SingleOrDefault(); }
             finally
             {
-                Ui.OnDialog = null;
-                Project.Settings.UseSystemEditor = systemEditor;
                 // the form removed: the shipped package's test finds only the package's forms
                 object file = Tests.Editors.EditorHarness.Scalar("select INDPLIK from RAPORTY where TYTUL = @p0", "Członkowie rodziny");
                 Tests.Editors.EditorHarness.Scalar("delete from RAPORTY where TYTUL = @p0", "Członkowie rodziny");
@@ -251,6 +230,19 @@ namespace Tests.Grids
                 session.Save(new Raporty { Tytul = "Z nagłówkiem", Obiekt = "Chrzty", IndTyp = session.Get<V_Raporty_Typ>(1L), IndPlik = file });
                 session.Flush();
             }
+            List<string> shown;
+            try { shown = Print(typeof(ParafiaEwid.pe.gui.editors.BaptismEditor), baptism, "Z nagłówkiem", 2); }
+            finally { Tests.Editors.EditorHarness.Scalar("delete from RAPORTY where TYTUL = @p0", "Z nagłówkiem"); }
+            Assert.True(shown.Count == 2, "printouts opened: " + shown.Count + "; " + Seen());
+            Assert.All(shown, s => Assert.True(s.Contains(Licence.Current.OwnerName) && s.Contains(Licence.Current.OwnerAddressLine1) && s.Contains("Nazwisko: Nagłówkowy"), s));
+            Assert.True(Ui.Messages.Count == 0, Seen());
+        }
+
+        /// <summary>Drukuj's call on a record (PrintReportDialog.Execute with its editor's mapping class), the
+        /// form picked by its title in the dialog, so many times: the texts of the printouts the program's
+        /// RTF editor shows.</summary>
+        static List<string> Print(Type editor, long id, string form, int times)
+        {
             bool systemEditor = Project.Settings.UseSystemEditor;
             Project.Settings.UseSystemEditor = false;
             var shown = new List<string>();
@@ -259,7 +251,7 @@ namespace Tests.Grids
                 if (f is PrintReportDialog)
                 {
                     var list = All(f).OfType<ListBox>().First();
-                    list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "Z nagłówkiem");
+                    list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == form);
                     All(f).OfType<Button>().First(b => b.Text == "Drukuj").PerformClick();
                     return;
                 }
@@ -268,10 +260,9 @@ namespace Tests.Grids
             };
             try
             {
-                for (int i = 0; i < 2; i++)
+                for (int i = 0; i < times; i++)
                 {
-                    PrintReportDialog.Execute(EsEditorAttribute.GetMappingClass(typeof(ParafiaEwid.pe.gui.editors.BaptismEditor)),
-                        new[] { baptism }, new[] { baptism }, new[] { 0 });
+                    PrintReportDialog.Execute(EsEditorAttribute.GetMappingClass(editor), new[] { id }, new[] { id }, new[] { 0 });
                     Ui.Pump();
                 }
             }
@@ -279,11 +270,8 @@ namespace Tests.Grids
             {
                 Ui.OnDialog = null;
                 Project.Settings.UseSystemEditor = systemEditor;
-                Tests.Editors.EditorHarness.Scalar("delete from RAPORTY where TYTUL = @p0", "Z nagłówkiem");
             }
-            Assert.True(shown.Count == 2, "printouts opened: " + shown.Count + "; " + Seen());
-            Assert.All(shown, s => Assert.True(s.Contains(Licence.Current.OwnerName) && s.Contains(Licence.Current.OwnerAddressLine1) && s.Contains("Nazwisko: Nagłówkowy"), s));
-            Assert.True(Ui.Messages.Count == 0, Seen());
+            return shown;
         }
 
         /// <summary>Wykazy lists the persons entered (its first list, all persons) in the columns the
