@@ -80,12 +80,15 @@ namespace Tests.Editors
         }
 
         /// <summary>A new marriage entry starts from the banns list; the banns picked there are
-        /// linked and the entry is saved with the couple and the wedding date.</summary>
+        /// linked and the entry is saved with the couple and the wedding date. The groom's person card
+        /// panel shows his name and nothing for a field empty on his card; the bride's, with no card
+        /// linked, "(b. danych)".</summary>
         [Fact]
         public void MarriageIsSavedLinkedToItsBanns()
         {
             Begin();
-            long banns = Insert("ZAPOWIEDZIPRZEDSLUBNE", ("NAZWISKONGO", "Szymański"), ("NAZWISKONEJ", "Woźniak"));
+            long groom = Insert("OSOBY", ("NAZWISKO", "Szymański"), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            long banns = Insert("ZAPOWIEDZIPRZEDSLUBNE", ("NAZWISKONGO", "Szymański"), ("NAZWISKONEJ", "Woźniak"), ("INDKARTYNGO", groom));
             PickInLocator(banns);
             EditorTemplate editor = OpenInsert("MatrimonyEditor");
             try
@@ -96,6 +99,8 @@ namespace Tests.Editors
                 Type(editor, "nazwiskoNejEsTextEdit", "Woźniak");
                 Type(editor, "dataSlubuEsDateEdit", "20250614");
                 Type(editor, "nrProtokoluEsTextEdit", "12/2025");
+                ShowPageOf(editor, "nazwaLabel2");
+                Assert.Equal(new[] { "Szymański", "", "(b. danych)" }, new[] { "nazwiskoNgoLabel1", "nazwaLabel2", "nazwiskoNejLabel1" }.Select(n => Find<Control>(editor, n).Text));
                 Assert.True(Save(editor), "not saved: " + Shown());
                 long id = Id(editor);
                 Assert.Equal(banns, Convert.ToInt64(Column("SLUBY", "INDKARTYZAPOWIEDZI", id)));

@@ -355,8 +355,9 @@ namespace Tests.Grids
         }
 
         /// <summary>The baptisms register, its records entered out of their Metryka order, opens with all its
-        /// rows drawn from the first, whichever row it focuses; a click on another row focuses and selects
-        /// that row, the counter following.</summary>
+        /// rows drawn from the first, that row focused and selected, the buttons and counter reading it; a
+        /// click on another row focuses and selects that row, the counter following, and "Wyczyść
+        /// zaznaczenie" keeps it so.</summary>
         [Fact]
         public void BaptismsEnteredOutOfOrderOpenWithAllRowsShownAndTakeClicks()
         {
@@ -371,12 +372,21 @@ namespace Tests.Grids
                 Assert.True(table.GetRowDisplayRectangle(0, true).Top == table.ColumnHeadersHeight, "the first row is scrolled out of sight, the focused row is " + view.FocusedRowHandle);
                 Assert.True(table.DisplayedRowCount(false) == table.RowCount, table.DisplayedRowCount(false) + " of " + table.RowCount + " rows shown");
                 GridSupport.AssertShown(view, baptisms[3], "2017/14");
-                int row = GridSupport.FindRow(view, baptisms.First(id => GridSupport.FindRow(view, id) != view.FocusedRowHandle));
-                GridSupport.ClickRow(table, row);
-                Ui.Pump();
-                Assert.Equal(row, view.FocusedRowHandle);
-                Assert.True(view.IsRowSelected(row) && table.Rows[row].Selected, "the clicked row " + row + " is not selected");
-                Assert.Equal("Rekord " + (row + 1) + " z " + view.RowCount, Project.mainForm.RowCounterLabel.Caption);
+                Assert.True(view.FocusedRowHandle == 0 && view.IsRowSelected(0) && table.Rows[0].Selected, "row " + view.FocusedRowHandle + " focused at opening");
+                foreach (var (button, enabled) in new[] { ("firstBarButton", false), ("prevBarButton", false), ("nextBarButton", true), ("lastBarButton", true) })
+                    Assert.True(GridSupport.Member<DevExpress.XtraBars.BarItem>(register, button).Enabled == enabled, button + " is " + (enabled ? "greyed" : "enabled") + " on the first row");
+                Assert.Equal("Rekord 1 z " + view.RowCount, Project.mainForm.RowCounterLabel.Caption);
+                // a row whose handle is not its record's index in the register's list
+                int row = GridSupport.FindRow(view, baptisms.First(id => GridSupport.FindRow(view, id) != view.GetDataSourceRowIndex(GridSupport.FindRow(view, id))));
+                foreach (bool clear in new[] { false, true })
+                {
+                    if (clear) GridSupport.Member<DevExpress.XtraBars.BarItem>(register, "clearSelectionMenuItem").PerformClick();
+                    else GridSupport.ClickRow(table, row);
+                    Ui.Pump();
+                    Assert.Equal(row, view.FocusedRowHandle);
+                    Assert.True(view.IsRowSelected(row) && table.Rows[row].Selected && view.SelectedRowsCount == 1, "the clicked row " + row + " is not the one selected");
+                    Assert.Equal("Rekord " + (row + 1) + " z " + view.RowCount, Project.mainForm.RowCounterLabel.Caption);
+                }
             }
             finally { GridSupport.Close(register); }
         }

@@ -74,7 +74,9 @@ namespace Tests.Grids
 
         /// <summary>Ustawienia → Ogłoszenia: the banns' date mode shows its three options whole, the stored
         /// one selected; each option clicked, then OK, is stored in ECC$REJESTR, shows selected when the
-        /// settings open again, and the banns register shows only the dates it names.</summary>
+        /// settings open again, and the banns register shows only the dates it names. The first OK, the
+        /// header's columns (Wydruki) looked at and lacking the obligatory fields, asks about them:
+        /// answered Nie, they are written into the left column over what it held.</summary>
         [Fact]
         public void BannsDateModeClickedIsStoredShownAndFollowedByTheRegister()
         {
@@ -82,6 +84,9 @@ namespace Tests.Grids
             var settings = (ProjectSettings)Project.Settings;
             string left = settings.ColLeftHeading, right = settings.ColRightHeading;
             int shown = 0;
+            settings.ColLeftHeading = "Parafia";
+            settings.ColRightHeading = "";
+            Ui.Answer = DialogResult.No;
             try
             {
                 foreach (int mode in new[] { 1, 2, 0 })
@@ -89,6 +94,16 @@ namespace Tests.Grids
                     var seen = new List<string>();
                     OpenSettings(f =>
                     {
+                        if (mode == 1) // the header's columns looked at first
+                        {
+                            var printing = All(f).OfType<LinkLabel>().Single(l => l.Text == "Wydruki");
+                            Click(printing, new Point(3, printing.Height / 2));
+                            var memo = GridSupport.Member<MemoEdit>(f, "colLeftHeadingMemoEdit");
+                            var tabs = All(f).OfType<XtraTabControl>().Single(t => t.Contains(memo));
+                            tabs.SelectedTabPage = tabs.TabPages.Cast<XtraTabPage>().Single(p => p.Contains(memo));
+                            Ui.Pump();
+                            Assert.Equal("Parafia", memo.Text);
+                        }
                         var link = All(f).OfType<LinkLabel>().Single(l => l.Text == "Ogłoszenia");
                         Click(link, new Point(3, link.Height / 2));
                         var group = GridSupport.Member<RadioGroup>(f, "announcementDateModeRadioGroup");
@@ -101,6 +116,10 @@ namespace Tests.Grids
                     });
                     string[] texts = { "Daty wywieszenia i daty zapowiedzi", "Tylko daty zapowiedzi", "Tylko daty wywieszenia" };
                     Assert.Equal(new[] { "checked " + texts[shown], "OK" }, seen);
+                    if (mode == 1)
+                        Assert.Equal(new[] { "[Wezwanie parafii]", "[Pierwsza linia adresu parafii]", "[Druga linia adresu parafii]", "Parafia" }, settings.ColLeftHeading.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None));
+                    Assert.Equal(mode == 1 ? 1 : 0, Ui.Messages.Count);
+                    Ui.Messages.Clear();
                     Assert.Equal(mode, Convert.ToInt32(Tests.Editors.EditorHarness.Scalar("select WARTOSC1 from ECC$REJESTR where KLUCZ = @p0", "AnnouncementDateMode")));
                     shown = mode;
                     var register = GridSupport.Open(typeof(PremaritalAnnouncementsGrid).FullName);

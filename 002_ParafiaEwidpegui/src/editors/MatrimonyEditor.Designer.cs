@@ -1481,7 +1481,7 @@ namespace ParafiaEwid.pe.gui.editors
 
         /// <summary>
         /// Text of a label showing one field of a linked person card (IndKartyNgo or IndKartyNej);
-        /// "(b. danych)" while no card is linked.
+        /// "(b. danych)" while no card is linked, empty for a field empty on the card.
         /// </summary>
         private Binding CardBinding(string card, Converter<Osoby, object> field)
         {
@@ -1490,7 +1490,7 @@ namespace ParafiaEwid.pe.gui.editors
             {
                 Osoby person = e.Value as Osoby;
                 if (person != null)
-                    e.Value = field(person);
+                    e.Value = field(person) ?? string.Empty;
             };
             return binding;
         }

@@ -69,7 +69,7 @@ namespace ParafiaEwid.pe.gui.editors
                 Item(this.tomMetrykiEsTextEdit, "Tom", 200, 0, 100),
                 Item(this.stronaMetrykiSpinEdit, "Strona", 300, 0, 100),
                 Item(this.dataEsDateEdit, "Data", 400, 0, 140),
-                Item(this.czasSpinEdit, "Czas pracy (godz.)", 540, 0, 140),
+                Item(this.czasSpinEdit, "Czas pracy (min.)", 540, 0, 140),
                 Item(this.ofiarodawcaEsTextEdit, "Wykonujący pracę", 0, 46, 680),
                 Item(this.adres1EsAddressEdit, "Adres", 0, 92, 260),
                 Item(this.adres2EsAddressEdit, "Adres cd.", 260, 92, 180),

@@ -337,10 +337,11 @@ namespace Core.es.gui.template
         public override void SelectCurrentRow()
         {
             mainGridView.ClearSelection();
-            // The binding position is reused as a row handle, which only matches while the view is
-            // unsorted and unfiltered.
-            mainGridView.SelectRow(CurrencyManager.Position);
-            mainGridView.FocusedRowHandle = CurrencyManager.Position;
+            // The binding position is an index of the data source; the view's handle of that record
+            // is its row in the sorted, filtered view.
+            int rowHandle = mainGridView.GetRowHandle(CurrencyManager.Position);
+            mainGridView.SelectRow(rowHandle);
+            mainGridView.FocusedRowHandle = rowHandle;
         }
 
         public override void AdvancedSorting()
