@@ -58,7 +58,9 @@ namespace Tests.Editors
 
         /// <summary>Edytuj on a register row whose event lies months before or after today (outside
         /// the calendar's period) opens that event's card, the calendar below moving to its period
-        /// with the event selected; an edit saved is stored, and no nameless event is added.</summary>
+        /// with the event selected; an edit saved is stored, and no nameless event is added. With the
+        /// register sorted by Wydarzenie, an event clicked in the calendar is the register's focused and
+        /// only selected row, the counter reading it, and Edytuj opens that event.</summary>
         [Fact]
         public void EditOnAnEventMonthsAwayOpensItsOwnCard()
         {
@@ -67,12 +69,13 @@ namespace Tests.Editors
             var list = GridSupport.Member<DevExpress.XtraScheduler.SchedulerControl>(calendar, "schedulerControl").Controls.OfType<ListView>().Single();
             var table = calendar.mainGridView.GridControl.Controls.OfType<DataGridView>().Single();
             EditorTemplate editor = null;
+            Func<int, string> name = months => months < 0 ? "Odpust parafialny" : "Odpust Matki Bożej";
             try
             {
                 foreach (int months in new[] { -5, 5 })
                 {
                     editor = GridSupport.OpenedEditor(calendar, calendar.InsertRow);
-                    Set(editor, "nazwaEsTextEdit", "Odpust " + months);
+                    Set(editor, "nazwaEsTextEdit", name(months));
                     var start = GridSupport.Member<DateTimePicker>(Find<EsRecurrenceControl>(editor, "esRecurrenceControl"), "startPicker");
                     start.Focus();
                     start.Checked = true;
@@ -84,16 +87,41 @@ namespace Tests.Editors
                 object count = Scalar("select count(*) from WYDARZENIA");
                 foreach (int months in new[] { -5, 5 })
                 {
-                    long id = Convert.ToInt64(Scalar("select ID from WYDARZENIA where WYDARZENIE = @p0", "Odpust " + months));
+                    long id = Convert.ToInt64(Scalar("select ID from WYDARZENIA where WYDARZENIE = @p0", name(months)));
                     table.CurrentCell = table[table.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, GridSupport.FindRow(calendar.mainGridView, id)]; // its row clicked
                     editor = GridSupport.OpenedEditor(calendar, () => GridSupport.Member<DevExpress.XtraBars.BarItem>(calendar, "editBarButton").PerformClick());
-                    Assert.Equal("Odpust " + months, Find<TextEdit>(editor, "nazwaEsTextEdit").Text);
-                    Assert.Contains(list.SelectedItems.Cast<ListViewItem>(), i => i.SubItems[2].Text == "Odpust " + months);
+                    Assert.Equal(name(months), Find<TextEdit>(editor, "nazwaEsTextEdit").Text);
+                    Assert.Contains(list.SelectedItems.Cast<ListViewItem>(), i => i.SubItems[2].Text == name(months));
                     Set(editor, "miejsceEsTextEdit", "Kaplica " + months);
                     Assert.True(SaveAndClose(editor), "not saved: " + Shown() + Dirty(editor));
                     Assert.Equal("Kaplica " + months, Scalar("select LOKALIZACJA from WYDARZENIA where ID = @p0", id));
                 }
                 Assert.Equal(count, Scalar("select count(*) from WYDARZENIA"));
+                int header = table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Wydarzenie").Index;
+                // A-Z: the event added last comes first, neither at its index in the register's list
+                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(table, new object[] { new DataGridViewCellMouseEventArgs(header, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                var view = calendar.mainGridView;
+                foreach (int months in new[] { -5, 5 })
+                {
+                    long id = Convert.ToInt64(Scalar("select ID from WYDARZENIA where WYDARZENIE = @p0", name(months)));
+                    GridSupport.Member<DevExpress.XtraScheduler.SchedulerControl>(calendar, "schedulerControl").Start = DateTime.Today.AddMonths(months);
+                    var item = list.Items.Cast<ListViewItem>().Single(i => i.SubItems[2].Text == name(months));
+                    Control items = (Control)typeof(ListView).GetField("item_control", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(list); // the list's item area, as the window system sends a click to it
+                    var p = items.PointToClient(list.PointToScreen(new Point(item.Bounds.X + 5, item.Bounds.Y + item.Bounds.Height / 2)));
+                    foreach (int message in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+                        typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(items, new object[]
+                            { Message.Create(items.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)(p.Y << 16 | p.X)) });
+                    Assert.Equal(new[] { item }, list.SelectedItems.Cast<ListViewItem>());
+                    Ui.Pump();
+                    int row = GridSupport.FindRow(view, id);
+                    Assert.NotEqual(row, view.GetDataSourceRowIndex(row));
+                    Assert.True(view.FocusedRowHandle == row && view.IsRowSelected(row) && table.Rows[row].Selected && view.SelectedRowsCount == 1, name(months) + " clicked, row " + view.FocusedRowHandle + " focused");
+                    Assert.Equal("Rekord " + (row + 1) + " z " + view.RowCount, Core.es.Project.mainForm.RowCounterLabel.Caption);
+                    editor = GridSupport.OpenedEditor(calendar, () => GridSupport.Member<DevExpress.XtraBars.BarItem>(calendar, "editBarButton").PerformClick());
+                    Assert.Equal(name(months), Find<TextEdit>(editor, "nazwaEsTextEdit").Text);
+                    Close(editor);
+                }
                 Assert.Empty(Ui.Messages);
             }
             finally { Close(editor, calendar); }

@@ -75,8 +75,9 @@ namespace Tests.Grids
         /// <summary>Ustawienia → Ogłoszenia: the banns' date mode shows its three options whole, the stored
         /// one selected; each option clicked, then OK, is stored in ECC$REJESTR, shows selected when the
         /// settings open again, and the banns register shows only the dates it names. The first OK, the
-        /// header's columns (Wydruki) looked at and lacking the obligatory fields, asks about them:
-        /// answered Nie, they are written into the left column over what it held.</summary>
+        /// header's columns (Wydruki, never shown) lacking the obligatory fields, asks about them:
+        /// answered Nie, they are stored in the left column over what it held, and shown there when the
+        /// settings open again.</summary>
         [Fact]
         public void BannsDateModeClickedIsStoredShownAndFollowedByTheRegister()
         {
@@ -84,6 +85,7 @@ namespace Tests.Grids
             var settings = (ProjectSettings)Project.Settings;
             string left = settings.ColLeftHeading, right = settings.ColRightHeading;
             int shown = 0;
+            string[] header = { "[Wezwanie parafii]", "[Pierwsza linia adresu parafii]", "[Druga linia adresu parafii]", "Parafia" };
             settings.ColLeftHeading = "Parafia";
             settings.ColRightHeading = "";
             Ui.Answer = DialogResult.No;
@@ -94,7 +96,7 @@ namespace Tests.Grids
                     var seen = new List<string>();
                     OpenSettings(f =>
                     {
-                        if (mode == 1) // the header's columns looked at first
+                        if (mode == 2) // the header's columns as stored by the first OK
                         {
                             var printing = All(f).OfType<LinkLabel>().Single(l => l.Text == "Wydruki");
                             Click(printing, new Point(3, printing.Height / 2));
@@ -102,7 +104,7 @@ namespace Tests.Grids
                             var tabs = All(f).OfType<XtraTabControl>().Single(t => t.Contains(memo));
                             tabs.SelectedTabPage = tabs.TabPages.Cast<XtraTabPage>().Single(p => p.Contains(memo));
                             Ui.Pump();
-                            Assert.Equal("Parafia", memo.Text);
+                            Assert.Equal(header, memo.Lines);
                         }
                         var link = All(f).OfType<LinkLabel>().Single(l => l.Text == "Ogłoszenia");
                         Click(link, new Point(3, link.Height / 2));
@@ -116,8 +118,8 @@ namespace Tests.Grids
                     });
                     string[] texts = { "Daty wywieszenia i daty zapowiedzi", "Tylko daty zapowiedzi", "Tylko daty wywieszenia" };
                     Assert.Equal(new[] { "checked " + texts[shown], "OK" }, seen);
-                    if (mode == 1)
-                        Assert.Equal(new[] { "[Wezwanie parafii]", "[Pierwsza linia adresu parafii]", "[Druga linia adresu parafii]", "Parafia" }, settings.ColLeftHeading.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None));
+                    if (mode == 1) // as read from the database at a start
+                        Assert.Equal(header, ((ProjectSettings)Project.CreateSettingsInTransaction(null)).ColLeftHeading.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None));
                     Assert.Equal(mode == 1 ? 1 : 0, Ui.Messages.Count);
                     Ui.Messages.Clear();
                     Assert.Equal(mode, Convert.ToInt32(Tests.Editors.EditorHarness.Scalar("select WARTOSC1 from ECC$REJESTR where KLUCZ = @p0", "AnnouncementDateMode")));

@@ -45,6 +45,19 @@ namespace Core.es.controls
             }
         }
 
+        /// <summary>
+        /// The hidden cards are created with the panel as well, so that the data bindings of their
+        /// controls are live (a value set by code is written back) before a card is first shown.
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            PanelControl selected = _SelectedCard;
+            foreach (PanelControl card in _Cards)
+                SelectedCard = card;
+            SelectedCard = selected;
+        }
+
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public int SelectedCardIndex
         {

@@ -223,10 +223,9 @@ namespace Core.es.gui.template
             if (view == null)
                 return;
 
-            // Handle is the row's index in DataSetTable, used directly as a grid row handle; this
-            // matches only while the view's order follows the table, so sorting or filtering the
-            // grid can select a different row.
-            int handle = ((DataTable)this.DataSetTable).Rows.IndexOf(view.Row);
+            // The row's index in DataSetTable is its index in the grid's data source; the view's
+            // handle of that index is its row in the sorted, filtered grid.
+            int handle = mainGridView.GetRowHandle(((DataTable)this.DataSetTable).Rows.IndexOf(view.Row));
             // Each call clears the grid first, so when several appointments are selected only the
             // last one handled stays selected in the grid.
             mainGridView.ClearSelection();
