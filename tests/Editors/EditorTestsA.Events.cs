@@ -99,8 +99,7 @@ namespace Tests.Editors
                 Assert.Equal(count, Scalar("select count(*) from WYDARZENIA"));
                 int header = table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Wydarzenie").Index;
                 // A-Z: the event added last comes first, neither at its index in the register's list
-                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(table, new object[] { new DataGridViewCellMouseEventArgs(header, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                GridSupport.ClickHeader(table, header);
                 var view = calendar.mainGridView;
                 foreach (int months in new[] { -5, 5 })
                 {
@@ -108,12 +107,8 @@ namespace Tests.Editors
                     GridSupport.Member<DevExpress.XtraScheduler.SchedulerControl>(calendar, "schedulerControl").Start = DateTime.Today.AddMonths(months);
                     var item = list.Items.Cast<ListViewItem>().Single(i => i.SubItems[2].Text == name(months));
                     Control items = (Control)typeof(ListView).GetField("item_control", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(list); // the list's item area, as the window system sends a click to it
-                    var p = items.PointToClient(list.PointToScreen(new Point(item.Bounds.X + 5, item.Bounds.Y + item.Bounds.Height / 2)));
-                    foreach (int message in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
-                        typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(items, new object[]
-                            { Message.Create(items.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)(p.Y << 16 | p.X)) });
+                    GridSupport.Click(items, items.PointToClient(list.PointToScreen(new Point(item.Bounds.X + 5, item.Bounds.Y + item.Bounds.Height / 2))));
                     Assert.Equal(new[] { item }, list.SelectedItems.Cast<ListViewItem>());
-                    Ui.Pump();
                     int row = GridSupport.FindRow(view, id);
                     Assert.NotEqual(row, view.GetDataSourceRowIndex(row));
                     Assert.True(view.FocusedRowHandle == row && view.IsRowSelected(row) && table.Rows[row].Selected && view.SelectedRowsCount == 1, name(months) + " clicked, row " + view.FocusedRowHandle + " focused");

@@ -149,6 +149,22 @@ namespace Tests.Grids
                 typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(table, new object[] { click });
         }
 
+        /// <summary>A left mouse click at the point of the control, as the window system sends it.</summary>
+        public static void Click(Control c, System.Drawing.Point p)
+        {
+            var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            foreach (int message in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+                wndProc.Invoke(c, new object[] { Message.Create(c.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)((p.Y << 16) | p.X)) });
+            Ui.Pump();
+        }
+
+        /// <summary>A left mouse click on the table's column header (the sort turned, as DataGridView takes it).</summary>
+        public static void ClickHeader(DataGridView table, int column)
+        {
+            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(table, new object[] { new DataGridViewCellMouseEventArgs(column, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+        }
+
         /// <summary>Closes the modules opened by a test without saving (the editor's changes are dropped).</summary>
         public static void Close(params Form[] forms)
         {

@@ -32,8 +32,7 @@ namespace Tests.Grids
                     var border = table.GetColumnDisplayRectangle(header, false);
                     if (!drag)
                         for (int i = 0; i < 2; i++)
-                            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                                .Invoke(table, new object[] { new DataGridViewCellMouseEventArgs(header, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                            GridSupport.ClickHeader(table, header);
                     else // the border's button down, move, up as the window system sends them
                         foreach (var (message, x) in new[] { (0x201, border.Right - 1), (0x200, border.Right + 79), (0x202, border.Right + 79) })
                             typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)

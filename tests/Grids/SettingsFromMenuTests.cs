@@ -99,7 +99,7 @@ namespace Tests.Grids
                         if (mode == 2) // the header's columns as stored by the first OK
                         {
                             var printing = All(f).OfType<LinkLabel>().Single(l => l.Text == "Wydruki");
-                            Click(printing, new Point(3, printing.Height / 2));
+                            GridSupport.Click(printing, new Point(3, printing.Height / 2));
                             var memo = GridSupport.Member<MemoEdit>(f, "colLeftHeadingMemoEdit");
                             var tabs = All(f).OfType<XtraTabControl>().Single(t => t.Contains(memo));
                             tabs.SelectedTabPage = tabs.TabPages.Cast<XtraTabPage>().Single(p => p.Contains(memo));
@@ -107,14 +107,14 @@ namespace Tests.Grids
                             Assert.Equal(header, memo.Lines);
                         }
                         var link = All(f).OfType<LinkLabel>().Single(l => l.Text == "Ogłoszenia");
-                        Click(link, new Point(3, link.Height / 2));
+                        GridSupport.Click(link, new Point(3, link.Height / 2));
                         var group = GridSupport.Member<RadioGroup>(f, "announcementDateModeRadioGroup");
                         var radios = group.Controls.OfType<RadioButton>().ToList();
                         seen.AddRange(radios.Where(r => r.Checked).Select(r => "checked " + r.Text));
                         seen.AddRange(radios.Where(r => !r.Visible || !group.ClientRectangle.Contains(r.Bounds) || !group.Parent.ClientRectangle.Contains(group.Bounds)
                             || Width(r) + 16 > r.Width).Select(r => "cut " + r.Text));
-                        Click(radios[mode], new Point(6, radios[mode].Height / 2));
-                        f.BeginInvoke((Action)(() => { Click(GridSupport.Member<SimpleButton>(f, "okButton"), new Point(5, 5)); seen.Add(f.DialogResult.ToString()); f.Close(); }));
+                        GridSupport.Click(radios[mode], new Point(6, radios[mode].Height / 2));
+                        f.BeginInvoke((Action)(() => { GridSupport.Click(GridSupport.Member<SimpleButton>(f, "okButton"), new Point(5, 5)); seen.Add(f.DialogResult.ToString()); f.Close(); }));
                     });
                     string[] texts = { "Daty wywieszenia i daty zapowiedzi", "Tylko daty zapowiedzi", "Tylko daty wywieszenia" };
                     Assert.Equal(new[] { "checked " + texts[shown], "OK" }, seen);
@@ -148,15 +148,6 @@ namespace Tests.Grids
             finally { Ui.OnDialog = null; }
             Ui.Pump();
             if (failed != null) throw new Exception("in the settings", failed);
-        }
-
-        /// <summary>A left mouse click at the point of the control, as the window system sends it.</summary>
-        static void Click(Control c, Point p)
-        {
-            var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-            foreach (int message in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
-                wndProc.Invoke(c, new object[] { Message.Create(c.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)((p.Y << 16) | p.X)) });
-            Ui.Pump();
         }
 
         /// <summary>The width of the control's text as it is drawn.</summary>
