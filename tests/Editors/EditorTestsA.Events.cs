@@ -58,21 +58,29 @@ namespace Tests.Editors
 
         /// <summary>Edytuj on a register row whose event lies months before or after today (outside
         /// the calendar's period) opens that event's card, the calendar below moving to its period
-        /// with the event selected; an edit saved is stored, and no nameless event is added. With the
-        /// register sorted by Wydarzenie, an event clicked in the calendar is the register's focused and
-        /// only selected row, the counter reading it, and Edytuj opens that event.</summary>
+        /// with the event selected; an edit saved is stored, and no nameless event is added. After Usuń
+        /// on the event entered first, with the register sorted by Wydarzenie, an event clicked in the
+        /// calendar is the register's focused and only selected row, the counter reading it, and Edytuj
+        /// opens that event.</summary>
         [Fact]
         public void EditOnAnEventMonthsAwayOpensItsOwnCard()
         {
+            // Usuń looks the register's editor up among the entry assembly's types: run in the start driver
+            if (System.Reflection.Assembly.GetEntryAssembly().GetType(Namespace + "EventsEditor") == null)
+            {
+                string[] output = Start.FirstStartTests.Run(TestEnvironment.NewFolder("home-events"), "call " + GetType().FullName + " " + nameof(EditOnAnEventMonthsAwayOpensItsOwnCard));
+                Assert.True(Array.IndexOf(output, "passed") >= 0, string.Join("\n", output));
+                return;
+            }
             GridSupport.Begin();
             GridTemplate calendar = GridSupport.Open("ParafiaEwid.pe.gui.grids.EventsGrid");
             var list = GridSupport.Member<DevExpress.XtraScheduler.SchedulerControl>(calendar, "schedulerControl").Controls.OfType<ListView>().Single();
             var table = calendar.mainGridView.GridControl.Controls.OfType<DataGridView>().Single();
             EditorTemplate editor = null;
-            Func<int, string> name = months => months < 0 ? "Odpust parafialny" : "Odpust Matki Bożej";
+            Func<int, string> name = months => months < 0 ? "Odpust parafialny" : months > 0 ? "Odpust Matki Bożej" : "Roraty";
             try
             {
-                foreach (int months in new[] { -5, 5 })
+                foreach (int months in new[] { 0, -5, 5 })
                 {
                     editor = GridSupport.OpenedEditor(calendar, calendar.InsertRow);
                     Set(editor, "nazwaEsTextEdit", name(months));
@@ -97,6 +105,14 @@ namespace Tests.Editors
                     Assert.Equal("Kaplica " + months, Scalar("select LOKALIZACJA from WYDARZENIA where ID = @p0", id));
                 }
                 Assert.Equal(count, Scalar("select count(*) from WYDARZENIA"));
+                // Usuń on Roraty: the table keeps its row (deleted), the register's list leaves it out
+                long deleted = Convert.ToInt64(Scalar("select ID from WYDARZENIA where WYDARZENIE = @p0", name(0)));
+                table.CurrentCell = table[table.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, GridSupport.FindRow(calendar.mainGridView, deleted)];
+                Ui.Reset(DialogResult.Yes);
+                GridSupport.Member<DevExpress.XtraBars.BarItem>(calendar, "removeBarButton").PerformClick();
+                Ui.Pump();
+                Ui.Reset();
+                Assert.Null(Scalar("select ID from WYDARZENIA where ID = @p0", deleted));
                 int header = table.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Wydarzenie").Index;
                 // A-Z: the event added last comes first, neither at its index in the register's list
                 GridSupport.ClickHeader(table, header);

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 // A register's Usuń looks its editor up among the entry assembly's types (the program, where it
 // runs); as this driver is the entry of its process, it sends that look-up on to the program.
 [assembly: System.Runtime.CompilerServices.TypeForwardedTo(typeof(ParafiaEwid.pe.gui.editors.FamiliesEditor))]
+[assembly: System.Runtime.CompilerServices.TypeForwardedTo(typeof(ParafiaEwid.pe.gui.editors.EventsEditor))]
 
 namespace Tests.Start
 {

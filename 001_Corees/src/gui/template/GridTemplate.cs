@@ -180,7 +180,7 @@ namespace Core.es.gui.template
 
         #region Properties
 
-        private CurrencyManager CurrencyManager
+        protected CurrencyManager CurrencyManager
         {
             get
             {

@@ -223,9 +223,9 @@ namespace Core.es.gui.template
             if (view == null)
                 return;
 
-            // The row's index in DataSetTable is its index in the grid's data source; the view's
-            // handle of that index is its row in the sorted, filtered grid.
-            int handle = mainGridView.GetRowHandle(((DataTable)this.DataSetTable).Rows.IndexOf(view.Row));
+            // The row's index in the grid's data source, the list it shows (DataSetTable keeps the
+            // deleted rows); the view's handle of that index is its row in the sorted, filtered grid.
+            int handle = mainGridView.GetRowHandle(CurrencyManager.List.IndexOf(view));
             // Each call clears the grid first, so when several appointments are selected only the
             // last one handled stays selected in the grid.
             mainGridView.ClearSelection();
