@@ -27,6 +27,12 @@ namespace Core.es.common
             // first node here.
             reader.Read();
 
+            reader.MoveToContent();
+            if (reader.IsEmptyElement)
+            {
+                reader.ReadStartElement("properties");
+                return;
+            }
             reader.ReadStartElement("properties");
             // The loop stops at </properties>, so a <properties></properties> element with no
             // items adds nothing.
