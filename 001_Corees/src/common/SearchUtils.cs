@@ -26,7 +26,7 @@ namespace Core.es.common
                     new IndexWriter(
                         indexDirectory,
                         new StandardAnalyzer(Lucene.Net.Util.Version.LUCENE_29),
-                        true, // tworzy index przy ponownym uruchomieniu systemu
+                        !IndexReader.IndexExists(indexDirectory), // tworzy index tylko gdy jeszcze nie istnieje
                         IndexWriter.MaxFieldLength.UNLIMITED);
 
                 return indexWriter;
