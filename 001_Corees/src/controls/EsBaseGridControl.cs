@@ -268,8 +268,8 @@ namespace Core.es.controls
                 if (sender is Control)
                 {
                     ParentForm = (sender as Control).FindForm();
-                    if (ParentForm == null)
-                        (sender as Control).ParentChanged += Parent_ParentChanged;
+                    if (ParentForm == null && (sender as Control).Parent != null)
+                        (sender as Control).Parent.ParentChanged += Parent_ParentChanged;
                 }
             }
         }
