@@ -32,8 +32,7 @@ namespace Core.es.controls
             }
             set
             {
-                // ReadOnly is recomputed only here, so a change to AlwaysReadOnly alone takes
-                // effect at the next state change.
+                // ReadOnly is recomputed here and whenever AlwaysReadOnly is assigned.
                 if (this._ControlState == value)
                     return;
                 this._ControlState = value;
@@ -50,7 +49,11 @@ namespace Core.es.controls
         public bool AlwaysReadOnly
         {
             get { return _AlwaysReadOnly; }
-            set { _AlwaysReadOnly = value; }
+            set
+            {
+                _AlwaysReadOnly = value;
+                this.Properties.ReadOnly = _AlwaysReadOnly || this._ControlState == EditorState.Browse;
+            }
         }
 
         [Category(" + ES Properties + "), DefaultValue(false),
