@@ -43,7 +43,7 @@ namespace Core.es.controls
         public bool AlwaysReadOnly
         {
             get { return _AlwaysReadOnly; }
-            set { _AlwaysReadOnly = value; }
+            set { _AlwaysReadOnly = value; this.Properties.ReadOnly = _AlwaysReadOnly || this._ControlState == EditorState.Browse; }
         }
 
         public EsDurationEdit()
