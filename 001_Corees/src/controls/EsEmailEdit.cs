@@ -74,7 +74,11 @@ namespace Core.es.controls
         public bool AlwaysReadOnly
         {
             get { return _AlwaysReadOnly; }
-            set { _AlwaysReadOnly = value; }
+            set
+            {
+                _AlwaysReadOnly = value;
+                Properties.ReadOnly = _AlwaysReadOnly || (_ControlState == es.api.EditorState.Browse);
+            }
         }
 
         private es.api.EditorState _ControlState = es.api.EditorState.Edit;
