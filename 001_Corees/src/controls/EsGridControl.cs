@@ -461,15 +461,15 @@ namespace Core.es.controls
                         }
                     }
                     
-                    // Called with the private dataTable even when DataSource came from the
-                    // factory, so handlers may get a table other than the one shown.
-                    this.DoAfterQuery(dataTable);
+                    // Called with the table actually bound as DataSource, including one that
+                    // came from the factory.
+                    this.DoAfterQuery(this.DataSource as DataTable);
                     firstConnection = false;
                 }
                 else
                 {
                     ConnectWithDataReader();
-                    this.DoAfterQuery(dataTable);
+                    this.DoAfterQuery(this.DataSource as DataTable);
                 }
             }
         }
