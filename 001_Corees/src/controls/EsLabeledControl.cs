@@ -27,7 +27,7 @@ namespace Core.es.controls
         {
             bool doSave = true;
             // Text made only of whitespace counts as empty.
-            if (NotEmpty && (MainControl as TextEdit).Text.Trim().Length == 0)
+            if (NotEmpty && (MainControl is TextEdit || MainControl is RichTextBox) && MainControl.Text.Trim().Length == 0)
             {
                 MessageBoxEx.ShowError(Core.Properties.Resources.FieldCannotBeEmpty, captionLabelControl.Text);
                 MainControl.Focus();
