@@ -42,7 +42,11 @@ namespace Core.es.controls
 		public bool AlwaysReadOnly
 		{
 			get { return this.alwaysReadOnly; }
-			set { this.alwaysReadOnly = value; }
+			set
+			{
+				this.alwaysReadOnly = value;
+				this.Properties.ReadOnly = value || _ControlState == EditorState.Browse;
+			}
 		}
 
 		bool upperFirstChar;
