@@ -56,16 +56,16 @@ namespace Core.es.controls
         }
 
         /// <summary>
-        /// Drops rows whose key is empty and whose value is empty or whitespace; the index advances
-        /// only when a row is kept, because removal shifts the later rows down.
+        /// Drops trailing rows whose key is empty and whose value is empty or whitespace; it stops at
+        /// the last row that is kept, so earlier rows keep their positions.
         /// </summary>
         private void CleanEmptyKeyValues()
         {
             BeginUpdate();
             try
             {
-                int i = 0;
-                while (i < data.Rows.Count)
+                int i = data.Rows.Count - 1;
+                while (i >= 0)
                 {
                     DataRow row = data.Rows[i];
                     string value = row[valuesColumnIndex] as string;
@@ -73,10 +73,11 @@ namespace Core.es.controls
                         (String.IsNullOrEmpty(value) || String.IsNullOrEmpty(value.Trim())))
                     {
                         data.Rows.Remove(row);
+                        i--;
                     }
                     else
                     {
-                        i++;
+                        break;
                     }
                 }
             }
@@ -142,7 +143,7 @@ namespace Core.es.controls
                             rowNo++;
                         }
                         // Rows past the end of the string are blanked; CleanEmptyKeyValues then
-                        // removes those that also have no key.
+                        // removes the trailing ones that also have no key.
                         for (; rowNo < data.Rows.Count; rowNo++)
                         {
                             data.Rows[rowNo][valuesColumnIndex] = " ";
@@ -173,8 +174,8 @@ namespace Core.es.controls
                 BeginUpdate();
                 try
                 {
-                    // A null or empty array clears all keys; rows that are also blank are then
-                    // removed.
+                    // A null or empty array clears all keys; trailing rows that are also blank are
+                    // then removed.
                     if (value == null || value.Length == 0)
                     {
                         foreach (DataRow row in data.Rows)
