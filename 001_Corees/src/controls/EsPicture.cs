@@ -366,7 +366,7 @@ namespace Core.es.controls
         {
             // The Visible check makes repeated mouse entries cheap; the remove button follows the
             // open button's state.
-            if (ReadOnly || ButtonsAlwaysHidden || openFileButton.Visible) return;
+            if (ReadOnly || AlwaysReadOnly || ButtonsAlwaysHidden || openFileButton.Visible) return;
             openFileButton.Visible = true;
             openFileButton.BringToFront();
             removeFileButton.Visible = true;
