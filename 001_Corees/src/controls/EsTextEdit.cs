@@ -27,7 +27,7 @@ namespace Core.es.controls
     public bool AlwaysReadOnly
     {
       get { return _alwaysReadOnly; }
-      set { _alwaysReadOnly = value; }
+      set { _alwaysReadOnly = value; this.Properties.ReadOnly = _alwaysReadOnly || _ControlState == EditorState.Browse; }
     }
 
     [Browsable(false)]
