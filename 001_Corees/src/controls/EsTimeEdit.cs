@@ -59,7 +59,11 @@ namespace Core.es.controls
         public Boolean AlwaysReadOnly
         {
             get => this.alwaysReadOnly;
-            set => this.alwaysReadOnly = value;
+            set
+            {
+                this.alwaysReadOnly = value;
+                Properties.ReadOnly = value || _ControlState == EditorState.Browse;
+            }
         }
 
     #endregion
