@@ -379,6 +379,7 @@ namespace Core.es.controls {
               } else {
                 DataSource = DataSourceFactory.GetDataSource(DataSourceName);
               }
+              dataTable = (DataTable)DataSource;
             }
             DoAfterQuery(dataTable);
             firstConnection = false;
@@ -409,7 +410,10 @@ namespace Core.es.controls {
         dt.Columns.Add(keyColumn);
 
         RepositoryItemCheckEdit test = this.RepositoryItems.Add("CheckEdit") as RepositoryItemCheckEdit;
-        test.PictureChecked = Image.FromFile(@"e:\velsazo\tmp\tango-icon-theme-0.8.90\16x16\actions\go-next.png");
+        string iconPath = @"e:\velsazo\tmp\tango-icon-theme-0.8.90\16x16\actions\go-next.png";
+        if (System.IO.File.Exists(iconPath)) {
+          using (Image icon = Image.FromFile(iconPath)) test.PictureChecked = new Bitmap(icon);
+        }
 
         DataColumn nodeIcon = new DataColumn();
         nodeIcon.ColumnName = "Ikona";
