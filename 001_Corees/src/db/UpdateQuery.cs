@@ -118,6 +118,7 @@ namespace Core.es.db
 				try
 				{
 					if(connection == null) throw new ArgumentNullException("connection", "Do metody UpdateQuery.Execute przekazano puste połączenie.");
+					if(!ExecuteAction(_BeforeQueryCustomAction, transaction)) return false;
 					if(Query != null)
 					{
 						using(FbCommand command = new FbCommand("", connection, transaction))
@@ -154,6 +155,7 @@ namespace Core.es.db
 							}
 						}
 					}
+					if(!ExecuteAction(_AfterQueryCustomAction, transaction)) return false;
 					//zwiększ wersję bazy danych u danej aplikacji.
 					FbCommand updateCommand = connection.CreateCommand();
 					updateCommand.Transaction = transaction;
