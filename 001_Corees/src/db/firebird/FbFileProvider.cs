@@ -67,7 +67,7 @@ namespace Core.es.db.firebird
             
             // sprawdzanie czy istnieje wpis o podanym id,
 
-            if (guid == Guid.Empty || (int)ExecuteScalar(string.Format("SELECT COUNT(*) FROM ECC$PLIKI WHERE ID=CHAR_TO_UUID('{0}')", guid.ToString("D"))) == 0)
+            if (guid == Guid.Empty || Convert.ToInt32(ExecuteScalar(string.Format("SELECT COUNT(*) FROM ECC$PLIKI WHERE ID=CHAR_TO_UUID('{0}')", guid.ToString("D")))) == 0)
             {
                 // tworzymy nowy indeks i wstawiamy rekord
 
@@ -120,6 +120,8 @@ namespace Core.es.db.firebird
 
             using ( FbCommand command = new FbCommand(query, Connection))
             {
+                command.Transaction = Transaction;
+
                 return command.ExecuteNonQuery();
             }
         }
@@ -137,7 +139,7 @@ namespace Core.es.db.firebird
         /// </summary>
         public void LoadFile(string fileName, Guid guid)
         {
-            FbCommand fbCommand = new FbCommand(string.Format("select plik from ecc$pliki where id=CHAR_TO_UUID('{0}')", guid.ToString("D")), Connection);
+            FbCommand fbCommand = new FbCommand(string.Format("select plik from ecc$pliki where id=CHAR_TO_UUID('{0}')", guid.ToString("D")), Connection, Transaction);
 
             using (FbDataReader reader = fbCommand.ExecuteReader())
             {
