@@ -376,7 +376,7 @@ namespace Core.es.db.firebird
                         TraceEx.Log(query, TraceCategories.DBQuery);
 
                         int returnValue = command.ExecuteNonQuery();
-                        XtraMessageBox.Show(returnValue + "");
+                        TraceEx.Log(returnValue + "", TraceCategories.DBQuery);
 
                         transaction.Commit();
 
@@ -399,13 +399,23 @@ namespace Core.es.db.firebird
         /// <returns></returns>
         public static object ExecuteScalar(string query, params FbParameter[] fbParams)
         {
-            FbTransaction transaction = FirebirdDBManager.Connection.BeginTransaction();
+            using (FbTransaction transaction = FirebirdDBManager.Connection.BeginTransaction())
+            {
+                object result;
+                try
+                {
+                    result = ExecuteScalar(query, transaction, fbParams);
+                }
+                catch
+                {
+                    transaction.Rollback();
+                    throw;
+                }
 
-            object result = ExecuteScalar(query, transaction, fbParams);
+                transaction.Commit();
 
-            transaction.Commit();
-
-            return result;
+                return result;
+            }
         }
 
         /// <summary>
