@@ -31,7 +31,7 @@ namespace Core.es.db.nhibernate {
         /// Connect to the database and create an NHibernate session factory
         /// </summary>
         public static void Connect() {
-            serializedConfigurationFilePath = PathEx.CommonDataPath + @"nhconf.bin";
+            serializedConfigurationFilePath = Path.Combine(Application.LocalUserAppDataPath, @"nhconf.bin");
 
             nHConfiguration = LoadConfigurationFromFile();
 

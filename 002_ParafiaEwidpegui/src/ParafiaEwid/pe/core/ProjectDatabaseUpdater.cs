@@ -71,7 +71,7 @@ namespace ParafiaEwid.pe.core
 
                     // The cached NHibernate mapping file is deleted so it is rebuilt after the
                     // update; File.Delete does not throw when the file is absent.
-                    string sciezkaNhconf = PathEx.CommonDataPath + @"nhconf.bin";
+                    string sciezkaNhconf = Path.Combine(System.Windows.Forms.Application.LocalUserAppDataPath, @"nhconf.bin");
                     System.IO.File.Delete(sciezkaNhconf);
                     
                 }
