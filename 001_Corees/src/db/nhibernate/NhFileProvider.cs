@@ -42,8 +42,8 @@ namespace Core.es.db.nhibernate
             plik.Komputer = Environment.MachineName;
             plik.Lokalizacja = fileName;
             Session.SaveOrUpdate(plik);
-            // Returns the guid passed in, so for a new record the caller gets Guid.Empty back.
-            return guid;
+            // Returns the identifier of the saved record.
+            return (Guid)Session.GetIdentifier(plik);
         }
 
         public void LoadFile(string fileName, Guid guid)
