@@ -18,6 +18,7 @@ namespace Core.es.designers
         private EditorTemplate editor;
         private DataTable fields = new DataTable();
         private string typeNotFound = null;
+        private bool verbsAdded = false;
 
         public EditorTemplateDesigner()
         {           
@@ -27,8 +28,12 @@ namespace Core.es.designers
         {
             get 
             {
-                base.Verbs.Add(new DesignerVerb("Uzupełnij kontrolki", UpdateControls));
-                base.Verbs.Add(new DesignerVerb("Konfiguracja projektanta Core...", DesignTimeSetup.Execute));
+                if (!verbsAdded)
+                {
+                    base.Verbs.Add(new DesignerVerb("Uzupełnij kontrolki", UpdateControls));
+                    base.Verbs.Add(new DesignerVerb("Konfiguracja projektanta Core...", DesignTimeSetup.Execute));
+                    verbsAdded = true;
+                }
 
                 return base.Verbs;
             }
