@@ -99,9 +99,14 @@ namespace Core.es.gui.main
 
                 MainForm.ShowWaitDialog(Resources.CmsPLFSending);
 
-                provider.AddContent(props.Get("context"), content);
-
-                MainForm.HideWaitDialog();
+                try
+                {
+                    provider.AddContent(props.Get("context"), content);
+                }
+                finally
+                {
+                    MainForm.HideWaitDialog();
+                }
 
                 GoToService();
 
