@@ -259,6 +259,13 @@ namespace Core.es.gui.main
                     if (!module.ModuleClosed)
                         return false;
                 }
+                else
+                {
+                    Form child = this.MdiChildren[0];
+                    child.Close();
+                    if (!child.IsDisposed)
+                        return false;
+                }
             }
             return true;
         }
@@ -309,6 +316,7 @@ namespace Core.es.gui.main
             SynchronizacjaProgressBar2 = new RepositoryItemProgressBar();
             SynchronizacjaProgressBar2.Maximum = max;
             SynchronizacjaProgressBar2.Step = step;
+            SynchronizeEditItem.Edit = SynchronizacjaProgressBar2;
             SynchronizeEditItem.Visibility = BarItemVisibility.Always;
         }
 
