@@ -110,7 +110,10 @@ namespace Core.es.gui.modules
 						itemRow[3] = gridColumn.SortIndex;
 						// Already sorted columns start in the used list in the grid's current sort
 						// order.
-						tempTable.Rows.InsertAt(itemRow, gridColumn.SortIndex);
+						int insertPos = 0;
+						while ((insertPos < tempTable.Rows.Count) && ((int)tempTable.Rows[insertPos][3] < gridColumn.SortIndex))
+							insertPos++;
+						tempTable.Rows.InsertAt(itemRow, insertPos);
 					}
 				}
 			}
@@ -180,6 +183,7 @@ namespace Core.es.gui.modules
 				// inside a forward loop would skip every other row.
 				for (int i = (source.DataSource as DataTable).Rows.Count - 1; i >= 0; i--)
 					(source.DataSource as DataTable).Rows.RemoveAt(i);
+				ResetColumnSortIndexes(target.DataSource as DataTable);
 			}
 		}
 
@@ -190,6 +194,9 @@ namespace Core.es.gui.modules
 		{
 			int[] indices = new int[usedColsListBox.SelectedIndices.Count];
 			parent.SelectedIndices.CopyTo(indices, 0);
+			Array.Sort(indices);
+			if (direction == RowMoveDirection.Down)
+				Array.Reverse(indices);
 			DataTable dataSource = parent.DataSource as DataTable;
 			foreach (int currIndex in indices)
 			{
