@@ -187,7 +187,7 @@ namespace Core.es.gui.modules
         private void EsRtfEditor_FormClosing(object sender,FormClosingEventArgs e)
         {
             // Closing without changes, or with ASK_IF_MODIFIED off, never prompts and ends with
-            // Cancel.
+            // Cancel unless an earlier save already reported OK.
             if (richEditControl1.Modified == true && ASK_IF_MODIFIED==true)
             {
                 string text = "";
@@ -212,7 +212,7 @@ namespace Core.es.gui.modules
                         break;
                 }
             }
-            else
+            else if (this.DialogResult != DialogResult.OK)
             {
                 this.DialogResult = DialogResult.Cancel;
             }
@@ -226,6 +226,7 @@ namespace Core.es.gui.modules
             string str = new string(richEditControl1.Document.RtfText.ToCharArray());
             MemoryStream ms = new MemoryStream();
             byte[] file = System.Text.Encoding.ASCII.GetBytes(str);
+            if (raporty == null) return;
             
             // A null IndPlik at load time set wasNew, so only an existing record reaches this
             // branch and its file entity is updated in place.
