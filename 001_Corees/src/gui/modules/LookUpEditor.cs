@@ -698,9 +698,9 @@ namespace Core.es.gui.modules
         private void InitializeControls()
         {
             string isLookup =
-                (string)FirebirdDBManager.ExecuteScalar(
+                Convert.ToString(FirebirdDBManager.ExecuteScalar(
                     "select lookuppole from ecc$obiekty where nazwaobiektu=@nazwaobiektu",
-                    new FbParameter("@nazwaobiektu", currentDictionaryName));
+                    new FbParameter("@nazwaobiektu", currentDictionaryName)));
             // Substring(0, 2) below needs a language of at least two characters, so an empty
             // setting defaults to Polish.
             if (Project.Settings.CurrentLanguage.IsNullOrTrimmedEmpty() )
@@ -964,8 +964,10 @@ namespace Core.es.gui.modules
         /// </summary>
         private void CancelModifications()
         {
-            if (EditorMode == EditorState.Insert) ChangeCurrentNHObject(currentDictionaryName);
-            NHManager.LookUpSession.Refresh(EditedObject);
+            if (EditorMode == EditorState.Insert && ChangeCurrentNHObject(currentDictionaryName) == emptyDictionaryFlag)
+                editorBindingSource.DataSource = Project.GetMappingClass(currentDictionaryName);
+            else
+                NHManager.LookUpSession.Refresh(EditedObject);
             editorBindingSource.ResetCurrentItem();
             ClearVisualModifications();
             EditorMode = EditorState.Browse;
