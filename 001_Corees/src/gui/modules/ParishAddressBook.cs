@@ -705,7 +705,7 @@ namespace Core.es.gui.modules
                         region = row.Substring(1);
                     }
                     // wypełnij dane z linii
-                    else
+                    else if (row.Trim().Length > 0)
                     {
                         // Each data line must hold at least ten "; "-separated fields, because
                         // ParseRowFields reads indexes 0 to 9. Field 2 is never read.
