@@ -411,7 +411,7 @@ namespace Core.es.gui.modules
 				// The copy gets its own file row instead of sharing the original's. That row is
 				// saved before the report that points to it.
 				r2.IndPlik = (ECCPLIKI)r.IndPlik.Clone();
-				r2.IndPlik.Id = new Guid();
+				r2.IndPlik.Id = Guid.NewGuid();
 				session.Save(r2.IndPlik);
 
 				// A fresh id makes Save insert a new row rather than target the original.
