@@ -1071,7 +1071,7 @@ namespace Core.es.gui.modules
                 // Only the first column is read. Each row adds 1 to its category, so the chart
                 // shows how many rows fall into each value. ExecuteExpression may map the raw
                 // value using the column name.
-                string key = (string)manager.ExecuteExpression(reader.GetName(0), reader.GetString(0));
+                string key = reader.IsDBNull(0) ? null : (string)manager.ExecuteExpression(reader.GetName(0), reader.GetString(0));
                 IncrementOccurence(seriesData, key);
             }
 
@@ -1348,10 +1348,9 @@ namespace Core.es.gui.modules
                     string newPanel = nodeReportX.Current.GetAttribute("newpanel", "");
                     string sql = sqlTemplateX;
 
-                    // This path is absolute, so it selects every param under every series of the
-                    // report, not only the current one. In a report with several series, each
-                    // series gets all the params.
-                    string xPathN = xPath + "/param";
+                    // This path is relative to the current series, so it selects only the params
+                    // of that series.
+                    string xPathN = "param";
                     IXPathNavigable docN = nodeReportX.Current.Clone();
                     XPathNavigator navigatorN = docN.CreateNavigator();
                     XPathNodeIterator nodeReportN = navigatorN.Select(xPathN);
