@@ -586,6 +586,7 @@ namespace Core.es.gui.modules
               // A mapping that names no column in the query result leaves the indexer with null,
               // so the caption assignment throws.
               table.Columns[mappcol].Caption = nodes.Current.Value;
+              listGridView.Columns[mappcol].Caption = nodes.Current.Value;
               if (!String.IsNullOrEmpty(width)) listGridView.Columns[mappcol].Width = Convert.ToInt32(width);
               if (!String.IsNullOrEmpty(formatter)) this.ApplyColumnFormatter(listGridView.Columns[mappcol], formatter);
               listGridView.Columns[mappcol].Visible = hide;
