@@ -83,7 +83,7 @@ namespace Core.es.gui.modules
         private void ClearDateControl(EsDateEdit control)
         {
             // Setting an empty string rather than null makes the editor's Text empty, so
-            // acceptButton_Click skips this field.
+            // acceptButton_Click clears this field's date.
             control.EditValue = string.Empty;
         }
 
@@ -132,19 +132,19 @@ namespace Core.es.gui.modules
                     (object)this.userList.Rows[modificationUserComboBox.SelectedIndex - 1]["ID"] : null;
 
             // jeśli zawartość komponentu nie jest pusta ani nie zawiera samych spacji...
-            if (!DelphiString.IsNullOrTrimmedEmpty(creationFromDateEdit.Text))
-                currentFCriteria.CDateFrom = Convert.ToDateTime(creationFromDateEdit.EditValue);
+            currentFCriteria.CDateFrom = !DelphiString.IsNullOrTrimmedEmpty(creationFromDateEdit.Text) ?
+                    Convert.ToDateTime(creationFromDateEdit.EditValue) : (DateTime?)null;
 
-            // A date is written back only when the editor shows text. A cleared editor leaves the
-            // copied value in currentFCriteria as it is.
-            if (!DelphiString.IsNullOrTrimmedEmpty(creationToDateEdit.Text))
-                currentFCriteria.CDateTo = Convert.ToDateTime(creationToDateEdit.EditValue);
+            // A date is written back when the editor shows text. A cleared editor clears the
+            // date in currentFCriteria.
+            currentFCriteria.CDateTo = !DelphiString.IsNullOrTrimmedEmpty(creationToDateEdit.Text) ?
+                    Convert.ToDateTime(creationToDateEdit.EditValue) : (DateTime?)null;
 
-            if (!DelphiString.IsNullOrTrimmedEmpty(modificationFromDateEdit.Text))
-                currentFCriteria.MDateFrom = Convert.ToDateTime(modificationFromDateEdit.EditValue);
+            currentFCriteria.MDateFrom = !DelphiString.IsNullOrTrimmedEmpty(modificationFromDateEdit.Text) ?
+                    Convert.ToDateTime(modificationFromDateEdit.EditValue) : (DateTime?)null;
 
-            if (!DelphiString.IsNullOrTrimmedEmpty(modificationToDateEdit.Text))
-                currentFCriteria.MDateTo = Convert.ToDateTime(modificationToDateEdit.EditValue);
+            currentFCriteria.MDateTo = !DelphiString.IsNullOrTrimmedEmpty(modificationToDateEdit.Text) ?
+                    Convert.ToDateTime(modificationToDateEdit.EditValue) : (DateTime?)null;
 
             // The working copy is pushed to the caller's object only here, after the combo and
             // date values have been applied.
