@@ -1277,6 +1277,9 @@ namespace Core.es.gui.template {
                                 MessageBoxEx.ShowExclamation(
                                     Properties.Resources.ImpossibleDeleteRecordForeignKeyException);
                                 break;
+                            default:
+                                MessageBoxEx.ShowError(exception.Message);
+                                break;
                         }
                     }
 
