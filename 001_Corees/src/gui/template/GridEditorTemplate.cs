@@ -275,7 +275,7 @@ namespace Core.es.gui.template
                 }
                 else
                 {
-                    EnableModifications(false);
+                    RollbackChanges();
                 }
             }
         }
@@ -288,6 +288,8 @@ namespace Core.es.gui.template
         protected virtual void RollbackChanges()
         {
             Session.CancelQuery();
+            nhTransaction.Rollback();
+            Session.Clear();
             EnableModifications(false);
         }
 
