@@ -110,7 +110,8 @@ namespace Core.es.main
                     try
                     {
                         Project.UpdateDownloadInProgress = false;
-                        File.Move(targetPath, targetPath.Replace(".tmp", ".exe"));
+                        if (e.Error == null && !e.Cancelled)
+                            File.Move(targetPath, targetPath.Replace(".tmp", ".exe"));
                         progressBar.Visibility = BarItemVisibility.Never;
 
                         UpdateManager.LogUpdate("UPDATE_DOWNLOAD", "End");
