@@ -95,6 +95,8 @@ namespace Core.es.mapping
             // Draws the source stretched onto the whole new bitmap, so the stored image holds only
             // the resized pixels and the original resolution is lost.
             g.DrawImage(b, 0, 0, (float)(int)(s.Height * quotient), (float)s.Height);
+            g.Dispose();
+            b.Dispose();
 
             // From here b refers to the resized bitmap, which is the one that gets encoded.
             b = nb;
@@ -118,6 +120,8 @@ namespace Core.es.mapping
 
             //Przypisanie treści pliku do atrybutu encji
             Plik = ms.ToArray();
+            ms.Dispose();
+            b.Dispose();
         }
         /// <summary>
         /// Metoda zapisuje zawartość pola encji "Plik" do pliku, nazwa pliku taka sama jak w wczytanego pliku.
@@ -166,6 +170,7 @@ namespace Core.es.mapping
             {
                 MemoryStream mstrm = new MemoryStream();
                 mstrm.Write(Plik, 0, Plik.Length);
+                mstrm.Position = 0;
 
                 try
                 {
