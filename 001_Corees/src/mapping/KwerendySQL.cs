@@ -20,7 +20,7 @@ namespace Core.es.mapping
 
         /// <summary>
         /// Writes a fixed-indent fragment so it nests at a set depth inside a larger export of
-        /// saved queries; values are concatenated as they stand.
+        /// saved queries; the SQL text is escaped, other values are concatenated as they stand.
         /// </summary>
         public virtual string ToXml()
         {
@@ -28,7 +28,7 @@ namespace Core.es.mapping
 
             sb.AppendLine("            <kwerenda>");
             sb.AppendLine("                <nazwa>" + Nazwa + "</nazwa>");
-            sb.AppendLine("                <sql>" + SQL + "</sql>");
+            sb.AppendLine("                <sql>" + System.Security.SecurityElement.Escape(SQL) + "</sql>");
             sb.AppendLine("                <xml>" + XML + "</xml>");
             sb.AppendLine("            </kwerenda>");
 
