@@ -98,27 +98,29 @@ namespace Core.es.mapping
         /// </summary>
         public virtual string ToXml()
         {
-            ISession session = NHManager.OpenSession();
-            StringBuilder xml = new StringBuilder();
-            xml.AppendLine("    <raport guid=\"" + Id + "\">");
-            xml.AppendLine("        <tytul>" + Tytul + "</tytul>");
-            // A missing type is written as an empty indtyp element rather than being left out.
-            string str = (IndTyp != null) ? IndTyp.Id.ToString() : "";
-            xml.AppendLine("        <indtyp>" + str + "</indtyp>");
-            // The file is saved to disk here, as a side effect of building the XML.
-            this.ExportFile(xml);
-            xml.AppendLine("        <obiekt>" + Obiekt + "</obiekt>");
-            xml.AppendLine("        <format>" + Format + "</format>");
-            xml.AppendLine("        <odnotujwksiazce>" + OdnotujWKsiazce + "</odnotujwksiazce>");
-            xml.AppendLine("        <trescwy>" + TrescWy + "</trescwy>");
-            xml.AppendLine("        <nraktu>" + NrAktu + "</nraktu>");
-            xml.AppendLine("        <opis>" + Opis + "</opis>");
-            this.ExportReportParameters(session, xml);
-            xml.AppendLine("        <owner>vendor.example</owner>");
-            xml.AppendLine("        <raportproducenta>" + RaportProducenta + "</raportproducenta>");
-            this.ExportQueries(session, xml);
-            xml.AppendLine("    </raport>");
-            return xml.ToString();
+            using (ISession session = NHManager.OpenSession())
+            {
+                StringBuilder xml = new StringBuilder();
+                xml.AppendLine("    <raport guid=\"" + Id + "\">");
+                xml.AppendLine("        <tytul>" + Tytul + "</tytul>");
+                // A missing type is written as an empty indtyp element rather than being left out.
+                string str = (IndTyp != null) ? IndTyp.Id.ToString() : "";
+                xml.AppendLine("        <indtyp>" + str + "</indtyp>");
+                // The file is saved to disk here, as a side effect of building the XML.
+                this.ExportFile(xml);
+                xml.AppendLine("        <obiekt>" + Obiekt + "</obiekt>");
+                xml.AppendLine("        <format>" + Format + "</format>");
+                xml.AppendLine("        <odnotujwksiazce>" + OdnotujWKsiazce + "</odnotujwksiazce>");
+                xml.AppendLine("        <trescwy>" + TrescWy + "</trescwy>");
+                xml.AppendLine("        <nraktu>" + NrAktu + "</nraktu>");
+                xml.AppendLine("        <opis>" + Opis + "</opis>");
+                this.ExportReportParameters(session, xml);
+                xml.AppendLine("        <owner>vendor.example</owner>");
+                xml.AppendLine("        <raportproducenta>" + RaportProducenta + "</raportproducenta>");
+                this.ExportQueries(session, xml);
+                xml.AppendLine("    </raport>");
+                return xml.ToString();
+            }
         }
 
         public virtual string ExportPath
