@@ -11,18 +11,19 @@ namespace Core.es.mapping {
 		/// one transaction; null ids yields an empty session whose number is still returned.
 		/// </summary>
 		public static long CreateSession(long[] ids) {
-			IStatelessSession session = NHManager.OpenStatelessSession();
-			session.BeginTransaction();
-			long idSession = session.CreateSQLQuery(@"select next value for GEN_RAPORTYSESJE from rdb$database").UniqueResult<long>();
-			if(ids!=null)
-			foreach(long id in ids) {
-				RaportySesje newOne = new RaportySesje();
-				newOne.SesjaId = idSession;
-				newOne.TabelaId = id;
-				session.Insert(typeof(RaportySesje).FullName, newOne);
+			using(IStatelessSession session = NHManager.OpenStatelessSession())
+			using(ITransaction transaction = session.BeginTransaction()) {
+				long idSession = session.CreateSQLQuery(@"select next value for GEN_RAPORTYSESJE from rdb$database").UniqueResult<long>();
+				if(ids!=null)
+				foreach(long id in ids) {
+					RaportySesje newOne = new RaportySesje();
+					newOne.SesjaId = idSession;
+					newOne.TabelaId = id;
+					session.Insert(typeof(RaportySesje).FullName, newOne);
+				}
+				transaction.Commit();
+				return idSession;
 			}
-			session.Transaction.Commit();
-			return idSession;
 		}
 	}
 }
