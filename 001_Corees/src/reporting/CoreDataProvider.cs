@@ -520,11 +520,11 @@ WHERE
                 object fkValue;
 
                 // The first hop reads the current record of the main data set; later hops read
-                // column 0 of the previous lookup row.
+                // the named reference field of the previous lookup row.
                 if (lkUp == null)
                     fkValue = dataSource.GetFieldValue(dbField.Name);
                 else
-                    fkValue = lkUp[lkUpID][0];
+                    fkValue = lkUp[lkUpID][dbField.Name];
 
                 // A null key ends the chain with null and no warning.
                 if (fkValue == DBNull.Value)
@@ -597,7 +597,7 @@ WHERE
                 FbCommand cmd = new FbCommand("select plik from ecc$pliki where id = @id", this.Transaction.Connection, this.Transaction);
                 try
                 {
-                    cmd.Parameters.Add("@id", dataSource.GetFieldValue(fld.Name));
+                    cmd.Parameters.Add("@id", lkUp != null ? lkUp[lkUpID][fld.Name] : dataSource.GetFieldValue(fld.Name));
                     return cmd.ExecuteScalar();
                 }
                 finally
@@ -607,9 +607,9 @@ WHERE
             }
             // wyciągnięcie szukanej wartości
             string fieldName = fld.Name;
-            // The "ind" prefix is removed so that the value is the looked-up column from the
-            // structure query, not the raw key: INDX reads X.
-            if (fieldName.StartsWith("ind", StringComparison.InvariantCultureIgnoreCase))
+            // A reference field's "ind" prefix is removed so that the value is the looked-up
+            // column from the structure query, not the raw key: INDX reads X.
+            if (fld.ReferencedTableName != null && fieldName.StartsWith("ind", StringComparison.InvariantCultureIgnoreCase))
                 fieldName = fieldName.Substring(3);
 
             if(lkUp != null)
