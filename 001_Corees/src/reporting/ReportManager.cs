@@ -174,7 +174,8 @@ namespace Core.es.reporting
                 IClericalBook clericalBookInterface = GetClericalBookInterface();
                 // The register entry is written before the parameter dialog, so it stays even when
                 // the user cancels later.
-                clericalBookInterface.AddEntry(r.NrAktu, r.TrescWy, r.Tytul);
+                if (clericalBookInterface != null)
+                    clericalBookInterface.AddEntry(r.NrAktu, r.TrescWy, r.Tytul);
             }
 
             ICriteria c = session.CreateCriteria<Parametry>();
