@@ -241,11 +241,12 @@ namespace ParafiaEwid.pe.core
                 {
                     string subject = (string)wydarzeniaTable.Rows[i]["Wydarzenie"];
                     int j = 0;
-                    // Appointments are matched to rows by subject; the first appointment with an
-                    // equal subject is used.
+                    // Appointments are matched to rows through their source row; the appointment
+                    // bound to this row is used.
                     for (; j < schedulerStorage.Appointments.Count; j++)
                     {
-                        if (schedulerStorage.Appointments[j].Subject == subject)
+                        if (schedulerStorage.Appointments[j].Subject == subject
+                            && ((DataRowView)schedulerStorage.Appointments[j].GetSourceObject(schedulerStorage)).Row == wydarzeniaTable.Rows[i])
                             break;
                     }
                     TranslateRecurrencePattern(schedulerStorage.Appointments[j], wydarzeniaTable.Rows[i]["Dzien"], wydarzeniaTable.Rows[i]["IndKwantTyg"], wydarzeniaTable.Rows[i]["IndNrDnia"], wydarzeniaTable.Rows[i]["IndKwantMies"], wydarzeniaTable.Rows[i]["Rok"]);
