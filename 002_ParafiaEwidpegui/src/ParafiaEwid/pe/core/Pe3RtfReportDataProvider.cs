@@ -159,10 +159,10 @@ namespace ParafiaEwid.pe.core
             string format = "";
             if (args.Extension != null && args.Extension.Count > 0)
             {
-                // When any extension is present both keys are read; a missing key therefore
-                // affects the comparisons below.
-                formatWithoutHeader = args.Extension["Głowy"];
-                format = args.Extension["Format"];
+                // When any extension is present both keys are read; a missing key keeps its
+                // default.
+                formatWithoutHeader = args.Extension["Głowy"] ?? "nie";
+                format = args.Extension["Format"] ?? "";
             }
             DataRow record = args.ScanInfo.DataSet.CurrentRecord as DataRow;
             long idRodziny = Convert.ToInt64(record["ID"]);
