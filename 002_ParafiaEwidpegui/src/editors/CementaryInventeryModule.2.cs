@@ -542,22 +542,24 @@ namespace ParafiaEwid.pe.gui.editors
                 {
                     gr.ImgList.Add(readerImg.GetString(0));
                 }
-                // The join with IMIONA loads only burials whose INDIMIE matches a name. Burials
-                // without a first name are not loaded.
+                // The left join with IMIONA also loads burials without a first name; those keep
+                // IndImie and Imie empty.
                 FirebirdSql.Data.FirebirdClient.FbDataReader readerBuried = FirebirdDBManager.ExecuteDataReader("select INWENTARYZACJAPOCHOWANI.ID,INWENTARYZACJAPOCHOWANI.NAZWISKO,INWENTARYZACJAPOCHOWANI.INDIMIE,INWENTARYZACJAPOCHOWANI.DATASM,INWENTARYZACJAPOCHOWANI.DATAUR,IMIONA.NAZWA ,IMIONA.ID, INWENTARYZACJAPOCHOWANI.INDINPOCHOWANI"
                                                                                                                          +
-                                                                                                                         " from INWENTARYZACJAPOCHOWANI,  IMIONA where INWENTARYZACJAPOCHOWANI.INDGROBU = '" +
-                                                                                                                         gr.IdInDB + "' and INWENTARYZACJAPOCHOWANI.INDIMIE = IMIONA.ID ;");
+                                                                                                                         " from INWENTARYZACJAPOCHOWANI LEFT JOIN IMIONA ON INWENTARYZACJAPOCHOWANI.INDIMIE = IMIONA.ID where INWENTARYZACJAPOCHOWANI.INDGROBU = '" +
+                                                                                                                         gr.IdInDB + "' ;");
 
                 while (readerBuried.Read())
                 {
                     Buried bur = new Buried();
                     bur.IdInDB = readerBuried.GetInt64(0);
                     bur.Nazwisko = readerBuried.GetString(1);
-                    bur.IndImie = readerBuried.GetInt64(2);
+                    if (readerBuried.GetValue(2) != DBNull.Value)
+                        bur.IndImie = readerBuried.GetInt64(2);
                     bur.DataSm = readerBuried.GetString(3);
                     bur.DataUr = readerBuried.GetString(4);
-                    bur.Imie = readerBuried.GetString(5);
+                    if (readerBuried.GetValue(5) != DBNull.Value)
+                        bur.Imie = readerBuried.GetString(5);
                     if (readerBuried.GetValue(7) != DBNull.Value)
                     {
                         bur.IndInPochowani = (long)readerBuried.GetValue(7);
@@ -711,11 +713,12 @@ namespace ParafiaEwid.pe.gui.editors
                     }
                     
                 }
+                int firstImgCount = _graveList[newSelectedRows[0]].ImgList.Count;
                 _graveList[newSelectedRows[0]].ImgList = newMergedList;
 
-                // Every merged path except the very first is inserted under the first grave's
+                // Every path taken from the other graves is inserted under the first grave's
                 // database id.
-                onlyMerged.RemoveAt(0);
+                onlyMerged.RemoveRange(0, firstImgCount);
                 foreach (string str in onlyMerged)
                 {
                     InsertImage(str, _graveList[newSelectedRows[0]].IdInDB);
