@@ -163,8 +163,8 @@ namespace ParafiaEwid.pe.gui.editors
 					b.Nazwisko = nazwiskotextEdit.Text;
 					b.IndImie = (long?)ImieLookUpEdit.EditValue;
 					b.Imie = imie;
-					b.DataUr = UrDateEdit.EditValue.ToString().Trim();
-					b.DataSm = SmDateEdit.EditValue.ToString().Trim();
+					b.DataUr = Convert.ToString(UrDateEdit.EditValue).Trim();
+					b.DataSm = Convert.ToString(SmDateEdit.EditValue).Trim();
 					  
 					_graveList[_currentGraveInd].BuriedList.Add(b);
 
@@ -210,9 +210,10 @@ namespace ParafiaEwid.pe.gui.editors
 			if (!bw.IsBusy && !bw_add.IsBusy && !bw_start.IsBusy)
 			{
 				int[] selectedRows = gridView2.GetSelectedRows();
-				for (int i = 0; i < selectedRows.Length; i++)
+				Array.Sort(selectedRows);
+				for (int i = selectedRows.Length - 1; i >= 0; i--)
 				{
-					RemoveBuried(_currentGraveInd, i);
+					RemoveBuried(_currentGraveInd, selectedRows[i]);
 				}
 			}
 		}
