@@ -67,7 +67,7 @@ namespace ParafiaEwid.pe.gui.editors
                    "INSERT INTO INWENTARYZACJAGROBY (ID, INDCMENTARZ, INDKATEGORIAGROBU,INDRODZAJGROBOWCA,LOK1,LOK2,LOK3,LOK4,LOK5,LOK6,OPIEKUNGROBU,GPSX,GPSY,INDSTATUSYGROBOW) VALUES " +
                    " ({13},{0},{1},{2},'{3}','{4}','{5}','{6}','{7}','{8}','{9}',{10},{11},{12});",
                     ((Cmentarze)((Cmentarze)barEditItem2.EditValue)).Id,
-                                          g.Kind, g.Type, EscapeSqlText(g.L1), EscapeSqlText(g.L2), EscapeSqlText(g.L3.Normalize()), EscapeSqlText(g.L4), EscapeSqlText(g.L5), EscapeSqlText(g.L6), EscapeSqlText(g.Supervisor), 0, 0, 1, newid);
+                                          g.Type, g.Kind, EscapeSqlText(g.L1), EscapeSqlText(g.L2), EscapeSqlText(g.L3.Normalize()), EscapeSqlText(g.L4), EscapeSqlText(g.L5), EscapeSqlText(g.L6), EscapeSqlText(g.Supervisor), 0, 0, 1, newid);
             }
 
 
