@@ -194,6 +194,7 @@ namespace ParafiaEwid.pe.gui.editors
                         float img_height = e.Bounds.Height;                        
 
                         e.Graphics.DrawImage(img, img_poz_x, img_poz_y, img_width, img_height);
+                        img.Dispose();
                         counter++;
                         img_poz_x += img_width;
                     }
@@ -515,22 +516,23 @@ namespace ParafiaEwid.pe.gui.editors
             if (e.Button == MouseButtons.Left)
             {
                 Image slika = pictureEdit1.Image;
-                // The photo file is reopened on every move while the left button is held.
+                // The photo file is opened only when no full image is loaded yet.
+                if (fullImg == null)
                 fullImg = Image.FromFile(_graveList[_currentGraveInd].ImgList[_currentImgIndex]);                
                 // This removes the horizontal centring offset of the shown image, then scales to
                 // full-image pixels by the width ratio. No vertical offset is removed.
                 float mousecoofX = e.X - (pictureEdit1.Width - slika.Width) / 2;
                 float ratio = ((float)fullImg.Width / (float)slika.Width);
-                _mousePointStart.X -= (pictureEdit1.Width - slika.Width) / 2;
+                int startX = _mousePointStart.X - (pictureEdit1.Width - slika.Width) / 2;
                 // set the current position of the section
-                Point p1 = new Point((int)(_mousePointStart.X * ratio), (int)(_mousePointStart.Y * ratio));
+                Point p1 = new Point((int)(startX * ratio), (int)(_mousePointStart.Y * ratio));
                 Point p2 = new Point((int)((float)mousecoofX * ratio), (int)(e.Y * ratio));
                 Size size = new Size(Math.Abs(p1.X - p2.X), Math.Abs(p1.Y - p2.Y));
 
                 using (Graphics grp = Graphics.FromImage(pictureEdit1.Image))
                 {
                     // draw the section on the image (section drawing)
-                    grp.DrawRectangle(new Pen(Color.Blue, 1f), p1.X, p1.Y, p2.X, p2.Y);
+                    grp.DrawRectangle(new Pen(Color.Blue, 1f), Math.Min(startX, mousecoofX), Math.Min(_mousePointStart.Y, e.Y), Math.Abs(mousecoofX - startX), Math.Abs(e.Y - _mousePointStart.Y));
                 }
             }         
         }
