@@ -43,8 +43,10 @@ namespace ParafiaEwid.pe.gui.editors
         private void esLookUpEdit2_EditValueChanged(object sender, EventArgs e)
         {
             EsLookUpEdit edit = sender as EsLookUpEdit;
-            // Assumes EditValue holds a boxed long. Any other boxed type, or null, makes this
-            // unboxing cast throw.
+            // Assumes EditValue holds a boxed long. Any other boxed type makes this unboxing
+            // cast throw. An empty value leaves the labels as they were.
+            if (edit.EditValue == null)
+                return;
             long val = (long)edit.EditValue;
             // Type 1 relabels the fields for a received letter (from, date received) and type 2
             // for a sent one (to, date sent). Any other value leaves the labels as they were.
