@@ -438,7 +438,7 @@ namespace ParafiaEwid.pe.gui.editors {
         }
 
         private void FillSocialWorkSummaryGrid() {
-            if(socialSummGridControl != null) {
+            if(socialSummDataTable != null) {
                 if(Rodzina != null) {
                     // The summed time is divided by 60 in SQL. With integer values Firebird
                     // truncates, so 150 gives 2.
