@@ -850,6 +850,10 @@ namespace ParafiaEwid.pe.gui.editors
     private void AddYears(object years)
     {
       DateTime? oplataDo = dataOplatyDoEsDateEdit.EditValue as DateTime?;
+      if (!oplataDo.HasValue)
+      {
+        return;
+      }
       // The button's initial Tag is the string "10", while the menu items carry int tags.
       // Convert.ToInt32 accepts both. AddYears keeps the day and month, except that 29 February
       // plus 5 years becomes 28 February.
