@@ -83,14 +83,14 @@ namespace Tests.Editors
             finally { Close(editor); }
         }
 
-        /// <summary>Saving as a template an intention whose text is already in the book is
-        /// refused with its message: no template is added.</summary>
+        /// <summary>Saving as a template an intention whose text is already a template is
+        /// refused with its message: no second template is added.</summary>
         [Fact]
-        public void IntentionAlreadyInTheBookIsNotSavedAsATemplate()
+        public void IntentionAlreadyATemplateIsNotSavedAsATemplateAgain()
         {
             Begin();
             string text = "O zdrowie i błogosławieństwo Boże dla Haliny";
-            Insert("INTENCJEMSZALNE", ("INTENCJA", text), ("DATA", new DateTime(2025, 1, 5)));
+            Insert("WZORCEINTENCJI", ("TRESC", text));
             EditorTemplate editor = OpenInsert("IntentionsEditor");
             try
             {
@@ -98,7 +98,7 @@ namespace Tests.Editors
                 Ui.Answer = System.Windows.Forms.DialogResult.Yes;
                 Click(editor, "zapiszWzorzecBarButton");
                 Assert.Contains(Res("IntentionExists"), Ui.Messages);
-                Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from WZORCEINTENCJI where TRESC = @p0", text)));
+                Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from WZORCEINTENCJI where TRESC = @p0", text)));
             }
             finally { Close(editor); }
         }

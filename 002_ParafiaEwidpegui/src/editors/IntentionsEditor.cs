@@ -66,7 +66,7 @@ namespace ParafiaEwid.pe.gui.editors
 
             if (pattern != null)
             {
-                IList rows = Session.CreateCriteria(typeof(IntencjeMszalne), "a").SetProjection(Projections.RowCount()).Add(Restrictions.Eq("a.Intencja", pattern)).List();
+                IList rows = Session.CreateCriteria(typeof(WzorceIntencji), "a").SetProjection(Projections.RowCount()).Add(Restrictions.Eq("a.Tresc", pattern)).List();
                 if ((int)rows[0] > 0)
                 {
                     MessageBoxEx.ShowError(Resources.IntentionExists);
