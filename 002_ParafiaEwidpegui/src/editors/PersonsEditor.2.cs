@@ -92,7 +92,7 @@ namespace ParafiaEwid.pe.gui.editors {
                 chkBox = bierzmCheckEdit;
             // Entering any non-blank sacrament date marks that sacrament as received. Clearing the
             // date leaves the checkbox as it was.
-            if (chkBox != null && ((EsDateEdit)sender).EditValue.ToString().Trim().Length > 0)
+            if (chkBox != null && Convert.ToString(((EsDateEdit)sender).EditValue).Trim().Length > 0)
                 chkBox.Checked = true;
         }
 
@@ -370,7 +370,7 @@ namespace ParafiaEwid.pe.gui.editors {
                 var r = b.ToString();
                 // Unlike the confession string, this one is trimmed. Trailing blanks are dropped,
                 // and the padding on load restores them.
-                Person.Katechezy = r.Trim();
+                Person.Katechezy = r.TrimEnd();
             }
         }
 
