@@ -137,7 +137,7 @@ namespace ParafiaEwid.pe.gui.forms
 
         protected override void OnVisibleChanged(EventArgs e)
         {
-          Visible = true;
+          base.OnVisibleChanged(e);
         }
 
         private NHibernate.ISession Session { get; set; }
