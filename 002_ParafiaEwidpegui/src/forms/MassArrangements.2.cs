@@ -82,10 +82,9 @@ namespace ParafiaEwid.pe.gui.forms
 
         private void ReloadTable()
         {
-            TrimComboBoxText();
-            // ClearBeforeFill drops unsaved rows. If trimming changes the text it raises
-            // TextChanged once more, but the text is then already trimmed, so it stops there.
-            pORZADKIMSZYTableAdapter.Fill(dataSetPorzadkiMszySwietych.PORZADKIMSZY, comboBoxEdit1.Text);
+            // ClearBeforeFill drops unsaved rows. The filter uses the trimmed text, while the
+            // typed text in the combo is left as it is.
+            pORZADKIMSZYTableAdapter.Fill(dataSetPorzadkiMszySwietych.PORZADKIMSZY, comboBoxEdit1.Text.Trim());
         }
 
         private void TrimComboBoxText()
