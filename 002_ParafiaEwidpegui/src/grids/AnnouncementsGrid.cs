@@ -261,18 +261,20 @@ namespace ParafiaEwid.pe.gui.grids
       DataRowView row = (DataRowView)mainGridView.GetRow(rh);
       // The ID column is declared as long in esDataColumn1, so this unboxing cast matches it.
       long rowId = (long)row.Row["ID"];
-      NHibernate.ISession sess = NHManager.OpenSession();
-      Ogloszenia o = sess.Get<Ogloszenia>(rowId);
-      RichEditControl rtf = new RichEditControl();
-      // With no stored file the control is returned empty, so preview and HTML export yield a
-      // blank document.
-      if (o.IndPlik != null)
+      using (NHibernate.ISession sess = NHManager.OpenSession())
       {
-        Stream zip = new MemoryStream(o.IndPlik.Plik);
-        rtf.LoadDocument(zip, DocumentFormat.Rtf);
-        zip.Close();
+        Ogloszenia o = sess.Get<Ogloszenia>(rowId);
+        RichEditControl rtf = new RichEditControl();
+        // With no stored file the control is returned empty, so preview and HTML export yield a
+        // blank document.
+        if (o.IndPlik != null)
+        {
+          Stream zip = new MemoryStream(o.IndPlik.Plik);
+          rtf.LoadDocument(zip, DocumentFormat.Rtf);
+          zip.Close();
+        }
+        return rtf;
       }
-      return rtf;
     }
 
     private void yearBarCombo_EditValueChanged(object sender, EventArgs e)
