@@ -513,6 +513,7 @@ namespace ParafiaEwid.pe.gui.grids
             // colINTENCJASKROT
             // 
             resources.ApplyResources(this.colINTENCJASKROT, "colINTENCJASKROT");
+            this.colINTENCJASKROT.FieldName = "INTENCJASKROT";
             this.colINTENCJASKROT.Name = "colINTENCJASKROT";
             this.colINTENCJASKROT.UnboundType = DevExpress.Data.UnboundColumnType.String;
             // 
