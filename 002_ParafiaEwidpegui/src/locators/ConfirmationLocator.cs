@@ -18,6 +18,7 @@ namespace ParafiaEwid.pe.gui.locators
         private ConfirmationLocator()
         {
             InitializeComponent();
+            InitCustomFormatters();
         }
 
         private void InitCustomFormatters()
