@@ -395,6 +395,19 @@ namespace ParafiaEwid.pe.gui.wizards
 		{
 			// The transaction opened in DoWork is committed here on the UI thread, after every
 			// Save.
+			if (e.Error != null)
+			{
+				if (tx != null)
+				{
+					tx.Rollback();
+					tx = null;
+				}
+				_Session?.Dispose();
+				_Session = null;
+				base.Enabled = true;
+				XtraMessageBox.Show(e.Error.Message);
+				return;
+			}
 			tx.Commit();
 			Form[] mdiChildren = Project.mainForm.MdiChildren;
 			foreach (Form form in mdiChildren)
@@ -448,6 +461,12 @@ namespace ParafiaEwid.pe.gui.wizards
 			// The preview is built only when leaving the range page.
 			if (e.Page != wizardPage1)
 			{
+				return;
+			}
+			if (numberingStep.Value == 0m)
+			{
+				Core.es.common.MessageBoxEx.ShowExclamation(Core.Properties.Resources.FamiliesStreetStepRequires);
+				e.Handled = true;
 				return;
 			}
 			addressesPreview.SuspendLayout();
