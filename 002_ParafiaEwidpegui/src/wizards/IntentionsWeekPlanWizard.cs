@@ -234,6 +234,10 @@ namespace ParafiaEwid.pe.gui.wizards
                     
                 }
             }
+            if (reader != null)
+            {
+                reader.Dispose();
+            }
         }
 
         /// <summary>
