@@ -266,8 +266,8 @@ namespace ParafiaEwid.pe.mapping
                         break;
                     }
 
-                // Groom's data from a marriage entry. His own birth date is written into both
-                // parents' birth date fields too.
+                // Groom's data from a marriage entry. It holds no parents' birth dates, so those
+                // fields are left as they are.
                 case ("INDKARTYCHRZTUNGO"):
                     {
                         if (obj.GetType() == typeof(Sluby))
@@ -276,8 +276,6 @@ namespace ParafiaEwid.pe.mapping
 
                             DataChrztu = ind.DataChrztuNgo;
                             DataUr = ind.DataUrNgo;
-                            DataUrM = ind.DataUrNgo;
-                            DataUrO = ind.DataUrNgo;
                             IndImie = ind.IndImieNgo;
                             IndImie2 = ind.IndImie2Ngo;
                             IndMiejsceUr = ind.IndMiejsceUrNgo;
@@ -297,8 +295,6 @@ namespace ParafiaEwid.pe.mapping
 
                             DataChrztu = ind.DataChrztuNej;
                             DataUr = ind.DataUrNej;
-                            DataUrM = ind.DataUrNej;
-                            DataUrO = ind.DataUrNej;
                             IndImie = ind.IndImieNej;
                             IndImie2 = ind.IndImie2Nej;
                             IndMiejsceUr = ind.IndMiejsceUrNej;
