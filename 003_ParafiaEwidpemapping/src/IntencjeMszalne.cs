@@ -38,8 +38,9 @@ namespace ParafiaEwid.pe.mapping
         protected virtual RodzajeWplat GetRodzajWplaty()
         {
             RodzajeWplat item = null;
-            // Opens a session that is never closed here, on every call.
-            var session = NHManager.OpenSession();
+            // Opens a session on every call and closes it when the lookup is done.
+            using (var session = NHManager.OpenSession())
+            {
             
             ICriteria crit = session.CreateCriteria<RodzajeWplat>();
             // Exact-name match on "gotówka". Renaming that lookup entry leaves the payment type
@@ -49,6 +50,7 @@ namespace ParafiaEwid.pe.mapping
             if (items != null && items.Count > 0)
             {
                 item = items[0];
+            }
             }
             return item;
         }
