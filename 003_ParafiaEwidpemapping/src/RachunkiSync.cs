@@ -130,7 +130,7 @@ namespace ParafiaEwid.pe.mapping
 		}
 
 		/// <summary>
-		/// Finds the period whose day and month ranges both contain Data; year is not part of the
+		/// Finds the period whose start and end (month and day) enclose Data; year is not part of the
 		/// filter.
 		/// </summary>
 		public virtual FbCommand GetOkresCommand()
@@ -139,10 +139,8 @@ namespace ParafiaEwid.pe.mapping
 
 			result.CommandText = "SELECT     ID, NAZWA " +
                                  "FROM     OKRESY " +
-                                 "WHERE     DZIENPOCZATKOWY <= @Dzien " +
-                                 "AND     DZIENKONCOWY >= @Dzien " +
-                                 "AND     MIESIACPOCZATKOWY <= @Miesiac " +
-                                 "AND     MIESIACKONCOWY >= @Miesiac";
+                                 "WHERE     MIESIACPOCZATKOWY * 100 + DZIENPOCZATKOWY <= @Miesiac * 100 + @Dzien " +
+                                 "AND     MIESIACKONCOWY * 100 + DZIENKONCOWY >= @Miesiac * 100 + @Dzien";
 
 			result.Parameters.Add("@Dzien", FbDbType.Integer).Value = this.Dzien;
 			result.Parameters.Add("@Miesiac", FbDbType.Integer).Value = this.Miesiac;
@@ -219,7 +217,7 @@ namespace ParafiaEwid.pe.mapping
 				"INDDOKUMENTEKSPORTU, INDFUNDUSZCELOWY,        INDFUNDUSZCELOWYWD, INDPLANOWANEROZ,        " +
 				"DATAUTWORZENIA, DATAMODYFIKACJI,        KTOUTWORZYL, KTOZMODYFIKOWAL, KOLOR    )   " +
 				 "VALUES (       NEXT VALUE FOR GEN_RACHUNKI, @Data, '1',        @NumerRachunku, @Opis, @Kwota,        " +
-				 "'0', '0', '-120',        '0', '120', '0',        @Konto, @KontoWd, @IndPlacowka,        " +
+				 "'0', '0', @Kwota,        '0', @Kwota, '0',        @Konto, @KontoWd, @IndPlacowka,        " +
 				 "@Rok, @Okres, @Rodzaj,        'Źródło: Parafia Ewid', '-1', '-1',        @Kontrahent, NULL,        NULL, @Sygnatura,        " +
 				 "'T', '-1',        '-1', @funduszCelowy,        '-1', '-1',        CURRENT_DATE, CURRENT_DATE,        '1', '1', NULL    )";
 
