@@ -125,6 +125,7 @@ namespace ParafiaEwid.pe.mapping
                     formalName = name;
                     break;
                 case 1:
+                    formalName = name;
                     // With exactly one head set, that head may sit in either slot.
                     Osoby person = IndKartaGlowna1 ?? IndKartaGlowna2;
                     if (BelongsToFamily(person))
