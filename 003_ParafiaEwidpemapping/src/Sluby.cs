@@ -190,8 +190,8 @@ namespace ParafiaEwid.pe.mapping
 			
 			if (this.IndKartyNgo != null)
 			{
-				// Only the groom's card gets the marriage kind and the local parish; the bride's
-				// card gets just the date, the place and the spouse.
+				// Both cards get the marriage kind, the local parish, the date, the place and the
+				// spouse.
 				this.IndKartyNgo.IndRodzajSlubu = set.GetSacramentalMatrimony(Editor.Session);
 				this.IndKartyNgo.IndParSlubu = set.GetLocalParish(Editor.Session);
 				this.IndKartyNgo.DataSlubu = this.DataSlubu;
@@ -203,6 +203,8 @@ namespace ParafiaEwid.pe.mapping
 			
 			if (this.IndKartyNej != null)
 			{
+				this.IndKartyNej.IndRodzajSlubu = set.GetSacramentalMatrimony(Editor.Session);
+				this.IndKartyNej.IndParSlubu = set.GetLocalParish(Editor.Session);
 				this.IndKartyNej.DataSlubu = this.DataSlubu;
 				this.IndKartyNej.IndMiejsceSlubu = this.IndMiejsceSlubu;
 				this.IndKartyNej.IndWspolmalzonka = this.IndKartyNgo;
