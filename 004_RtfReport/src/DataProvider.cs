@@ -141,7 +141,9 @@ namespace RtfReport
 
                                 }
                                 strValue = strValue.Replace("  ", "01");
-                                DateTime birthdate = Convert.ToDateTime(strValue);
+                                DateTime birthdate;
+                                if (!DateTime.TryParse(strValue, out birthdate))
+                                    break;
                                 TimeSpan age = DateTime.Now - birthdate;
                                 // Age in whole years, using 365.25 days per year; for example
                                 // 3652.5 days gives 10.
