@@ -85,10 +85,10 @@ namespace RtfReport
             if (this.curState == RtfCurState.ltKeyword && this.documentStartLine == this.lineIndex && !string.IsNullOrEmpty(this.AutoInsertText))
             {
                 long index;
-                for (index = this.bufSize; index >= (long) this.curCharBufferPosition; --index)
+                for (index = this.bufSize - 1; index > (long) this.curCharBufferPosition + (long) this.autoText.Length; --index)
                     this.charBuffer[index] = this.charBuffer[index - (long) this.autoText.Length];
-                for (int index1 = 1; index1 <= this.autoText.Length; ++index1)
-                    this.charBuffer[this.curCharBufferPosition + index1] = this.autoText[index1];
+                for (int index1 = 0; index1 < this.autoText.Length; ++index1)
+                    this.charBuffer[this.curCharBufferPosition + 1 + index1] = this.autoText[index1];
             }
             // The line after the header is where document content starts, so that index is kept
             // for the insert check above.
@@ -164,17 +164,16 @@ namespace RtfReport
         {
             if (!string.IsNullOrEmpty(this.AutoInsertText))
             {
-                this.autoText = string.Format("{\\pard\\f0\\fs20 {0}\\par}", (object) this.AsciiToRtf(this.AutoInsertText));
-                // bufSize allows room for the inserted text, but charBuffer is sized only to the
-                // stream length.
-                this.bufSize = f.Length + (long) this.AsciiToRtf(this.autoText).Length;
+                this.autoText = string.Format("{{\\pard\\f0\\fs20 {0}\\par}}", (object) this.AsciiToRtf(this.AutoInsertText));
+                // bufSize allows room for the inserted text, and charBuffer is sized to bufSize.
+                this.bufSize = f.Length + (long) this.autoText.Length;
             }
             else
                 this.bufSize = f.Length;
             try
             {
                 int index1 = 0;
-                this.charBuffer = new char[f.Length];
+                this.charBuffer = new char[this.bufSize];
                 f.Seek(0L, SeekOrigin.Begin);
                 while (f.Position != f.Length)
                 {
@@ -663,13 +662,23 @@ namespace RtfReport
                                     _charToAdd = 32; 
                                 }
                                  charToAdd = (char) _charToAdd;
-                                 action(charToAdd, num + 2);
+                                 plainText += charToAdd;
+                                 // The fallback after the digits is skipped too, unless it is a \'hh
+                                 // escape, which the branch above skips.
+                                 skip = rtfText[rtfTextCharIndex + 2 + num] == '\\' ? num + 1 : num + 2;
+                            }
+                            else if (rtfText[rtfTextCharIndex + 2] == 'c')
+                            {
+                                int num = 2;
+                                while (rtfTextCharIndex + 1 + num < rtfText.Length && char.IsDigit(rtfText[rtfTextCharIndex + 1 + num]))
+                                    ++num;
+                                skip = num;
                             }
                             break;
                         default:
                             // Unknown control words are copied as a backslash and then the word is
                             // read as plain characters.
-                            action(rtfText[rtfTextCharIndex], 0);
+                            plainText += rtfText[rtfTextCharIndex];
                             break;
                     }
                 }
