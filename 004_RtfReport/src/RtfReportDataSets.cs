@@ -81,8 +81,16 @@ namespace RtfReport
             if (List.Count == 0) 
                 return null;
 
-            // Returns the whole item at the iterator, not the named property.
-            return List[this.iterator];
+            // Returns the named property of the item at the iterator.
+            Object record = List[this.iterator];
+            if (record == null)
+                return null;
+
+            foreach (PropertyInfo pi in record.GetType().GetProperties())
+                if (pi.Name.ToLower() == fieldName.ToLower())
+                    return pi.GetValue(record, null);
+
+            return null;
         }
         
         public override bool Eof
