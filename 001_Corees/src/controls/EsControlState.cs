@@ -5,7 +5,7 @@ namespace Core.es.controls
 {
     /// <summary>
     /// The state an Es* editor follows (IEsControl): its Properties are read-only in Browse or when
-    /// AlwaysReadOnly is set. ReadOnly is recomputed only when the state changes.
+    /// AlwaysReadOnly is set. ReadOnly is recomputed when the state or AlwaysReadOnly changes.
     /// </summary>
     public class EsControlState
     {
@@ -19,6 +19,12 @@ namespace Core.es.controls
         {
             if (ControlState == value) return;
             ControlState = value;
+            edit.Properties.ReadOnly = AlwaysReadOnly || ControlState == EditorState.Browse;
+        }
+
+        public void SetAlwaysReadOnly(BaseEdit edit, bool value)
+        {
+            AlwaysReadOnly = value;
             edit.Properties.ReadOnly = AlwaysReadOnly || ControlState == EditorState.Browse;
         }
     }

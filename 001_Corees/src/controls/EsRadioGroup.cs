@@ -15,6 +15,6 @@ namespace Core.es.controls
         public EditorState ControlState { get { return _state.ControlState; } set { _state.Set(this, value); } }
 
         [Category(" + ES Properties + "), DefaultValue(false), Description(EsControlState.AlwaysReadOnlyDescription)]
-        public bool AlwaysReadOnly { get { return _state.AlwaysReadOnly; } set { _state.AlwaysReadOnly = value; } }
+        public bool AlwaysReadOnly { get { return _state.AlwaysReadOnly; } set { _state.SetAlwaysReadOnly(this, value); } }
     }
 }
