@@ -135,8 +135,8 @@ namespace ParafiaEwid.pe.mapping
                         break;
                     }
 
-                // Groom's side of a marriage entry. The groom's own birth date is written into
-                // both parents' birth date fields as well.
+                // Groom's side of a marriage entry. It holds no parents' birth dates, so those
+                // fields are left as they are.
                 case ("INDKARTYBIERZMNGO"):
                     {
                         if (obj.GetType() == typeof(Sluby))
@@ -145,8 +145,6 @@ namespace ParafiaEwid.pe.mapping
 
                             DataBierzm = ind.DataBierzmNgo;
                             DataUr = ind.DataUrNgo;
-                            DataUrM = ind.DataUrNgo;
-                            DataUrO = ind.DataUrNgo;
                             IndImie = ind.IndImieNgo;
                             IndImie2 = ind.IndImie2Ngo;
                             IndMiejsceUr = ind.IndMiejsceUrNgo;
@@ -166,8 +164,6 @@ namespace ParafiaEwid.pe.mapping
 
                             DataBierzm = ind.DataBierzmNej;
                             DataUr = ind.DataUrNej;
-                            DataUrM = ind.DataUrNej;
-                            DataUrO = ind.DataUrNej;
                             IndImie = ind.IndImieNej;
                             IndImie2 = ind.IndImie2Nej;
                             IndMiejsceUr = ind.IndMiejsceUrNej;
