@@ -47,7 +47,7 @@ namespace Tests.Stubs
             using (var c = new FbConnection(new FbConnectionStringBuilder { DataSource = "localhost", Database = db, UserID = "SYSDBA", Password = "masterkey", Charset = "UTF8" }.ToString()))
             {
                 c.Open();
-                Assert.Equal(1L, new FbCommand("select count(*) from RACHUNKI where SYGNATURADOKUMENTU starting with 'PE3_" + book + "_' and KWOTAWPISANA = 123.45", c).ExecuteScalar());
+                Assert.Equal(1L, new FbCommand("select count(*) from RACHUNKI where SYGNATURADOKUMENTU starting with 'PE3_" + book + "_' and KWOTAWPISANA = 123.45 and KWOTA = 123.45", c).ExecuteScalar());
             }
         }
 
