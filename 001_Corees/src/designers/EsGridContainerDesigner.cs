@@ -6,12 +6,18 @@ namespace Core.es.designers
 {
     internal class EsGridContainerDesigner : ScrollableControlDesigner
     {
+        private bool verbsAdded = false;
+
         public override DesignerVerbCollection Verbs
         {
             get
             {
                 // Execute matches EventHandler, so it serves directly as the verb's click handler.
-                base.Verbs.Add(new DesignerVerb("Konfiguracja projektanta Core...", DesignTimeSetup.Execute));
+                if (!verbsAdded)
+                {
+                    base.Verbs.Add(new DesignerVerb("Konfiguracja projektanta Core...", DesignTimeSetup.Execute));
+                    verbsAdded = true;
+                }
                 return base.Verbs;
             }
         }
