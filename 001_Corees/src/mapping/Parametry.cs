@@ -20,7 +20,7 @@ namespace Core.es.mapping {
 			read.AppendLine("                <wartosc>" + this.Wartosc + "</wartosc>");
 			read.AppendLine("                <format>" + this.Format + "</format>");
 			read.AppendLine("                <obiekt>" + this.Obiekt + "</obiekt>");
-			read.AppendLine("                <sql>" + this.SQL + "</sql>");
+			read.AppendLine("                <sql>" + System.Security.SecurityElement.Escape(this.SQL) + "</sql>");
 			read.AppendLine("                <widoczny>" + Widoczny + "</widoczny>");
 			read.AppendLine("            </parametr>");
 
