@@ -238,6 +238,48 @@ namespace Tests.Grids
             Assert.True(Ui.Messages.Count == 0, Seen());
         }
 
+        /// <summary>A form marked "Odnotuj w książce" prints (the program has no clerical book
+        /// interface to note it in).</summary>
+        [Fact]
+        public void FormNotedInTheClericalBookStillPrints()
+        {
+            GridSupport.Begin();
+            long baptism = GridSupport.Insert("CHRZTY", ("NAZWISKO", "Odnotowany"));
+            AddForm("Do księgi", "Chrzty", @"Nazwisko: [Chrzty.Nazwisko]", true);
+            List<string> shown;
+            try { shown = Print(typeof(ParafiaEwid.pe.gui.editors.BaptismEditor), baptism, "Do księgi", 1); }
+            finally { Tests.Editors.EditorHarness.Scalar("delete from RAPORTY where TYTUL = @p0", "Do księgi"); }
+            Assert.True(shown.Count == 1 && shown[0].Contains("Nazwisko: Odnotowany"), "printouts: " + string.Join(" / ", shown) + "; " + Seen());
+        }
+
+        /// <summary>[Lista domowników] with only the Format key lists the members by name.</summary>
+        [Fact]
+        public void FamilyMembersListedWithFormatOnly()
+        {
+            GridSupport.Begin();
+            long family = GridSupport.Insert("RODZINY", ("NAZWISKORODZ", "Domownikowie"));
+            long name = GridSupport.Insert("IMIONA", ("NAZWA", "Ksawery"));
+            GridSupport.Insert("OSOBY", ("NAZWISKO", "Domownik"), ("INDIMIE", name), ("INDRODZINY", family), ("NALEZYDOPARAFII", 1), ("ZYJE", 1));
+            AddForm("Domownicy", "Rodziny", @"Lista: [Lista domownik\'f3w;Format=Imi\'ea]", false);
+            List<string> shown;
+            try { shown = Print(typeof(ParafiaEwid.pe.gui.editors.FamiliesEditor), family, "Domownicy", 1); }
+            finally { Tests.Editors.EditorHarness.Scalar("delete from RAPORTY where TYTUL = @p0", "Domownicy"); }
+            Assert.True(shown.Count == 1 && shown[0].Contains("Lista: Ksawery"), "printouts: " + string.Join(" / ", shown) + "; " + Seen());
+        }
+
+        static void AddForm(string title, string table, string body, bool clericalBook)
+        {
+            using (ISession session = NHManager.OpenSession())
+            {
+                var file = new ECCPLIKI { Plik = System.Text.Encoding.ASCII.GetBytes(@"{\rtf1\ansi\ansicpg1250\deff0{\fonttbl{\f0\fswiss\fcharset238 Arial;}}\f0\fs22
+\pard " + body + @"\par
+}") };
+                session.Save(file);
+                session.Save(new Raporty { Tytul = title, Obiekt = table, IndTyp = session.Get<V_Raporty_Typ>(1L), IndPlik = file, OdnotujWKsiazce = clericalBook });
+                session.Flush();
+            }
+        }
+
         /// <summary>Drukuj's call on a record (PrintReportDialog.Execute with its editor's mapping class), the
         /// form picked by its title in the dialog, so many times: the texts of the printouts the program's
         /// RTF editor shows.</summary>
