@@ -513,11 +513,11 @@ namespace ParafiaEwid.pe.gui.editors
                 if (reader.GetValue(2) != DBNull.Value)
                 {
                     // The (long) cast unboxes, so it only works if the column comes back as Int64.
-                    gr.Type = (long) reader.GetValue(2);
+                    gr.Kind = (long) reader.GetValue(2);
                 }
                 if (reader.GetValue(3) != DBNull.Value)
                 {
-                    gr.Kind = (long) reader.GetValue(3);
+                    gr.Type = (long) reader.GetValue(3);
                 }
 
                 gr.L1 = reader.GetString(4);
