@@ -36,11 +36,18 @@ namespace Tests.Editors
             {
                 Set(editor, "nazwiskoEsComboBoxEdit", "Lewandowski");
                 Set(editor, "peselEsTextEdit", "44051401359");
+                // a double-click marks the third school as attended; the first two stay blank
+                editor.GetType().GetMethod("PersonsEditor_Activated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(editor, new object[] { editor, EventArgs.Empty });
+                Ui.Pump();
+                var schools = Tests.Grids.GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(editor, "gridView3");
+                editor.GetType().GetMethod("gridView3_RowClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(editor, new object[] { schools, new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0), 2) });
                 Assert.Empty(Ui.Messages);
                 Assert.True(Save(editor), "not saved: " + Shown());
                 long id = Id(editor);
                 Assert.Equal("Lewandowski", Column("OSOBY", "NAZWISKO", id));
                 Assert.Equal("44051401359", Column("OSOBY", "PESEL", id));
+                Assert.Equal("  T", Column("OSOBY", "KATECHEZY", id));
                 Assert.Empty(Ui.Messages);
             }
             finally { Close(editor, register as System.Windows.Forms.Form); }
