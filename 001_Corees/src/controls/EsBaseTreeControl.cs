@@ -231,8 +231,8 @@ namespace Core.es.controls
                 // Walks up one level per event, subscribing to each ancestor until some ancestor
                 // is placed on a form.
                 this.ParentForm = (sender as Control).FindForm();
-                if (this.ParentForm == null)
-                    (sender as Control).ParentChanged += new System.EventHandler(this.Parent_ParentChanged);
+                if (this.ParentForm == null && (sender as Control).Parent != null)
+                    (sender as Control).Parent.ParentChanged += new System.EventHandler(this.Parent_ParentChanged);
             }
         }
         private void parentForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
