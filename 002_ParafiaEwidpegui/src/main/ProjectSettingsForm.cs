@@ -342,8 +342,8 @@ namespace ParafiaEwid.pe.gui.main
       if ((sender == rodzKat1TextEdit && rodzKat1TextEdit.Text.Trim().Equals("Kategoria 2")) ||
         (sender == rodzKat2TextEdit && rodzKat2TextEdit.Text.Trim().Equals("Kategoria")) ||
         rodzKat1TextEdit.Text.Trim().Equals(rodzKat2TextEdit.Text.Trim()) ||
-        (int)FirebirdDBManager.ExecuteScalar("select count(*) from ecc$pola where nazwaobiektu='Rodziny' and nazwawyswietlana=@kat and nazwawyswietlana <> 'Kategoria' and nazwawyswietlana <> 'Kategoria 2'",           
-          new FbParameter[] { new FbParameter("@kat", (sender as TextEdit).Text.ToString()) }) > 0)
+        Convert.ToInt32(FirebirdDBManager.ExecuteScalar("select count(*) from ecc$pola where nazwaobiektu='Rodziny' and nazwawyswietlana=@kat and nazwawyswietlana <> 'Kategoria' and nazwawyswietlana <> 'Kategoria 2'",           
+          new FbParameter[] { new FbParameter("@kat", (sender as TextEdit).Text.ToString()) })) > 0)
       {
         e.Cancel = true;
       }
