@@ -24,6 +24,14 @@ namespace Tests.CoreLibrary
         }
 
         [Fact]
+        public void AFailedScalarQueryLeavesNoTransactionOpen()
+        {
+            TestEnvironment.Start();
+            Assert.ThrowsAny<FirebirdSql.Data.FirebirdClient.FbException>(() => FirebirdDBManager.ExecuteScalar("select brak_kolumny from ecc$system"));
+            Assert.Equal(2, Convert.ToInt32(FirebirdDBManager.ExecuteScalar("select max(wersjabazydanych) from ecc$system")));
+        }
+
+        [Fact]
         public void LogInRefusesAWrongPasswordAndChecksRoles()
         {
             TestEnvironment.StartBehindLicence();
