@@ -102,6 +102,11 @@ namespace ParafiaEwid.pe.gui.wizards
 			{
 				components.Dispose();
 			}
+			if (disposing && _Session != null)
+			{
+				_Session.Dispose();
+				_Session = null;
+			}
 			base.Dispose(disposing);
 		}
 
