@@ -60,6 +60,16 @@ namespace ParafiaEwid.pe.gui.wizards
 
         #endregion
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _Session != null)
+            {
+                _Session.Dispose();
+                _Session = null;
+            }
+            base.Dispose(disposing);
+        }
+
         private void InitParameters()
         {
             // The church is looked up by its short name. If no church matches, ExecuteScalar
