@@ -203,6 +203,7 @@ namespace ParafiaEwid.pe.gui.grids
                     result.Add(address);
                 }
             }
+            session.Close();
             return result;
         }
 #endregion
