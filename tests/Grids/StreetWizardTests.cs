@@ -74,5 +74,48 @@ namespace Tests.Grids
             }
             finally { Ui.OnDialog = null; GridSupport.Close(families); }
         }
+
+        /// <summary>A numbering step of 0 is refused with a message, and the wizard stays on the
+        /// range page.</summary>
+        [Fact]
+        public void StreetWizardRefusesANumberingStepOfZero()
+        {
+            GridSupport.Begin();
+            long town = GridSupport.Insert("MIEJSCOWOSCI", ("NAZWA", "Biłgoraj"));
+            long street = GridSupport.Insert("ULICE", ("NAZWA", "Kościuszki"));
+            Form wizard = null;
+            Exception failure = null;
+            string page = null;
+            Ui.OnDialog = f =>
+            {
+                if (wizard != null) return;
+                wizard = f;
+                var control = GridSupport.Member<DevExpress.XtraWizard.WizardControl>(f, "wizardControl1");
+                GridSupport.Member<Core.es.controls.EsLookUpEdit>(f, "streetLookUpEdit").EditValue = street;
+                GridSupport.Member<Core.es.controls.EsLookUpEdit>(f, "cityLookUpEdit").EditValue = town;
+                control.GoNext();
+                Ui.Pump();
+                Type(GridSupport.Member<Control>(f, "numberingStep"), "0");
+                // Next is pressed from the dialog's own loop, so its message box is answered.
+                f.BeginInvoke((Action)(() =>
+                {
+                    try { control.GoNext(); }
+                    catch (Exception e) { failure = e; }
+                    page = control.SelectedPage.Name;
+                    f.Close();
+                }));
+            };
+            GridTemplate families = GridSupport.Open(typeof(FamiliesGrid).FullName);
+            try
+            {
+                GridSupport.Member<DevExpress.XtraBars.BarItem>(families, "streetFamiliesButtonItem").PerformClick();
+                Ui.Pump();
+                Assert.True(wizard != null, "the wizard did not open: " + string.Join(" | ", Ui.Messages));
+                Assert.Null(failure);
+                Assert.Equal("wizardPage1", page);
+                Assert.Contains(Core.Properties.Resources.FamiliesStreetStepRequires, Ui.Messages);
+            }
+            finally { Ui.OnDialog = null; GridSupport.Close(families); }
+        }
     }
 }
