@@ -811,7 +811,7 @@ namespace Core.es.gui.modules
             {
                 // The row is removed from the grid before the commit. On failure the transaction
                 // is rolled back. A foreign key violation shows a message, and any other Firebird
-                // error is logged.
+                // error is shown and logged.
                 using (FbTransaction tran = FirebirdDBManager.Connection.BeginTransaction())
                 using (
                     FbCommand cmd =
@@ -836,6 +836,7 @@ namespace Core.es.gui.modules
                         }
                         else
                         {
+                            MessageBoxEx.ShowError(ex.Message);
                             TraceEx.LogError(Resources.LookUpError, ex);
                         }
                         tran.Rollback();
