@@ -81,6 +81,17 @@ namespace Tests.Editors
                 Press(users, "addButton");
                 Press(users, "saveButton");
                 Assert.True(Convert.ToInt32(Scalar("select count(*) from ECC$UZYTKOWNICY where LOGIN = 'kasia' and AKTYWNE = 1")) == 1, "the user was not saved: " + Shown());
+                // an e-mail typed after Edytuj and dropped by Anuluj is not saved by the next Zapisz
+                var rows = (DevExpress.XtraGrid.Views.Grid.GridView)Member(users, "gridView");
+                rows.FocusedRowHandle = rows.GetRowHandleByColumnValue("Nazwa", "kasia");
+                Press(users, "editButton");
+                var email = (DevExpress.XtraEditors.TextEdit)Member(users, "emailTextEdit1");
+                email.EditValue = "anulowany@example.pl";
+                Leave(email);
+                Press(users, "cancelButton");
+                Press(users, "editButton");
+                Press(users, "saveButton");
+                Assert.Null(Scalar("select EMAIL from ECC$UZYTKOWNICY where LOGIN = 'kasia'"));
                 users.Close();
                 Assert.True(User.DoLogIn("kasia", ""), "the new user can't log in with an empty password");
 
