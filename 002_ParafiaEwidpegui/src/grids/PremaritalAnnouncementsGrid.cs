@@ -57,13 +57,14 @@ namespace ParafiaEwid.pe.gui.grids
 
             var settings = (ProjectSettings) Project.Settings;
 
-            // Each mode hides one set of date columns: First shows only the posting period, Second
-            // only the three announcement dates, and any other mode shows both sets.
-            colWYWIESZKAOD.Visible = settings.AnnouncementDateMode != AnnouncementDateMode.Second;
-            colWYWIESZKADO.Visible = settings.AnnouncementDateMode != AnnouncementDateMode.Second;
-            colDATAZAPOW1.Visible = settings.AnnouncementDateMode != AnnouncementDateMode.First;
-            colDATAZAPOW2.Visible = settings.AnnouncementDateMode != AnnouncementDateMode.First;
-            colDATAZAPOW3.Visible = settings.AnnouncementDateMode != AnnouncementDateMode.First;
+            // Each mode hides one set of date columns: PostingPeriodOnly shows only the posting
+            // period, AnnouncementDatesOnly only the three announcement dates, and any other mode
+            // shows both sets.
+            colWYWIESZKAOD.Visible = settings.AnnouncementDateMode != AnnouncementDateMode.AnnouncementDatesOnly;
+            colWYWIESZKADO.Visible = settings.AnnouncementDateMode != AnnouncementDateMode.AnnouncementDatesOnly;
+            colDATAZAPOW1.Visible = settings.AnnouncementDateMode != AnnouncementDateMode.PostingPeriodOnly;
+            colDATAZAPOW2.Visible = settings.AnnouncementDateMode != AnnouncementDateMode.PostingPeriodOnly;
+            colDATAZAPOW3.Visible = settings.AnnouncementDateMode != AnnouncementDateMode.PostingPeriodOnly;
 
             // The colour lists are read by index, so each must hold at least three entries.
             mainGridView.SetCustomColors(new[] {colNAZWISKONEJ, colIMIENEJ}, StyleFormatConditions.GetFemaleColors()[0], StyleFormatConditions.GetFemaleColors()[1], StyleFormatConditions.GetFemaleColors()[2]);

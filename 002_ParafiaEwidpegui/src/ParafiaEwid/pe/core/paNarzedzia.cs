@@ -38,8 +38,8 @@ namespace ParafiaEwid.pe.core
     /// </summary>
     public static class AnnouncementDateMode
     {
-        public const int First = 2;
-        public const int Second = 1;
+        public const int PostingPeriodOnly = 2;
+        public const int AnnouncementDatesOnly = 1;
     }
 }
 
