@@ -191,7 +191,7 @@ namespace ParafiaEwid.pe.gui.editors
                 layoutControlItem65.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             }
             else
-                if (settings.AnnouncementDateMode == 1)
+                if (settings.AnnouncementDateMode == AnnouncementDateMode.AnnouncementDatesOnly)
                 {
                     layoutControlItem61.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                     layoutControlItem62.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -200,7 +200,7 @@ namespace ParafiaEwid.pe.gui.editors
                     layoutControlItem65.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 }
                 else
-                    if (settings.AnnouncementDateMode == 2)
+                    if (settings.AnnouncementDateMode == AnnouncementDateMode.PostingPeriodOnly)
                     {
                         layoutControlItem61.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                         layoutControlItem62.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
