@@ -42,7 +42,7 @@ namespace ParafiaEwid.pe.gui.editors
                 strSqlExecQuery = string.Format(
                     "INSERT INTO INWENTARYZACJAGROBY (ID, INDCMENTARZ,LOK1,LOK2,LOK3,LOK4,LOK5,LOK6,OPIEKUNGROBU,GPSX,GPSY,INDSTATUSYGROBOW) VALUES " +
                     " ({11},{0},'{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}',{10});",
-                    ((Cmentarze)((Cmentarze)barEditItem2.EditValue)).Id,
+                    ((Cmentarze)barEditItem2.EditValue).Id,
                                            EscapeSqlText(g.L1), EscapeSqlText(g.L2), EscapeSqlText(g.L3.Normalize()), EscapeSqlText(g.L4), EscapeSqlText(g.L5), EscapeSqlText(g.L6), EscapeSqlText(g.Supervisor), 0, 0, 1, newid); // Position and status default values
             }
             else if (!g.Type.HasValue) // Nagrobki
@@ -50,7 +50,7 @@ namespace ParafiaEwid.pe.gui.editors
                 strSqlExecQuery = string.Format(
                    "INSERT INTO INWENTARYZACJAGROBY (ID, INDCMENTARZ ,INDRODZAJGROBOWCA,LOK1,LOK2,LOK3,LOK4,LOK5,LOK6,OPIEKUNGROBU,GPSX,GPSY,INDSTATUSYGROBOW) VALUES " +
                    " ({12},{0},{1},'{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}',{10},{11});",
-                   ((Cmentarze)((Cmentarze)barEditItem2.EditValue)).Id,
+                   ((Cmentarze)barEditItem2.EditValue).Id,
                                           g.Kind, EscapeSqlText(g.L1), EscapeSqlText(g.L2), EscapeSqlText(g.L3.Normalize()), EscapeSqlText(g.L4), EscapeSqlText(g.L5), EscapeSqlText(g.L6), EscapeSqlText(g.Supervisor), 0, 0, 1, newid);
             }
             else if (!g.Kind.HasValue) // Nagrobki
@@ -58,7 +58,7 @@ namespace ParafiaEwid.pe.gui.editors
                 strSqlExecQuery = string.Format(
                    "INSERT INTO INWENTARYZACJAGROBY (ID, INDCMENTARZ, INDKATEGORIAGROBU,LOK1,LOK2,LOK3,LOK4,LOK5,LOK6,OPIEKUNGROBU,GPSX,GPSY,INDSTATUSYGROBOW) VALUES " +
                    " ({12},{0},{1},'{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}',{10},{11});",
-                    ((Cmentarze)((Cmentarze)barEditItem2.EditValue)).Id,
+                    ((Cmentarze)barEditItem2.EditValue).Id,
                                           g.Type, EscapeSqlText(g.L1), EscapeSqlText(g.L2), EscapeSqlText(g.L3.Normalize()), EscapeSqlText(g.L4), EscapeSqlText(g.L5), EscapeSqlText(g.L6), EscapeSqlText(g.Supervisor), 0, 0, 1, newid);
             }
             else // Pozostałe
@@ -66,7 +66,7 @@ namespace ParafiaEwid.pe.gui.editors
                 strSqlExecQuery = string.Format(
                    "INSERT INTO INWENTARYZACJAGROBY (ID, INDCMENTARZ, INDKATEGORIAGROBU,INDRODZAJGROBOWCA,LOK1,LOK2,LOK3,LOK4,LOK5,LOK6,OPIEKUNGROBU,GPSX,GPSY,INDSTATUSYGROBOW) VALUES " +
                    " ({13},{0},{1},{2},'{3}','{4}','{5}','{6}','{7}','{8}','{9}',{10},{11},{12});",
-                    ((Cmentarze)((Cmentarze)barEditItem2.EditValue)).Id,
+                    ((Cmentarze)barEditItem2.EditValue).Id,
                                           g.Type, g.Kind, EscapeSqlText(g.L1), EscapeSqlText(g.L2), EscapeSqlText(g.L3.Normalize()), EscapeSqlText(g.L4), EscapeSqlText(g.L5), EscapeSqlText(g.L6), EscapeSqlText(g.Supervisor), 0, 0, 1, newid);
             }
 
