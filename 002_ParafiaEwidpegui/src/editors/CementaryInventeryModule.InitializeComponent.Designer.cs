@@ -446,8 +446,8 @@ namespace ParafiaEwid.pe.gui.editors
             this.splitContainerControl1.SplitterPosition = 420;
             this.splitContainerControl1.Panel1.Controls.Add(this.gridControl1);
             this.splitContainerControl1.Panel2.Controls.Add(this.splitContainerControl2);
-            this.KeyDown += this.Form1_KeyDown;
-            this.KeyUp += this.Form1_KeyUp;
+            this.KeyDown += this.CementaryInventeryModule_KeyDown;
+            this.KeyUp += this.CementaryInventeryModule_KeyUp;
             this.Load += this.CementaryInventeryModule_Load;
             this.Shown += this.CementaryInventeryModule_Shown;
             this.Activated += this.CementaryInventeryModule_Activated;

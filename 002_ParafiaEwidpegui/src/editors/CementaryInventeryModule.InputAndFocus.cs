@@ -97,13 +97,13 @@ namespace ParafiaEwid.pe.gui.editors
 
         }
 
-        private void Form1_KeyDown(object sender, KeyEventArgs e)
+        private void CementaryInventeryModule_KeyDown(object sender, KeyEventArgs e)
         {
             _keyShift = e.Shift;
             _keyCtrl = e.Control;
         }
 
-        private void Form1_KeyUp(object sender, KeyEventArgs e)
+        private void CementaryInventeryModule_KeyUp(object sender, KeyEventArgs e)
         {
             _keyShift = e.Shift;
             _keyCtrl = e.Control;
