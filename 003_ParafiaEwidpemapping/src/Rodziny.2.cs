@@ -320,8 +320,7 @@ namespace ParafiaEwid.pe.mapping
         /// </summary>
         public static string StaticAdres2(string C,string P)
         {
-            string result = string.Format("{0} {1}", C, P);
-            return result;
+            return string.Format("{0} {1}", C, P);
         }
 
         public virtual string GetFirstLineAddress()

@@ -89,8 +89,7 @@ namespace Core.es.main
 
         public static String CombineInstallerPath(String version, String extension)
         {
-            String target = DownloadDir + String.Format(@"setup_{0}.{1}", version.Replace(".", "-"), extension);
-            return target;
+            return DownloadDir + String.Format(@"setup_{0}.{1}", version.Replace(".", "-"), extension);
         }
 
         public static void DownloadUpdate(String version, BarEditItem progressBar)

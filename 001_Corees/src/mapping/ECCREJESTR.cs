@@ -152,13 +152,11 @@ namespace Core.es.mapping {
 		}
 
 		private static ICriteria CreateCriteria(ISession session) {
-			ICriteria crit = session.CreateCriteria<ECCREJESTR>();
-			return crit;
+			return session.CreateCriteria<ECCREJESTR>();
 		}
 
 		private static ICriteria CreateCriteria(IStatelessSession session) {
-			ICriteria crit = session.CreateCriteria<ECCREJESTR>();
-			return crit;
+			return session.CreateCriteria<ECCREJESTR>();
 		}
 
 		/// <summary>

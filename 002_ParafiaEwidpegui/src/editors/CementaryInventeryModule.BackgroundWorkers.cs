@@ -465,8 +465,7 @@ namespace ParafiaEwid.pe.gui.editors
         /// </summary>
         private long? GetNameId(string name)
         {
-            long? id = DictionaryRepository.LookUpIndex("IMIONA", name, null);
-            return id;
+            return DictionaryRepository.LookUpIndex("IMIONA", name, null);
         }
 
         /// <summary>

@@ -233,8 +233,7 @@ namespace ParafiaEwid.pe.gui.editors
             Image newImage = CropImage(bmp, rec);
 
             float aspectRatio = ((float)newImage.Size.Width / (float)newImage.Size.Height);
-            Image img = new Bitmap(newImage, new Size((int)(((Control)fotoEsPicture).Height * aspectRatio), (int)(((Control)fotoEsPicture).Height)));
-            return img;
+            return new Bitmap(newImage, new Size((int)(((Control)fotoEsPicture).Height * aspectRatio), (int)(((Control)fotoEsPicture).Height)));
         }
 
         void ScaleComp(int size, Image img)

@@ -823,8 +823,7 @@ namespace Core.es.gui.modules
                 DataRow focusedView = (CurrentGrid.DataSource as DataTable).Rows[focusedRowHandle];
 
                 // pobieramy id raportu z kolumny
-                int ret = Convert.ToInt32(focusedView[manager.ColId]);
-                return ret;
+                return Convert.ToInt32(focusedView[manager.ColId]);
             }
         }
 

@@ -489,8 +489,7 @@ namespace Core.es.gui.modules
         // The focused row handle is a view position, which changes with sorting; it is converted
         // to the data source index before reading the DataTable row.
         DataRow currentRow = ((DataTable)summaryGridControl.DataSource).Rows[rowSelected];
-        int id = Convert.ToInt32(currentRow[manager.ColId]);
-        return id;
+        return Convert.ToInt32(currentRow[manager.ColId]);
       }
     }
 

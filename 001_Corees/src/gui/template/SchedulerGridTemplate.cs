@@ -174,8 +174,7 @@ namespace Core.es.gui.template
 
         protected Appointment FindAppointmentByRow(DataRow row)
         {
-            Appointment result = AppointmentRowHash[row] as Appointment;
-            return result;
+            return AppointmentRowHash[row] as Appointment;
         }
 
         // ====================================

@@ -859,14 +859,9 @@ namespace ParafiaEwid.pe.core
                 ulic2 = ulic;
             }
             args.Result = Utils.ComputeAddress(miest, ulic2, nlicznik3 == null ? "" : nlicznik3.ToString(), ' ', true);
-            string thisUlic = ulic;
-            string thisNr = Convert.ToString(nlicznik3);
-            string thisPoczt = poczt;
-            string thisMiest = miest;
             // The returned text comes from the static family address builder, and the value
             // written to the result above is replaced by the caller.
-            string wynik = Rodziny.StaticAdres1(thisUlic, thisNr, thisPoczt, thisMiest, true);
-            return wynik;
+            return Rodziny.StaticAdres1(ulic, Convert.ToString(nlicznik3), poczt, miest, true);
         }
 
         private string GetAdres2(RtfUnknownLabelEventArgs args, DataRow row)

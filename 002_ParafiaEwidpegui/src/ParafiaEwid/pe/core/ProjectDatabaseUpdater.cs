@@ -151,8 +151,7 @@ namespace ParafiaEwid.pe.core
             
             // Resource scripts are split the same way but keep comment and empty lines; a script
             // saved with other line endings than Environment.NewLine stays one statement.
-            string[] strs = str.Split(new string[] { ";" + Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-            return strs;
+            return str.Split(new string[] { ";" + Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             
         }
     }
