@@ -518,7 +518,7 @@ namespace ParafiaEwid.pe.gui.editors
                 Image slika = pictureEdit1.Image;
                 // The photo file is opened only when no full image is loaded yet.
                 if (fullImg == null)
-                fullImg = Image.FromFile(_graveList[_currentGraveInd].ImgList[_currentImgIndex]);                
+                    fullImg = Image.FromFile(_graveList[_currentGraveInd].ImgList[_currentImgIndex]);                
                 // This removes the horizontal centring offset of the shown image, then scales to
                 // full-image pixels by the width ratio. No vertical offset is removed.
                 float mousecoofX = e.X - (pictureEdit1.Width - slika.Width) / 2;
