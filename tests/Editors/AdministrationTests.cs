@@ -182,6 +182,25 @@ namespace Tests.Editors
             finally { Close(console); }
         }
 
+        /// <summary>A statement that changes the schema asks for the admin password even when it
+        /// starts with a comment or a keyword other than insert, update, delete, drop or alter: a
+        /// wrong password cancels it, and nothing is changed.</summary>
+        [Fact]
+        public void SqlConsoleAsksThePasswordForAnyStatementButASelect()
+        {
+            Begin();
+            Form console = OpenModule("Core.es.gui.modules.SqlConsole");
+            try
+            {
+                Answer("złe hasło");
+                ((Control)Member(console, "queryEdit")).Text = "-- nowa tabela\r\ncreate table KONSOLA_TEST (A integer)";
+                Press(console, "executeButton");
+                Assert.Equal(new[] { "Operacja została anulowana." }, Ui.Messages);
+                Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from RDB$RELATIONS where RDB$RELATION_NAME = 'KONSOLA_TEST'")));
+            }
+            finally { Close(console); }
+        }
+
         /// <summary>The parish address book lists the parishes of the shipped parish.db, put into the
         /// data folder as the installer puts it, their names, streets and towns whole on the screen,
         /// under their dioceses: a group row "Diecezja: ..." over each diocese's parishes. "Zwiń grupy"

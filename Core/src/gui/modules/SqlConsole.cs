@@ -75,15 +75,9 @@ namespace Core.es.gui.modules
           var needAdmin = false;
           foreach (var command in scrpt.Results)
           {
-            string scommand = command.Text;
-
-            // A statement that starts with one of these keywords (case-insensitive, after trimming)
-            // makes the whole script require the password; other statements do not trigger the prompt.
-            if (scommand.Trim().StartsWith("insert", true, Application.CurrentCulture) ||
-                 scommand.Trim().StartsWith("update", true, Application.CurrentCulture) ||
-                 scommand.Trim().StartsWith("delete", true, Application.CurrentCulture) ||
-                 scommand.Trim().StartsWith("drop", true, Application.CurrentCulture) ||
-                 scommand.Trim().StartsWith("alter", true, Application.CurrentCulture)) needAdmin = true;
+            // Any statement the parser does not classify as a select (leading comments skipped)
+            // makes the whole script require the password; plain selects do not trigger the prompt.
+            if (command.StatementType != SqlStatementType.Select) needAdmin = true;
           }
 
           if (needAdmin)
