@@ -561,7 +561,8 @@ namespace ParafiaEwid.pe.gui.editors
             Image fullImg = null;
             lock (this)
             {
-                // This uses the grave's first image, so the grave must have at least one.
+                // This uses the grave's first image; a grave with none gets no zoomed image.
+                if (_graveList[i].ImgList.Count == 0) return null;
                 fullImg = Image.FromFile(_graveList[i].ImgList[0]);
             }
             float fx = fullImg.Width;
