@@ -142,6 +142,10 @@ namespace Tests.Grids
             var row = book.GetSheet("kw_01").CreateRow(2);
             string[] cells = { "04_07", "Wiśniewski Jan", "1911", "1980", "Nagrobek", "50.06", "19.94" };
             for (int c = 0; c < cells.Length; c++) row.CreateCell(c).SetCellValue(cells[c]);
+            // a place given as a bare number, kept in the sheet as a number
+            row = book.GetSheet("kw_01").CreateRow(3);
+            row.CreateCell(0).SetCellValue(5);
+            for (int c = 1; c < cells.Length; c++) row.CreateCell(c).SetCellValue(cells[c]);
             string file = Path.Combine(root, "arkusze", "cmentarz.xls");
             using (var stream = File.Create(file)) book.Write(stream);
 
@@ -166,6 +170,7 @@ namespace Tests.Grids
                 Assert.True(grave != null, "no grave imported: " + string.Join(" | ", Ui.Messages));
                 Assert.Equal("Wiśniewski", Scalar("select NAZWISKO from INWENTARYZACJAPOCHOWANI where INDGROBU = @p0", grave));
                 Assert.EndsWith("04_07.jpg", Convert.ToString(Scalar("select ZDJECIE from INWENTARYZACJAZDJECIA where INDGROBU = @p0", grave)));
+                Assert.True(Scalar("select ID from INWENTARYZACJAGROBY where INDCMENTARZ = @p0 and LOK1 = '5' and LOK2 = ''", cemetery) != null, "the numbered place not imported: " + string.Join(" | ", Ui.Messages));
                 var view = GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(module, "gridView1");
                 Assert.True(view.Columns["L1"].Visible && view.Columns["L2"].Visible, "the grave's place is not shown");
                 Assert.Contains(Enumerable.Range(0, view.RowCount), r => Convert.ToString(view.GetRowCellValue(r, "L1")) == "4" && Convert.ToString(view.GetRowCellValue(r, "L2")) == "7");

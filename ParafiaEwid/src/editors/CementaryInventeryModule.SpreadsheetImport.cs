@@ -224,10 +224,10 @@ namespace ParafiaEwid.pe.gui.editors
                         string Nazwiska = "";
                         string DataUr = "";
                         string DataSm = "";
-                        // Cell 0 must be text containing "_", because layOrderArray[1] is read
-                        // unconditionally. For "03_A", L1 becomes "3" (int parsing drops the zero)
+                        // Cell 0 is split on "_"; appending "_" gives a number or text without
+                        // one an empty L2. For "03_A", L1 becomes "3" (int parsing drops the zero)
                         // and L2 stays "A".
-                        var layOrder = sheet.GetRow(j).GetCell(0).StringCellValue;
+                        var layOrder = comp_Number + "_";
                         var layOrderArray = layOrder.Split('_');
                         var someDataNaz = sheet.GetRow(j).GetCell(1).StringCellValue;
                         if (!(sheet.GetRow(j).GetCell(2) == null))
