@@ -146,6 +146,8 @@ namespace Tests.Grids
             row = book.GetSheet("kw_01").CreateRow(3);
             row.CreateCell(0).SetCellValue(5);
             for (int c = 1; c < cells.Length; c++) row.CreateCell(c).SetCellValue(cells[c]);
+            // after an empty line, a place with its name, kind and coordinates left blank
+            book.GetSheet("kw_01").CreateRow(5).CreateCell(0).SetCellValue("04_08");
             string file = Path.Combine(root, "arkusze", "cmentarz.xls");
             using (var stream = File.Create(file)) book.Write(stream);
 
@@ -171,6 +173,7 @@ namespace Tests.Grids
                 Assert.Equal("Wiśniewski", Scalar("select NAZWISKO from INWENTARYZACJAPOCHOWANI where INDGROBU = @p0", grave));
                 Assert.EndsWith("04_07.jpg", Convert.ToString(Scalar("select ZDJECIE from INWENTARYZACJAZDJECIA where INDGROBU = @p0", grave)));
                 Assert.True(Scalar("select ID from INWENTARYZACJAGROBY where INDCMENTARZ = @p0 and LOK1 = '5' and LOK2 = ''", cemetery) != null, "the numbered place not imported: " + string.Join(" | ", Ui.Messages));
+                Assert.Equal(1, Convert.ToInt32(Scalar("select INDKATEGORIAGROBU from INWENTARYZACJAGROBY where INDCMENTARZ = @p0 and LOK1 = '4' and LOK2 = '8'", cemetery)));
                 var view = GridSupport.Member<DevExpress.XtraGrid.Views.Grid.GridView>(module, "gridView1");
                 Assert.True(view.Columns["L1"].Visible && view.Columns["L2"].Visible, "the grave's place is not shown");
                 Assert.Contains(Enumerable.Range(0, view.RowCount), r => Convert.ToString(view.GetRowCellValue(r, "L1")) == "4" && Convert.ToString(view.GetRowCellValue(r, "L2")) == "7");

@@ -203,8 +203,8 @@ namespace ParafiaEwid.pe.gui.editors
                 {
 
                     string comp_Number = "";
-                    var dfd = sheet.GetRow(j).GetCell(0);
-                    // Rows with an empty first cell produce no grave.
+                    var dfd = sheet.GetRow(j)?.GetCell(0);
+                    // Empty rows and rows with an empty first cell produce no grave.
                     if (dfd != null)
                     {
                         if (sheet.GetRow(j).GetCell(0).CellType == NPOI.SS.UserModel.CellType.String)
@@ -217,8 +217,8 @@ namespace ParafiaEwid.pe.gui.editors
                             comp_Number = cb.ToString();
                         }
 
-                        // These defaults are kept when the coordinate cell is neither text nor a
-                        // number.
+                        // These defaults are kept when the coordinate cell is blank or neither
+                        // text nor a number.
                         string GPSX = "9999";
                         string GPSY = "99999";
                         string Nazwiska = "";
@@ -229,7 +229,7 @@ namespace ParafiaEwid.pe.gui.editors
                         // and L2 stays "A".
                         var layOrder = comp_Number + "_";
                         var layOrderArray = layOrder.Split('_');
-                        var someDataNaz = sheet.GetRow(j).GetCell(1).StringCellValue;
+                        var someDataNaz = sheet.GetRow(j).GetCell(1)?.StringCellValue ?? "";
                         if (!(sheet.GetRow(j).GetCell(2) == null))
                         {
                             if (sheet.GetRow(j).GetCell(2).CellType == NPOI.SS.UserModel.CellType.String)
@@ -256,20 +256,20 @@ namespace ParafiaEwid.pe.gui.editors
                             }
                         }
 
-                        if (sheet.GetRow(j).GetCell(5).CellType == NPOI.SS.UserModel.CellType.String)
+                        if (sheet.GetRow(j).GetCell(5)?.CellType == NPOI.SS.UserModel.CellType.String)
                         {
                             GPSX = sheet.GetRow(j).GetCell(5).StringCellValue;
                         }
-                        else if (sheet.GetRow(j).GetCell(5).CellType == NPOI.SS.UserModel.CellType.Numeric)
+                        else if (sheet.GetRow(j).GetCell(5)?.CellType == NPOI.SS.UserModel.CellType.Numeric)
                         {
                             var cb = sheet.GetRow(j).GetCell(5).NumericCellValue;
                             GPSX = cb.ToString();
                         }
-                        if (sheet.GetRow(j).GetCell(6).CellType == NPOI.SS.UserModel.CellType.String)
+                        if (sheet.GetRow(j).GetCell(6)?.CellType == NPOI.SS.UserModel.CellType.String)
                         {
                             GPSY = sheet.GetRow(j).GetCell(6).StringCellValue;
                         }
-                        else if (sheet.GetRow(j).GetCell(6).CellType == NPOI.SS.UserModel.CellType.Numeric)
+                        else if (sheet.GetRow(j).GetCell(6)?.CellType == NPOI.SS.UserModel.CellType.Numeric)
                         {
                             GPSY = sheet.GetRow(j).GetCell(6).NumericCellValue.ToString();
 
@@ -294,7 +294,7 @@ namespace ParafiaEwid.pe.gui.editors
                         // DataSTok holds birth dates and DataUTok holds death dates.
                         string[] DataSTok = DataUr.Split(';');
                         string[] DataUTok = DataSm.Split(';');
-                        string rodzXLS = sheet.GetRow(j).GetCell(4).StringCellValue;
+                        string rodzXLS = sheet.GetRow(j).GetCell(4)?.StringCellValue ?? "";
                         string obraz = "";
                         // Takes the first photo whose path contains the number and removes it, so
                         // a photo attaches to at most one grave. Because this is a substring
