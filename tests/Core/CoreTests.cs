@@ -32,6 +32,20 @@ namespace Tests.CoreLibrary
         }
 
         [Fact]
+        public void DurationEditOpensItsPopupOnAnEmptyValue()
+        {
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var edit = new Core.es.controls.EsDurationEdit { EditValue = DBNull.Value };
+                form.Controls.Add(edit);
+                form.Show();
+                edit.ShowPopup();
+                Assert.True(edit.IsPopupOpen);
+                edit.ClosePopup();
+            }
+        }
+
+        [Fact]
         public void LogInRefusesAWrongPasswordAndChecksRoles()
         {
             TestEnvironment.StartBehindLicence();

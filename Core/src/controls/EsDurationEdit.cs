@@ -63,12 +63,13 @@ namespace Core.es.controls
 
         void EsDurationEdit_QueryPopUp(object sender, CancelEventArgs e)
         {
-            // The value must contain a space. "90 min" gives Duration "90" and DurationUnit "min",
-            // while a value without a space makes index [1] throw.
+            // "90 min" gives Duration "90" and DurationUnit "min"; a value without a space, such as
+            // an empty one or a database null, sets the duration alone and keeps the unit shown.
             if (EditValue != null)
             {
                 ((popupContainer.Controls[0] as EsDurationEditPopupControl)).Duration = EditValue.ToString().Split(new char[] { ' ' })[0];
-                ((popupContainer.Controls[0] as EsDurationEditPopupControl)).DurationUnit = EditValue.ToString().Split(new char[] { ' ' })[1];
+                if (EditValue.ToString().Contains(" "))
+                    ((popupContainer.Controls[0] as EsDurationEditPopupControl)).DurationUnit = EditValue.ToString().Split(new char[] { ' ' })[1];
             }
         }
 
