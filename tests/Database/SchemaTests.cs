@@ -21,6 +21,14 @@ namespace Tests.Database
         }
 
         [Fact]
+        public void AFailedSilentDictionaryInsertLeavesNoTransactionOpen()
+        {
+            TestEnvironment.Start();
+            Assert.ThrowsAny<FirebirdSql.Data.FirebirdClient.FbException>(() => DictionaryRepository.LookUpIndex("Parafie", new string('x', 300), true, true, null));
+            Assert.NotNull(DictionaryRepository.LookUpIndex("Parafie", "Parafia św. Anny", true, true, null));
+        }
+
+        [Fact]
         public void UpdaterLeavesAnUpToDateDatabaseAsItIs()
         {
             TestEnvironment.Start();

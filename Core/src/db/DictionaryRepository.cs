@@ -117,13 +117,16 @@ namespace Core.es.db {
                     DictionaryInfo di = dictionaries[dictName];
                     FbConnection conn = transaction == null ? FirebirdDBManager.Connection : transaction.Connection;
                     
-                    FbCommand cmd = new FbCommand(String.Format("insert into {0} (Id, {1}) values (next value for {2}, @value) returning Id;", di.Name, di.ValueFieldName, di.SequenceName), conn, transaction);
-                    // With no caller transaction the insert runs in its own transaction, committed
-                    // right away.
-                    if (transaction == null) cmd.Transaction = cmd.Connection.BeginTransaction();
-                    cmd.Parameters.Add(new FbParameter("@value", valueToLookUp));
-                    lookupIndex = (long)cmd.ExecuteScalar();
-                    if (transaction == null) cmd.Transaction.Commit();
+                    using (FbCommand cmd = new FbCommand(String.Format("insert into {0} (Id, {1}) values (next value for {2}, @value) returning Id;", di.Name, di.ValueFieldName, di.SequenceName), conn, transaction)) {
+                        // With no caller transaction the insert runs in its own transaction, committed
+                        // right away; disposing it rolls back an insert that failed.
+                        if (transaction == null) cmd.Transaction = cmd.Connection.BeginTransaction();
+                        using (transaction == null ? cmd.Transaction : null) {
+                            cmd.Parameters.Add(new FbParameter("@value", valueToLookUp));
+                            lookupIndex = (long)cmd.ExecuteScalar();
+                            if (transaction == null) cmd.Transaction.Commit();
+                        }
+                    }
                 } else {
                     object newValue = LookUpEditor.AddNewValue(dictName, valueToLookUp);
                     // The editor's result is read by reflection; its Id property must be a long
