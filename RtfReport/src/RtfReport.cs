@@ -593,16 +593,16 @@ namespace RtfReport
                                                 if (lastText.Substring(i + 1).Contains('['))
                                                 {
                                                     break_while = true;
-                                                    i = lastText.Substring(i).IndexOf('[') - 1;
-                                                    nextpass += lastText.Substring(0, i);
+                                                    nextpass += lastText.Substring(i, lastText.IndexOf('[', i + 1) - i);
+                                                    i = lastText.IndexOf('[', i + 1) - 1;
                                                     curChar = '\0';
                                                 }
                                             }
                                             else if (lastText.Substring(i + 1 + 1).Contains('['))
                                             {
                                                 break_while = true;
-                                                i = lastText.Substring(i + 1).IndexOf('[') - 1;
-                                                nextpass += lastText.Substring(0, i);
+                                                nextpass += lastText.Substring(i, lastText.IndexOf('[', i + 2) - i);
+                                                i = lastText.IndexOf('[', i + 2) - 1;
                                                 curChar = '\0';
                                             }
 

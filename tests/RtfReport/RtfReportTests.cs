@@ -78,5 +78,17 @@ namespace Tests.RtfReportEngine
             Assert.Contains("Brak tabeli Nieznana", engine.Warnings);
             Assert.DoesNotContain("Nieznana.Pole", result);
         }
+
+        [Fact]
+        public void UnclosedBracketBeforeAPlaceholderOnTheSameLineIsKeptAsText()
+        {
+            var provider = new TablesProvider();
+            provider.Data.Tables.Add("Osoby").Columns.Add("Imie");
+            provider.Data.Tables["Osoby"].Rows.Add("Anna");
+
+            string result = Run(provider, "\\pard [Skanuj;Tabela=Osoby]\\par\n\\pard [Osoby.Imie] <a [b [Osoby.Imie\\i0 ]>\\par\n\\pard [Koniec]\\par\n", out var engine);
+
+            Assert.Contains("Anna <a [b Anna", result);
+        }
     }
 }
