@@ -1540,11 +1540,12 @@ namespace RtfReport
                 key = key + @"\";
             // Only the first occurrence of the keyword in the whole template is used.
             int start = templateContent.IndexOf(key);
-            // Reads the number after the keyword from the loaded template text. If the keyword is
-            // missing, IndexOf returns -1 and the Substring offsets are computed from that. The
-            // length comes from the first backslash found in a 20-character window starting 6
-            // characters after the match.
-            string sparam = templateContent.Substring(start + key.Length - 1, templateContent.Substring(start + 6, 20).IndexOf(@"\") - 1);
+            if (start < 0)
+                return defaultValue;
+            // Reads the number after the keyword from the loaded template text. The length comes
+            // from the first backslash found in a 20-character window starting right after the
+            // keyword.
+            string sparam = templateContent.Substring(start + key.Length, templateContent.Substring(start + key.Length, 20).IndexOf(@"\"));
             if (int.TryParse(sparam, out int result))
                 return result;
             else

@@ -36,9 +36,10 @@ namespace Tests.RtfReportEngine
                 return Tables.First(t => t.DataSet.Name == parts[0]).DataSet.GetFieldValue(parts[1]);
             }
 
+            // "Naglowek" stands for the program's heading label.
             public override string GetSingleLabelValue(string labelName, RtfParamExtension extension, RtfScanInfoItem scanInfo)
             {
-                return null;
+                return labelName == "Naglowek" ? RtfReport.InsertHeading(null, 0, 0, "L", "R", 0) : null;
             }
         }
 
@@ -89,6 +90,15 @@ namespace Tests.RtfReportEngine
             string result = Run(provider, "\\pard [Skanuj;Tabela=Osoby]\\par\n\\pard [Osoby.Imie] <a [b [Osoby.Imie\\i0 ]>\\par\n\\pard [Koniec]\\par\n", out var engine);
 
             Assert.Contains("Anna <a [b Anna", result);
+        }
+
+        [Fact]
+        public void HeadingTakesPaperWidthAndMarginsFromTheTemplate()
+        {
+            // 16838 - 1000 - 1417 (the default for the missing right margin) in three columns
+            string result = Run(new TablesProvider(), "\\paperw16838\\paperh11906\\margl1000\\margt1000\n\\pard [Naglowek]\\par\n", out var engine);
+
+            Assert.Contains("\\cellx4807\\cellx9614\\cellx14421 ", result);
         }
     }
 }
