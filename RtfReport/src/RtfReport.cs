@@ -1478,15 +1478,15 @@ namespace RtfReport
                 for (int i = 0, loopTo = BarCode.Length - 1; i <= loopTo; i += 8)
                 {
                     // Each output byte covers 8 code bits and starts as all white. Each '1' clears
-                    // bit k, so a bar becomes a black pixel. For example, "11000000" gives 255 - 1
-                    // - 2 = 252.
+                    // bit 7 - k, the leftmost pixel being the high bit, so a bar becomes a black
+                    // pixel. For example, "11000000" gives 255 - 128 - 64 = 63.
                     byte b = 255;
                     for (int k = 0, loopTo1 = 7; k <= loopTo1; k++)
                     {
                         if (i + k < BarCode.Length)
                         {
                             if (BarCode[i + k] == '1')
-                                b -= Convert.ToByte(Math.Pow(2d, (double)k));
+                                b -= Convert.ToByte(Math.Pow(2d, (double)(7 - k)));
                         }
                     }
 

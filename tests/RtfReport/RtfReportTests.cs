@@ -100,5 +100,17 @@ namespace Tests.RtfReportEngine
 
             Assert.Contains("\\cellx4807\\cellx9614\\cellx14421 ", result);
         }
+
+        [Fact]
+        public void BarCodeBitmapHasABlackPixelForEachBar()
+        {
+            // 12345678 in interleaved 2 of 5 between quiet zones: 1 is a bar, 0 a space
+            const string bars = "0000000000010101110100010101110001110111010001010001110100011100010101000101011100011101110100000000000";
+            string rtf = new RtfReport.RtfReport(new TablesProvider()).BarCode2Rtf("12345678").Replace("\r", "").Replace("\n", "");
+            // the bitmap's one row is the last 16 bytes before the closing record; its first pixel is the high bit
+            string hex = rtf.Substring(rtf.LastIndexOf("05000000070101") - 32, 32);
+            for (int x = 0; x < bars.Length; x++)
+                Assert.True((bars[x] == '1') == ((System.Convert.ToByte(hex.Substring(x / 8 * 2, 2), 16) & (0x80 >> x % 8)) == 0), "pixel " + x);
+        }
     }
 }
