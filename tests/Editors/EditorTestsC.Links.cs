@@ -119,6 +119,34 @@ namespace Tests.Editors
             finally { Ui.OnDialog = null; Close(editor); }
         }
 
+        /// <summary>A person card with a surname and no first name finds its baptism, first communion
+        /// and confirmation cards among the cards of that surname, and is saved linked to them.</summary>
+        [Fact]
+        public void PersonWithoutFirstNameFindsItsCardsBySurname()
+        {
+            Begin();
+            long jan = Insert("IMIONA", ("NAZWA", "Jan"), ("INDPLEC", 1));
+            long person = Insert("OSOBY", ("NAZWISKO", "Wrona"), ("INDPLEC", 1), ("ZYJE", 1), ("ARCHIWUM", 0), ("NALEZYDOPARAFII", 1));
+            var cards = new[] { ("kartaChrztuEsLinkButton", "CHRZTY", Insert("CHRZTY", ("NAZWISKO", "Wrona"), ("INDIMIE", jan))),
+                ("kartaKomuniiEsLinkButton", "PIERWSZEKOMUNIE", Insert("PIERWSZEKOMUNIE", ("NAZWISKO", "Wrona"), ("INDIMIE", jan))),
+                ("kartaBierzmEsLinkButton", "BIERZMOWANIA", Insert("BIERZMOWANIA", ("NAZWISKO", "Wrona"), ("INDIMIE", jan))) };
+            EditorTemplate editor = OpenEdit("PersonsEditor", person);
+            try
+            {
+                foreach (var (button, table, card) in cards)
+                {
+                    PickInList(card);
+                    Click(editor, button);
+                }
+                Ui.OnDialog = null;
+                Assert.Empty(Ui.Messages);
+                Assert.True(Save(editor), "not saved: " + Shown());
+                foreach (var (button, table, card) in cards)
+                    Assert.Equal(table + " " + person, table + " " + Column(table, "INDKARTY", card));
+            }
+            finally { Ui.OnDialog = null; Close(editor); }
+        }
+
         /// <summary>A new marriage entry takes the couple and the wedding date over from the banns
         /// picked in the list it opens with, and shows the banns by their entry number.</summary>
         [Fact]

@@ -17,8 +17,8 @@ namespace ParafiaEwid.pe.gui.locators
         }
 
         /// <summary>
-        /// Opens the dialog and returns the chosen record's Id, or null. A null name is sent as
-        /// an empty string.
+        /// Opens the dialog and returns the chosen record's Id, or null. With a null name the
+        /// filter is on the surname alone.
         /// </summary>
         public static long? Locate(string surname, Imiona name)
         {
@@ -26,6 +26,8 @@ namespace ParafiaEwid.pe.gui.locators
             {
                 dialog.mainGridControl.Parameters.AddOrReplace("@surname", surname);
                 dialog.mainGridControl.Parameters.AddOrReplace("@name", name != null ? name.Nazwa : string.Empty);
+                if (name == null)
+                    dialog.mainGridControl.QuickFilters[0].WhereClause = "T.Nazwisko = @surname";
                 return dialog.Locate();
             }
         }

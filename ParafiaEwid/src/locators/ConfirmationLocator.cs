@@ -28,8 +28,8 @@ namespace ParafiaEwid.pe.gui.locators
         }
 
         /// <summary>
-        /// Opens a modal search over confirmation records matching surname and first name exactly,
-        /// and returns the chosen row id, or null.
+        /// Opens a modal search over confirmation records matching surname and first name exactly
+        /// (the surname alone when no name is given), and returns the chosen row id, or null.
         /// </summary>
         public static long? Locate(string surname, Imiona name)
         {
@@ -39,9 +39,9 @@ namespace ParafiaEwid.pe.gui.locators
                 // clause refers to @surname and @name.
                 locator.mainGridControl.Parameters.AddOrReplace("@surname", surname);
                 string value = string.Empty;
-                // With no name the filter compares against an empty string, so rows with a first
-                // name never match.
+                // With no name the filter is on the surname alone.
                 if (name != null) value = name.Nazwa;
+                else locator.quickFilterInfo1.WhereClause = "T.Nazwisko = @surname";
 
                 locator.mainGridControl.Parameters.AddOrReplace("@name", value);
                 return locator.Locate();

@@ -43,8 +43,8 @@ namespace ParafiaEwid.pe.gui.locators
 
         #region Public interface
         /// <summary>
-        /// Opens the dialog with its single filter and returns the chosen record's Id, or null. A
-        /// null name is sent as an empty string. The surname is passed as given.
+        /// Opens the dialog with its single filter and returns the chosen record's Id, or null. With
+        /// a null name the filter is on the surname alone. The surname is passed as given.
         /// </summary>
         public static long? Locate(string surname, Imiona name)
         {
@@ -55,6 +55,8 @@ namespace ParafiaEwid.pe.gui.locators
                 string imieNazwa = string.Empty;
                 if (name != null)
                     imieNazwa = name.Nazwa;
+                else
+                    dialog.quickFilterInfo1.WhereClause = "T.Nazwisko = @surname";
                 dialog.mainGridControl.Parameters.AddOrReplace("@name", imieNazwa);
 
                 return dialog.Locate();
