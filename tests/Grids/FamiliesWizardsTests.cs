@@ -111,6 +111,31 @@ namespace Tests.Grids
             finally { GridSupport.Close(card, register); }
         }
 
+        /// <summary>A first name picked on a member row whose surname box holds no value (null, as
+        /// .NET's binding shows a row with no surname) suggests the surname for the name's sex.</summary>
+        [Fact]
+        public void CreateWizardSuggestsTheSurnameOfARowWithNoValue()
+        {
+            GridSupport.Begin();
+            long anna = GridSupport.Insert("IMIONA", ("NAZWA", "Anna"), ("INDPLEC", 2));
+            string suggested = null;
+            RunWizard("createFamilyButtonItem", (f, wizard) =>
+            {
+                var surname = GridSupport.Member<Control>(f, "surnameTextEdit");
+                surname.Text = "Kowalscy";
+                Editors.EditorHarness.Leave(surname);
+                wizard.GoNext();
+                Ui.Pump();
+                var wife = GridSupport.Member<DevExpress.XtraEditors.ComboBoxEdit>(f, "surname2ComboBoxEdit");
+                wife.EditValue = null;
+                var first = GridSupport.Member<Core.es.controls.EsLookUpEdit>(f, "name2LookUpEdit");
+                first.EditValue = anna;
+                Editors.EditorHarness.Leave(first);
+                suggested = Convert.ToString(wife.EditValue);
+            });
+            Assert.Equal("Kowalska", suggested);
+        }
+
         /// <summary>The street wizard's numbering step shows 1 as it opens, and "Dalej" with it goes on
         /// to the last page.</summary>
         [Fact]

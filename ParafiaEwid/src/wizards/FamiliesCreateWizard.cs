@@ -212,7 +212,7 @@ namespace ParafiaEwid.pe.gui.wizards
         		var name= (Imiona)nameLookupEdit.LookUpObject;
 		        // Only an empty combo is filled, so a surname the user picked or typed is never
 		        // overwritten.
-		        if (String.IsNullOrEmpty(surnameCombo.EditValue.ToString()) &&
+		        if (String.IsNullOrEmpty(Convert.ToString(surnameCombo.EditValue)) &&
 		            name != null &&
                     name.IndPlec != null)
 		        {
