@@ -252,6 +252,21 @@ namespace Tests.Grids
             Assert.True(shown.Count == 1 && shown[0].Contains("Nazwisko: Odnotowany"), "printouts: " + string.Join(" / ", shown) + "; " + Seen());
         }
 
+        /// <summary>A wedding's [Parafia ślubu] label prints the place of the wedding, not the bride's
+        /// second address line.</summary>
+        [Fact]
+        public void WeddingParishLabelPrintsThePlaceOfTheWedding()
+        {
+            GridSupport.Begin();
+            long place = GridSupport.Insert("MIEJSCASAKRAMENTOW", ("NAZWA", "Kaplica zamkowa"));
+            long wedding = GridSupport.Insert("SLUBY", ("NAZWISKONGO", "Ślubny"), ("ADRES2NEJ", "Polna 2"), ("INDMIEJSCESLUBU", place));
+            AddForm("Ślub", "Sluby", @"Parafia: [Sluby.Parafia \'9clubu]", false);
+            List<string> shown;
+            try { shown = Print(typeof(ParafiaEwid.pe.gui.editors.MatrimonyEditor), wedding, "Ślub", 1); }
+            finally { Tests.Editors.EditorHarness.Scalar("delete from RAPORTY where TYTUL = @p0", "Ślub"); }
+            Assert.True(shown.Count == 1 && shown[0].Contains("Parafia: Kaplica zamkowa"), "printouts: " + string.Join(" / ", shown) + "; " + Seen());
+        }
+
         /// <summary>[Lista domowników] with only the Format key lists the members by name.</summary>
         [Fact]
         public void FamilyMembersListedWithFormatOnly()

@@ -75,7 +75,7 @@ namespace ParafiaEwid.pe.core
                 dbTables.DefineFieldAlias("Sluby", "Adres1Nej", "Adres narzeczonej");
                 dbTables.DefineFieldAlias("Sluby", "Adres1Nej", "Adres 1 narzeczonej");
                 dbTables.DefineFieldAlias("Sluby", "Adres2Nej", "Adres 2 narzeczonej");
-                dbTables.DefineFieldAlias("Sluby", "Adres2Nej", "Parafia ślubu");
+                dbTables.DefineFieldAlias("Sluby", "IndMiejsceSlubu", "Parafia ślubu");
                 dbTables.DefineFieldAlias("Sluby", "NrDziennikaLic", "Nr dziennika licencji");
                 dbTables.DefineFieldAlias("ZapowiedziPrzedslubne", "Adres1Ngo", "Adres narzeczonego");
                 dbTables.DefineFieldAlias("ZapowiedziPrzedslubne", "Adres1Ngo", "Adres 1 narzeczonego");
