@@ -493,11 +493,11 @@ namespace ParafiaEwid.pe.mapping
                         }
                     }
                 }
-                // Commits even when the user answers No, which writes nothing. With no children
-                // found, the session is never closed.
-                session.Transaction.Commit();
-                session.Close();
             }
+            // Commits even when the user answers No or no children are found, which writes
+            // nothing, and closes the session either way.
+            session.Transaction.Commit();
+            session.Close();
         }
 
         #endregion

@@ -53,6 +53,24 @@ namespace Tests.Editors
             finally { Close(editor, register as System.Windows.Forms.Form); }
         }
 
+        /// <summary>A person with no children, saved with a surname (a field the children's cards
+        /// copy), leaves no transaction open once the card and the register are closed.</summary>
+        [Fact]
+        public void PersonWithNoChildrenIsSavedWithNoTransactionLeftOpen()
+        {
+            Begin();
+            const string open = "select count(*) from MON$TRANSACTIONS where MON$ATTACHMENT_ID <> CURRENT_CONNECTION";
+            long before = Convert.ToInt64(Scalar(open));
+            EditorTemplate editor = OpenPersonFromRegister(out IModule register);
+            try
+            {
+                Set(editor, "nazwiskoEsComboBoxEdit", "Bezdzietny");
+                Assert.True(Save(editor), "not saved: " + Shown());
+            }
+            finally { Close(editor, register as System.Windows.Forms.Form); }
+            Assert.Equal(before, Convert.ToInt64(Scalar(open)));
+        }
+
         /// <summary>A PESEL whose check digit is wrong is met with the editor's warning as the
         /// field is left (the editor only warns: the field may be left).</summary>
         [Fact]
