@@ -25,23 +25,26 @@ namespace ParafiaEwid.pe.utils
         /// </summary>
         public void Synchronize()
         {
-            IStatelessSession session = NHManager.OpenStatelessSession();
-            session.BeginTransaction();
-            ICriteria criteria = session.CreateCriteria(typeof(IntencjeMszalne));
-            IList<IntencjeMszalne> list = criteria.List<IntencjeMszalne>();            
-            foreach (IntencjeMszalne item in list)
+            using (IStatelessSession session = NHManager.OpenStatelessSession())
+            using (ITransaction transaction = session.BeginTransaction())
             {
-                rs = session.CreateCriteria(typeof(RachunkiSync)).Add(NHibernate.Criterion.Restrictions.Eq("Obiekt", item.ObjectName()))
-                    .Add(NHibernate.Criterion.Restrictions.Eq("Identyfikator", (int)item.Id)).UniqueResult<RachunkiSync>();
-                if (rs != null && item.Equals(rs) && rs.Kwota == item.Kwota) continue;
-                RachunkiSync entry = item.ToRachunkiSync();
-                entry.Obiekt = item.ObjectName();
-                item.Update(entry);
-                if (rs == null) session.Insert(entry);
-                else { entry.Id = rs.Id; session.Update(entry); }
-            }                        
-            // An exception before this line skips the commit and leaves the session open.
-            session.Transaction.Commit();
+                ICriteria criteria = session.CreateCriteria(typeof(IntencjeMszalne));
+                IList<IntencjeMszalne> list = criteria.List<IntencjeMszalne>();            
+                foreach (IntencjeMszalne item in list)
+                {
+                    rs = session.CreateCriteria(typeof(RachunkiSync)).Add(NHibernate.Criterion.Restrictions.Eq("Obiekt", item.ObjectName()))
+                        .Add(NHibernate.Criterion.Restrictions.Eq("Identyfikator", (int)item.Id)).UniqueResult<RachunkiSync>();
+                    if (rs != null && item.Equals(rs) && rs.Kwota == item.Kwota) continue;
+                    RachunkiSync entry = item.ToRachunkiSync();
+                    entry.Obiekt = item.ObjectName();
+                    item.Update(entry);
+                    if (rs == null) session.Insert(entry);
+                    else { entry.Id = rs.Id; session.Update(entry); }
+                }                        
+                // An exception before this line skips the commit; leaving the block rolls the
+                // transaction back and closes the session.
+                transaction.Commit();
+            }
         }
     }
 }
