@@ -251,8 +251,7 @@ namespace RtfReport
                 {
                     // A leading '?' marks a parameter. A name without a dot, or ending with a dot,
                     // is a single label or table value. "table.field" is a database field.
-                    // LabelName must not be empty here.
-                    if (LabelName[0] == '?')
+                    if (LabelName.StartsWith("?"))
                         FieldValue = DataProvider.GetParamValue(LabelName, Extension);
                     else if (!LabelName.Contains('.') || LabelName.EndsWith("."))
                     { // bez "." - singleName || "name." - tablename

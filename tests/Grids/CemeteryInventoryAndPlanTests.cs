@@ -109,13 +109,26 @@ namespace Tests.Grids
             return module;
         }
 
-        /// <summary>The ribbon's "Inwentaryzacja cmentarza" opens the cemetery inventory.</summary>
+        /// <summary>The ribbon's "Inwentaryzacja cmentarza" opens the cemetery inventory; its "Ustaw
+        /// lokalizację", confirmed with no grave selected, sets nothing.</summary>
         [Fact]
         public void InventoryButtonOpensTheCemeteryInventory()
         {
             GridSupport.Begin();
             long cemetery = Cemetery("Cmentarz komunalny");
-            try { GridSupport.Close(OpenInventoryFromRibbon()); }
+            try
+            {
+                CementaryInventeryModule module = OpenInventoryFromRibbon();
+                try
+                {
+                    Ui.OnDialog = f => typeof(DevExpress.XtraWizard.WizardControl).GetMethod("Finish", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(GridSupport.Member<DevExpress.XtraWizard.WizardControl>(f, "wizardControl1"), null);
+                    GridSupport.Member<BarItem>(module, "setLoccalisationbarButtonItem").PerformClick();
+                    Ui.Pump();
+                    Assert.Empty(Ui.Messages);
+                }
+                finally { GridSupport.Close(module); }
+            }
             finally { Remove(cemetery); }
         }
 

@@ -93,6 +93,14 @@ namespace Tests.RtfReportEngine
         }
 
         [Fact]
+        public void PlaceholderWithOnlyAnExtensionGivesItsEmptyText()
+        {
+            string result = Run(new TablesProvider(), "\\pard <[;Pusty=brak]>\\par\n", out var engine);
+
+            Assert.Contains("<brak>", result);
+        }
+
+        [Fact]
         public void HeadingTakesPaperWidthAndMarginsFromTheTemplate()
         {
             // 16838 - 1000 - 1417 (the default for the missing right margin) in three columns

@@ -768,8 +768,10 @@ namespace ParafiaEwid.pe.gui.editors
                             valueArray[i] = int.Parse(newLocalization[i]);
                         }
                     }
-                    // At least one row must be selected, since SelectedRows[0] is read.
+                    // With no row selected there is nothing to set.
                     int[] SelectedRows = gridView1.GetSelectedRows();
+                    if (SelectedRows.Length == 0)
+                        return;
                     gridView1.GetDataRow(SelectedRows[0]);
                     Grave gr = (Grave)gridView1.GetRow(SelectedRows[0]);
                     List<int> newSelectedRows = new List<int>();
